@@ -1,0 +1,18 @@
+using System;
+using System.Web;
+using System.Web.Security;
+using System.Web.UI;
+using System.Web.UI.HtmlControls;
+using System.Web.UI.WebControls;
+using System.Web.UI.WebControls.WebParts;
+using Infragistics.WebUI.UltraWebGrid;
+using Infragistics.WebUI.UltraWebSchedule;
+using Infragistics.Web.UI.ListControls;
+using System.Data.SqlClient;
+
+public partial class Admin_AdminMenu : System.Web.UI.Page
+{
+    protected void Page_Load(object sender, EventArgs e)
+    {
+    }
+}

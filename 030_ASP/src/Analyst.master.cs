@@ -1,0 +1,18 @@
+using System;
+using System.Web;
+using System.Web.Security;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using System.Web.UI.WebControls.WebParts;
+
+public partial class Analyst_Analyst : System.Web.UI.MasterPage
+{
+    public string gMySize = "11px";
+    public string gMyFont = "";
+
+    protected void Page_Load(object sender, System.EventArgs e)
+    {
+        gMySize = Application["appdeffontpx"].ToString() + "px";
+        gMyFont = Application["appfont"].ToString();
+    }
+}
