@@ -6,8 +6,6 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Data.SqlClient;
-using RMS_Portal;
-using Infragistics.WebUI.UltraWebGrid;
 using System.Data.OleDb;
 using OpenPOP.POP3;
 using OpenPOP.MIMEParser;

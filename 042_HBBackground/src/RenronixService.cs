@@ -2,6 +2,7 @@ using System.ServiceProcess;
 using System.Threading;
 
 
+#if HBSERVICE // the service and its start are built into the service's executable; DataCommon into the shared assembly
 namespace HBBackground
 {
 	public class HBBackground : System.ServiceProcess.ServiceBase
@@ -67,6 +68,7 @@ namespace HBBackground
 		}
 	}
 }
+#else
 
 public class DataCommon
 {
@@ -146,3 +148,4 @@ public class DataCommon
 	}
 
 }
+#endif
