@@ -9,7 +9,7 @@ using System.Web.Hosting;
 using System.Collections.Generic;
 using System.Linq;
 
-public class RequestDA
+public partial class RequestDA
 {
     public RequestDA()
     {

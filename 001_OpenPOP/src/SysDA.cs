@@ -9,7 +9,7 @@ using System.Web.Hosting;
 /// Static data-access helpers for whiteboard notes, outgoing mail, application settings, the
 /// database config file and backups.
 /// </summary>
-public class SysDA
+public partial class SysDA
 {
 	public SysDA()
 	{

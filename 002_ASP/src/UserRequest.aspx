@@ -1,5 +1,5 @@
 <%@ Page Language="C#" MasterPageFile="~/Analyst.master" AutoEventWireup="true"
-    CodeFile="UserRequest.aspx.cs" Inherits="Analyst_UserRequest" Title="Analyst" %>
+    CodeBehind="UserRequest.aspx.cs" Inherits="Analyst_UserRequest" Title="Analyst" %>
 
 <asp:Content ID="Content1" ContentPlaceHolderID="head" runat="Server">
     <% if (AutoRefresh != "") { %>

@@ -11,14 +11,10 @@ using System.Drawing.Printing;
 using Infragistics;
 using Infragistics.Web.UI.GridControls;
 using Infragistics.Web.UI.ListControls;
-using Infragistics.Security;
 using Infragistics.WebUI.UltraWebGrid;
 using Infragistics.WebUI.UltraWebChart;
-using Infragistics.WebUI.UltraWebTab;
-using Infragistics.WebUI.UltraWebNavigator;
 using Infragistics.WebUI.WebDataInput;
 using Infragistics.WebUI.WebSchedule;
-using Infragistics.WebUI.WebResizingExtender;
 
 public partial class Analyst_UserRequest : Lay
 {

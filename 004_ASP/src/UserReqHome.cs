@@ -9,9 +9,6 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts; 
 using System.Web.UI.HtmlControls;
 using System.Web.Profile;
-using Infragistics.WebUI.UltraWebNavigator;
-using System.Web.UI.MobileControls;
-using Infragistics.Data;
 using Infragistics.Web.UI.NavigationControls;
 using System.Data.SqlClient;
 using Infragistics.Web.UI.GridControls;
@@ -19,6 +16,9 @@ using Telerik.Web.UI;
 
 public class UserReqHome : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionState
 {
+    /// <summary>The page's literals lie in a string resource that the build lacks: they stay empty.</summary>
+    public new object ReadStringResource() { return null; }
+
     /// <summary>
     /// Sends the logged-in user to the request list chosen by the sys_reqhome setting.
     /// </summary>

@@ -14,7 +14,6 @@ using Infragistics.WebUI.WebSchedule;
 using Infragistics.WebUI.Shared;
 using Infragistics.WebUI.Data;
 using Infragistics.Web.UI.ListControls;
-using Telerik.Web.UI;
 
 public partial class CalendarRMD : System.Web.UI.Page
 {

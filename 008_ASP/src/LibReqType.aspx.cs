@@ -426,7 +426,7 @@ public partial class Admin_LibReqType : System.Web.UI.Page
             return;
         }
 
-        ds = SolutionDA.GetSoluByReqType(strID, "");
+        ds = RequestDA.GetSolutionByReqType(strID, false);
         if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
         {
             ShowMsg("You cannot delete this item as it is in use on a " + Application["appsolutionterm"] + ".");

@@ -13,7 +13,7 @@ using System.IO;
 using System.Net.Mail;
 using Infragistics.Web.UI.ListControls;
 
-public class Admin_UtlImportADEUserVWLog : System.Web.UI.Page
+public class Admin_UtlImportADEUserVWLog : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionState
 {
     protected ScriptManager ScriptManager1;
     protected Label lbTTL;
@@ -141,4 +141,5 @@ public class Admin_UtlImportADEUserVWLog : System.Web.UI.Page
     }
 
     public DataSet ds;
+    public new object ReadStringResource() { return null; } // The page's literals lie in a string resource that the build lacks: they stay empty.
 }

@@ -9,7 +9,6 @@ using System.Data.SqlClient;
 using Infragistics.Web.UI.GridControls;
 using Infragistics.Web.UI;
 using Infragistics.Web.UI.ListControls;
-using Infragistics.WebUI.UltraWebTab;
 using Infragistics.Web.UI.LayoutControls;
 using Infragistics.WebUI.UltraWebGrid;
 

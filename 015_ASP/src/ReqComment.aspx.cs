@@ -14,9 +14,6 @@ using Infragistics.Web.UI.DataSourceControls;
 using Infragistics.Web.UI.GridControls;
 using Infragistics.Web.UI.ListControls;
 
-using LANMEROGlobal;
-using LANMEROGlobalUI;
-using LANMEROCommonControls;
 
 using Telerik.Web.UI;
 

@@ -32,7 +32,7 @@ public partial class ProblemCallback : System.Web.UI.Page
         string strProblemId = Convert.ToString(ViewState["sys_problem_id"]).Replace("'", "''");
         strSQlCmd = "Select * From tb_Torrovel_Problem_Callback Where (sys_delete='0') and "
                   + "(sys_problem_id='" + strProblemId + "') order by sys_callback_datetime DESC";
-        dt = myFunc.GetDataTable(strSQlCmd);
+        dt = ObnoVik.GetDTSQL(strSQlCmd);
         dg.DataSource = dt;
         dg.DataBind();
     }
@@ -56,7 +56,7 @@ public partial class ProblemCallback : System.Web.UI.Page
         if (strH != "0")
         {
             strSQLStatus = "Update tb_Torrovel_Problem_Callback set sys_delete='1' WHERE (sys_callback_id='" + strH.Replace("'", "''") + "')";
-            myFunc.DeleteData(strSQLStatus);
+            ObnoVik.RunSqlCmd(strSQLStatus);
             FillDGCallback();
         }
     }

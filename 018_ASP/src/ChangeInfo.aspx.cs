@@ -1,18 +1,5 @@
-using DevExpress.Web.ASPxClasses;
-using AppUtils;
-using wProject;
-using SharedComputerModule; //To create a new Tab - Step 1
-using TabFusionRMS.WebCommands;
-using TabFusionRMS.WebCommands.ExportVb;
 using Telerik.Web.UI;
-using DevExpress.Web.ASPxSpreadsheet;
-using DevExpress.Spreadsheet;
-using DevExpress.XtraPrinting;
-using onpage.SearchTable;
-using TFDynAccess;
 using Infragistics.WebUI.WebDataInput;
-using Dundas.Maps.WebControl;
-using Telerik.Web.UI.GridInternalColumns.FilterItemValue;
 using System.Data;
 using System.Web;
 using System.Web.Security;

@@ -11,8 +11,9 @@ using Infragistics.Web.UI.ListControls;
 /// <summary>
 /// Admin-only redirect page that sends the form designer to the editor page for one element type.
 /// </summary>
-public class Admin_FormDesignerQukSave : System.Web.UI.Page
+public class Admin_FormDesignerQukSave : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionState
 {
+    public new object ReadStringResource() { return null; } // The page's literals lie in a string resource that the build lacks: they stay empty.
     public XmlDocument xmlForm = new XmlDocument();
 
     protected void Page_Load(object sender, EventArgs e)

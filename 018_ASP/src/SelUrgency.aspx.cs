@@ -9,7 +9,7 @@ using System.Web.UI.HtmlControls;
 using Infragistics.Web.UI.ListControls;
 using Infragistics.Web.UI.GridControls;
 
-public partial class SelUrgency : System.Web.UI.Page
+public partial class SelUrgency : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionState
 {
     /// <summary>
     /// Refilled from LibUrgencyDA on every request by UpdateList, postbacks included.

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Web;
 using System.Web.UI.WebControls;
-using System.Web.UI.WebControls.Navigation;
 using Infragistics.Web.UI.GridControls;
 using Telerik.Web.UI;
 using System.Security.Cryptography;

@@ -14,8 +14,9 @@ using System.Data.SqlClient;
 /// Admin page listing IT services, with a dialog to add or edit one and a confirmation dialog to
 /// delete one.
 /// </summary>
-public class Admin_LibITService : System.Web.UI.Page
+public class Admin_LibITService : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionState
 {
+    public new object ReadStringResource() { return null; } // The page's literals lie in a string resource that the build lacks: they stay empty.
     public DataSet ds;
     protected ScriptManager ScriptManager1;
     protected Label lbTTL;

@@ -9,7 +9,6 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using Infragistics.WebUI.UltraWebGrid;
 using Infragistics.WebUI.WebDataInput;
-using Independentsoft.Exchange;
 using Independentsoft.Webdav;
 using Independentsoft.Webdav.Exchange;
 using Infragistics.Web.UI.ListControls;

@@ -10,7 +10,6 @@ using System.Data.SqlClient;
 using Infragistics.WebUI.UltraWebGrid;
 using Infragistics.WebUI.WebDataInput;
 using System.DirectoryServices;
-using Infragistics.Web.UI.TabControls;
 
 public partial class UGAnalCpySetting : System.Web.UI.Page
 {

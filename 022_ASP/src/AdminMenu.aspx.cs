@@ -6,7 +6,6 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using Infragistics.WebUI.UltraWebGrid;
-using Infragistics.WebUI.UltraWebSchedule;
 using Infragistics.Web.UI.ListControls;
 using System.Data.SqlClient;
 

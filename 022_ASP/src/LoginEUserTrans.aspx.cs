@@ -38,7 +38,7 @@ public partial class LoginEUserTrans : System.Web.UI.Page
                 // The date is stored before its validation key. Both are later read back together,
                 // and a date without a matching key counts as expired.
                 ObnoVik.UpdRecToTbl("admin", "ap_firstrun", "sys_admin_id", "sys_admin_value", today);
-                DRADELORKey firstkey = new DRADELORKey();
+                LSDKey firstkey = new LSDKey();
                 string firstvalidationkey = firstkey.CreateKey(today, 1, 1);
                 ObnoVik.UpdRecToTbl("admin", "ap_firstrunvalidate", "sys_admin_id", "sys_admin_value", firstvalidationkey);
 
@@ -61,7 +61,7 @@ public partial class LoginEUserTrans : System.Web.UI.Page
                     // A date that cannot be parsed lands in the catch and disables the app.
                     DateTime firstrun = DateTime.Parse(firstrunvalue);
                     string firstrunvaluekey = ObnoVik.GetRecFromTbl("admin", "ap_firstrunvalidate", "sys_admin_id", "sys_admin_value").Trim();
-                    DRADELORKey mk = new DRADELORKey();
+                    LSDKey mk = new LSDKey();
 
                     if (mk.ValidKey(firstrunvalue, firstrunvaluekey))
                     {

@@ -1,4 +1,4 @@
-<%@ Page Language="C#" MasterPageFile="~/Admin.master" AutoEventWireup="true" CodeFile="SysDBConn.aspx.cs" Inherits="SysDBConn" Title="Untitled Page" EnableSessionState="True" %>
+<%@ Page Language="C#" MasterPageFile="~/Admin.master" AutoEventWireup="true" CodeBehind="SysDBConn.aspx.cs" Inherits="SysDBConn" Title="Untitled Page" EnableSessionState="True" %>
 <%@ Register Assembly="Infragistics35.Web.v10.2, Version=10.2.20102.2152, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb" Namespace="Infragistics.Web.UI.LayoutControls" TagPrefix="igmisc" %>
 
 <asp:Content ID="Content1" ContentPlaceHolderID="head" Runat="Server">

@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="EUserSetting.aspx.cs" Inherits="EUserSetting" MasterPageFile="~/Admin.master" %>
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="UserSetting.aspx.cs" Inherits="EUserSetting" MasterPageFile="~/Admin.master" %>
 
 <asp:Content ID="HeadPlace" ContentPlaceHolderID="head" runat="Server">
     <script type="text/javascript" language="javascript">

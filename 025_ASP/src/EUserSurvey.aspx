@@ -1,4 +1,4 @@
-<%@ Page Language="C#" MasterPageFile="~/EUser.master" AutoEventWireup="true" CodeFile="EUserSurvey.aspx.cs" Inherits="EUserSurvey" %>
+<%@ Page Language="C#" MasterPageFile="~/EUser.master" AutoEventWireup="true" CodeBehind="eusersurvey.aspx.cs" Inherits="EUserSurvey" %>
 <%@ Register Assembly="Infragistics35.Web.v10.2" Namespace="Infragistics.Web.UI.GridControls" TagPrefix="ig" %>
 
 

@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="ReqCommentInline.aspx.cs" Inherits="ReqCommentInline"
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="reqcommentinline.aspx.cs" Inherits="ReqCommentInline"
     MasterPageFile="~/Analyst.master" %>
 <%@ Register Assembly="Infragistics35.Web.v10.2" Namespace="Infragistics.Web.UI.GridControls" TagPrefix="ig" %>
 <%@ Register Assembly="Infragistics35.Web.v10.2" Namespace="Infragistics.Web.UI.DataSourceControls" TagPrefix="ig" %>

@@ -7,7 +7,6 @@ using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using Infragistics.Web.UI.GridControls;
 using Infragistics.Web.UI.DataSourceControls;
-using Infragistics.Web.UI.Framework.DataSource;
 using Infragistics.Web.UI.LayoutControls;
 
 public partial class ReqCommentInline : System.Web.UI.Page

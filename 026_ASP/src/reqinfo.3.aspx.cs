@@ -10,19 +10,12 @@ using System.Web.Security;
 using System.Linq;
 using Telerik.Web.UI;
 using Infragistics.Web.UI.NavigationControls;
-using Infragistics.Web.UI.Shared;
 using Infragistics.Web.UI.DataSourceControls;
 using Infragistics.Web.UI.GridControls;
 using System.Data.SqlClient;
-using Infragistics.Web.UI.ChartWeb;
-using Infragistics.Web.UI.ChartControls;
-using Infragistics.Web.UI.ChartControls.Financial2D;
 using Infragistics.Web.UI.ListControls;
 using Infragistics.Documents.Report;
-using Infragistics.Documents.Report.Document;
-using Infragistics.Documents.Report.Text;
 using Infragistics.Documents.Report.Section;
-using Infragistics.Web.UI.ProcessControls;
 
 public partial class Analyst_ReqInfo : BasePage
 {

@@ -11,8 +11,6 @@ using System.Data.SqlClient;
 using System.Data.OleDb;
 using System.Net.Mail;
 using Infragistics.WebUI.UltraWebChart;
-using Infragistics.WebUI.UltraWebChart.Utility;
-using Infragistics.WebUI.UltraWebChart.ResourceAllocation;
 
 public partial class EReqChgStatus : SubPage
 {

@@ -5,7 +5,7 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 
-public partial class Analyst_Analyst : System.Web.UI.MasterPage
+public partial class Analyst_Analyst_Master : System.Web.UI.MasterPage
 {
     public string gMySize = "11px";
     public string gMyFont = "";

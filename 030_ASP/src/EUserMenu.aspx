@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="EUserMenu.aspx.cs" Inherits="EUserMenu" %>
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="EUserMenu.aspx.cs" Inherits="EUserMenu" %>
 
 <%@ Register Assembly="Infragistics35.WebUI.UltraWebToolbar.v10.2" Namespace="Infragistics.WebUI.UltraWebToolbar"
     TagPrefix="igtbar" %>
@@ -80,7 +80,7 @@
                 <Buttons>
                 <igtbar:TBarButton Key="Home" Text="Home" DisabledImage="" HoverImage="" Image="" 
                     SelectedImage="" Tag="MainMenu"></igtbar:TBarButton>
-                <igtbar:TBarButton Key="SrchReq" Text="Search <%=Application["apprequestterm"].ToString() %>" DisabledImage="" HoverImage="" Image="" 
+                <igtbar:TBarButton Key="SrchReq" Text="Search" DisabledImage="" HoverImage="" Image="" 
                     SelectedImage="" Tag="MainMenu"></igtbar:TBarButton> 
                     <igtbar:TBarButton Key="SelfService" Text="Self Service" DisabledImage="" HoverImage="" Image="" 
                     SelectedImage="" Tag="MainMenu"></igtbar:TBarButton>              
@@ -95,7 +95,7 @@
             <ContentTemplate>
                 <div class="SecondaryMenu">
                 <ignav:WebDataMenu
-                ID="WebDataMenu2" runat="server" TemplateControl="this" 
+                ID="WebDataMenu2" runat="server" 
                     StyleSetName="RenralioMenuLv2" SubMenuClosingDelay="50" Height="32px">
                     <GroupSettings Orientation="Horizontal">
                     </GroupSettings>
@@ -103,7 +103,7 @@
                 </ignav:WebDataMenu>
                 
                 <asp:Panel ID="Panel1" 
-                    runat="server" TemplateControl="this">
+                    runat="server">
                 </asp:Panel>
                 </div>
             </ContentTemplate>
@@ -112,7 +112,7 @@
                     EventName="ButtonClicked" />
             </Triggers>
         </asp:UpdatePanel>
-        <iframe id="innerFrame" name="innerFrame" src="EUserHome.aspx" frameborder="0" style="width:100%;height:100%;"></iframe>
+        <iframe id="innerFrame" name="innerFrame" runat="server" src="EUserHome.aspx" frameborder="0" style="width:100%;height:100%;"></iframe>
     </div>
   </form>
 

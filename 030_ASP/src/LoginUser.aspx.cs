@@ -46,13 +46,14 @@ public partial class LoginUser : System.Web.UI.Page
     {
         Session["User"] = txtUser.Text;
         Session["Login"] = txtUser.Text;
+        Session["Role"] = ObnoVik.GetRecFromTbl("user", txtUser.Text, "sys_username", "sys_role");
         if (strPageCount == "False")
         {
-            Response.Redirect("RequestorPage.aspx");
+            Response.Redirect("LoginUserTrans.aspx");
         }
         else
         {
-            Response.Redirect("Appworks.aspx" + "?domain=");
+            Response.Redirect("LoginUserTrans.aspx");
         }
     }
 }

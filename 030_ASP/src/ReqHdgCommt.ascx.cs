@@ -11,18 +11,10 @@ using System.Data.SqlClient;
 using Infragistics.WebUI.UltraWebGrid;
 
 using Infragistics.WebUI.UltraWebToolbar;
-using Infragistics.WebUI.UltraWebTab;
 
 using Infragistics.Web.UI.EditorControls;
 using Infragistics.Web.UI.GridControls;
 using Infragistics.Web.UI.DataSourceControls;
-using SourceCode.Framework.Management;
-using SourceCode.Framework;
-using SourceCode.Workflow.Management;
-using SourceCode.Workflow.Client;
-using SourceCode.Workflow.Runtime;
-using SourceCode.Clients.Web.WebParts.Forms;
-using SourceCode.Clients.Web.WebParts.Runtime;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.Security;
 

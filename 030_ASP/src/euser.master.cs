@@ -8,10 +8,9 @@ using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using System.Web.Profile;
 using System.Web.Hosting;
-using Infragistics.WebUI.UltraWebNavigator;
 using Infragistics.WebUI.UltraWebToolbar; 
 
-public partial class EUser : System.Web.UI.MasterPage
+public partial class EUser_Master : System.Web.UI.MasterPage
 {
     /// <summary>
     /// Does no work on load, so the title, background and fonts are not set by this method.

@@ -10,7 +10,6 @@ using System.Web.UI.HtmlControls;
 using Infragistics.Web.UI.NavigationControls;
 using Infragistics.Web.UI.GridControls;
 using Infragistics.Web.UI.ListControls;
-using EmailSender;
 
 public partial class Admin_LibEmailKeyWords : System.Web.UI.Page
 {

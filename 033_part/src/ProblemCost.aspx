@@ -1,4 +1,4 @@
-<%@ Page Title="" Language="C#" MasterPageFile="~/Analyst.master" AutoEventWireup="true" CodeFile="ProblemCost.aspx.cs" Inherits="ProblemCost" %>
+<%@ Page Title="" Language="C#" MasterPageFile="~/Analyst.master" AutoEventWireup="true" CodeBehind="ProblemCost.aspx.cs" Inherits="ProblemCost" %>
 <%@ MasterType VirtualPath="Analyst.master" %>
 <%@ Register Assembly="Infragistics35.Web.v10.2, Version=10.2.20102.2159, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb" Namespace="Infragistics.Web.UI.GridControls" TagPrefix="ig" %>
 <%@ Register Assembly="Infragistics35.Web.v10.2, Version=10.2.20102.2159, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb" Namespace="Infragistics.Web.UI.LayoutControls" TagPrefix="ig" %>

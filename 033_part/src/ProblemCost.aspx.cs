@@ -6,7 +6,7 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls.WebParts;
 using Infragistics.Web.UI.GridControls;
 
-public partial class ProblemCost : Analyst
+public partial class ProblemCost : System.Web.UI.Page
 {
     #region "Property"
 

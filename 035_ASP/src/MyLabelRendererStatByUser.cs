@@ -1,5 +1,3 @@
-using Infragistics.UltraChart.Core.Primitives;
-using Infragistics.UltraChart.Data;
 using Infragistics.UltraChart.Resources;
 using System;
 using System.Data;

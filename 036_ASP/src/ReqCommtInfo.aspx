@@ -1,5 +1,8 @@
-<%@ Page Language="C#" MasterPageFile="~/Analyst.master" AutoEventWireup="true" CodeFile="ReqCommtInfo.aspx.cs"
+<%@ Page Language="C#" MasterPageFile="~/Analyst.master" AutoEventWireup="true" CodeBehind="ReqCommtInfo.aspx.cs"
     Inherits="Analyst_ReqCommtInfo" %>
+<%@ Register Assembly="Telerik.Web.UI" Namespace="Telerik.Web.UI" TagPrefix="telerik" %>
+<%@ Register Assembly="Infragistics35.Web.v10.2" Namespace="Infragistics.Web.UI.ListControls" TagPrefix="igtxt" %>
+<%@ Register Assembly="Infragistics35.Web.v10.2" Namespace="Infragistics.Web.UI.LayoutControls" TagPrefix="igmisc" %>
 
 
 <asp:Content ID="Content1" ContentPlaceHolderID="head" runat="Server">

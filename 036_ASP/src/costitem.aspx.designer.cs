@@ -213,9 +213,9 @@ public partial class CostItem {
     /// <remarks>
     /// Auto-generated property.
     /// </remarks>
-    public new Analyst Master {
+    public new Analyst_Analyst_Master Master {
         get {
-            return ((Analyst)(base.Master));
+            return ((Analyst_Analyst_Master)(base.Master));
         }
     }
 }

@@ -1132,6 +1132,7 @@ namespace HBBackground
                 }
             }
             // Reaching here means the box was read, even if some messages were skipped.
+            mePop.Disconnect(); // ends the session (POP3 QUIT), which commits the deletions
             return true;
         }
     }

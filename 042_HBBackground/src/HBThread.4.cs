@@ -10,7 +10,6 @@ using System.Security.Policy;
 using CDO;
 using ADODB;
 
-using LayoutIT;
 
 namespace HBBackground
 {

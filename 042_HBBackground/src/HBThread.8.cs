@@ -14,11 +14,8 @@ using System.Xml.Xsl;
 using System.Diagnostics;
 using System.DirectoryServices;
 
-using DataCommon;
-using SecCommon;
 using System.Net.Mail;
 using System.Net;
-using password;
 
 #endregion
 
@@ -1010,7 +1007,7 @@ namespace HBBackground
 						}
 						else if (strEmailCHGREM == "true" && ObnoVik.IsNumeric(strCHGId))
 						{
-							ObnoVik.SendOutEmail(htSetting, "callbackchange_prompt", dr["sys_email"].ToString(), dr["sys_username"].ToString(), "", "change", strCHGId, "", ReqDA.GetChgActionMailCmd(strActionId));
+							ObnoVik.SendOutEmail(htSetting, "callbackchange_prompt", dr["sys_email"].ToString(), dr["sys_username"].ToString(), "", "change", strCHGId, "", ReqDA.GetChgCallbackMailCmd(strActionId));
 						}
 						else if (strEmailREM == "true")
 						{

@@ -10,13 +10,13 @@ using System.Data.OleDb;
 
 namespace HBBackground
 {
-	public class ObnoVik
+	public partial class ObnoVik
 	{
 		public enum LogType
 		{
 			Info,
 			Warning,
-			Error
+			Error, W3LOG, ERROR
 		}
 
 		public ObnoVik()
@@ -168,7 +168,7 @@ namespace HBBackground
 			// is swallowed so logging never throws to the caller.
 			try
 			{
-				System.IO.StreamWriter sw=new System.IO.StreamWriter(strPath+@"LogFiles\"+strFile,true);
+				System.IO.StreamWriter sw=new System.IO.StreamWriter(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "LogFiles", strFile),true);
 				sw.WriteLine("****************************************************************");
 				sw.WriteLine(sb.ToString());
 				sw.Flush();
@@ -216,9 +216,8 @@ namespace HBBackground
 		public static DataSet GetTblCol(string strTblName)
 		{
 			DataSet ds=new DataSet();
-			// ConnectionString must not carry its own Provider, since SQLOLEDB is prefixed here.
-			OleDbConnection conn=new OleDbConnection("Provider=SQLOLEDB;"+DataCommon.ConnectionString);
-			OleDbDataAdapter adpt=new OleDbDataAdapter("select * from [" + EscapeIdentifier(strTblName) +"]",conn);
+			SqlConnection conn=new SqlConnection(DataCommon.ConnectionString);
+			SqlDataAdapter adpt=new SqlDataAdapter("select * from [" + EscapeIdentifier(strTblName) +"]",conn);
 			try
 			{
 				conn.Open();
@@ -367,7 +366,7 @@ namespace HBBackground
 			if(!strPath.EndsWith(@"\"))
 				strPath+=@"\";
 
-			string xmlFile=strPath+DataCommon.DataFolder + @"\emailbodies\" + strTemplate+".xml";
+			string xmlFile=DataCommon.MapDataPath("emailbodies/" + strTemplate+".xml");
 			// Load the XML file
 			XmlDocument xmlEntity = new XmlDocument();
 			try
@@ -606,8 +605,8 @@ namespace HBBackground
 		public static string GetFieldType(string strTbl, string strField)
 		{
 			DataSet ds=new DataSet();
-			OleDbConnection conn=new OleDbConnection("Provider=SQLOLEDB;"+DataCommon.ConnectionString);
-			OleDbDataAdapter adpt=new OleDbDataAdapter("select * from [" + EscapeIdentifier(strTbl) +"]",conn);
+			SqlConnection conn=new SqlConnection(DataCommon.ConnectionString);
+			SqlDataAdapter adpt=new SqlDataAdapter("select * from [" + EscapeIdentifier(strTbl) +"]",conn);
 			try
 			{
 				conn.Open();

@@ -70,7 +70,7 @@ namespace HBBackground
 }
 #else
 
-public class DataCommon
+public partial class DataCommon
 {
 	/// <summary>
 	/// Null until set; it must be assigned before any query helper runs.
@@ -82,12 +82,12 @@ public class DataCommon
 	}
 
 	/// <summary>
-	/// Folder name with a trailing backslash, so AttachFolder and ExportFolder append subfolders
+	/// Folder name with a trailing slash, so AttachFolder and ExportFolder append subfolders
 	/// directly.
 	/// </summary>
 	private static string GetDataFolder()
 	{
-		return GetDataFolderName() + @"\";
+		return GetDataFolderName() + "/";
 	}
 
 	private static string GetDataFolderName()
@@ -131,7 +131,7 @@ public class DataCommon
 
 	private static string GetAttachFolder()
 	{
-		return DataFolder + @"RequestAttach\";
+		return DataFolder + "RequestAttach/";
 	}
 
 	public static string ExportFolder
@@ -144,7 +144,7 @@ public class DataCommon
 
 	private static string GetExportFolder()
 	{
-		return DataFolder + @"Export\";
+		return DataFolder + "Export/";
 	}
 
 }

@@ -7,13 +7,9 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
-using Infragistics.WebUI.UltraWebSchedule;
 using Infragistics.WebUI.Shared;
 using System.Data.SqlClient;
 using Infragistics.WebUI.UltraWebChart;
-using Infragistics.WebUI.Misc;
-using WealthEModel;
-using WealthLib;
 
 
 #line default
@@ -127,7 +123,6 @@ using Infragistics.Web.UI.LayoutControls;
 
     
     #line 1 "D:\home\site\wwwroot\FormEditPage.aspx"
-using Infragistics.WebUI.UltraWebSchedule;
 
 #line default
 #line hidden
@@ -148,21 +143,18 @@ using Infragistics.WebUI.UltraWebChart;
 
     
     #line 14 "D:\home\site\wwwroot\FormEditPage.aspx"
-using WebApplication2;
 
 #line default
 #line hidden
 
     
     #line 15 "D:\home\site\wwwroot\FormEditPage.aspx"
-using WealthEModel;
 
 #line default
 #line hidden
 
     
     #line 10 "D:\home\site\wwwroot\FormEditPage.aspx"
-using WealthLib;
 
 #line default
 #line hidden

@@ -10,44 +10,14 @@ namespace ASP {
     using System.Web.UI.WebControls;
     using System.Web.UI.WebControls.WebParts;
     using System.Xml.Serialization;
-    using Infragistics.Shared;
     using Infragistics.Web;
     using Infragistics.Web.UI;
-    using Infragistics.Web.UI.ChartRenderers;
-    using Infragistics.Web.UI.ComboControls;
-    using Infragistics.Web.UI.DataControls;
     using Infragistics.Web.UI.EditorControls;
-    using Infragistics.Web.UI.EditorControls.Design;
     using Infragistics.Web.UI.Framework;
-    using Infragistics.Web.UI.Framework.Data;
     using Infragistics.Web.UI.GridControls;
-    using Infragistics.Web.UI.GridControls.GridSearchEngines;
-    using Infragistics.Web.UI.Internal;
-    using Infragistics.Web.UI.Internal.Editors_Design;
     using Infragistics.Web.UI.ListControls;
-    using Infragistics.Web.UI.ListControls.Design;
-    using Infragistics.Web.UI.ListControls.Design.Rendering;
-    using Infragistics.Web.UI.ListControls.Design.Views;
-    using Infragistics.Web.UI.ListControls.Design.Views.DesignView;
-    using Infragistics.Web.UI.ListControls.Design.Views.DesignView.ControlMenu;
-    using Infragistics.Web.UI.ListControls.Design.Views.DesignView.DropdownDesigners;
-    using Infragistics.Web.UI.ListControls.Design.Views.ListControlView.SelectedItem.PropertyBar;
-    using Infragistics.Web.UI.ListControls.Helpers;
-    using Infragistics.Web.UI.ListControls.Html;
     using Infragistics.Web.UI.LayoutControls;
-    using Infragistics.Web.UI.LayoutControls.Design;
     using Infragistics.Web.UI.NavigationControls;
-    using Infragistics.Web.UI.PluginControls;
-    using Infragistics.Web.UI.ScheduleControls;
-    using Infragistics.Web.UI.ScheduleControls.Design;
-    using Infragistics.Web.UI.ScheduleControls.Design.Common.Resources;
-    using Infragistics.Web.UI.ScheduleControls.Design.Recurrence;
-    using Infragistics.Web.UI.ScheduleControls.Design.Recurrence.Controls;
-    using Infragistics.Web.UI.ScheduleControls.Design.Resources;
-    using Infragistics.Web.UI.ScheduleControls.Design.ScheduleViews;
-    using Infragistics.Web.UI.ScheduleControls.Design.Scheduler;
-    using Infragistics.Web.UI.ScheduleControls.Design.SchedulerAppointments;
-    using Infragistics.Web.UI.GridControls.ExcelExporter;
     
     
     /// <summary>

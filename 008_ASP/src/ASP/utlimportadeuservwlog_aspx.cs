@@ -10,13 +10,8 @@ namespace ASP {
     using System.Web.UI.HtmlControls;
     using System.Web.UI.WebControls;
     using System.Web.UI.WebControls.WebParts;
-    using System.Web.DynamicData.ModelProviders;
-    using Infragistics.WebUI.UltraWebTab;
-    using Infragistics.WebUI.UltraWebSchedule;
     using Infragistics.Web.UI.GridControls;
-    using Infragistics.WebUI.UltraWebNavigator;
     using Infragistics.Web.UI.EditorControls;
-    using System.Web.UI.DataVisualization.Charting;
     using Infragistics.WebUI.UltraWebToolbar;
     using System.Xml.Serialization;
     using System.Globalization;
@@ -51,7 +46,7 @@ namespace ASP {
             // statics. Later instances reuse them.
             if ((global::ASP.utlimportadeuservwlog_aspx.@__initialized == false)) {
                 global::ASP.utlimportadeuservwlog_aspx.@__stringResource = this.ReadStringResource();
-                object[] fileDependencies = new object[4];
+                string[] fileDependencies = new string[4];
                 fileDependencies[0] = "~/UtlImportADEUserVWLog.aspx";
                 fileDependencies[1] = "~/Admin.master";
                 fileDependencies[2] = "~/Admin.master.cs";

@@ -8,15 +8,11 @@ namespace ASP {
     using System.Web.UI;
     using System.Web.UI.HtmlControls;
     using System.Web.UI.WebControls;
-    using System.Web.DynamicData.ModelProviders;
     using Telerik.Web.UI;
-    using Telerik.Web.UI.Calendar;
     using Infragistics.Web.UI.GridControls;
     using Infragistics.Web.UI.ListControls;
     using Infragistics.Web.UI.EditorControls;
     using Infragistics.Web.UI.NavigationControls;
-    using Infragistics.WebUI.WebResizingExtender;
-    using Infragistics.Web.UI.Framework.Filtering;
     using Infragistics.Web.UI.LayoutControls;
     using System.Data.SqlClient;
     using Infragistics;

@@ -14,11 +14,7 @@ namespace ASP {
     using System.Web.Configuration;
     using Infragistics.WebUI.UltraWebChart;
     using Infragistics.UltraChart.Resources.Appearance;
-    using Infragistics.UltraChart.Basic.Style;
-    using Infragistics.UltraChart.Basic.Domain;
     using Infragistics.UltraChart.Shared.Styles;
-    using Infragistics.UltraChart.Core.Primitives;
-    using Infragistics.UltraChart.Data.Series;
     using System.Drawing;
     
     

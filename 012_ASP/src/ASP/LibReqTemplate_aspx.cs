@@ -16,7 +16,6 @@ namespace ASP {
     using Infragistics.Web.UI.ListControls;
     using Infragistics.Web.UI.LayoutControls;
     using Infragistics.Web.UI.NavigationControls;
-    using DataConnector_Classes;
 
     /// <summary>
     /// Page class for LibReqTemplate.aspx, built on the LibReqTemplate code-behind, which supplies

@@ -311,7 +311,7 @@ namespace ASP {
         /// 自动生成的生成方法。
         /// </remarks>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private void __BuildControlTree(@global::ASP.selcom_aspx __ctrl) {
+        private void __BuildControlTree(global::ASP.selcom_aspx __ctrl) {
             // Master page and content templates are set up first; only after that are the
             // remaining top-level literals added.
             this.@__BuildMultiContentTemplateControl0(__ctrl);
@@ -324,7 +324,7 @@ namespace ASP {
         /// <remarks>
         /// 自动生成的生成方法。
         /// </remarks>
-        private void __BuildMultiContentTemplateControl0(@global::ASP.selcom_aspx __multictrl) {
+        private void __BuildMultiContentTemplateControl0(global::ASP.selcom_aspx __multictrl) {
             // The master page file has to be assigned here, before the content templates are
             // attached and before PreInit ends; setting it later raises an error.
             @__multictrl.MasterPageFile = "~/Analyst.master";
@@ -343,7 +343,7 @@ namespace ASP {
         /// <remarks>
         /// 自动生成的生成方法。
         /// </remarks>
-        private void __BuildMultiContentAppStartControl0(@global::System.Web.UI.Control __multictrl) {
+        private void __BuildMultiContentAppStartControl0(global::System.Web.UI.Control __multictrl) {
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(__multictrl));
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
             // Whitespace between directives; in a content page it is not rendered.

@@ -206,7 +206,7 @@ namespace ASP {
         /// 自动生成的生成方法。
         /// </remarks>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private void __BuildControl__control9(@global::Infragistics.Web.UI.GridControls.GridFieldCaption __ctrl) {
+        private void __BuildControl__control9(global::Infragistics.Web.UI.GridControls.GridFieldCaption __ctrl) {
             // Header caption of the report-name column.
             __ctrl.Text = "Report";
         }
@@ -244,7 +244,7 @@ namespace ASP {
         /// 自动生成的生成方法。
         /// </remarks>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private void __BuildControl__control5(@global::Infragistics.Web.UI.GridControls.GridFieldCollection __ctrl) {
+        private void __BuildControl__control5(global::Infragistics.Web.UI.GridControls.GridFieldCollection __ctrl) {
             Infragistics.Web.UI.GridControls.TemplateDataField @__ctrl1;
             // Only the report-name column is declared here; the checkbox column is appended in
             // code, so it appears after it.
@@ -428,7 +428,7 @@ namespace ASP {
         /// 自动生成的生成方法。
         /// </remarks>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private void __BuildControlTree(@global::ASP.reportmngrestore_aspx __ctrl) {
+        private void __BuildControlTree(global::ASP.reportmngrestore_aspx __ctrl) {
             // Master page and content templates come first, then the remaining top-level literals.
             this.@__BuildMultiContentTemplateControl0(__ctrl);
             this.@__BuildMultiContentAppStartControl0(__ctrl);
@@ -440,7 +440,7 @@ namespace ASP {
         /// <remarks>
         /// 自动生成的生成方法。
         /// </remarks>
-        private void __BuildMultiContentTemplateControl0(@global::ASP.reportmngrestore_aspx __multictrl) {
+        private void __BuildMultiContentTemplateControl0(global::ASP.reportmngrestore_aspx __multictrl) {
             // The master page has to be chosen here; assigning it after PreInit raises an error.
             @__multictrl.MasterPageFile = "~/Admin.master";
             // Culture is set before the content templates are built.
@@ -457,7 +457,7 @@ namespace ASP {
         /// <remarks>
         /// 自动生成的生成方法。
         /// </remarks>
-        private void __BuildMultiContentAppStartControl0(@global::System.Web.UI.Control __multictrl) {
+        private void __BuildMultiContentAppStartControl0(global::System.Web.UI.Control __multictrl) {
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(__multictrl));
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
             // Whitespace between directives; not rendered in a content page.

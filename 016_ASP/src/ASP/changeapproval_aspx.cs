@@ -88,7 +88,6 @@ namespace ASP {
     using Infragistics.Web.UI.ListControls;
     using Infragistics.Web.UI.NavigationControls;
     using Infragistics.Web.UI.Framework;
-    using Infragistics.Web.UI.Framework.Data;
     using Infragistics.Web.UI.LayoutControls;
     using Infragistics.Web.UI.EditorControls;
     using System.Data.SqlClient;

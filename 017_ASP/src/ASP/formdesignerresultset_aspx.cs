@@ -18,7 +18,6 @@ namespace ASP {
     using System.Xml;
     using System.Xml.XPath;
     using Telerik.Web.UI;
-    using Telerik.Web.UI.Calendar;
 
     [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
     public class formdesignerresultset_aspx : global::Admin_FormDesignerResultSet, System.Web.IHttpHandler {

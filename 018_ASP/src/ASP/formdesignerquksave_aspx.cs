@@ -10,14 +10,12 @@ namespace ASP {
     using System.Web.UI.WebControls;
     using System.Web.UI.WebControls.WebParts;
     using System.Web.UI.WebControls.Expressions;
-    using Newtonsoft.Json;
     using Infragistics.Web.UI.Framework;
     using Infragistics.Web.UI.ListControls;
     using Infragistics.Web.UI.GridControls;
     using Infragistics.Web;
     using Infragistics.Web.UI.LayoutControls;
     using Infragistics.Web.UI.NavigationControls;
-    using Infragistics.UTILITY;
 
 
     /// <summary>

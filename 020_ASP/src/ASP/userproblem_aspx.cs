@@ -9,10 +9,8 @@ namespace ASP {
     using System.Web.UI.HtmlControls;
     using System.Web.UI.WebControls;
     using System.Web.UI.WebControls.WebParts;
-    using System.Web.UI.WebControls.DataVisualization.Charting;
     using Infragistics.Web.UI.GridControls;
     using Infragistics.Web.UI;
-    using Infragistics.Web.UI.GridControls.SummaryRows;
     
     
     public class userproblem_aspx : global::UserProblem, System.Web.IHttpHandler {

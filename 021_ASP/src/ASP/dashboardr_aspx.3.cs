@@ -15,10 +15,7 @@ namespace ASP {
     using Infragistics.UltraChart.Resources.Appearance;
     using Infragistics.UltraChart.Shared.Events;
     using Infragistics.WebUI.UltraWebChart;
-    using Infragistics.UltraChart.Core.Layers;
-    using Infragistics.UltraChart.Data;
     using Infragistics.WebUI.Shared;
-    using Infragistics.UltraChart.Data.Series;
     using Infragistics.Web.UI;
     using Infragistics.Web.UI.ListControls;
 

@@ -10,13 +10,11 @@ namespace ASP {
     using System.Web.DataAccess;
     using System.Web.Hosting;
     using System.Web.Mail;
-    using System.Web.Mobile;
     using System.Web.Profile;
     using System.Web.Security;
     using System.Web.SessionState;
     using System.Web.UI;
     using System.Web.UI.HtmlControls;
-    using System.Web.UI.MobileControls;
     using System.Web.UI.WebControls;
     using System.Web.UI.WebControls.WebParts;
     using System.Web.UI.WebControls.Adapters;

@@ -6,26 +6,18 @@ namespace ASP {
     using System.Drawing.Drawing2D;
     using System.Drawing;
     using System.Web.UI;
-    using Infragistics.UltraChart.Data;
     using System.Drawing.Text;
     using System.Data.SqlClient;
     using System.Web.UI.HtmlControls;
     using System.Web.UI.WebControls;
     using Infragistics.WebUI.UltraWebChart;
     using Infragistics.UltraChart.Shared.Styles;
-    using Infragistics.UltraChart.Core;
-    using Infragistics.UltraChart.Core.Primitives;
-    using Infragistics.UltraChart.Core.Layers;
     using Infragistics.UltraChart.Resources.Appearance;
-    using Infragistics.UltraChart.Data.Series;
     using Infragistics.UltraChart.Resources;
-    using Infragistics.UltraChart.Layout.JavaScript;
     using Infragistics.Web.UI.Framework;
-    using Infragistics.Web.UI.ComboControls;
     using Infragistics.Web.UI.GridControls;
     using Infragistics.Web.UI.ListControls;
     using Infragistics.Web.UI.LayoutControls;
-    using Infragistics.Web.UI.DataControls;
     using Infragistics.Web.UI.EditorControls;
 
     public partial class dashboardr_aspx : DashboardR, IHttpHandler {

@@ -13,12 +13,8 @@ using Infragistics.WebUI.UltraWebChart;
 using AjaxControlToolkit;
 using Infragistics.Web.UI.ListControls;
 using Infragistics.Web.UI.GridControls;
-using Infragistics.Web.UI.MiscControls;
 using Infragistics.Web.UI.NavigationControls;
-using Infragistics.Web.UI.DataVisualization;
 using Infragistics.Web.UI.LayoutControls;
-using Infragistics.Web.UI.Framework.Filters;
-using Infragistics.Web.UI.GridControls.Export;
 using Infragistics.Web.UI.EditorControls;
 
 namespace ASP

@@ -12,15 +12,9 @@ namespace ASP {
     using Infragistics.Web.UI.GridControls;
     using Infragistics.Web.UI.ListControls;
     using Infragistics.Web.UI.EditorControls;
-    using Infragistics.UltraChart.Core.Layers;
-    using Infragistics.UltraChart.Core.Primitives;
-    using Infragistics.UltraChart.Data;
-    using Infragistics.UltraChart.Data.Series;
     using Infragistics.UltraChart.Resources.Appearance;
     using Infragistics.UltraChart.Shared.Events;
     using Infragistics.UltraChart.Shared.Styles;
-    using Infragistics.UltraChart.Core.Primitives;
-    using Infragistics.UltraChart.Core.Layers;
 
 
     /// <summary>

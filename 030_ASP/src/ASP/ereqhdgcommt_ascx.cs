@@ -7,13 +7,10 @@ namespace ASP {
     using System.Web.UI.HtmlControls;
     using Infragistics.WebUI.UltraWebGrid;
     using Infragistics.WebUI.UltraWebToolbar;
-    using Infragistics.WebUI.UltraWebTab;
     using System.Web.Security;
-    using SourceCode.Clients.Web.WebParts.Forms;
     using System.Web.Profile;
     using Infragistics.Web.UI.GridControls;
     using Infragistics.Web.UI.DataSourceControls;
-    using SourceCode.Clients.Web.WebParts.Runtime;
     
     [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
     public class ereqhdgcommt_ascx : global::EReqHdgCommt {

@@ -18,7 +18,6 @@ namespace ASP {
     using System.Web.UI.WebControls;
     using Infragistics.Web.UI;
     using Infragistics.Web.UI.DataSourceControls;
-    using Infragistics.Web.UI.Framework.DataSource;
     using Infragistics.Web.UI.GridControls;
     using Infragistics.Web.UI.ListControls;
     using Infragistics.Web.UI.LayoutControls;

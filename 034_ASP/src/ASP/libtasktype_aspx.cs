@@ -9,7 +9,6 @@ namespace ASP {
     using System.Web.SessionState;
     using System.Web.UI;
     using System.Web.UI.HtmlControls;
-    using System.Web.UI.MobileControls;
     using System.Web.UI.WebControls;
     using System.Web.UI.WebControls.WebParts;
     using Infragistics.Web.UI.DataSourceControls;
@@ -50,7 +49,7 @@ namespace ASP {
                 global::ASP.libtasktype_aspx.__stringResource = this.ReadStringResource();
                 // Editing any of these four files invalidates the compiled page. They are the page
                 // markup, its master page, and the code-behind of each.
-                global::ASP.libtasktype_aspx.__fileDependencies = this.GetWrappedFileDependencies(new object[] {
+                global::ASP.libtasktype_aspx.__fileDependencies = this.GetWrappedFileDependencies(new string[] {
                             "~/LibTaskType.aspx",
                             "~/Admin.master",
                             "~/Admin.master.cs",

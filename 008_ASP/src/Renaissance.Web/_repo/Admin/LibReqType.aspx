@@ -1,4 +1,4 @@
-<%@ Page Language="C#" MasterPageFile="~/Admin.master" AutoEventWireup="true" CodeFile="LibReqType.aspx.cs"
+<%@ Page Language="C#" MasterPageFile="~/Admin.master" AutoEventWireup="true" CodeBehind="LibReqType.aspx.cs"
     Inherits="Admin_LibReqType" Title="" %>
 <%@ Register Assembly="Infragistics35.Web.v10.2" Namespace="Infragistics.Web.UI.ListControls"
     TagPrefix="ig" %>
@@ -132,7 +132,7 @@
                                 <ig:webdropdown ID="listAutoPop" runat="server" 
                                     onvaluechanged="listAutoPop_ValueChanged" Width="200px" 
                                     DisplayMode="DropDown" AutoPostBack="True" DropDownContainerHeight="">
-                                    <AutoPostBackFlags ValueChanged="True" />
+                                    <AutoPostBackFlags ValueChanged="On" />
                                 </ig:webdropdown>
                             </td>
                         </tr>

@@ -1,0 +1,1401 @@
+-- Tables, views and functions the program names, in PostgreSQL 15's dialect.
+-- Identifiers are unquoted lower case (the code's mixed case folds to them); words PostgreSQL reserves are quoted.
+
+CREATE TABLE setting (
+    sys_setting_name varchar(255) PRIMARY KEY,
+    sys_setting_value text
+);
+
+CREATE TABLE admin (
+    sys_admin_id varchar(255) PRIMARY KEY,
+    sys_admin_value text
+);
+
+CREATE TABLE "user" (
+    sys_username varchar(255) PRIMARY KEY,
+    sys_userpwd varchar(255),
+    sys_forename varchar(255),
+    sys_surname varchar(255),
+    sys_email varchar(255),
+    sys_phone varchar(255),
+    sys_disabled int,
+    sys_assign int,
+    sys_autoassign int,
+    sys_autologin int,
+    sys_ntlmlogin varchar(255),
+    sys_autorefresh int,
+    sys_home varchar(255),
+    sys_reqhome int,
+    sys_problemhome int,
+    sys_chghome int,
+    sys_emailsignature text,
+    sys_usecalendar int,
+    sys_emailaccesssite int,
+    sys_reqaccesssite int,
+    sys_resolveemail varchar(255),
+    sys_respondemail varchar(255),
+    sys_escalate1email varchar(255),
+    sys_escalate2email varchar(255),
+    sys_escalate3email varchar(255),
+    sys_blockgroupemail int,
+    sys_requestsover int,
+    sys_requestsovernotifygroup varchar(255),
+    sys_requestsovernotifyfreq int,
+    sys_requestsovertriggereddate timestamp,
+    sys_role varchar(255),
+    sys_siteid varchar(255),
+    sys_company_id varchar(255),
+    sys_lastlogin timestamp
+);
+
+CREATE TABLE euser (
+    sys_eusername varchar(255) PRIMARY KEY,
+    sys_euserpwd varchar(255),
+    sys_forename varchar(255),
+    sys_surname varchar(255),
+    sys_email varchar(255),
+    sys_phone varchar(255),
+    sys_disabled int,
+    sys_siteid varchar(255),
+    sys_eclient_id varchar(255),
+    sys_company_id varchar(255),
+    sys_ntlmlogin varchar(255),
+    sys_blocksurvey int,
+    sys_requestsiteaccess int,
+    sys_requesteclientaccess int,
+    sys_requestcompanyaccess int,
+    sys_requestallaccess int,
+    sys_eclient_username varchar(255),
+    sys_asset_id varchar(255),
+    sys_asset_location varchar(255),
+    sys_enduser_notes text
+);
+
+CREATE TABLE company (
+    sys_company_id varchar(255) PRIMARY KEY,
+    sys_company_name varchar(255),
+    inemailimportrequests varchar(255),
+    inemailimportcomments varchar(255),
+    sys_workinghours_xml text,
+    inemailpopserver varchar(255),
+    inemailpopusr varchar(255),
+    inemailpoppwd varchar(255),
+    inemailpopport varchar(255),
+    inemailpopssl varchar(255),
+    outemailsmtpserver varchar(255),
+    outemailsmtpport varchar(255),
+    outemailsmtpuser varchar(255),
+    outemailaddr varchar(255),
+    outemailsmtppass varchar(255),
+    outemailrpladdr varchar(255),
+    outemaildispname varchar(255),
+    outemailssl varchar(255),
+    inemailmethod varchar(255),
+    inemailcdodropfolder varchar(255),
+    inemailwebdavexchangeurl varchar(255),
+    inemailwebdavusername varchar(255),
+    inemailwebdavpassword varchar(255),
+    inemailwebdavemail varchar(255),
+    outemailmethod varchar(255),
+    outemailcdofromaddress varchar(255)
+);
+
+CREATE TABLE eclient (
+    sys_eclient_id varchar(255) PRIMARY KEY,
+    sys_company_id varchar(255),
+    sys_dept_name varchar(255),
+    sys_eclient_username varchar(255),
+    sys_workinghours_xml text
+);
+
+CREATE TABLE site (
+    sys_siteid varchar(255) PRIMARY KEY,
+    sys_company_id varchar(255),
+    sys_site_name varchar(255),
+    sys_site_username varchar(255),
+    sys_workinghours_xml text,
+    sys_requestsover int,
+    sys_requestsovernotifygroup varchar(255),
+    sys_requestsovernotifyfreq int,
+    sys_requestsovertriggereddate timestamp,
+    inemailpopserver varchar(255),
+    inemailpopusr varchar(255),
+    inemailpoppwd varchar(255),
+    inemailpopport varchar(255),
+    inemailpopssl varchar(255),
+    inemailimportrequests varchar(255),
+    inemailimportcomments varchar(255),
+    outemailsmtpserver varchar(255),
+    outemailsmtpport varchar(255),
+    outemailsmtpuser varchar(255),
+    outemailaddr varchar(255),
+    outemailsmtppass varchar(255),
+    outemailrpladdr varchar(255),
+    outemaildispname varchar(255),
+    outemailssl varchar(255),
+    inemailmethod varchar(255),
+    inemailcdodropfolder varchar(255),
+    inemailwebdavexchangeurl varchar(255),
+    inemailwebdavusername varchar(255),
+    inemailwebdavpassword varchar(255),
+    inemailwebdavemail varchar(255),
+    outemailmethod varchar(255),
+    outemailcdofromaddress varchar(255)
+);
+
+CREATE TABLE analgroup (
+    sys_analgroup varchar(255) PRIMARY KEY,
+    sys_analgroup_desc text,
+    sys_email varchar(255),
+    sys_crosssiteassignto int,
+    sys_resolveemail varchar(255),
+    sys_respondemail varchar(255),
+    sys_escalate1email varchar(255),
+    sys_escalate2email varchar(255),
+    sys_escalate3email varchar(255),
+    sys_requestsover int,
+    sys_requestsovernotifygroup varchar(255),
+    sys_requestsovernotifyfreq int,
+    sys_requestsovertriggereddate timestamp,
+    sys_groupmailing int,
+    sys_escalation1 varchar(255),
+    sys_escalation2 varchar(255),
+    sys_escalation3 varchar(255),
+    sys_notif_grp_old varchar(255),
+    sys_admin_spl varchar(255)
+);
+
+CREATE TABLE analgroupsite (
+    sys_analgroup varchar(255),
+    sys_siteid varchar(255)
+);
+
+CREATE TABLE analsite (
+    sys_username varchar(255),
+    sys_siteid varchar(255)
+);
+
+CREATE TABLE useranalgroup (
+    sys_username varchar(255),
+    sys_analgroup varchar(255)
+);
+
+CREATE TABLE userrequesttype (
+    sys_username varchar(255),
+    sys_requesttype_id varchar(255)
+);
+
+CREATE TABLE userrequestclass (
+    sys_username varchar(255),
+    sys_requestclass_id varchar(255)
+);
+
+CREATE TABLE requesttypeanalgroup (
+    sys_requesttype_id varchar(255),
+    sys_analgroup varchar(255)
+);
+
+CREATE TABLE enduserrequestclass (
+    sys_eusername varchar(255),
+    sys_requestclass_id varchar(255)
+);
+
+CREATE TABLE userunavail (
+    sys_userunavail_id int GENERATED BY DEFAULT AS IDENTITY PRIMARY KEY,
+    sys_username varchar(255),
+    sys_userunavail_startdatetime timestamp,
+    sys_userunavail_enddatetime timestamp,
+    sys_userunavail_note text,
+    sys_userunavailreason_id varchar(255),
+    sys_action_id int,
+    sys_recurrencerule text,
+    sys_recurrenceparentid int
+);
+
+CREATE TABLE userunavailreason (
+    sys_userunavailreason_id varchar(255) PRIMARY KEY,
+    sys_userunavailreason_color varchar(255),
+    sys_userunavailreason_desc text
+);
+
+CREATE TABLE userloggin (
+    sys_username varchar(255),
+    sys_sessionid varchar(255),
+    sys_loggindate timestamp,
+    sys_lastactive timestamp,
+    sys_ipaddress varchar(255)
+);
+
+CREATE TABLE directorymapping (
+    sys_ldap_id int,
+    sys_euser_attribute varchar(255),
+    sys_ad_attribute varchar(255)
+);
+
+CREATE TABLE whiteboard (
+    sys_whiteboard_id int GENERATED BY DEFAULT AS IDENTITY PRIMARY KEY,
+    sys_whiteboarduser varchar(255),
+    sys_whiteboarddate timestamp,
+    sys_whiteboard_subject varchar(255),
+    sys_whiteboard text
+);
+
+CREATE TABLE status (
+    sys_status_id int GENERATED BY DEFAULT AS IDENTITY PRIMARY KEY,
+    sys_status varchar(255),
+    sys_suspend int,
+    sys_statuscolor varchar(255),
+    sys_statusforcecolor int
+);
+
+CREATE TABLE statusdeny (
+    sys_status_id int,
+    sys_requestclass_id varchar(255),
+    sys_username varchar(255)
+);
+
+CREATE TABLE problemstatus (
+    sys_problem_status_id int GENERATED BY DEFAULT AS IDENTITY PRIMARY KEY,
+    sys_problem_status varchar(255),
+    sys_problem_suspend int,
+    sys_statuscolor varchar(255),
+    sys_statusforcecolor int
+);
+
+CREATE TABLE changestatus (
+    sys_change_status_id int GENERATED BY DEFAULT AS IDENTITY PRIMARY KEY,
+    sys_change_status varchar(255),
+    sys_change_suspend int,
+    sys_statuscolor varchar(255),
+    sys_statusforcecolor int
+);
+
+CREATE TABLE priority (
+    sys_priority_id int GENERATED BY DEFAULT AS IDENTITY PRIMARY KEY,
+    sys_priority varchar(255),
+    sys_prioritysla varchar(255),
+    sys_allowedit int,
+    sys_respondhours numeric(18,2),
+    sys_resolvehours numeric(18,2),
+    sys_escalate1hours numeric(18,2),
+    sys_escalate2hours numeric(18,2),
+    sys_escalate3hours numeric(18,2),
+    sys_respondemail varchar(255),
+    sys_resolveemail varchar(255),
+    sys_escalate1email varchar(255),
+    sys_escalate2email varchar(255),
+    sys_escalate3email varchar(255),
+    sys_respondemailassignee int,
+    sys_resolveemailassignee int,
+    sys_escalate1emailassignee int,
+    sys_escalate2emailassignee int,
+    sys_escalate3emailassignee int,
+    sys_autores_assignto varchar(255),
+    sys_autores_assigntogroup varchar(255),
+    sys_autoresolve_assignto varchar(255),
+    sys_autoresolve_assigntogroup varchar(255),
+    sys_autoesc1_assignto varchar(255),
+    sys_autoesc1_assigntogroup varchar(255),
+    sys_autoesc2_assignto varchar(255),
+    sys_autoesc2_assigntogroup varchar(255),
+    sys_autoesc3_assignto varchar(255),
+    sys_autoesc3_assigntogroup varchar(255)
+);
+
+CREATE TABLE priorityavail (
+    sys_priority_id int,
+    sys_siteid varchar(255)
+);
+
+CREATE TABLE urgency (
+    sys_urgency_id int GENERATED BY DEFAULT AS IDENTITY PRIMARY KEY,
+    sys_urgency varchar(255),
+    sys_urgency_desc text
+);
+
+CREATE TABLE impact (
+    sys_impact_id int GENERATED BY DEFAULT AS IDENTITY PRIMARY KEY,
+    sys_impact varchar(255),
+    sys_impact_desc text
+);
+
+CREATE TABLE itservice (
+    sys_itservice_id int GENERATED BY DEFAULT AS IDENTITY PRIMARY KEY,
+    sys_itservice varchar(255),
+    sys_itservice_description text
+);
+
+CREATE TABLE itserviceitem (
+    sys_itservice_id int,
+    sys_asset_id varchar(255)
+);
+
+CREATE TABLE requestclass (
+    sys_requestclass_id varchar(255) PRIMARY KEY,
+    sys_requestclass_desc text,
+    sys_requestclass_neweuser int,
+    sys_requestclass_closeontaskscomplete int,
+    sys_requestclass_xmluserform text,
+    sys_requestclass_xmlenduserform text,
+    sys_requestclass_xmluserformspawn text
+);
+
+CREATE TABLE requesttype (
+    sys_requesttype_id varchar(255) PRIMARY KEY,
+    sys_requesttype varchar(255),
+    sys_requesttypeparent_id varchar(255),
+    sys_requesttype_desc text,
+    sys_priority_id int,
+    sys_requesttypeincident int,
+    sys_requesttype_assigntype int,
+    sys_requesttype_assignto varchar(255),
+    sys_solution_popup int
+);
+
+CREATE TABLE requesttypedeny (
+    sys_requesttype_id varchar(255),
+    sys_requestclass_id varchar(255)
+);
+
+CREATE TABLE actiontype (
+    sys_actiontype_id varchar(255) PRIMARY KEY,
+    sys_actiontype varchar(255),
+    sys_actiontypeparent_id varchar(255),
+    sys_actiontype_desc text
+);
+
+CREATE TABLE changetype (
+    sys_changetype_id int GENERATED BY DEFAULT AS IDENTITY PRIMARY KEY,
+    sys_changetype varchar(255),
+    sys_changetype_description text
+);
+
+CREATE TABLE emailkeywords (
+    sys_emailkeyword_id int GENERATED BY DEFAULT AS IDENTITY PRIMARY KEY,
+    sys_keyword varchar(255),
+    sys_requestclass_id varchar(255),
+    sys_requesttype_id varchar(255)
+);
+
+CREATE TABLE solution (
+    sys_solution_id int GENERATED BY DEFAULT AS IDENTITY PRIMARY KEY,
+    sys_requesttype_id varchar(255),
+    sys_problemdesc text,
+    sys_solutiondesc text,
+    sys_solution_popup int
+);
+
+CREATE TABLE request (
+    sys_request_id int GENERATED BY DEFAULT AS IDENTITY PRIMARY KEY,
+    sys_requestdate timestamp,
+    sys_requeststatus int,
+    sys_requestpriority int,
+    sys_urgency int,
+    sys_impact int,
+    sys_itservice int,
+    sys_requestclass_id varchar(255),
+    sys_requesttype_id varchar(255),
+    sys_requestparent_id int,
+    sys_requestlinktype int,
+    sys_eusername varchar(255),
+    sys_siteid varchar(255),
+    sys_company_id varchar(255),
+    sys_eclient_id varchar(255),
+    sys_assignedto varchar(255),
+    sys_assignedtoanalgroup varchar(255),
+    sys_ownedby varchar(255),
+    sys_source varchar(255),
+    sys_asset_id varchar(255),
+    sys_asset_location varchar(255),
+    sys_solution_id int,
+    sys_problemsummary text,
+    sys_problemdesc text,
+    sys_solutiondesc text,
+    sys_request_timespent numeric(18,2),
+    sys_request_lastupdate timestamp,
+    sys_requestclosedate timestamp,
+    sys_request_hdmins numeric(18,2),
+    sys_request_24mins numeric(18,2),
+    sys_closedonschedule int,
+    sys_respond timestamp,
+    sys_responded timestamp,
+    sys_respondedby varchar(255),
+    sys_resolve timestamp,
+    sys_escalate1 timestamp,
+    sys_escalate2 timestamp,
+    sys_escalate3 timestamp,
+    sys_respond_emailed int,
+    sys_resolve_emailed int,
+    sys_escalate1_emailed int,
+    sys_escalate2_emailed int,
+    sys_escalate3_emailed int,
+    sys_respond_assigned int,
+    sys_resolve_assigned int,
+    sys_escalate1_assigned int,
+    sys_escalate2_assigned int,
+    sys_escalate3_assigned int,
+    sys_requestdatereopened timestamp,
+    sys_requestcountreopened int
+);
+
+CREATE TABLE requesttemplate (
+    sys_request_id int GENERATED BY DEFAULT AS IDENTITY PRIMARY KEY,
+    sys_requesttemplate varchar(255),
+    sys_requestclass_id varchar(255),
+    sys_requesttype_id varchar(255),
+    sys_requestparent_id int,
+    sys_requestlinktype int,
+    sys_requeststatus int,
+    sys_requestpriority int,
+    sys_urgency int,
+    sys_impact int,
+    sys_itservice int,
+    sys_eusername varchar(255),
+    sys_siteid varchar(255),
+    sys_assignedto varchar(255),
+    sys_assignedtoanalgroup varchar(255),
+    sys_ownedby varchar(255),
+    sys_problemsummary text,
+    sys_problemdesc text,
+    sys_solutiondesc text
+);
+
+CREATE TABLE action (
+    sys_action_id int GENERATED BY DEFAULT AS IDENTITY PRIMARY KEY,
+    sys_request_id int,
+    sys_problem_id int,
+    sys_change_id int,
+    sys_actiontype_id varchar(255),
+    sys_username varchar(255),
+    sys_actiondate timestamp,
+    sys_actionscheduleddate timestamp,
+    sys_actioncompleteddate timestamp,
+    sys_actionstatus int,
+    sys_actionpriority int,
+    sys_actiondesc text,
+    sys_actionnotes text,
+    sys_action_hdmins numeric(18,2),
+    sys_action_24mins numeric(18,2),
+    sys_resolve timestamp,
+    sys_escalate1 timestamp,
+    sys_escalate2 timestamp,
+    sys_escalate3 timestamp,
+    sys_resolve_emailed int,
+    sys_escalate1_emailed int,
+    sys_escalate2_emailed int,
+    sys_escalate3_emailed int,
+    sys_action_notifybeforedue timestamp,
+    sys_action_notifybeforedue_done timestamp,
+    sys_enablereminder int,
+    sys_reminderinterval int
+);
+
+CREATE TABLE actiondepend (
+    sys_action_id int,
+    sys_actiondependson_id int
+);
+
+CREATE TABLE comments (
+    sys_comment_id int GENERATED BY DEFAULT AS IDENTITY PRIMARY KEY,
+    sys_request_id int,
+    sys_problem_id int,
+    sys_change_id int,
+    sys_commentdate timestamp,
+    sys_commentsubject text,
+    sys_comment text,
+    sys_comment_user varchar(255),
+    sys_comment_euser varchar(255),
+    sys_visible_euser int,
+    sys_analgroup varchar(255),
+    sys_comment_pubpriv int,
+    sys_eusername varchar(255)
+);
+
+CREATE TABLE commentsviewed (
+    sys_comment_id int,
+    sys_username varchar(255)
+);
+
+CREATE TABLE commentsviewedenduser (
+    sys_comment_id int,
+    sys_eusername varchar(255)
+);
+
+CREATE TABLE auditrequest (
+    sys_auditrequest_id int GENERATED BY DEFAULT AS IDENTITY PRIMARY KEY,
+    sys_request_id int,
+    sys_timestamp timestamp,
+    sys_user varchar(255),
+    sys_changesummary text,
+    sys_changedfield varchar(255),
+    sys_changedfrom text,
+    sys_changedto text,
+    sys_changenote text
+);
+
+CREATE TABLE auditproblem (
+    sys_auditproblem_id int GENERATED BY DEFAULT AS IDENTITY PRIMARY KEY,
+    sys_problem_id int,
+    sys_timestamp timestamp,
+    sys_user varchar(255),
+    sys_changesummary text,
+    sys_changedfield varchar(255),
+    sys_changedfrom text,
+    sys_changedto text,
+    sys_changenote text
+);
+
+CREATE TABLE auditchange (
+    sys_auditchange_id int GENERATED BY DEFAULT AS IDENTITY PRIMARY KEY,
+    sys_change_id int,
+    sys_timestamp timestamp,
+    sys_user varchar(255),
+    sys_changesummary text,
+    sys_changedfield varchar(255),
+    sys_changedfrom text,
+    sys_changedto text,
+    sys_changenote text
+);
+
+CREATE TABLE suspend (
+    sys_suspend_id int GENERATED BY DEFAULT AS IDENTITY PRIMARY KEY,
+    sys_request_id int,
+    sys_problem_id int,
+    sys_siteid varchar(255),
+    sys_company_id varchar(255),
+    sys_suspend_begin timestamp,
+    sys_suspend_end timestamp,
+    sys_suspend_begin_user varchar(255),
+    sys_suspend_end_user varchar(255)
+);
+
+CREATE TABLE survey (
+    sys_survey_id int GENERATED BY DEFAULT AS IDENTITY PRIMARY KEY,
+    sys_request_id int,
+    sys_surveydate timestamp,
+    sys_completeddate timestamp,
+    sys_eusername varchar(255),
+    sys_survey_xml text
+);
+
+CREATE TABLE callback (
+    sys_callback_id int GENERATED BY DEFAULT AS IDENTITY PRIMARY KEY,
+    sys_request_id int,
+    sys_problem_id int,
+    sys_change_id int,
+    sys_callback_datetime timestamp,
+    sys_callback_note text,
+    sys_username varchar(255),
+    sys_enablereminder int,
+    sys_reminderinterval int,
+    sys_callback_triggered int
+);
+
+CREATE TABLE req_problem_change (
+    sys_request_id int,
+    sys_problem_id int,
+    sys_change_id int
+);
+
+CREATE TABLE costsummary (
+    sys_cost_id int GENERATED BY DEFAULT AS IDENTITY PRIMARY KEY,
+    sys_request_id int,
+    sys_problem_id int,
+    sys_change_id int,
+    sys_cost_date timestamp,
+    sys_cost_description text,
+    sys_cost_value numeric(18,2)
+);
+
+CREATE TABLE costtransaction (
+    sys_costtransaction_id int GENERATED BY DEFAULT AS IDENTITY PRIMARY KEY,
+    sys_cost_id int,
+    sys_costitem varchar(255),
+    sys_costtransaction varchar(255),
+    sys_costtransaction_description text,
+    sys_costtransaction_value numeric(18,2),
+    sys_costtransaction_quantity numeric(18,2),
+    sys_costtransaction_total numeric(18,2),
+    sys_costtransaction_starttime timestamp,
+    sys_costtransaction_finishtime timestamp
+);
+
+CREATE TABLE costitem (
+    sys_costitem varchar(255) PRIMARY KEY,
+    sys_costitem_description text,
+    sys_costitem_value numeric(18,2)
+);
+
+CREATE TABLE problem (
+    sys_problem_id int GENERATED BY DEFAULT AS IDENTITY PRIMARY KEY,
+    sys_problemdate timestamp,
+    sys_problem_status int,
+    sys_priority int,
+    sys_urgency int,
+    sys_impact int,
+    sys_itservice int,
+    sys_requesttype_id varchar(255),
+    sys_requestclass_id varchar(255),
+    sys_siteid varchar(255),
+    sys_company_id varchar(255),
+    sys_eclient_id varchar(255),
+    sys_loggedby varchar(255),
+    sys_assignedto varchar(255),
+    sys_assignedtoanalgroup varchar(255),
+    sys_problem_summary text,
+    sys_problemsummary text,
+    sys_problemdesc text,
+    sys_solutiondesc text,
+    sys_problem_lastupdate timestamp,
+    sys_problemclosedate timestamp,
+    sys_respond timestamp,
+    sys_responded timestamp,
+    sys_resolve timestamp,
+    sys_escalate1 timestamp,
+    sys_escalate2 timestamp,
+    sys_escalate3 timestamp,
+    sys_respond_emailed int,
+    sys_resolve_emailed int,
+    sys_escalate1_emailed int,
+    sys_escalate2_emailed int,
+    sys_escalate3_emailed int,
+    sys_respond_assigned int,
+    sys_resolve_assigned int,
+    sys_escalate1_assigned int,
+    sys_escalate2_assigned int,
+    sys_escalate3_assigned int,
+    sys_asset_id varchar(255)
+);
+
+CREATE TABLE change (
+    sys_change_id int GENERATED BY DEFAULT AS IDENTITY PRIMARY KEY,
+    sys_changedate timestamp,
+    sys_change_status int,
+    sys_change_type varchar(255),
+    sys_change_priority int,
+    sys_urgency int,
+    sys_impact int,
+    sys_itservice int,
+    sys_requesttype_id varchar(255),
+    sys_siteid varchar(255),
+    sys_company_id varchar(255),
+    sys_requestedby varchar(255),
+    sys_assignedto varchar(255),
+    sys_assignedtoanalgroup varchar(255),
+    sys_assignedtocabgroup varchar(255),
+    sys_change_summary text,
+    sys_changesummary text,
+    sys_change_desc text,
+    sys_change_lastupdate timestamp,
+    sys_changeclosedate timestamp,
+    sys_asset_id varchar(255)
+);
+
+CREATE TABLE changeapproval (
+    sys_changeapproval_id int GENERATED BY DEFAULT AS IDENTITY PRIMARY KEY,
+    sys_change_id int,
+    sys_change_requesttype_id varchar(255),
+    sys_cab varchar(255),
+    sys_username varchar(255),
+    sys_approval_state varchar(255),
+    sys_approval_commment text,
+    sys_approval_requested timestamp,
+    sys_approval_received timestamp
+);
+
+CREATE TABLE changeapprovaldepend (
+    sys_changeapproval_id int,
+    sys_changeapprovaldependson_id int
+);
+
+CREATE TABLE assetsaffected (
+    sys_change_id int,
+    sys_problem_id int,
+    sys_request_id int,
+    sys_asset_id varchar(255)
+);
+
+CREATE TABLE mail (
+    sys_mail_id int GENERATED BY DEFAULT AS IDENTITY PRIMARY KEY,
+    sys_mail_to text,
+    sys_mail_subject text,
+    sys_mail_body text,
+    sys_mail_tried int,
+    sys_mail_status text,
+    sys_mail_creationtime timestamp,
+    sys_mail_lasttrytime timestamp,
+    sys_mail_siteid varchar(255),
+    sys_mail_signatureuser text
+);
+
+CREATE TABLE mailoutattachment (
+    sys_mail_id int,
+    sys_mail_attach_filename text
+);
+
+CREATE TABLE mailin (
+    sys_mail_id int GENERATED BY DEFAULT AS IDENTITY PRIMARY KEY,
+    sys_mail_messageid text,
+    sys_mail_fromemail varchar(255),
+    sys_mail_fromname varchar(255),
+    sys_mail_subject text,
+    sys_mail_body text,
+    sys_mail_attachment text,
+    sys_mail_date timestamp,
+    sys_mail_html text,
+    sys_mail_replytoname varchar(255),
+    sys_mail_replytoemail varchar(255),
+    sys_mail_server varchar(255),
+    sys_siteid varchar(255),
+    sys_company_id varchar(255),
+    sys_mail_tried int
+);
+
+CREATE TABLE mailinhis (
+    sys_mail_id int GENERATED BY DEFAULT AS IDENTITY PRIMARY KEY,
+    sys_mail_messageid text,
+    sys_mail_fromemail varchar(255),
+    sys_mail_fromname varchar(255),
+    sys_mail_subject text,
+    sys_mail_body text,
+    sys_mail_attachment text,
+    sys_mail_date timestamp,
+    sys_mail_html text,
+    sys_mail_replytoname varchar(255),
+    sys_mail_replytoemail varchar(255),
+    sys_mail_server varchar(255),
+    sys_siteid varchar(255),
+    sys_company_id varchar(255),
+    sys_mail_tried int
+);
+
+CREATE TABLE mailoofmsg (
+    sys_oofmsg_id int GENERATED BY DEFAULT AS IDENTITY PRIMARY KEY,
+    sys_oofmsg_text text,
+    sys_casesensitive int
+);
+
+CREATE TABLE businessrule (
+    sys_businessrule_id int GENERATED BY DEFAULT AS IDENTITY PRIMARY KEY,
+    sys_businessrule_name varchar(255),
+    sys_businessrule_desc text,
+    sys_businessrule_priority int,
+    sys_businessrule_logic text,
+    sys_enabled varchar(255)
+);
+
+CREATE TABLE brsel (
+    sys_brsel_id int GENERATED BY DEFAULT AS IDENTITY PRIMARY KEY,
+    sys_businessrule_id int,
+    sys_brsel_text text,
+    sys_brsel_field varchar(255),
+    sys_brsel_op varchar(255),
+    sys_brsel_value text,
+    sys_brsel_valuetext text,
+    sys_brsel_type varchar(255),
+    sys_brsel_enum text,
+    sys_brsel_modeon varchar(255)
+);
+
+CREATE TABLE braction (
+    sys_braction_id int GENERATED BY DEFAULT AS IDENTITY PRIMARY KEY,
+    sys_businessrule_id int,
+    sys_braction_text text,
+    sys_braction_field varchar(255),
+    sys_braction_value text,
+    sys_braction_value_text text,
+    sys_braction_type varchar(255),
+    sys_braction_enum text,
+    sys_braction_modeon varchar(255)
+);
+
+CREATE TABLE ldap (
+    sys_ldap_id int GENERATED BY DEFAULT AS IDENTITY PRIMARY KEY,
+    sys_ldap_name varchar(255),
+    sys_ldap_type varchar(255),
+    sys_ldap_server varchar(255),
+    sys_ldap_user varchar(255),
+    sys_ldap_pass varchar(255),
+    sys_def_pass varchar(255),
+    sys_auto_imp varchar(255),
+    sys_filter_emptyemail varchar(255),
+    sys_lastruntime timestamp
+);
+
+CREATE TABLE ldapou (
+    sys_ldap_id int,
+    sys_userou_id text
+);
+
+CREATE TABLE qalib (
+    sys_menu_id varchar(255) PRIMARY KEY,
+    sys_menu_text text,
+    sys_menu_category varchar(255),
+    sys_requestclassrestrict varchar(255),
+    sys_userallowmonitor int
+);
+
+CREATE TABLE userqa (
+    sys_username varchar(255),
+    sys_menu_id varchar(255),
+    sys_menu_val text,
+    sys_menu_val2 text,
+    sys_menu_order int
+);
+
+CREATE TABLE report (
+    sys_report_id int GENERATED BY DEFAULT AS IDENTITY PRIMARY KEY,
+    sys_report_name varchar(255),
+    sys_report_desc text,
+    sys_report_xml text,
+    sys_report_resaccess varchar(255),
+    sys_report_pclevel int,
+    sys_report_live int,
+    sys_username varchar(255),
+    resultset text
+);
+
+CREATE TABLE reportuser (
+    sys_report_id int,
+    sys_username varchar(255)
+);
+
+CREATE TABLE schedule (
+    sys_schedule_id int GENERATED BY DEFAULT AS IDENTITY PRIMARY KEY,
+    sys_schedule_name varchar(255),
+    sys_schedule_desc text,
+    sys_report_id int,
+    sys_report_sentto text,
+    sys_reportmail_subject text,
+    sys_reportmail_body text,
+    sys_lastruntime timestamp,
+    sys_nextruntime timestamp,
+    sys_schedule_xml text
+);
+
+CREATE TABLE form (
+    sys_form_id varchar(255) PRIMARY KEY,
+    sys_form_xml text
+);
+
+CREATE TABLE userform (
+    sys_username varchar(255),
+    sys_form_id varchar(255),
+    sys_form_xml text
+);
+
+CREATE TABLE formsetting (
+    snap_value int
+);
+
+CREATE TABLE listitem (
+    listitem_id int GENERATED BY DEFAULT AS IDENTITY PRIMARY KEY,
+    list varchar(255),
+    listitem varchar(255)
+);
+
+CREATE TABLE slametric (
+    sys_slametricid int GENERATED BY DEFAULT AS IDENTITY PRIMARY KEY,
+    sys_slametric varchar(255),
+    sys_metricachievement numeric(18,2),
+    sys_metricbreach numeric(18,2)
+);
+
+CREATE TABLE brand (
+    sys_brand_id varchar(255) PRIMARY KEY,
+    sys_brand_desc text,
+    sys_brand_formxml text,
+    sys_brand_adminformxml text
+);
+
+CREATE TABLE sys_site (
+    sys_siteid int GENERATED BY DEFAULT AS IDENTITY PRIMARY KEY,
+    sys_site_name varchar(255),
+    sys_company_id int
+);
+
+CREATE TABLE sys_suspend (
+    sys_suspend_id int GENERATED BY DEFAULT AS IDENTITY PRIMARY KEY,
+    sys_siteid int,
+    sys_suspend_begin timestamp,
+    sys_suspend_end timestamp
+);
+
+CREATE TABLE ugdept (
+    id int GENERATED BY DEFAULT AS IDENTITY PRIMARY KEY,
+    name varchar(255),
+    visibility varchar(255)
+);
+
+CREATE TABLE compsetting (
+    sys_siteid int PRIMARY KEY,
+    bookingovermail int,
+    bookingsummarybygrp int,
+    bookingsummarybygrpintsec int
+);
+
+CREATE TABLE compworkinghours (
+    sys_siteid int PRIMARY KEY,
+    monday_open timestamp,
+    monday_close timestamp,
+    tuesday_open timestamp,
+    tuesday_close timestamp,
+    wednesday_open timestamp,
+    wednesday_close timestamp,
+    thursday_open timestamp,
+    thursday_close timestamp,
+    friday_open timestamp,
+    friday_close timestamp,
+    saturday_open timestamp,
+    saturday_close timestamp,
+    sunday_open timestamp,
+    sunday_close timestamp
+);
+
+CREATE TABLE sys_changetype (
+    sys_changetype varchar(255) PRIMARY KEY,
+    sys_changetype_description text
+);
+
+CREATE TABLE sys_brand (
+    sys_brand_id int PRIMARY KEY,
+    sys_brand varchar(255),
+    sys_brand_desc text,
+    sys_brand_username varchar(255),
+    sys_brand_time timestamp,
+    sys_brand_act varchar(255)
+);
+
+CREATE TABLE comment (
+    sys_comment_id int GENERATED BY DEFAULT AS IDENTITY PRIMARY KEY,
+    sys_comment_seq int,
+    sys_comment_type varchar(255),
+    sys_comment_key int,
+    sys_comment_user varchar(255),
+    sys_comment_euser varchar(255),
+    sys_comment_date timestamp,
+    sys_commentdate timestamp,
+    sys_commentsubject text,
+    sys_comment text,
+    sys_comment_deleted varchar(255),
+    sys_visible_euser int
+);
+
+CREATE TABLE tb_torrovel_problem_callback (
+    sys_callback_id int GENERATED BY DEFAULT AS IDENTITY PRIMARY KEY,
+    sys_problem_id varchar(255),
+    sys_callback_datetime timestamp,
+    sys_callback_note text,
+    sys_username varchar(255),
+    sys_enablereminder int,
+    sys_delete varchar(255)
+);
+
+CREATE TABLE userdata (
+    cuser varchar(255) PRIMARY KEY,
+    csign text,
+    ml_log_user varchar(255)
+);
+
+CREATE TABLE htmlemailbody (
+    htmlemailbodyid varchar(255) PRIMARY KEY,
+    emailbodyid text,
+    subject text,
+    body text
+);
+
+CREATE TABLE prj_attachment (
+    prj_id int,
+    pos int,
+    att_id int,
+    filename text,
+    attachdate timestamp
+);
+
+CREATE TABLE ticketrequestkeywords (
+    id int GENERATED BY DEFAULT AS IDENTITY PRIMARY KEY,
+    sys_keyword varchar(255),
+    sys_requestclass_id varchar(255),
+    sys_requesttype_id varchar(255)
+);
+
+CREATE TABLE ticketrequesttype (
+    sys_company_id varchar(255),
+    sys_requesttype_id varchar(255),
+    sys_description text
+);
+
+CREATE TABLE sys_risk_bri (
+    risk_bri_id int GENERATED BY DEFAULT AS IDENTITY PRIMARY KEY,
+    risk_bri_name varchar(255),
+    risk_bri_desc text,
+    risk_bri_ordering int,
+    risk_bri_brsel_json text,
+    risk_bri_bract_json text,
+    risk_bri_enabled boolean,
+    risk_bri_brsel_logic text,
+    risk_bri_url text,
+    risk_bri_username varchar(255),
+    risk_bri_password varchar(255),
+    risk_bri_authen varchar(255),
+    risk_bri_forcereplace boolean,
+    risk_bri_severity_b varchar(255),
+    risk_bri_severity_h varchar(255),
+    risk_bri_severity_updb varchar(255),
+    risk_bri_status_ntf varchar(255),
+    risk_bri_status_b varchar(255)
+);
+
+CREATE TABLE sys_risk_brpri (
+    sys_riskpri_text text,
+    sys_riskpri_value varchar(255)
+);
+
+CREATE TABLE sys_risk_brsel (
+    sys_brsel_id int GENERATED BY DEFAULT AS IDENTITY PRIMARY KEY,
+    sys_brsel_text text,
+    sys_brsel_type varchar(255),
+    sys_brsel_enum text
+);
+
+CREATE TABLE sys_risk_bract (
+    sys_braction_id int GENERATED BY DEFAULT AS IDENTITY PRIMARY KEY,
+    sys_braction_text text,
+    sys_braction_type varchar(255),
+    sys_braction_enum text
+);
+
+CREATE TABLE sys_code (
+    _sys_code_id int GENERATED BY DEFAULT AS IDENTITY PRIMARY KEY,
+    _sys_code_name varchar(255),
+    _sys_code_text text
+);
+
+CREATE TABLE tbl_servicedesk_circuit_email (
+    circuit_email_id int PRIMARY KEY,
+    remote_host varchar(255),
+    port varchar(255),
+    security varchar(255),
+    username varchar(255),
+    pwd varchar(255)
+);
+
+CREATE TABLE tbl_servicedesk_sys_email (
+    system_email_id int PRIMARY KEY,
+    remote_host varchar(255),
+    port varchar(255),
+    security varchar(255),
+    username varchar(255),
+    pwd varchar(255),
+    email_address varchar(255),
+    reply_to_email_address varchar(255),
+    display_name varchar(255)
+);
+
+CREATE TABLE ext_command (
+    extypeid int GENERATED BY DEFAULT AS IDENTITY PRIMARY KEY,
+    extype varchar(255),
+    setting text,
+    active int
+);
+
+CREATE TABLE tblusergrp (
+    id int GENERATED BY DEFAULT AS IDENTITY PRIMARY KEY,
+    name varchar(255),
+    userpty int,
+    adminscope varchar(255),
+    adminsiteid varchar(255),
+    adminorgid varchar(255),
+    adminsiteids text,
+    admincompids text
+);
+
+-- ---------------------------------------------------------------------------------------------
+-- Stored procedures the code calls by name, as functions of the same name in lower case.
+-- Passwords are kept as md5() of the plain text: only these functions write and check them.
+-- ---------------------------------------------------------------------------------------------
+
+CREATE OR REPLACE FUNCTION sp_verifyuserpwd(uname text, pwd text) RETURNS TABLE(validpwd int)
+LANGUAGE sql AS $$
+    SELECT CASE WHEN EXISTS (SELECT 1 FROM "user" u WHERE lower(u.sys_username) = lower(uname)
+                             AND u.sys_userpwd = md5(coalesce(pwd, ''))) THEN 1 ELSE 0 END;
+$$;
+
+CREATE OR REPLACE FUNCTION sp_verifyeuserpwd(uname text, pwd text) RETURNS TABLE(validpwd int)
+LANGUAGE sql AS $$
+    SELECT CASE WHEN EXISTS (SELECT 1 FROM euser e WHERE lower(e.sys_eusername) = lower(uname)
+                             AND e.sys_euserpwd = md5(coalesce(pwd, ''))) THEN 1 ELSE 0 END;
+$$;
+
+CREATE OR REPLACE FUNCTION sp_updateuserpwd(uid text, pwd text) RETURNS void
+LANGUAGE sql AS $$
+    UPDATE "user" SET sys_userpwd = md5(coalesce(pwd, '')) WHERE lower(sys_username) = lower(uid);
+$$;
+
+CREATE OR REPLACE FUNCTION sp_updateeuserpwd(uid text, pwd text) RETURNS void
+LANGUAGE sql AS $$
+    UPDATE euser SET sys_euserpwd = md5(coalesce(pwd, '')) WHERE lower(sys_eusername) = lower(uid);
+$$;
+
+-- The name of the end user (or else the analyst) whose address is mail.
+CREATE OR REPLACE FUNCTION sp_lib_getuserbymail(mail text, OUT "user" varchar) RETURNS varchar
+LANGUAGE sql AS $$
+    SELECT coalesce((SELECT e.sys_eusername FROM euser e WHERE lower(e.sys_email) = lower(mail) ORDER BY 1 LIMIT 1),
+                    (SELECT u.sys_username FROM "user" u WHERE lower(u.sys_email) = lower(mail) ORDER BY 1 LIMIT 1), '');
+$$;
+
+-- "O" (requests only) unless problems and changes are switched on (setting apprpclevel = true).
+CREATE OR REPLACE FUNCTION sp_control_sel_require(OUT pvalue varchar) RETURNS varchar
+LANGUAGE sql AS $$
+    SELECT CASE WHEN lower(coalesce((SELECT sys_setting_value FROM setting WHERE sys_setting_name = 'apprpclevel'), '')) = 'true'
+                THEN 'R' ELSE 'O' END;
+$$;
+
+-- Purging: each returns the number of records deleted in pcount.
+CREATE OR REPLACE FUNCTION purge_requests(ids int[]) RETURNS int
+LANGUAGE plpgsql AS $$
+BEGIN
+    DELETE FROM actiondepend WHERE sys_action_id IN (SELECT sys_action_id FROM action WHERE sys_request_id = ANY(ids))
+                                OR sys_actiondependson_id IN (SELECT sys_action_id FROM action WHERE sys_request_id = ANY(ids));
+    DELETE FROM action WHERE sys_request_id = ANY(ids);
+    DELETE FROM callback WHERE sys_request_id = ANY(ids);
+    DELETE FROM auditrequest WHERE sys_request_id = ANY(ids);
+    DELETE FROM commentsviewed WHERE sys_comment_id IN (SELECT sys_comment_id FROM comments WHERE sys_request_id = ANY(ids));
+    DELETE FROM commentsviewedenduser WHERE sys_comment_id IN (SELECT sys_comment_id FROM comments WHERE sys_request_id = ANY(ids));
+    DELETE FROM comments WHERE sys_request_id = ANY(ids);
+    DELETE FROM suspend WHERE sys_request_id = ANY(ids);
+    DELETE FROM survey WHERE sys_request_id = ANY(ids);
+    DELETE FROM costtransaction WHERE sys_cost_id IN (SELECT sys_cost_id FROM costsummary WHERE sys_request_id = ANY(ids));
+    DELETE FROM costsummary WHERE sys_request_id = ANY(ids);
+    DELETE FROM req_problem_change WHERE sys_request_id = ANY(ids);
+    UPDATE request SET sys_requestparent_id = NULL WHERE sys_requestparent_id = ANY(ids);
+    DELETE FROM request WHERE sys_request_id = ANY(ids);
+    RETURN coalesce(array_length(ids, 1), 0);
+END $$;
+
+CREATE OR REPLACE FUNCTION purge_problems(ids int[]) RETURNS int
+LANGUAGE plpgsql AS $$
+BEGIN
+    DELETE FROM actiondepend WHERE sys_action_id IN (SELECT sys_action_id FROM action WHERE sys_problem_id = ANY(ids))
+                                OR sys_actiondependson_id IN (SELECT sys_action_id FROM action WHERE sys_problem_id = ANY(ids));
+    DELETE FROM action WHERE sys_problem_id = ANY(ids);
+    DELETE FROM callback WHERE sys_problem_id = ANY(ids);
+    DELETE FROM auditproblem WHERE sys_problem_id = ANY(ids);
+    DELETE FROM commentsviewed WHERE sys_comment_id IN (SELECT sys_comment_id FROM comments WHERE sys_problem_id = ANY(ids));
+    DELETE FROM commentsviewedenduser WHERE sys_comment_id IN (SELECT sys_comment_id FROM comments WHERE sys_problem_id = ANY(ids));
+    DELETE FROM comments WHERE sys_problem_id = ANY(ids);
+    DELETE FROM suspend WHERE sys_problem_id = ANY(ids);
+    DELETE FROM costtransaction WHERE sys_cost_id IN (SELECT sys_cost_id FROM costsummary WHERE sys_problem_id = ANY(ids));
+    DELETE FROM costsummary WHERE sys_problem_id = ANY(ids);
+    DELETE FROM req_problem_change WHERE sys_problem_id = ANY(ids);
+    DELETE FROM problem WHERE sys_problem_id = ANY(ids);
+    RETURN coalesce(array_length(ids, 1), 0);
+END $$;
+
+CREATE OR REPLACE FUNCTION purge_changes(ids int[]) RETURNS int
+LANGUAGE plpgsql AS $$
+BEGIN
+    DELETE FROM actiondepend WHERE sys_action_id IN (SELECT sys_action_id FROM action WHERE sys_change_id = ANY(ids))
+                                OR sys_actiondependson_id IN (SELECT sys_action_id FROM action WHERE sys_change_id = ANY(ids));
+    DELETE FROM action WHERE sys_change_id = ANY(ids);
+    DELETE FROM callback WHERE sys_change_id = ANY(ids);
+    DELETE FROM auditchange WHERE sys_change_id = ANY(ids);
+    DELETE FROM commentsviewed WHERE sys_comment_id IN (SELECT sys_comment_id FROM comments WHERE sys_change_id = ANY(ids));
+    DELETE FROM commentsviewedenduser WHERE sys_comment_id IN (SELECT sys_comment_id FROM comments WHERE sys_change_id = ANY(ids));
+    DELETE FROM comments WHERE sys_change_id = ANY(ids);
+    DELETE FROM costtransaction WHERE sys_cost_id IN (SELECT sys_cost_id FROM costsummary WHERE sys_change_id = ANY(ids));
+    DELETE FROM costsummary WHERE sys_change_id = ANY(ids);
+    DELETE FROM changeapprovaldepend WHERE sys_changeapproval_id IN (SELECT sys_changeapproval_id FROM changeapproval WHERE sys_change_id = ANY(ids));
+    DELETE FROM changeapproval WHERE sys_change_id = ANY(ids);
+    DELETE FROM assetsaffected WHERE sys_change_id = ANY(ids);
+    DELETE FROM req_problem_change WHERE sys_change_id = ANY(ids);
+    DELETE FROM change WHERE sys_change_id = ANY(ids);
+    RETURN coalesce(array_length(ids, 1), 0);
+END $$;
+
+-- Closed = a status whose suspend flag is 2. Records still linked (req_problem_change) stay.
+CREATE OR REPLACE FUNCTION sp_purge_closed_req_this_bef(pdatecd timestamp, OUT pcount int) RETURNS int
+LANGUAGE sql AS $$
+    SELECT purge_requests(ARRAY(SELECT sys_request_id FROM request
+        WHERE sys_requeststatus IN (SELECT sys_status_id FROM status WHERE sys_suspend = 2)
+          AND sys_request_id NOT IN (SELECT sys_request_id FROM req_problem_change WHERE sys_request_id IS NOT NULL)
+          AND sys_requestdate < pdatecd));
+$$;
+CREATE OR REPLACE FUNCTION sp_purge_closed_req_all(OUT pcount int) RETURNS int
+LANGUAGE sql AS $$
+    SELECT purge_requests(ARRAY(SELECT sys_request_id FROM request
+        WHERE sys_requeststatus IN (SELECT sys_status_id FROM status WHERE sys_suspend = 2)
+          AND sys_request_id NOT IN (SELECT sys_request_id FROM req_problem_change WHERE sys_request_id IS NOT NULL)));
+$$;
+CREATE OR REPLACE FUNCTION sp_purge_closed_one_req_id(requestid int, OUT pcount int) RETURNS int
+LANGUAGE sql AS $$
+    SELECT purge_requests(ARRAY(SELECT sys_request_id FROM request WHERE sys_request_id = requestid
+          AND sys_requeststatus IN (SELECT sys_status_id FROM status WHERE sys_suspend = 2)));
+$$;
+CREATE OR REPLACE FUNCTION sp_purge_closed_pro_this_bef(pdatecd timestamp, OUT pcount int) RETURNS int
+LANGUAGE sql AS $$
+    SELECT purge_problems(ARRAY(SELECT sys_problem_id FROM problem
+        WHERE sys_problem_status IN (SELECT sys_problem_status_id FROM problemstatus WHERE sys_problem_suspend = 2)
+          AND sys_problem_id NOT IN (SELECT sys_problem_id FROM req_problem_change WHERE sys_problem_id IS NOT NULL)
+          AND sys_problemdate < pdatecd));
+$$;
+CREATE OR REPLACE FUNCTION sp_purge_closed_prob_all(OUT pcount int) RETURNS int
+LANGUAGE sql AS $$
+    SELECT purge_problems(ARRAY(SELECT sys_problem_id FROM problem
+        WHERE sys_problem_status IN (SELECT sys_problem_status_id FROM problemstatus WHERE sys_problem_suspend = 2)
+          AND sys_problem_id NOT IN (SELECT sys_problem_id FROM req_problem_change WHERE sys_problem_id IS NOT NULL)));
+$$;
+CREATE OR REPLACE FUNCTION sp_purge_closed_one_prob_id(problemid int, OUT pcount int) RETURNS int
+LANGUAGE sql AS $$
+    SELECT purge_problems(ARRAY(SELECT sys_problem_id FROM problem WHERE sys_problem_id = problemid
+          AND sys_problem_status IN (SELECT sys_problem_status_id FROM problemstatus WHERE sys_problem_suspend = 2)));
+$$;
+CREATE OR REPLACE FUNCTION sp_purge_closed_change_bef(pdatecd timestamp, OUT pcount int) RETURNS int
+LANGUAGE sql AS $$
+    SELECT purge_changes(ARRAY(SELECT sys_change_id FROM change
+        WHERE sys_change_status IN (SELECT sys_change_status_id FROM changestatus WHERE sys_change_suspend = 2)
+          AND sys_change_id NOT IN (SELECT sys_change_id FROM req_problem_change WHERE sys_change_id IS NOT NULL)
+          AND sys_changedate < pdatecd));
+$$;
+CREATE OR REPLACE FUNCTION sp_purge_closed_chg_all(OUT pcount int) RETURNS int
+LANGUAGE sql AS $$
+    SELECT purge_changes(ARRAY(SELECT sys_change_id FROM change
+        WHERE sys_change_status IN (SELECT sys_change_status_id FROM changestatus WHERE sys_change_suspend = 2)
+          AND sys_change_id NOT IN (SELECT sys_change_id FROM req_problem_change WHERE sys_change_id IS NOT NULL)));
+$$;
+CREATE OR REPLACE FUNCTION sp_purge_closed_one_chg_id(changeid int, OUT pcount int) RETURNS int
+LANGUAGE sql AS $$
+    SELECT purge_changes(ARRAY(SELECT sys_change_id FROM change WHERE sys_change_id = changeid
+          AND sys_change_status IN (SELECT sys_change_status_id FROM changestatus WHERE sys_change_suspend = 2)));
+$$;
+-- Completed actions before a date; flag "N" (requests only) leaves problem and change actions out,
+-- and a change id, when one is given, keeps to that change's actions.
+CREATE OR REPLACE FUNCTION sp_purge_act_this_bef(pchangeflag varchar, pdatecd timestamp, pchangeid int DEFAULT NULL, OUT pcount int) RETURNS int
+LANGUAGE plpgsql AS $$
+DECLARE ids int[];
+BEGIN
+    ids := ARRAY(SELECT sys_action_id FROM action WHERE sys_actionstatus = 1 AND sys_actiondate < pdatecd
+                   AND (coalesce(pchangeflag, '') <> 'N' OR (sys_problem_id IS NULL AND sys_change_id IS NULL))
+                   AND (pchangeid IS NULL OR sys_change_id = pchangeid));
+    DELETE FROM actiondepend WHERE sys_action_id = ANY(ids) OR sys_actiondependson_id = ANY(ids);
+    DELETE FROM action WHERE sys_action_id = ANY(ids);
+    pcount := coalesce(array_length(ids, 1), 0);
+END $$;
+CREATE OR REPLACE FUNCTION sp_purge_act_all_complete(OUT pcount int) RETURNS int
+LANGUAGE plpgsql AS $$
+DECLARE ids int[];
+BEGIN
+    ids := ARRAY(SELECT sys_action_id FROM action WHERE sys_actionstatus = 1);
+    DELETE FROM actiondepend WHERE sys_action_id = ANY(ids) OR sys_actiondependson_id = ANY(ids);
+    DELETE FROM action WHERE sys_action_id = ANY(ids);
+    pcount := coalesce(array_length(ids, 1), 0);
+END $$;
+
+-- Procedures that some parts' code calls through other data layers, in their plainest working form.
+CREATE OR REPLACE FUNCTION mng_comp_read(company int) RETURNS TABLE(sys_siteid int, sys_site_name varchar, sys_company_name varchar)
+LANGUAGE sql AS $$ SELECT s.sys_siteid, s.sys_site_name, d.name FROM sys_site s LEFT JOIN ugdept d ON d.id = s.sys_company_id WHERE s.sys_company_id = company ORDER BY s.sys_site_name $$;
+CREATE OR REPLACE FUNCTION mng_nocom_read() RETURNS TABLE(sys_siteid int, sys_site_name varchar, sys_company_name varchar)
+LANGUAGE sql AS $$ SELECT s.sys_siteid, s.sys_site_name, NULL::varchar FROM sys_site s WHERE s.sys_company_id IS NULL ORDER BY s.sys_site_name $$;
+CREATE OR REPLACE FUNCTION mng_comp_setting_read(sys_siteid int) RETURNS SETOF compsetting
+LANGUAGE sql AS $$ SELECT * FROM compsetting c WHERE c.sys_siteid = mng_comp_setting_read.sys_siteid $$;
+CREATE OR REPLACE FUNCTION mng_comp_setting_update(sys_siteid int, bookingovermail int, bookingsummarybygrp int, bookingsummarybygrpintsec int) RETURNS void
+LANGUAGE sql AS $$
+    INSERT INTO compsetting VALUES (sys_siteid, bookingovermail, bookingsummarybygrp, bookingsummarybygrpintsec)
+    ON CONFLICT (sys_siteid) DO UPDATE SET bookingovermail = EXCLUDED.bookingovermail, bookingsummarybygrp = EXCLUDED.bookingsummarybygrp,
+        bookingsummarybygrpintsec = EXCLUDED.bookingsummarybygrpintsec $$;
+CREATE OR REPLACE FUNCTION mng_comp_wh_read(sys_siteid int) RETURNS SETOF compworkinghours
+LANGUAGE sql AS $$ SELECT * FROM compworkinghours w WHERE w.sys_siteid = mng_comp_wh_read.sys_siteid $$;
+CREATE OR REPLACE FUNCTION mng_comp_wh_update(sys_siteid int, monday_open timestamp, monday_close timestamp, tuesday_open timestamp, tuesday_close timestamp,
+    wednesday_open timestamp, wednesday_close timestamp, thursday_open timestamp, thursday_close timestamp, friday_open timestamp, friday_close timestamp,
+    saturday_open timestamp, saturday_close timestamp, sunday_open timestamp, sunday_close timestamp) RETURNS void
+LANGUAGE sql AS $$
+    INSERT INTO compworkinghours VALUES (sys_siteid, monday_open, monday_close, tuesday_open, tuesday_close, wednesday_open, wednesday_close,
+        thursday_open, thursday_close, friday_open, friday_close, saturday_open, saturday_close, sunday_open, sunday_close)
+    ON CONFLICT (sys_siteid) DO UPDATE SET monday_open = EXCLUDED.monday_open, monday_close = EXCLUDED.monday_close,
+        tuesday_open = EXCLUDED.tuesday_open, tuesday_close = EXCLUDED.tuesday_close, wednesday_open = EXCLUDED.wednesday_open,
+        wednesday_close = EXCLUDED.wednesday_close, thursday_open = EXCLUDED.thursday_open, thursday_close = EXCLUDED.thursday_close,
+        friday_open = EXCLUDED.friday_open, friday_close = EXCLUDED.friday_close, saturday_open = EXCLUDED.saturday_open,
+        saturday_close = EXCLUDED.saturday_close, sunday_open = EXCLUDED.sunday_open, sunday_close = EXCLUDED.sunday_close $$;
+CREATE OR REPLACE FUNCTION mng_comp_wh_add(sys_siteid int, monday_open timestamp, monday_close timestamp, tuesday_open timestamp, tuesday_close timestamp,
+    wednesday_open timestamp, wednesday_close timestamp, thursday_open timestamp, thursday_close timestamp, friday_open timestamp, friday_close timestamp,
+    saturday_open timestamp, saturday_close timestamp, sunday_open timestamp, sunday_close timestamp) RETURNS void
+LANGUAGE sql AS $$ SELECT mng_comp_wh_update(sys_siteid, monday_open, monday_close, tuesday_open, tuesday_close, wednesday_open, wednesday_close,
+        thursday_open, thursday_close, friday_open, friday_close, saturday_open, saturday_close, sunday_open, sunday_close) $$;
+CREATE OR REPLACE FUNCTION mng_comp_cp_add(sys_siteid int, sys_suspend_begin timestamp, sys_suspend_end timestamp) RETURNS void
+LANGUAGE sql AS $$ INSERT INTO sys_suspend (sys_siteid, sys_suspend_begin, sys_suspend_end) VALUES (sys_siteid, sys_suspend_begin, sys_suspend_end) $$;
+CREATE OR REPLACE FUNCTION mng_comp_cp_update(sys_suspend_id int, sys_suspend_begin timestamp, sys_suspend_end timestamp) RETURNS void
+LANGUAGE sql AS $$ UPDATE sys_suspend s SET sys_suspend_begin = mng_comp_cp_update.sys_suspend_begin, sys_suspend_end = mng_comp_cp_update.sys_suspend_end
+    WHERE s.sys_suspend_id = mng_comp_cp_update.sys_suspend_id $$;
+
+-- Copies an analyst's settings (sites, groups, request classes and types) to another analyst.
+CREATE OR REPLACE FUNCTION app_sysusergroupanal_u(strmode text, copyfrom text, copyto text) RETURNS TABLE(result int)
+LANGUAGE plpgsql AS $$
+BEGIN
+    IF strmode = 'CopyAnalysisSettings' AND copyfrom <> copyto THEN
+        DELETE FROM analsite WHERE sys_username = copyto;
+        INSERT INTO analsite (sys_username, sys_siteid) SELECT copyto, sys_siteid FROM analsite WHERE sys_username = copyfrom;
+        DELETE FROM useranalgroup WHERE sys_username = copyto;
+        INSERT INTO useranalgroup (sys_username, sys_analgroup) SELECT copyto, sys_analgroup FROM useranalgroup WHERE sys_username = copyfrom;
+        DELETE FROM userrequestclass WHERE sys_username = copyto;
+        INSERT INTO userrequestclass (sys_username, sys_requestclass_id) SELECT copyto, sys_requestclass_id FROM userrequestclass WHERE sys_username = copyfrom;
+        DELETE FROM userrequesttype WHERE sys_username = copyto;
+        INSERT INTO userrequesttype (sys_username, sys_requesttype_id) SELECT copyto, sys_requesttype_id FROM userrequesttype WHERE sys_username = copyfrom;
+    END IF;
+    RETURN QUERY SELECT 1;
+END $$;
+
+CREATE OR REPLACE FUNCTION s_ext_command_set(setting text DEFAULT NULL, active boolean DEFAULT NULL, extypeid int DEFAULT NULL, extype text DEFAULT NULL) RETURNS void
+LANGUAGE plpgsql AS $$
+BEGIN
+    IF extypeid IS NOT NULL THEN
+        UPDATE ext_command e SET active = CASE WHEN s_ext_command_set.active THEN 1 ELSE 0 END WHERE e.extypeid = s_ext_command_set.extypeid;
+    ELSE
+        UPDATE ext_command e SET setting = s_ext_command_set.setting WHERE e.extype = s_ext_command_set.extype;
+        IF NOT FOUND THEN INSERT INTO ext_command (extype, setting, active) VALUES (s_ext_command_set.extype, s_ext_command_set.setting, 1); END IF;
+    END IF;
+END $$;
+
+CREATE OR REPLACE FUNCTION sp_loademailkeywords() RETURNS TABLE(id int, sys_keyword varchar, sys_requestclass_id varchar, sys_requesttype_id varchar)
+LANGUAGE sql AS $$ SELECT k.id, k.sys_keyword, k.sys_requestclass_id, k.sys_requesttype_id FROM ticketrequestkeywords k ORDER BY k.sys_keyword $$;
+CREATE OR REPLACE FUNCTION sp_getreqclasses() RETURNS TABLE(sys_requestclass_id varchar, sys_requestclass_desc text)
+LANGUAGE sql AS $$ SELECT c.sys_requestclass_id, c.sys_requestclass_desc FROM requestclass c ORDER BY 1 $$;
+CREATE OR REPLACE FUNCTION sp_updateemailkeywords(op text, sys_requestclass_id text, sys_requesttype_id text, sys_keyword text, id text, INOUT outkey text DEFAULT '')
+LANGUAGE plpgsql AS $$
+BEGIN
+    IF op = 'Add' THEN
+        IF EXISTS (SELECT 1 FROM ticketrequestkeywords k WHERE k.sys_keyword = sp_updateemailkeywords.sys_keyword) THEN outkey := 'exists'; RETURN; END IF;
+        INSERT INTO ticketrequestkeywords (sys_keyword, sys_requestclass_id, sys_requesttype_id)
+            VALUES (sp_updateemailkeywords.sys_keyword, sp_updateemailkeywords.sys_requestclass_id, sp_updateemailkeywords.sys_requesttype_id);
+    ELSIF op = 'Edit' THEN
+        UPDATE ticketrequestkeywords k SET sys_requestclass_id = sp_updateemailkeywords.sys_requestclass_id, sys_requesttype_id = sp_updateemailkeywords.sys_requesttype_id
+            WHERE k.sys_keyword = sp_updateemailkeywords.id;
+    ELSIF op = 'Del' THEN
+        DELETE FROM ticketrequestkeywords k WHERE k.sys_keyword = sp_updateemailkeywords.id;
+    END IF;
+    outkey := coalesce(sp_updateemailkeywords.sys_keyword, '');
+END $$;
+
+-- Change approval templates (the database name argument is not needed here).
+CREATE OR REPLACE FUNCTION ccsp_getchgreqtypeapproval(dbname text, sys_change_requesttype_id text, sys_username text) RETURNS SETOF changeapproval
+LANGUAGE sql AS $$ SELECT * FROM changeapproval a WHERE a.sys_change_requesttype_id = ccsp_getchgreqtypeapproval.sys_change_requesttype_id AND a.sys_change_id IS NULL ORDER BY a.sys_changeapproval_id $$;
+CREATE OR REPLACE FUNCTION ccsp_updchgapprovaldel(dbname text, sys_changeapproval_id int) RETURNS void
+LANGUAGE sql AS $$
+    DELETE FROM changeapprovaldepend d WHERE d.sys_changeapproval_id = ccsp_updchgapprovaldel.sys_changeapproval_id OR d.sys_changeapprovaldependson_id = ccsp_updchgapprovaldel.sys_changeapproval_id;
+    DELETE FROM changeapproval a WHERE a.sys_changeapproval_id = ccsp_updchgapprovaldel.sys_changeapproval_id $$;
+CREATE OR REPLACE FUNCTION ccsp_getapprovalstate(dbname text) RETURNS TABLE(value varchar, index int)
+LANGUAGE sql AS $$ SELECT c._sys_code_text, c._sys_code_id FROM sys_code c WHERE c._sys_code_name = 'approvalstate' ORDER BY c._sys_code_id $$;
+CREATE OR REPLACE FUNCTION ccsp_getapprovaldepd(dbname text, sys_cab text, sys_change_requesttype_id text) RETURNS TABLE(sys_changeapproval_id int, sys_cab varchar, sys_username varchar, selected int)
+LANGUAGE sql AS $$ SELECT a.sys_changeapproval_id, a.sys_cab, a.sys_username, 0 FROM changeapproval a
+    WHERE a.sys_change_requesttype_id = ccsp_getapprovaldepd.sys_change_requesttype_id AND a.sys_change_id IS NULL
+      AND coalesce(a.sys_cab, '') <> coalesce(ccsp_getapprovaldepd.sys_cab, '') ORDER BY 1 $$;
+CREATE OR REPLACE FUNCTION ccsp_uiu_getcabmem(dbname text, username text) RETURNS TABLE(sys_analgroup varchar, sys_username varchar)
+LANGUAGE sql AS $$ SELECT g.sys_analgroup, g.sys_username FROM useranalgroup g ORDER BY 1, 2 $$;
+CREATE OR REPLACE FUNCTION ccsp_getapprovalexists(dbname text, sys_change_requesttype_id text, sys_approval_state text) RETURNS TABLE(cnt bigint)
+LANGUAGE sql AS $$ SELECT count(*) FROM changeapproval a WHERE a.sys_change_requesttype_id = ccsp_getapprovalexists.sys_change_requesttype_id
+    AND a.sys_approval_state = ccsp_getapprovalexists.sys_approval_state AND a.sys_change_id IS NULL $$;
+
+-- Stores a user group's administration scope (mode 3: scope value, site, organization, site and company id lists).
+CREATE OR REPLACE FUNCTION procupdateusergroupadministration(usergrpid int, mode int, scope text, siteid text, orgid text, siteids text, compids text) RETURNS void
+LANGUAGE sql AS $$
+    UPDATE tblusergrp SET adminscope = scope, adminsiteid = siteid, adminorgid = orgid, adminsiteids = siteids, admincompids = compids
+    WHERE id = usergrpid AND mode = 3 $$;

@@ -1,0 +1,42 @@
+using System;
+using System.Web.Hosting;
+
+/// <summary>
+/// The folders of DataCommon (042) that the site reads and 042's file lacks: each a subfolder of
+/// DataFolder with a trailing slash, as AttachFolder and ExportFolder are.
+/// </summary>
+public partial class DataCommon
+{
+	public static string ProblemAttachFolder
+	{
+		get { return DataFolder + "ProblemAttach/"; }
+	}
+
+	public static string ChangeAttachFolder
+	{
+		get { return DataFolder + "ChangeAttach/"; }
+	}
+
+	public static string ImportFolder
+	{
+		get { return DataFolder + "Import/"; }
+	}
+
+	public static string MailInFolder
+	{
+		get { return DataFolder + "MailIn/"; }
+	}
+
+	/// <summary>
+	/// The full path of a file under the data folder (strRel such as "ConfigXML/config.xml"): a
+	/// virtual data folder ("~/..." or "/...") is mapped in the site; a plain folder name is taken
+	/// under the program's base folder, the site's root or the service's folder.
+	/// </summary>
+	public static string MapDataPath(string strRel)
+	{
+		string strPath = (DataFolder + strRel).Replace('\\', '/');
+		if (HostingEnvironment.IsHosted && (strPath.StartsWith("~") || strPath.StartsWith("/")))
+			return HostingEnvironment.MapPath(strPath);
+		return System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, strPath);
+	}
+}

@@ -1,0 +1,514 @@
+using System;
+using System.Collections;
+using System.Data;
+using System.Data.SqlClient;
+using System.Globalization;
+using System.Text.RegularExpressions;
+using System.Web;
+using System.Web.SessionState;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using System.Xml;
+
+/// <summary>
+/// The site's shared helpers. The helpers it shares with the service (IsNumeric, IsDigit, ChkString,
+/// LogInfo with LogType, GetColorFrmStr, RemoveTroublesomeCharacters, RplTm and SendOutEmail on a
+/// settings table, the query helpers) are 042's ObnoVik's, inherited; the members here take the
+/// site's forms (Application for the settings, Session/Response for the sign-in checks).
+/// </summary>
+public partial class LayUtil : ObnoVik
+{
+    /// <summary>Default width in pixels of a text box on a designed form without its own width.</summary>
+    public const string TextDefWidth = "150";
+    /// <summary>Default width in pixels of a drop-down on a designed form without its own width.</summary>
+    public const string DDDefWidth = "150";
+    /// <summary>Highest a drop-down's open list grows, in pixels.</summary>
+    public const string DropDownMaxHeight = "300px";
+
+    public LayUtil()
+    {
+    }
+
+    public static string ConnectionString
+    {
+        get { return DataCommon.ConnectionString; }
+    }
+
+    #region Sign-in checks
+    /// <summary>
+    /// The page every failed sign-in check sends the browser to.
+    /// </summary>
+    public static string LoginPageName()
+    {
+        return "Login.aspx";
+    }
+
+    private static bool Signed(HttpSessionState session)
+    {
+        return session != null && session["User"] != null && session["User"].ToString() != "";
+    }
+
+    private static string Role(HttpSessionState session)
+    {
+        return session["Role"] == null ? "" : session["Role"].ToString();
+    }
+
+    /// <summary>
+    /// Anyone signed in (analyst or end user); otherwise the browser goes to the sign-in page.
+    /// </summary>
+    public static void CheckLogin(HttpSessionState session, HttpResponse response)
+    {
+        if (!Signed(session))
+            response.Redirect(LoginPageName(), true);
+    }
+
+    /// <summary>
+    /// An analyst (any role but "enduser") signed in; otherwise to the sign-in page.
+    /// </summary>
+    public static void CheckLoginUser(HttpSessionState session, HttpResponse response)
+    {
+        if (!Signed(session) || Role(session) == "enduser")
+            response.Redirect(LoginPageName(), true);
+    }
+
+    /// <summary>
+    /// An analyst with the role "administrator" signed in; otherwise to the sign-in page.
+    /// </summary>
+    public static void CheckLoginAdmin(HttpSessionState session, HttpResponse response)
+    {
+        if (!Signed(session) || Role(session) != "administrator")
+            response.Redirect(LoginPageName(), true);
+    }
+
+    /// <summary>
+    /// An end user (role "enduser") signed in; otherwise to the sign-in page.
+    /// </summary>
+    public static void CheckLoginEUser(HttpSessionState session, HttpResponse response)
+    {
+        if (!Signed(session) || Role(session) != "enduser")
+            response.Redirect(LoginPageName(), true);
+    }
+
+    /// <summary>
+    /// To the sign-in page, naming the page asked for as ReturnUrl.
+    /// </summary>
+    public static void RedirectLoginWithReferrer(Page page)
+    {
+        page.Response.Redirect(LoginPageName() + "?ReturnUrl=" + HttpUtility.UrlEncode(page.Request.RawUrl), true);
+    }
+
+    /// <summary>
+    /// True when the access bits nAccess hold the page's bit nPage.
+    /// </summary>
+    public static bool CheckPageAccess(int nPage, int nAccess)
+    {
+        return (nAccess & nPage) == nPage;
+    }
+
+    /// <summary>
+    /// True when the user's access list (names split by , or ;) names the page.
+    /// </summary>
+    public static bool HasAccess(int nAppId, string strUserAccess, string strPage)
+    {
+        if (strUserAccess == null)
+            return false;
+        foreach (string s in strUserAccess.Split(',', ';'))
+        {
+            if (string.Compare(s.Trim(), strPage, true) == 0)
+                return true;
+        }
+        return false;
+    }
+    #endregion
+
+    #region Request, cookies
+    /// <summary>
+    /// The query-string value, or "" when absent.
+    /// </summary>
+    public static string GetQueryString(HttpRequest request, string strKey)
+    {
+        string str = request.QueryString[strKey];
+        return str == null ? "" : str;
+    }
+
+    public static string GetCookie(HttpRequest request, HttpServerUtility server, string strKey)
+    {
+        HttpCookie cookie = request.Cookies[strKey];
+        if (cookie == null || cookie.Value == null)
+            return "";
+        return server.UrlDecode(cookie.Value);
+    }
+
+    /// <summary>
+    /// Sets the cookie; nDays 0 keeps it for the browser session only.
+    /// </summary>
+    public static void SetCookie(HttpResponse response, string strKey, string strValue, int nDays)
+    {
+        HttpCookie cookie = new HttpCookie(strKey, HttpUtility.UrlEncode(strValue));
+        if (nDays != 0)
+            cookie.Expires = DateTime.Now.AddDays(nDays);
+        response.Cookies.Add(cookie);
+    }
+    #endregion
+
+    #region Terms and mail
+    private static string AppStr(HttpApplicationState app, string strKey)
+    {
+        return app[strKey] == null ? null : app[strKey].ToString();
+    }
+
+    private static Hashtable AppTable(HttpApplicationState app)
+    {
+        Hashtable ht = new Hashtable();
+        foreach (string strKey in app.AllKeys)
+        {
+            if (strKey != null && app[strKey] != null)
+                ht[strKey] = app[strKey].ToString();
+        }
+        return ht;
+    }
+
+    /// <summary>
+    /// The service's RplTm on the settings held in Application: the thirteen term tags ({{user}},
+    /// {{request}}, ...) become the terms set; a tag whose term is not set stays as it is.
+    /// </summary>
+    public static string RplTm(HttpApplicationState app, string strOrg)
+    {
+        if (strOrg == null)
+            return string.Empty;
+        string strTemp = strOrg;
+        foreach (string strTerm in new string[] { "user", "enduser", "request", "requesttype", "solution", "eclient", "action", "actiontype", "priority", "site", "survey", "comment", "company" })
+        {
+            string strVal = AppStr(app, "app" + strTerm + "term");
+            if (strVal != null)
+                strTemp = strTemp.Replace("{{" + strTerm + "}}", strVal);
+        }
+        return strTemp;
+    }
+
+    /// <summary>
+    /// Every {{name}} tag of the text is replaced, leaving no tag: by the term setting
+    /// app&lt;name&gt;term where one is set, else by the name itself ("{{opentime}}" gives
+    /// "opentime" unless appopentimeterm is set).
+    /// </summary>
+    public static string RplTmNo(HttpApplicationState app, string strOrg)
+    {
+        if (strOrg == null)
+            return string.Empty;
+        return Regex.Replace(strOrg, @"\{\{([A-Za-z0-9_]+)\}\}", delegate (Match m)
+        {
+            string strVal = AppStr(app, "app" + m.Groups[1].Value + "term");
+            return strVal ?? m.Groups[1].Value;
+        });
+    }
+
+    /// <summary>
+    /// Queues a mail from a template as the service's SendOutEmail does, with the terms taken
+    /// from Application.
+    /// </summary>
+    public static bool SendOutEmail(HttpApplicationState app, string strTemplate, string strToAddr, string strToUser, string strEUser, string strTbl, string strId, string strReqClass, SqlCommand cmd)
+    {
+        return ObnoVik.SendOutEmail(AppTable(app), strTemplate, strToAddr, strToUser, strEUser, strTbl, strId, strReqClass, cmd);
+    }
+
+    /// <summary>
+    /// As above; a non-empty strSignature (an analyst's name) is stored on the queued mail as
+    /// sys_mail_signatureuser, whose e-mail signature the sender appends.
+    /// </summary>
+    public static bool SendOutEmail(HttpApplicationState app, string strTemplate, string strToAddr, string strToUser, string strEUser, string strTbl, string strId, string strReqClass, SqlCommand cmd, string strSignature)
+    {
+        if (!SendOutEmail(app, strTemplate, strToAddr, strToUser, strEUser, strTbl, strId, strReqClass, cmd))
+            return false;
+        if (string.IsNullOrEmpty(strSignature))
+            return true;
+        SqlCommand cmdSig = new SqlCommand();
+        cmdSig.CommandText = "UPDATE [mail] SET sys_mail_signatureuser=@strSignature WHERE sys_mail_id=(SELECT max(sys_mail_id) FROM [mail] WHERE sys_mail_to=@strTo)";
+        cmdSig.CommandType = CommandType.Text;
+        cmdSig.Parameters.AddWithValue("@strSignature", strSignature);
+        cmdSig.Parameters.AddWithValue("@strTo", strToAddr);
+        return RunSqlCmd(cmdSig);
+    }
+
+    /// <summary>
+    /// Each {{name}} tag becomes the path of the site's 24-pixel icon of that name
+    /// ("{{delete}}" gives "Application_Images/24x24/delete_icon_24px.png").
+    /// </summary>
+    public string RplGoTmDir(HttpApplicationState app, string strOrg)
+    {
+        if (strOrg == null)
+            return string.Empty;
+        return Regex.Replace(strOrg, @"\{\{([A-Za-z0-9_]+)\}\}", "Application_Images/24x24/$1_icon_24px.png");
+    }
+
+    public static void LogError(string strSrc, string strMsg)
+    {
+        LogInfo(LogType.Error, strSrc, strMsg, DateTime.Now);
+    }
+    #endregion
+
+    #region Fonts and layout
+    /// <summary>
+    /// Gives every web control under ctl that has no font of its own the site's font (appfont)
+    /// and size (appdeffontpx).
+    /// </summary>
+    public static void SetFont(Control ctl, HttpApplicationState app)
+    {
+        if (ctl == null)
+            return;
+        string strFont = AppStr(app, "appfont");
+        string strSize = AppStr(app, "appdeffontpx");
+        SetFont(ctl, strFont, IsNumeric(strSize ?? "") ? new FontUnit(Unit.Pixel((int)double.Parse(strSize, CultureInfo.InvariantCulture))) : FontUnit.Empty);
+    }
+
+    private static void SetFont(Control ctl, string strFont, FontUnit fuSize)
+    {
+        WebControl wc = ctl as WebControl;
+        if (wc != null)
+        {
+            if (!string.IsNullOrEmpty(strFont) && wc.Font.Names.Length == 0)
+                wc.Font.Name = strFont;
+            if (!fuSize.IsEmpty && wc.Font.Size.IsEmpty)
+                wc.Font.Size = fuSize;
+        }
+        foreach (Control c in ctl.Controls)
+            SetFont(c, strFont, fuSize);
+    }
+
+    /// <summary>
+    /// A css fragment setting the drop-down's font: font-family and font-size where given.
+    /// </summary>
+    public static string GetDropDownFontCss(Control ddl, string strFont, string strSize)
+    {
+        string str = "";
+        if (!string.IsNullOrEmpty(strFont))
+            str += "font-family:" + strFont + ";";
+        if (!string.IsNullOrEmpty(strSize) && strSize != "px")
+            str += "font-size:" + strSize + ";";
+        return str;
+    }
+
+    /// <summary>
+    /// The grid step in pixels that the form designers snap to (FormDesignerDA's snap setting);
+    /// 10 when none is stored.
+    /// </summary>
+    public static string GetSnapPixel(HttpApplicationState app)
+    {
+        using (IDataReader dr = FormDesignerDA.GetSnapPixel())
+        {
+            if (dr.Read() && IsDigit(Convert.ToString(dr["Snap_Value"])))
+                return Convert.ToString(dr["Snap_Value"]).Trim();
+        }
+        return "10";
+    }
+
+    /// <summary>
+    /// Points the HTML editor at the site's tool set (ToolsFile.xml at the site's root), wherever
+    /// the page stands.
+    /// </summary>
+    public static void SetHtmlEditorPath(Page page, Telerik.Web.UI.RadEditor editor)
+    {
+        editor.ToolsFile = page.ResolveUrl("~/ToolsFile.xml");
+    }
+
+    /// <summary>
+    /// An HTML editor for the designed form's field xmlE: ID "text" + the field's name, its width
+    /// and height from the attributes when numeric.
+    /// </summary>
+    public static Telerik.Web.UI.RadEditor CreateHTMLEditor(Page page, XmlElement xmlE)
+    {
+        Telerik.Web.UI.RadEditor editor = new Telerik.Web.UI.RadEditor();
+        editor.ID = "text" + xmlE.Name;
+        if (IsNumeric(xmlE.GetAttribute("width")))
+            editor.Width = new Unit(xmlE.GetAttribute("width") + "px");
+        if (IsNumeric(xmlE.GetAttribute("height")))
+            editor.Height = new Unit(xmlE.GetAttribute("height") + "px");
+        SetHtmlEditorPath(page, editor);
+        return editor;
+    }
+
+    /// <summary>
+    /// The title label: "&lt;application title&gt; - &lt;page title&gt;".
+    /// </summary>
+    public static void FillPageHeader(Label lb, object objAppTitle, string strTitle)
+    {
+        string strApp = objAppTitle == null ? "" : objAppTitle.ToString();
+        lb.Text = strApp == "" ? strTitle : strApp + " - " + strTitle;
+    }
+
+    /// <summary>
+    /// Plain text for HTML: encoded, with its line breaks as &lt;br&gt;.
+    /// </summary>
+    public static string Plain2HTMLBR(object obj)
+    {
+        if (obj == null || obj == DBNull.Value)
+            return "";
+        return HttpUtility.HtmlEncode(obj.ToString()).Replace("\r\n", "<br>").Replace("\n", "<br>").Replace("\r", "<br>");
+    }
+    #endregion
+
+    #region XML of the designed forms
+    /// <summary>
+    /// The attribute's value, or "" when the node or attribute is absent.
+    /// </summary>
+    public static string GetAttribute(XmlNode node, string strName)
+    {
+        if (node == null || node.Attributes == null || node.Attributes[strName] == null)
+            return "";
+        return node.Attributes[strName].Value;
+    }
+
+    /// <summary>
+    /// "true"/"false" attribute (any case, also "Y"/"N", "1"/"0"); bDefault when absent or other.
+    /// </summary>
+    public static bool GetBoolAttribute(XmlNode node, string strName, bool bDefault)
+    {
+        string str = GetAttribute(node, strName).Trim().ToLower();
+        if (str == "true" || str == "y" || str == "1")
+            return true;
+        if (str == "false" || str == "n" || str == "0")
+            return false;
+        return bDefault;
+    }
+
+    /// <summary>
+    /// Sets the attribute, adding it when absent.
+    /// </summary>
+    public static void SetAttribute(XmlNode node, string strName, string strValue)
+    {
+        XmlAttribute attr = node.Attributes[strName];
+        if (attr == null)
+        {
+            attr = node.OwnerDocument.CreateAttribute(strName);
+            node.Attributes.Append(attr);
+        }
+        attr.Value = strValue;
+    }
+
+    public static XmlNode FindMatchingNode(XmlNode node, string strXPath)
+    {
+        return node.SelectSingleNode(strXPath);
+    }
+
+    public static XmlNodeList FindMatchingNodes(XmlNode node, string strXPath)
+    {
+        return node.SelectNodes(strXPath);
+    }
+
+    /// <summary>
+    /// The first child element of node named strName, or null.
+    /// </summary>
+    public static XmlNode GetNode(XmlNode node, string strName)
+    {
+        if (node == null || string.IsNullOrEmpty(strName))
+            return null;
+        foreach (XmlNode child in node.ChildNodes)
+        {
+            if (child.Name == strName)
+                return child;
+        }
+        return null;
+    }
+
+    /// <summary>
+    /// The input errors of the form's fields in container, one line each: a field whose node is
+    /// required="Y" (or whose view-nView flag requiredN is "Y") and whose control is empty.
+    /// </summary>
+    public static string AutoValidateFromXML(XmlElement root, Control container, DataSet dsForm, DataRow row, int nView)
+    {
+        string strErrors = "";
+        foreach (XmlNode N in root.ChildNodes)
+        {
+            string strField = GetAttribute(N, "fieldname");
+            if (strField == "" || !(GetBoolAttribute(N, "required", false) || GetBoolAttribute(N, "required" + nView, false)))
+                continue;
+            ITextControl ctl = container.FindControl(strField) as ITextControl;
+            if (ctl != null && ctl.Text.Trim() == "")
+                strErrors += (GetAttribute(N, "caption") != "" ? GetAttribute(N, "caption") : strField) + " is required.\\r\\n";
+        }
+        return strErrors;
+    }
+    #endregion
+
+    #region Data
+    public static DataTable FillDataTable(string strSql)
+    {
+        return GetDTSQL(strSql);
+    }
+
+    /// <summary>
+    /// An open reader over the query; closing it closes its connection.
+    /// </summary>
+    public static SqlDataReader CreateDataReader(Page page, string strSql, string strConn)
+    {
+        SqlConnection conn = new SqlConnection(strConn);
+        SqlCommand cmd = new SqlCommand(strSql, conn);
+        conn.Open();
+        return cmd.ExecuteReader(CommandBehavior.CloseConnection);
+    }
+
+    /// <summary>
+    /// The first column of the query's first row, or "" when none.
+    /// </summary>
+    public static string ExeSQLGetSingleString(HttpApplicationState app, string strSql)
+    {
+        DataTable dt = GetDTSQL(strSql);
+        if (dt.Rows.Count > 0 && dt.Columns.Count > 0)
+            return dt.Rows[0][0].ToString();
+        return "";
+    }
+    #endregion
+
+    #region Text
+    /// <summary>
+    /// The service's RemoveTroublesomeCharacters on a data-bound value (DBNull gives "").
+    /// </summary>
+    public static string RemoveTroublesomeCharacters(object obj)
+    {
+        return ObnoVik.RemoveTroublesomeCharacters(obj == null || obj == DBNull.Value ? null : obj.ToString());
+    }
+
+    /// <summary>
+    /// Names (request types, services) of letters, digits and spaces only.
+    /// </summary>
+    public static bool IsValidName(string strName)
+    {
+        return strName != null && Regex.IsMatch(strName, @"^[A-Za-z0-9 ]+$");
+    }
+
+    /// <summary>
+    /// The file name's extension without the dot, or "".
+    /// </summary>
+    public static string GetFileExt(string strFile)
+    {
+        string strExt = System.IO.Path.GetExtension(strFile ?? "");
+        return strExt.StartsWith(".") ? strExt.Substring(1) : strExt;
+    }
+
+    /// <summary>
+    /// The date and time a new entry starts with: now.
+    /// </summary>
+    public static DateTime stddate()
+    {
+        return DateTime.Now;
+    }
+
+    public static int GetInt(string str, int nDefault)
+    {
+        int n;
+        return int.TryParse(str, out n) ? n : nDefault;
+    }
+
+    public static string Int2String(int n)
+    {
+        return n.ToString();
+    }
+
+    /// <summary>
+    /// A number in the current culture's format with group separators ("1,234").
+    /// </summary>
+    public static string GetPSCulture(int n)
+    {
+        return n.ToString("N0", CultureInfo.CurrentCulture);
+    }
+    #endregion
+}

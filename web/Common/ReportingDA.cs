@@ -1,0 +1,100 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using System.Xml;
+
+/// <summary>
+/// Reports ([report]: sys_report_id, sys_report_name, sys_report_xml the layout,
+/// sys_report_resaccess "true" when restricted), the analysts a restricted report is open to
+/// ([reportuser]) and the mails of scheduled reports ([schedule]).
+/// </summary>
+public class ReportingDA
+{
+    public ReportingDA()
+    {
+    }
+
+    private static SqlCommand NewCmd(string strSql, params object[] nameValues)
+    {
+        SqlCommand cmd = new SqlCommand();
+        cmd.CommandText = strSql;
+        cmd.CommandType = CommandType.Text;
+        for (int i = 0; i + 1 < nameValues.Length; i += 2)
+        {
+            cmd.Parameters.AddWithValue((string)nameValues[i], nameValues[i + 1] ?? DBNull.Value);
+        }
+        return cmd;
+    }
+
+    private static bool HasRows(DataSet ds)
+    {
+        return ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0;
+    }
+
+    public static DataSet GetReportInfo(string strId)
+    {
+        return ObnoVik.GetDSCMD(NewCmd("SELECT * FROM [report] WHERE sys_report_id=@strId", "@strId", strId));
+    }
+
+    public static bool ExistReport(string strId)
+    {
+        return HasRows(GetReportInfo(strId));
+    }
+
+    /// <summary>
+    /// The report's layout XML; an empty document when the report has none.
+    /// </summary>
+    public static XmlDocument LoadReportXml(string strId)
+    {
+        XmlDocument doc = new XmlDocument();
+        DataSet ds = GetReportInfo(strId);
+        if (HasRows(ds) && ds.Tables[0].Rows[0]["sys_report_xml"].ToString() != "")
+            doc.LoadXml(ds.Tables[0].Rows[0]["sys_report_xml"].ToString());
+        return doc;
+    }
+
+    /// <summary>
+    /// Whether the restricted report is open to the analyst.
+    /// </summary>
+    public static bool UserAllowed(string strId, string strUser)
+    {
+        return HasRows(ObnoVik.GetDSCMD(NewCmd("SELECT sys_username FROM reportuser WHERE sys_report_id=@strId AND sys_username=@strUser", "@strId", strId, "@strUser", strUser)));
+    }
+
+    public static DataSet GetReportAllow(string strId)
+    {
+        return ObnoVik.GetDSCMD(NewCmd("SELECT * FROM reportuser WHERE sys_report_id=@strId", "@strId", strId));
+    }
+
+    public static bool ClearReportAllow(string strId)
+    {
+        return ObnoVik.RunSqlCmd(NewCmd("DELETE FROM reportuser WHERE sys_report_id=@strId", "@strId", strId));
+    }
+
+    public static bool InsReportAllow(string strId, string strUser)
+    {
+        return ObnoVik.RunSqlCmd(NewCmd("INSERT INTO reportuser(sys_report_id, sys_username) VALUES(@strId, @strUser)", "@strId", strId, "@strUser", strUser));
+    }
+
+    /// <summary>
+    /// Sets whether the report is restricted to the analysts of its list ("true"/"false").
+    /// </summary>
+    public static bool UpdReportRes(string strId, bool bRestricted)
+    {
+        return ObnoVik.RunSqlCmd(NewCmd("UPDATE [report] SET sys_report_resaccess=@strRes WHERE sys_report_id=@strId", "@strRes", bRestricted ? "true" : "false", "@strId", strId));
+    }
+
+    public static DataSet GetReportScheduleById(string strScheduleId)
+    {
+        return ObnoVik.GetDSCMD(NewCmd("SELECT * FROM schedule WHERE sys_schedule_id=@strId", "@strId", strScheduleId));
+    }
+
+    /// <summary>
+    /// The recipients, subject and body of the scheduled report's mail.
+    /// </summary>
+    public static bool SaveEmailBody(string strScheduleId, string strSentTo, string strSubject, string strBody)
+    {
+        return ObnoVik.RunSqlCmd(NewCmd("UPDATE schedule SET sys_report_sentto=@strSentTo, sys_reportmail_subject=@strSubject, sys_reportmail_body=@strBody WHERE sys_schedule_id=@strId",
+            "@strSentTo", strSentTo, "@strSubject", strSubject, "@strBody", strBody, "@strId", strScheduleId));
+    }
+}

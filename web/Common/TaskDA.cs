@@ -1,0 +1,67 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+
+/// <summary>
+/// Reminders of due tasks (action) and callbacks for the background service.
+/// </summary>
+public class TaskDA
+{
+    /// <summary>
+    /// Open tasks whose reminder time (sys_action_notifybeforedue) has come and that were not yet
+    /// reminded, with the assignee's e-mail and the request's class.
+    /// </summary>
+    public static DataSet GetRemdTasks()
+    {
+        SqlCommand cmd = new SqlCommand();
+        cmd.CommandText = "SELECT action.sys_action_id, action.sys_request_id, action.sys_problem_id, action.sys_change_id, [user].sys_email, action.sys_username, request.sys_requestclass_id FROM (action INNER JOIN [user] ON [user].sys_username = action.sys_username) LEFT JOIN request ON request.sys_request_id = action.sys_request_id WHERE action.sys_action_notifybeforedue IS NOT NULL AND action.sys_action_notifybeforedue <= @dtNow AND action.sys_action_notifybeforedue_done IS NULL AND action.sys_actioncompleteddate IS NULL";
+        cmd.CommandType = CommandType.Text;
+        cmd.Parameters.AddWithValue("@dtNow", DateTime.Now);
+        return ObnoVik.GetDSCMD(cmd);
+    }
+
+    /// <summary>
+    /// Callbacks with a reminder that are due: the callback time less the reminder interval (in
+    /// seconds, as ReqDA.GetTaskDue counts it) has come and the callback was not yet triggered.
+    /// </summary>
+    public static DataSet GetRemdCallback()
+    {
+        SqlCommand cmd = new SqlCommand();
+        cmd.CommandText = "SELECT callback.sys_callback_id, callback.sys_request_id, callback.sys_problem_id, callback.sys_change_id, [user].sys_email, callback.sys_username, request.sys_requestclass_id, callback.sys_callback_datetime, callback.sys_reminderinterval FROM (callback INNER JOIN [user] ON [user].sys_username = callback.sys_username) LEFT JOIN request ON request.sys_request_id = callback.sys_request_id WHERE callback.sys_enablereminder = 1 AND (callback.sys_callback_triggered IS NULL OR callback.sys_callback_triggered = 0) AND callback.sys_callback_datetime IS NOT NULL";
+        cmd.CommandType = CommandType.Text;
+        DataSet ds = ObnoVik.GetDSCMD(cmd);
+        if (ds == null || ds.Tables.Count == 0)
+            return ds;
+
+        DateTime dtNow = DateTime.Now;
+        DataTable dt = ds.Tables[0];
+        for (int i = dt.Rows.Count - 1; i >= 0; i--)
+        {
+            DataRow dr = dt.Rows[i];
+            int nInterval = 0;
+            int.TryParse(dr["sys_reminderinterval"].ToString(), out nInterval);
+            if (Convert.ToDateTime(dr["sys_callback_datetime"]).AddSeconds(-nInterval) > dtNow)
+                dt.Rows.RemoveAt(i);
+        }
+        return ds;
+    }
+
+    public static bool UpdTaskNotified(string strActionId, DateTime dtNotified)
+    {
+        SqlCommand cmd = new SqlCommand();
+        cmd.CommandText = "UPDATE action SET sys_action_notifybeforedue_done=@dtNotified WHERE sys_action_id=@strId";
+        cmd.CommandType = CommandType.Text;
+        cmd.Parameters.AddWithValue("@dtNotified", dtNotified);
+        cmd.Parameters.AddWithValue("@strId", int.Parse(strActionId));
+        return ObnoVik.RunSqlCmd(cmd);
+    }
+
+    public static bool UpdCallbackNotified(string strCallbackId)
+    {
+        SqlCommand cmd = new SqlCommand();
+        cmd.CommandText = "UPDATE callback SET sys_callback_triggered=1 WHERE sys_callback_id=@strId";
+        cmd.CommandType = CommandType.Text;
+        cmd.Parameters.AddWithValue("@strId", int.Parse(strCallbackId));
+        return ObnoVik.RunSqlCmd(cmd);
+    }
+}

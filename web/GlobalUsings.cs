@@ -1,0 +1,2 @@
+// 042's ObnoVik stands in namespace HBBackground; the site's code (022 LoginUserTrans, ...) calls it unqualified.
+global using HBBackground;
