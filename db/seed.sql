@@ -25,7 +25,8 @@ INSERT INTO setting (sys_setting_name, sys_setting_value) VALUES
     -- features
     ('apprpclevel', 'true'), ('apprsklevel', 'false'), ('appcompanylevel', 'false'), ('appdispcompanyseperately', 'false'),
     ('appsubreqclassactive', 'false'), ('appawenabled', 'false'), ('appallowenduserviewasset', 'false'),
-    ('appawautolocation', 'false'), ('appawlastreqasset', 'false'), ('appcostcurrency', '$'),
+    ('appawautolocation', 'false'), ('appawlastreqasset', 'false'),
+    ('appawdbpath', ''), ('appawdbname', ''), ('appawdbuser', ''), ('appawdbpass', ''), ('appcostcurrency', '$'),
     ('appescalationlimit', '12'), ('appBackupPath', ''), ('applicencekey', ''), ('appcustid', ''),
     ('bgprocessinterval', '60'), ('task_update_status', 'N'), ('usethisrequestdatagroup', ''),
     -- defaults for new requests and problems (ids of the rows below)
@@ -33,6 +34,22 @@ INSERT INTO setting (sys_setting_name, sys_setting_value) VALUES
     ('appdefaulturgency', '2'), ('appdefaultimpact', '2'), ('appdefaultitservice', ''),
     ('appdefaultstatusproblem', '1'), ('appdefaultpriorityproblem', '2'), ('appdefaulturgencyproblem', '2'),
     ('appdefaultimpactproblem', '2'),
+    -- security switches (SysSecurity.aspx)
+    ('appauditfullproblemdesc', 'false'), ('appallowreqdateedit', 'false'), ('appclosewithincompletetasks', 'true'),
+    ('appallowenduserlogin', 'true'), ('appenduserpageinterval', '0'), ('appenduserownreq', 'true'), ('appenduserattach', 'true'),
+    ('appenduserattachdel', 'false'), ('appenduserattachoverwrite', 'false'), ('appenduserhidelogoff', 'false'),
+    ('appallowenduserselfservice', 'true'), ('appallowenduserselfreg', 'false'), ('appallowendusermaintaindetails', 'true'),
+    ('appallowenduserchgpass', 'true'), ('appenduserminpasslen', '0'), ('appallowenduserlognewreq', 'true'),
+    ('appallowenduserviewopenreq', 'true'), ('appallowenduserviewclosedreq', 'true'), ('appallowenduserviewallreq', 'false'),
+    ('appallowendusersrchreq', 'true'), ('appallowenduserhelp', 'true'), ('appenduserhomescreen', 'Home'),
+    ('apppreventenduseredtclosedreq', 'true'), ('apppreventenduseredtopenreq', 'false'), ('appallowenduserclosereq', 'false'),
+    ('apprestrictenduserreqclass', 'false'), ('appendusercommentreadnotify', 'false'), ('appclosebyowneronly', 'false'),
+    ('appuserminpasslen', '0'), ('apphideuserlogoff', 'false'), ('apppreventuseredtclosedreq', 'false'), ('appenduserdeflogin', ''),
+    -- change defaults and approval workflow switches (SysChg.aspx)
+    ('appautopopulaterequestedbychange', 'false'), ('appautopopulaterequestedbyspecchange', ''),
+    ('appautopopulateassignedtochange', 'false'), ('appautopopulateassignedtospecchange', ''),
+    ('appdefaultstatuschange', '1'), ('appdefaultimpactchange', '2'), ('appdefaulturgencychange', '2'),
+    ('appchangeapproveonunanimous', 'false'), ('appchangestopwfonreject', 'false'), ('appchangerejectonreject', 'false'),
     -- assignment
     ('appautoassignrequest', 'false'), ('appautoassignenduserrequest', 'false'), ('appautoassigncontrainskills', 'false'),
     ('appautoassigncontraintosite', 'false'), ('appforceassignedtoingroup', 'false'), ('appdefgrpemailautoassign', 'false'),
@@ -104,6 +121,8 @@ INSERT INTO "user" (sys_username, sys_userpwd, sys_forename, sys_surname, sys_em
 INSERT INTO analsite (sys_username, sys_siteid) VALUES ('admin', 'Main/Head Office'), ('analyst', 'Main/Head Office');
 INSERT INTO useranalgroup (sys_username, sys_analgroup) VALUES ('admin', 'Service Desk'), ('analyst', 'Service Desk');
 INSERT INTO userrequestclass (sys_username, sys_requestclass_id) VALUES ('admin', '(Default)'), ('analyst', '(Default)');
+-- Each analyst's mail signature row (EmailSignature.aspx updates it).
+INSERT INTO userdata (cuser) VALUES ('admin'), ('analyst');
 INSERT INTO euser (sys_eusername, sys_euserpwd, sys_forename, sys_surname, sys_email, sys_disabled, sys_siteid, sys_eclient_id,
                    sys_company_id, sys_blocksurvey, sys_requestsiteaccess, sys_requesteclientaccess, sys_requestcompanyaccess, sys_requestallaccess) VALUES
     ('enduser', md5('enduser'), 'First', 'User', 'enduser@localhost', 0, 'Main/Head Office', 'Main/IT', 'Main', 0, 0, 0, 0, 0);

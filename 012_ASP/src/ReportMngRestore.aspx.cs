@@ -70,6 +70,8 @@ public class ReportMngRestore : System.Web.UI.Page, System.Web.SessionState.IReq
         LayUtil.SetFont(this.form1, this.Application);
     }
 
+    // The page's literals lie in a string resource that the build lacks: they stay empty.
+    public new object ReadStringResource() { return null; }
 
     public string GetReportName(object obj)
     {

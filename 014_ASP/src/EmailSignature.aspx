@@ -1,4 +1,4 @@
-<%@ Page Title="" Language="C#" MasterPageFile="~/Analyst.master" AutoEventWireup="true" CodeFile="EmailSignature.aspx.cs" Inherits="EmailSignature" %>
+<%@ Page Title="" Language="C#" MasterPageFile="~/Analyst.master" AutoEventWireup="true" CodeBehind="EmailSignature.aspx.cs" Inherits="EmailSignature" %>
 <%@ MasterType VirtualPath="~/Analyst.master" %>
 <%@ Register Assembly="Telerik.Web.UI" Namespace="Telerik.Web.UI" TagPrefix="telerik" %>
 

@@ -29,8 +29,8 @@ public partial class EmailSignature : System.Web.UI.Page
 
     private void InitializeData()
     {
-        string QuerySelect = "SELECT CSign FROM UserData where CUser = '" + HttpContext.Current.Session["ml_log_user"].ToString().Replace("'", "''") + "'";
-        DataTable dtSignature = TALDABEX.Common.clsDBControl.getDataSetFrmSQLNETWith_Command(QuerySelect).Tables[0];
+        string QuerySelect = "SELECT CSign FROM UserData where CUser = '" + HttpContext.Current.Session["User"].ToString().Replace("'", "''") + "'";
+        DataTable dtSignature = ObnoVik.GetDSSQL(QuerySelect).Tables[0];
 
         if (dtSignature.Rows.Count > 0)
         {
@@ -48,8 +48,8 @@ public partial class EmailSignature : System.Web.UI.Page
         lbMsg.Text = "";
         string QuerySelect = "";
 
-        QuerySelect = "update UserData set CSign  = '" + (_CSignature ?? "").Replace("'", "''") + "' where CUser = '" + HttpContext.Current.Session["ml_log_user"].ToString().Replace("'", "''") + "'";
-        TALDABEX.Common.clsDBControl.executeDBWith_Command(QuerySelect);
+        QuerySelect = "update UserData set CSign  = '" + (_CSignature ?? "").Replace("'", "''") + "' where CUser = '" + HttpContext.Current.Session["User"].ToString().Replace("'", "''") + "'";
+        ObnoVik.RunSqlCmd(QuerySelect);
 
         lbMsg.Text = "<font color='#FF0000'> Your e-Mail signature has been saved successfully.</font>";
     }

@@ -27,7 +27,7 @@ public partial class FormDesignerSetting : System.Web.UI.Page, System.Web.Sessio
         // to carry the admin access right, otherwise it redirects to the login page.
         if (_Rc == null || string.IsNullOrEmpty(_Rc.SysAdmin_Id.ToString()) || (AdminUserCtr)_Rc.SysAdmin_DataType != AdminUserCtr.AccessRight_Admin)
         {
-            Response.Redirect("e_Login.aspx");
+            Response.Redirect("Login.aspx");
         }    
         if (!IsPostBack)
         {
@@ -63,7 +63,7 @@ public partial class FormDesignerSetting : System.Web.UI.Page, System.Web.Sessio
             size = 0;
         }
         else
-            size = LorbeLor.LayUtil.GetInt(intSize,0);
+            size = LayUtil.GetInt(intSize,0);
         // Only a positive pixel count is saved. Zero, a negative number and text that does not
         // parse (GetInt falls back to 0) all report an update error and leave the stored value
         // unchanged.

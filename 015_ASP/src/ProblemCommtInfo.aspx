@@ -1,4 +1,4 @@
-<%@ Page Language="C#" MasterPageFile="~/Analyst.master" AutoEventWireup="true" CodeFile="ProblemCommtInfo.aspx.cs" Inherits="ProblemCommtInfo" %>
+<%@ Page Language="C#" MasterPageFile="~/Analyst.master" AutoEventWireup="true" CodeBehind="ProblemCommtInfo.aspx.cs" Inherits="ProblemCommtInfo" %>
 <%@ Register assembly="Infragistics35.Web.v10.2, Version=10.2.20102.2103, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb" namespace="Infragistics.Web.UI.LayoutControls" tagprefix="igLayout" %>
 <%@ Register Assembly="Telerik.Web.UI" Namespace="Telerik.Web.UI" TagPrefix="radE" %><asp:Content ID="Content1" ContentPlaceHolderID="head" Runat="Server">
     <script type="text/javascript" language="javascript">

@@ -146,7 +146,7 @@ public partial class ProblemCommtInfo : System.Web.UI.Page
     }//InitCtrl
     protected void imgSave_Click(object sender, ImageClickEventArgs e)
     {
-        DataSet ds = RequestDA.GetReqById(sys_problem_idH.Text);
+        DataSet ds = ProblemDA.GetProblemById(sys_problem_idH.Text);
         if (ds == null || ds.Tables.Count <= 0 || ds.Tables[0].Rows.Count <= 0)
         {
             ShowMsg("Problem id is not correct!");

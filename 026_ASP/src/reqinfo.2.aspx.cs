@@ -79,7 +79,7 @@ public partial class Analyst_ReqInfo : System.Web.UI.Page
         return button;
     }
 
-    private WebDataGrid BuildAttachGrid()
+    protected WebDataGrid BuildAttachGrid()
     {
         WebDataGrid grid = new WebDataGrid();
         // The field is assigned before the grid is configured, so any code holding dgAttach sees
@@ -103,7 +103,7 @@ public partial class Analyst_ReqInfo : System.Web.UI.Page
         return grid;
     }
 
-    private WebDataGrid BuildCallbackGrid()
+    protected WebDataGrid BuildCallbackGrid()
     {
         WebDataGrid grid = new WebDataGrid();
         dgCallback = grid;
@@ -144,18 +144,18 @@ public partial class Analyst_ReqInfo : System.Web.UI.Page
         return grid;
     }
 
-    private void BuildCostEmptyRows(Control container)
+    protected void BuildCostEmptyRows(Control container)
     {
         container.Controls.Add(CreateNoRecordLabel("No Costs"));
     }
 
-    private static void BuildCostBehaviors(Behaviors behaviors)
+    protected static void BuildCostBehaviors(Behaviors behaviors)
     {
         behaviors.Add(new ColumnResizing());
         behaviors.Add(new ColumnMoving());
     }
 
-    private void BuildCostIdCell(Control container)
+    protected void BuildCostIdCell(Control container)
     {
         // The cost ID serves both as the link text and as the key of the transaction page.
         container.Controls.Add(CreateBoundLink("lbsys_cost_id",

@@ -1,4 +1,5 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="FormEditImageBrowser.aspx.cs" Inherits="FormEditImageBrowser" Title="Renralio ServiceDesk" %>
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="FormEditImageBrowser.aspx.cs" Inherits="FormEditImageBrowser" Title="Renralio ServiceDesk" %>
+<%@ Register Assembly="Telerik.Web.UI" Namespace="Telerik.Web.UI" TagPrefix="telerik" %>
 
 
 <script language="javascript" type="text/javascript" src="Script/server_radcontrol.js"></script>

@@ -12,6 +12,8 @@ using System.Data.SqlClient;
 
 public class ProblemHdgCommt : System.Web.UI.UserControl
 {
+    /// <summary>The page's literals lie in a string resource that the build lacks: they stay empty.</summary>
+    public new object ReadStringResource() { return null; }
     protected Infragistics.Web.UI.GridControls.WebHierarchicalDataGrid hdgCommntData;
     protected Infragistics.Web.UI.DataSourceControls.DataView dvMain;
     protected Infragistics.Web.UI.DataSourceControls.DataView dvDetail;

@@ -1,4 +1,7 @@
-<%@ Page Language="C#" MasterPageFile="~/EUser.master" Theme="globaltheme" CodeFile="EReqComment.aspx.cs" Inherits="EReqComment" Culture="en-GB" Title="Requirement Comments" %>
+<%@ Page Language="C#" MasterPageFile="~/EUser.master" CodeBehind="EReqComment.aspx.cs" Inherits="EReqComment" Culture="en-GB" Title="Requirement Comments" %>
+<%@ Register Assembly="Infragistics35.Web.v10.2" Namespace="Infragistics.Web.UI.GridControls" TagPrefix="ignav" %>
+<%@ Register Assembly="Infragistics35.Web.v10.2" Namespace="Infragistics.Web.UI.DataSourceControls" TagPrefix="ignav" %>
+<%@ Register Assembly="Infragistics35.Web.v10.2" Namespace="Infragistics.Web.UI.GridControls" TagPrefix="ignore" %>
 
     <asp:Content ID="Content3" ContentPlaceHolderID="head" runat="Server">
     <style type="text/css">

@@ -1,4 +1,4 @@
-<%@ Page Language="C#" MasterPageFile="~/Admin.master" AutoEventWireup="true" CodeFile="ReportUsers.aspx.cs" Inherits="ReportUsers" EnableViewState="true" %>
+<%@ Page Language="C#" MasterPageFile="~/Admin.master" AutoEventWireup="true" CodeBehind="ReportUsers.aspx.cs" Inherits="ReportUsers" EnableViewState="true" %>
 <%@ Register Assembly="Infragistics35.Web.v10.2" Namespace="Infragistics.Web.UI.GridControls" TagPrefix="ig" %>
 
 <asp:Content ID="Content1" ContentPlaceHolderID="head" Runat="Server">

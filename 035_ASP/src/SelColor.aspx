@@ -1,4 +1,4 @@
-<%@ Page Language="C#" MasterPageFile="~/Common.master" AutoEventWireup="true" CodeFile="SelColor.aspx.cs"
+<%@ Page Language="C#" MasterPageFile="~/Common.master" AutoEventWireup="true" CodeBehind="SelColor.aspx.cs"
     Inherits="SelColor" %>
 
 <%@ Register Assembly="Telerik.Web.UI" Namespace="Telerik.Web.UI" TagPrefix="telerik" %>

@@ -1,4 +1,4 @@
-<%@ Page Language="C#" MasterPageFile="~/Analyst.master" AutoEventWireup="true" CodeFile="ProblemHistory.aspx.cs" Inherits="ProblemHistory" %>
+<%@ Page Language="C#" MasterPageFile="~/Analyst.master" AutoEventWireup="true" CodeBehind="ProblemHistory.aspx.cs" Inherits="ProblemHistory" %>
 <%@ Register Assembly="Infragistics35.Web.v10.2" Namespace="Infragistics.Web.UI.GridControls" TagPrefix="ig" %>
 <%@ Register Assembly="Infragistics35.Web.v10.2" Namespace="Infragistics.Web.UI.ListControls" TagPrefix="ig" %>
 

@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="SysLics.aspx.cs" Inherits="SysLics"
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="SysLics.aspx.cs" Inherits="SysLics"
     MasterPageFile="~/Admin.master" %>
 
 <asp:Content ID="Content1" ContentPlaceHolderID="head" runat="Server">

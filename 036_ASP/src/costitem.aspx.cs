@@ -15,13 +15,13 @@ public partial class CostItem : System.Web.UI.Page
         if (!IsPostBack)
         {
            
-            if (Session["AuthenticatedUser"] == null)  
+            if (Session["User"] == null)  
             {
                 Response.Write ("<script>window.top.location = 'SessionExpire.aspx'</script>");
                 Response.End();
             }
 
-            if (!(SysDA.HasPermission(Convert.ToString(Session["AuthenticatedUser"]), "costitem.aspx", "View") == "True"))
+            if (!(SysDA.HasPermission(Convert.ToString(Session["User"]), "costitem.aspx", "View") == "True"))
             {
                 this.dg.Width = 800;
                 this.btnAddPre.Visible = false;
@@ -66,7 +66,7 @@ public partial class CostItem : System.Web.UI.Page
                 return;
             }
 
-            string strIns = CostDA.AddCostItem(textName.Text, textDesc.Text, textVal.Text, Session["AuthenticatedUser"].ToString());
+            string strIns = CostDA.AddCostItem(textName.Text, textDesc.Text, textVal.Text, Session["User"].ToString());
             if (strIns != "OK")
             {
                 this.lbMSG.Text = "Insert error: " + strIns;

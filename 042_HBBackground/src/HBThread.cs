@@ -674,7 +674,7 @@ namespace HBBackground
             }
             else
             {
-                smtpClient.UseDefaultCredentials = true;
+                // No Windows default credentials on Mono (setting them throws): the mail goes without authentication.
             }
 
 

@@ -24,8 +24,12 @@ namespace Infragistics.Web.UI.GridControls
     public class GridFieldCaption : FieldCaption { }
 
     /// <summary>A grid column: its key, width, CSS class and header caption.</summary>
-    public abstract class GridField
+    [ParseChildren(true)]
+    public abstract class GridField : IParserAccessor
     {
+        /// <summary>A column's parsed content is its inner properties only: nothing else to keep.</summary>
+        void IParserAccessor.AddParsedSubObject(object obj) { }
+
         public string Key { get; set; } = "";
         public Unit Width { get; set; }
         public string CssClass { get; set; } = "";
@@ -294,6 +298,10 @@ namespace Infragistics.Web.UI.GridControls
         private readonly List<GridRecord> rows = new List<GridRecord>();
         private TemplateContainer empty;
         private bool rowsBuilt;
+        /// <summary>The rows now in the grid were rebuilt from view state and not yet bound again.</summary>
+        private bool fromViewState;
+        /// <summary>Where the next cell goes among the grid's controls while rows are bound again.</summary>
+        private int place;
 
         public WebDataGrid() : base(HtmlTextWriterTag.Table) { Behaviors = new Behaviors.WebGridBehaviors { Grid = this }; }
 
@@ -354,7 +362,8 @@ namespace Infragistics.Web.UI.GridControls
         {
             DataSource = null;
             rows.Clear();
-            Controls.Clear();
+            // Cells rebuilt from view state stay for the DataBind that follows (see Place).
+            if (!fromViewState) Controls.Clear();
             ViewState.Remove("RowCount");
             ViewState.Remove("Removed");
         }
@@ -406,7 +415,11 @@ namespace Infragistics.Web.UI.GridControls
         {
             rowsBuilt = true;
             rows.Clear();
-            Controls.Clear();
+            Dictionary<string, TemplateContainer> rebuilt = null;
+            if (dataBinding && fromViewState) rebuilt = Controls.OfType<TemplateContainer>().Where(x => x.ID != null).ToDictionary(x => x.ID);
+            else Controls.Clear();
+            fromViewState = !dataBinding;
+            place = 0;
             empty = null;
             List<GridField> fields = Fields(items);
             string[] texts = dataBinding ? null : ViewState["Texts"] as string[];
@@ -421,13 +434,13 @@ namespace Infragistics.Web.UI.GridControls
             int i = 0;
             foreach (object item in items)
             {
-                GridRecord row = BuildRow(i, item, fields, dataBinding, "r", this, kept, texts);
+                GridRecord row = BuildRow(i, item, fields, dataBinding, "r", this, kept, texts, rebuilt);
                 // A cell whose template now builds other controls than when the row was bound (the
                 // page set another template in code) is left empty, so no saved state meets a
                 // control it does not belong to; the page binds the grid again.
                 foreach (GridRecordItem cell in row.Items)
                 {
-                    string shape = string.Join(",", cell.TemplateContainer.Controls.Cast<Control>().Select(x => x.GetType().Name));
+                    string shape = Shape(cell.TemplateContainer);
                     if (shapes != null && keptShapes.Count < shapes.Length && shapes[keptShapes.Count] != shape) cell.TemplateContainer.Controls.Clear();
                     keptShapes.Add(shape);
                 }
@@ -443,9 +456,11 @@ namespace Infragistics.Web.UI.GridControls
             {
                 empty = new TemplateContainer(null, -1) { ID = "empty" };
                 EmptyRowsTemplate.InstantiateIn(empty);
-                Controls.Add(empty);
+                if (rebuilt != null) empty = Place(empty, true, rebuilt);
+                else Controls.Add(empty);
                 if (dataBinding) empty.DataBind();
             }
+            if (rebuilt != null) while (Controls.Count > place) Controls.RemoveAt(place);
             if (dataBinding)
             {
                 ViewState["RowCount"] = rows.Count;
@@ -457,14 +472,15 @@ namespace Infragistics.Web.UI.GridControls
         }
 
         /// <summary>Builds one row's cells under parent; bound texts are kept in kept (or restored from texts).</summary>
-        internal GridRecord BuildRow(int index, object item, List<GridField> fields, bool dataBinding, string prefix, Control parent, List<string> kept, string[] texts)
+        internal GridRecord BuildRow(int index, object item, List<GridField> fields, bool dataBinding, string prefix, Control parent, List<string> kept, string[] texts, Dictionary<string, TemplateContainer> rebuilt)
         {
             GridRecord row = new GridRecord(index, item);
             for (int c = 0; c < fields.Count; c++)
             {
                 TemplateContainer cell = new TemplateContainer(item, index) { ID = prefix + index + "c" + c };
                 fields[c].FillCell(cell, item, dataBinding);
-                parent.Controls.Add(cell);
+                if (rebuilt != null) cell = Place(cell, fields[c] is TemplateDataField, rebuilt);
+                else parent.Controls.Add(cell);
                 object value = null;
                 if (fields[c] is BoundDataField bf)
                 {
@@ -477,6 +493,35 @@ namespace Infragistics.Web.UI.GridControls
                 row.Items.Add(new GridRecordItem(fields[c], cell, value));
             }
             return row;
+        }
+
+        /// <summary>
+        /// Puts a cell at the next place among the grid's controls while the rows rebuilt from view
+        /// state are bound again (pages bind on every request). A template cell rebuilt there under
+        /// the same ID that holds the same controls is kept instead of the new one, bound to the new
+        /// item: the controls whose post data the page has loaded (the button it raises the event
+        /// of) stay in the page under the UniqueIDs that event validation registered when they were
+        /// rendered. Rebuilt controls not kept are dropped.
+        /// </summary>
+        private TemplateContainer Place(TemplateContainer cell, bool template, Dictionary<string, TemplateContainer> rebuilt)
+        {
+            TemplateContainer old;
+            if (rebuilt.TryGetValue(cell.ID, out old))
+            {
+                if (template && Shape(old) == Shape(cell)) { old.DataItem = cell.DataItem; old.DataItemIndex = cell.DataItemIndex; cell = old; }
+                else Controls.Remove(old);
+            }
+            int at = Controls.IndexOf(cell);
+            if (at < 0) Controls.AddAt(place, cell);
+            else while (at-- > place) Controls.RemoveAt(place);
+            place++;
+            return cell;
+        }
+
+        /// <summary>The controls a cell holds, by type and ID.</summary>
+        private static string Shape(Control cell)
+        {
+            return string.Join(",", cell.Controls.Cast<Control>().Select(x => x.GetType().Name + "#" + x.ID));
         }
 
         internal Paging ActivePaging { get { Paging p = Behaviors.Paging; return p != null && p.Enabled && p.PageSize > 0 ? p : null; } }
@@ -746,7 +791,7 @@ namespace Infragistics.Web.UI.GridControls
             List<GridField> fields = new List<GridField>(band.Columns);
             int i = 0;
             foreach (object item in children)
-                row.ChildRows.Add(BuildRow(i++, item, fields, true, "r", holder, new List<string>(), null));
+                row.ChildRows.Add(BuildRow(i++, item, fields, true, "r", holder, new List<string>(), null, null));
         }
 
         private IEnumerable ChildItems(Band band, object parentItem)

@@ -200,6 +200,10 @@ namespace Infragistics.Web.UI.LayoutControls
     public class ContentTabItem : ControlObject
     {
         public string Text { get; set; } = "";
+
+        /// <summary>The tab's content under the name some markup gives it (the same template).</summary>
+        [PersistenceMode(PersistenceMode.InnerProperty), TemplateContainer(typeof(ControlObject)), TemplateInstance(TemplateInstance.Single), Browsable(false)]
+        public ITemplate ContentTemplate { get { return Template; } set { Template = value; } }
         public DefaultableBoolean AutoSize { get; set; }
     }
 

@@ -37,6 +37,8 @@ namespace SqlServerStandIn
                     File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "tsql.sql")) +
                     ";SELECT pg_advisory_unlock(1433)", conn);
                 cmd.ExecuteNonQuery();
+                // Types that tsql.sql may just have created (citext) are read on every later connection.
+                conn.ReloadTypes();
             }
 
             var listener = new TcpListener(IPAddress.Loopback, int.Parse(port));

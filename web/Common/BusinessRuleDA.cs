@@ -32,13 +32,13 @@ public class BusinessRuleDA
     /// <summary>The rule's criteria: field (column), operator and value.</summary>
     public static DataSet GetBRSelList(string strId)
     {
-        return ObnoVik.GetDSCMD(Cmd("SELECT * FROM brsel WHERE sys_businessrule_id=@strId ORDER BY sys_brsel_id", "@strId", int.Parse(strId)));
+        return ObnoVik.GetDSCMD(Cmd("SELECT * FROM brsel WHERE sys_businessrule_id=@strId ORDER BY sys_brsel_id", "@strId", LayUtil.GetInt(strId, 0)));
     }
 
     /// <summary>The rule's actions: the field (column) set and its value.</summary>
     public static DataSet GetBRActionList(string strId)
     {
-        return ObnoVik.GetDSCMD(Cmd("SELECT * FROM braction WHERE sys_businessrule_id=@strId ORDER BY sys_braction_id", "@strId", int.Parse(strId)));
+        return ObnoVik.GetDSCMD(Cmd("SELECT * FROM braction WHERE sys_businessrule_id=@strId ORDER BY sys_braction_id", "@strId", LayUtil.GetInt(strId, 0)));
     }
 
     public static bool DelSelById(string strId)

@@ -13,6 +13,24 @@ public class ChangeDA
     {
     }
 
+    /// <summary>
+    /// The changes of the analyst's list strFilter (myassignedopen, the default; allopen; unassigned; all),
+    /// with the status's name as status, newest first.
+    /// </summary>
+    public static DataSet GetChangeList(string strFilter, string strUser)
+    {
+        string strOpen = "(sys_change_status IN (SELECT sys_change_status_id FROM changestatus WHERE sys_change_suspend<>2))";
+        string strWhere;
+        switch (strFilter)
+        {
+            case "allopen": strWhere = strOpen; break;
+            case "unassigned": strWhere = "(sys_assignedto IS NULL OR sys_assignedto='') AND " + strOpen; break;
+            case "all": strWhere = "1=1"; break;
+            default: strWhere = "sys_assignedto=@strUser AND " + strOpen; break;
+        }
+        return ObnoVik.GetDSCMD(NewCmd("SELECT [change].*, (SELECT sys_change_status FROM changestatus WHERE sys_change_status_id=[change].sys_change_status) AS status FROM [change] WHERE " + strWhere + " ORDER BY sys_change_id desc", "@strUser", strUser));
+    }
+
     private static SqlCommand NewCmd(string strSql, params object[] nameValues)
     {
         SqlCommand cmdSql = new SqlCommand();

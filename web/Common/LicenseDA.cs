@@ -64,6 +64,12 @@ public class LicenseDA
         return CanAdd(Convert.ToString(app["KeyValid"]), Convert.ToString(app["LicEUserCnt"]), "[euser]");
     }
 
+    /// <summary>The site's form: the licence recorded in Application allows one more enabled analyst.</summary>
+    public static bool AddNewUser(HttpApplicationState app)
+    {
+        return CanAdd(Convert.ToString(app["KeyValid"]), Convert.ToString(app["LicUserCnt"]), "[user]");
+    }
+
     private static bool CanAdd(string strKeyValid, string strLicCnt, string strTbl)
     {
         int nLic;

@@ -15,6 +15,24 @@ public class ProblemDA
     {
     }
 
+    /// <summary>
+    /// The problems of the analyst's list strFilter (myassignedopen, the default; allopen; unassigned; all),
+    /// with the status's name as status, newest first.
+    /// </summary>
+    public static DataSet GetProblemList(string strFilter, string strUser)
+    {
+        string strOpen = "(sys_problem_status IN (SELECT sys_problem_status_id FROM problemstatus WHERE sys_problem_suspend<>2))";
+        string strWhere;
+        switch (strFilter)
+        {
+            case "allopen": strWhere = strOpen; break;
+            case "unassigned": strWhere = "(sys_assignedto IS NULL OR sys_assignedto='') AND " + strOpen; break;
+            case "all": strWhere = "1=1"; break;
+            default: strWhere = "sys_assignedto=@strUser AND " + strOpen; break;
+        }
+        return ObnoVik.GetDSCMD(NewCmd("SELECT problem.*, (SELECT sys_problem_status FROM problemstatus WHERE sys_problem_status_id=problem.sys_problem_status) AS status FROM problem WHERE " + strWhere + " ORDER BY sys_problem_id desc", "@strUser", strUser));
+    }
+
     private static SqlCommand NewCmd(string strSql, params object[] nameValues)
     {
         SqlCommand cmdSql = new SqlCommand();
@@ -48,6 +66,14 @@ public class ProblemDA
     public static DataSet GetProblemByAsset(string strAsset)
     {
         return ObnoVik.GetDSCMD(NewCmd("SELECT * FROM [problem] WHERE sys_asset_id=@strAsset ORDER BY sys_problem_id desc", "@strAsset", strAsset));
+    }
+
+    /// <summary>
+    /// Every problem, newest first (as ChangeDA.GetChanges).
+    /// </summary>
+    public static DataSet GetProblems()
+    {
+        return ObnoVik.GetDSSQL("SELECT * FROM [problem] ORDER BY sys_problem_id desc");
     }
 
     public static DataSet GetProblemByReqType(string strReqType)

@@ -97,4 +97,47 @@ public class ReportingDA
         return ObnoVik.RunSqlCmd(NewCmd("UPDATE schedule SET sys_report_sentto=@strSentTo, sys_reportmail_subject=@strSubject, sys_reportmail_body=@strBody WHERE sys_schedule_id=@strId",
             "@strSentTo", strSentTo, "@strSubject", strSubject, "@strBody", strBody, "@strId", strScheduleId));
     }
+
+    /// <summary>
+    /// The report library ([reportlib]): the reports as shipped, from which a report is restored.
+    /// The problem/change-level ones (sys_report_pclevel = 1) are listed only with apprpclevel on.
+    /// The "WithAll" lists begin with the row "All" whose id is 0.
+    /// </summary>
+    public static DataSet GetReportInLib()
+    {
+        return ObnoVik.GetDSSQL("SELECT sys_report_id, sys_report_name FROM reportlib ORDER BY sys_report_id");
+    }
+
+    public static DataSet GetReportInLibNoPC()
+    {
+        return ObnoVik.GetDSSQL("SELECT sys_report_id, sys_report_name FROM reportlib WHERE coalesce(sys_report_pclevel, 0) <> 1 ORDER BY sys_report_id");
+    }
+
+    public static DataSet GetReportInLibWithAll()
+    {
+        return ObnoVik.GetDSSQL("SELECT 0 AS sys_report_id, 'All' AS sys_report_name UNION ALL SELECT sys_report_id, sys_report_name FROM reportlib ORDER BY sys_report_id");
+    }
+
+    public static DataSet GetReportInLibNoPCWithAll()
+    {
+        return ObnoVik.GetDSSQL("SELECT 0 AS sys_report_id, 'All' AS sys_report_name UNION ALL SELECT sys_report_id, sys_report_name FROM reportlib WHERE coalesce(sys_report_pclevel, 0) <> 1 ORDER BY sys_report_id");
+    }
+
+    /// <summary>
+    /// Puts the library's copy of the report back over the report of the same id.
+    /// </summary>
+    public static bool UpdFrmLib(string strId)
+    {
+        return ObnoVik.RunSqlCmd(NewCmd("UPDATE [report] SET sys_report_name=(SELECT sys_report_name FROM reportlib WHERE sys_report_id=@strId), sys_report_desc=(SELECT sys_report_desc FROM reportlib WHERE sys_report_id=@strId), sys_report_xml=(SELECT sys_report_xml FROM reportlib WHERE sys_report_id=@strId), sys_report_pclevel=(SELECT sys_report_pclevel FROM reportlib WHERE sys_report_id=@strId) WHERE sys_report_id=@strId",
+            "@strId", Convert.ToInt32(strId)));
+    }
+
+    /// <summary>
+    /// Adds the library's report, under its library id, to the reports.
+    /// </summary>
+    public static bool InsFrmLib(string strId)
+    {
+        return ObnoVik.RunSqlCmd(NewCmd("INSERT INTO [report](sys_report_id, sys_report_name, sys_report_desc, sys_report_xml, sys_report_pclevel) SELECT sys_report_id, sys_report_name, sys_report_desc, sys_report_xml, sys_report_pclevel FROM reportlib WHERE sys_report_id=@strId",
+            "@strId", Convert.ToInt32(strId)));
+    }
 }

@@ -98,6 +98,21 @@ public partial class SysDA
     }
 
     /// <summary>
+    /// "True" when strUser may take strAction on strPage: the program keeps no rights per page, so
+    /// an administrator (sys_role "administrator") may, anyone else not ("False").
+    /// </summary>
+    public static string HasPermission(string strUser, string strPage, string strAction)
+    {
+        SqlCommand cmd = new SqlCommand();
+        cmd.CommandText = "SELECT sys_role FROM [user] WHERE sys_username=@strUser";
+        cmd.CommandType = CommandType.Text;
+        cmd.Parameters.AddWithValue("@strUser", strUser);
+        DataSet ds = ObnoVik.GetDSCMD(cmd);
+        bool bAdmin = ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0 && ds.Tables[0].Rows[0][0].ToString() == "administrator";
+        return bAdmin ? "True" : "False";
+    }
+
+    /// <summary>
     /// Stores the message-of-the-day date (the appmotd setting) in the database.
     /// </summary>
     public static bool UpdateMotd(string strValue)

@@ -64,4 +64,35 @@ public class TaskDA
         cmd.Parameters.AddWithValue("@strId", int.Parse(strCallbackId));
         return ObnoVik.RunSqlCmd(cmd);
     }
+
+    /// <summary>
+    /// The task templates of a request type ([actiontemplate]), with the templates each waits on
+    /// in [actiontemplatedepend].
+    /// </summary>
+    public static DataSet GetTaskTemplates(string strReqTypeId)
+    {
+        SqlCommand cmd = new SqlCommand("SELECT * FROM actiontemplate WHERE sys_requesttype_id=@strReqTypeId ORDER BY sys_action_id");
+        cmd.Parameters.AddWithValue("@strReqTypeId", strReqTypeId);
+        return ObnoVik.GetDSCMD(cmd);
+    }
+
+    public static DataSet GetTaskTemplateDepend(string strActionId)
+    {
+        SqlCommand cmd = new SqlCommand("SELECT * FROM actiontemplatedepend WHERE sys_action_id=@strId ORDER BY sys_actiondependson_id");
+        cmd.Parameters.AddWithValue("@strId", LayUtil.GetInt(strActionId, 0));
+        return ObnoVik.GetDSCMD(cmd);
+    }
+
+    /// <summary>
+    /// Deletes the template and the dependencies to and from it.
+    /// </summary>
+    public static bool DelTaskTemplate(string strActionId)
+    {
+        SqlCommand cmd = new SqlCommand("DELETE FROM actiontemplatedepend WHERE sys_action_id=@strId OR sys_actiondependson_id=@strId");
+        cmd.Parameters.AddWithValue("@strId", LayUtil.GetInt(strActionId, 0));
+        ObnoVik.RunSqlCmd(cmd);
+        cmd = new SqlCommand("DELETE FROM actiontemplate WHERE sys_action_id=@strId");
+        cmd.Parameters.AddWithValue("@strId", LayUtil.GetInt(strActionId, 0));
+        return ObnoVik.RunSqlCmd(cmd);
+    }
 }

@@ -2,7 +2,7 @@
 
 namespace ASP {
     
-    public class probleminfo_aspx : ProblemInfo, System.Web.IHttpHandler {
+    public partial class probleminfo_aspx : ProblemInfo, System.Web.IHttpHandler {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::Infragistics.Web.UI.GridControls.TemplateDataField __BuildControl__control175() {

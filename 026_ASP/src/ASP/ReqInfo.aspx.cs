@@ -22,7 +22,7 @@ namespace ASP {
             @__ctrl = new global::Infragistics.Web.UI.GridControls.TemplateDataField();
             // The template method is wrapped in a CompiledTemplateBuilder, so each row runs it
             // again and gets its own set of controls.
-            global::System.Web.UI.ITemplate __template__control109 = new global::System.Web.UI.CompiledTemplateBuilder(new global::System.Web.UI.BuildTemplateMethod(this.__BuildControl__control109));
+            global::System.Web.UI.ITemplate __template__control109 = new global::System.Web.UI.CompiledTemplateBuilder(new global::System.Web.UI.BuildTemplateMethod(this.BuildCostIdCell));
             @__ctrl.ItemTemplate = __template__control109;
             @__ctrl.Key = "sys_cost_id";
             @__ctrl.Width = new global::System.Web.UI.WebControls.Unit(10D, global::System.Web.UI.WebControls.UnitType.Percentage);
@@ -337,7 +337,7 @@ namespace ASP {
             // The theme skin is applied before the properties below are set. Values assigned here
             // therefore override any skin values for this grid.
             @__ctrl.ApplyStyleSheetSkin(this.Page);
-            global::System.Web.UI.ITemplate __template__control102 = new global::System.Web.UI.CompiledTemplateBuilder(new global::System.Web.UI.BuildTemplateMethod(this.__BuildControl__control102));
+            global::System.Web.UI.ITemplate __template__control102 = new global::System.Web.UI.CompiledTemplateBuilder(new global::System.Web.UI.BuildTemplateMethod(this.BuildCostEmptyRows));
             // EmptyRowsTemplate supplies what shows when the bound source has no rows. Its content
             // is built by a separate template method.
             @__ctrl.EmptyRowsTemplate = __template__control102;
@@ -357,7 +357,7 @@ namespace ASP {
             @__ctrl.EnableViewState = false;
             // Behaviors are attached before the columns are added. Their configuration is built in
             // a separate method.
-            this.__BuildControl__control104(@__ctrl.Behaviors);
+            BuildCostBehaviors(@__ctrl.Behaviors);
             this.__BuildControl__control107(@__ctrl.Columns);
             return @__ctrl;
         }

@@ -1,4 +1,4 @@
-<%@ Page Language="C#" MasterPageFile="~/Admin.master" AutoEventWireup="true" CodeFile="~/SysTerms.aspx.cs"
+<%@ Page Language="C#" MasterPageFile="~/Admin.master" AutoEventWireup="true" CodeBehind="~/SysTerms.aspx.cs"
     Inherits="SysTerms" %>
 
 <asp:Content ID="Content1" ContentPlaceHolderID="head" runat="Server">

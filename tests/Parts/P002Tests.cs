@@ -1,0 +1,40 @@
+using System.Collections.Generic;
+using HBBackground;
+using Xunit;
+
+namespace HelpDesk.Tests
+{
+    /// <summary>Part 002: the analyst's request list (UserRequest.aspx, reached from UserReqHome).</summary>
+    [Collection("site")]
+    public class P002Tests
+    {
+        [Fact]
+        public void AnalystSeesOnlyHisOpenAssignedRequests()
+        {
+            Env.UseDatabase();
+            ObnoVik.RunSqlCmd("INSERT INTO request (sys_requestdate, sys_requeststatus, sys_eusername, sys_assignedto) VALUES (getdate(), 1, 'p002open', 'analyst')");
+            ObnoVik.RunSqlCmd("INSERT INTO request (sys_requestdate, sys_requeststatus, sys_eusername, sys_assignedto) VALUES (getdate(), 3, 'p002closed', 'analyst')");
+            var b = new Browser();
+            b.Get("LoginUser.aspx?form=user");
+            b.Post(new Dictionary<string, string> { { "txtUser", "analyst" }, { "btnContinue", "Continue" } });
+            string html = b.Get("UserRequest.aspx?filter=myassignedopen");
+            Assert.Contains("p002open", html);
+            Assert.DoesNotContain("p002closed", html);
+            Assert.Contains("p002closed", b.Get("UserRequest.aspx?filter=all"));
+        }
+    
+        [Fact]
+        public void AdministratorSetsPageColour()
+        {
+            Env.UseDatabase();
+            FormDesignerDA.SaveFormXML("p002form", "", "<form><label1 left=\"10\" top=\"20\">P002</label1></form>");
+            var b = new Browser();
+            b.Get("LoginUser.aspx?form=user");
+            b.Post(new Dictionary<string, string> { { "txtUser", "admin" }, { "btnContinue", "Continue" } });
+            b.Get("FormEditPage.aspx?form=p002form");
+            const string P = "ctl00$ContentPlaceHolder1$";
+            Assert.Contains("Saved.", b.Post(new Dictionary<string, string> { { P + "textPageColor", "#ABCDEF" }, { P + "imgSave.x", "1" }, { P + "imgSave.y", "1" } }));
+            Assert.Contains("pagecolor=\"#ABCDEF\"", FormDesignerDA.LoadFormXMLFromDB("p002form"));
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using System.Collections.Generic;
+using HBBackground;
+using Xunit;
+
+namespace HelpDesk.Tests
+{
+    /// <summary>Part 007: the incoming-mail icon (GetEmailIcon.aspx) shows how many mails the analyst may see.</summary>
+    [Collection("site")]
+    public class P007Tests
+    {
+        [Fact]
+        public void MailIconCountsIncomingMailsWithoutSite()
+        {
+            Env.UseDatabase();
+            ObnoVik.RunSqlCmd("INSERT INTO mailin (sys_siteid) VALUES ('')");
+            ObnoVik.RunSqlCmd("UPDATE [user] SET sys_emailaccesssite=1 WHERE sys_username='analyst'");
+            string strCount = ObnoVik.GetDSSQL("SELECT count(*) FROM mailin WHERE sys_siteid is null or sys_siteid=''").Tables[0].Rows[0][0].ToString();
+            var b = new Browser();
+            b.Get("LoginUser.aspx?form=user");
+            b.Post(new Dictionary<string, string> { { "txtUser", "analyst" }, { "btnContinue", "Continue" } });
+            b.Get("GetEmailIcon.aspx");
+            Assert.EndsWith("/Application_Images/Email/Email_24Px_" + strCount + ".png", b.Url);
+        }
+    }
+}

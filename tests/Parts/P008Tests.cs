@@ -1,0 +1,49 @@
+using System.Collections.Generic;
+using Xunit;
+
+namespace HelpDesk.Tests
+{
+    /// <summary>Part 008: the request type tree editor (LibReqType.aspx, from the admin menu).</summary>
+    [Collection("site")]
+    public class P008Tests
+    {
+        const string P = "ctl00$ContentPlaceHolder1$";
+
+        [Fact]
+        public void AdministratorAddsAndDeletesARequestType()
+        {
+            var b = new Browser();
+            b.Get("LoginUser.aspx?form=user");
+            b.Post(new Dictionary<string, string> { { "txtUser", "admin" }, { "btnContinue", "Continue" } });
+            Assert.Contains("data-value=\"Hardware\"", b.Get("LibReqType.aspx"));
+            b.Post(new Dictionary<string, string> { { "__EVENTTARGET", P + "treeReqTypes" }, { "__EVENTARGUMENT", "click:0_1" } });
+            b.Post(new Dictionary<string, string> { { P + "btnAddClient.x", "1" }, { P + "btnAddClient.y", "1" } });
+            b.Post(new Dictionary<string, string> { { P + "imgSave.x", "1" }, { P + "imgSave.y", "1" }, { P + "textTypeName", "Scanner" }, { P + "listPriority", "1" }, { P + "listAutoPop", "0" } });
+            Assert.Contains("data-value=\"Hardware/Scanner\"", b.Html);
+            Assert.Equal("Hardware", ObnoVikValue("Hardware/Scanner"));
+            b.Post(new Dictionary<string, string> { { "__EVENTTARGET", P + "treeReqTypes" }, { "__EVENTARGUMENT", "click:0_1_1" } });
+            Assert.Contains("value=\"Scanner\"", b.Html);
+            b.Post(new Dictionary<string, string> { { P + "dialogDelConfirm$content$btnDel.x", "1" }, { P + "dialogDelConfirm$content$btnDel.y", "1" } });
+            Assert.DoesNotContain("Hardware/Scanner", b.Html);
+        }
+
+        [Fact]
+        public void EndUserLogsARequest()
+        {
+            var b = new Browser();
+            b.Get("LoginEUser.aspx?form=enduser");
+            b.Post(new Dictionary<string, string> { { "textUser", "enduser" }, { "textPass", "enduser" }, { "btnLogin", "Login" } });
+            Assert.Contains("New Request", b.Get("EReqInfo.aspx"));
+            b.Post(new Dictionary<string, string> { { P + "textsys_field1", "P008 printer jams" }, { P + "textsys_field2", "On every page" }, { P + "sys_button1.x", "1" }, { P + "sys_button1.y", "1" } });
+            Assert.Contains("EReqInfo.aspx?sys_request_id=", b.Url);
+            Env.UseDatabase();
+            Assert.Equal("enduser", HBBackground.ObnoVik.GetRecFromTbl("request", "P008 printer jams", "sys_problemsummary", "sys_eusername"));
+        }
+
+        static string ObnoVikValue(string strId)
+        {
+            Env.UseDatabase();
+            return HBBackground.ObnoVik.GetRecFromTbl("requesttype", strId, "sys_requesttype_id", "sys_requesttypeparent_id");
+        }
+    }
+}

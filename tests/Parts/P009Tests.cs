@@ -1,0 +1,50 @@
+using System.Collections.Generic;
+using Xunit;
+
+namespace HelpDesk.Tests
+{
+    /// <summary>Part 009: the request type's effect on the opener (SelReqTypeEffect.aspx) and the filter properties of a designed form (FormEditFilter.aspx).</summary>
+    [Collection("site")]
+    public class P009Tests
+    {
+        const string P = "ctl00$ContentPlaceHolder1$";
+
+        static Browser SignIn(string user)
+        {
+            var b = new Browser();
+            b.Get("LoginUser.aspx?form=user");
+            b.Post(new Dictionary<string, string> { { "txtUser", user }, { "btnContinue", "Continue" } });
+            return b;
+        }
+
+        [Fact]
+        public void PickedRequestTypeHandsItsPriorityToTheOpener()
+        {
+            string html = SignIn("analyst").Get("SelReqTypeEffect.aspx?requesttype_id=Hardware&element=p009");
+            Assert.Contains("window.opener.effect_requesttype('Hardware', '2', 'p009', '', '')", html);
+        }
+
+        [Fact]
+        public void AdministratorSavesASecuritySetting()
+        {
+            var b = SignIn("admin");
+            Assert.Contains("Allow Request Date Edit", b.Get("SysSecurity.aspx"));
+            b.Post(new Dictionary<string, string> { { P + "wtSetting$tab0$ddAllowReqDateEdit", "true" }, { P + "imgSave.x", "1" }, { P + "imgSave.y", "1" } });
+            Assert.Contains("Saved.", b.Html);
+            Env.UseDatabase();
+            Assert.Equal("true", SysDA.GetSettingValue("appallowreqdateedit"));
+            b.Post(new Dictionary<string, string> { { P + "wtSetting$tab0$ddAllowReqDateEdit", "false" }, { P + "imgSave.x", "1" }, { P + "imgSave.y", "1" } });
+        }
+
+        [Fact]
+        public void AdministratorMovesAFilter()
+        {
+            Env.UseDatabase();
+            FormDesignerDA.SaveFormXML("p009form", "", "<form><filter1 left=\"10\" top=\"10\" width=\"100\" font-family=\"Arial\" font-size=\"12\">f</filter1></form>");
+            var b = SignIn("admin");
+            Assert.Contains("value=\"100\"", b.Get("FormEditFilter.aspx?form=p009form&element=filter1"));
+            b.Post(new Dictionary<string, string> { { P + "textLeft", "40" }, { P + "textTop", "30" }, { P + "textWidth", "150" }, { P + "imgSave.x", "1" }, { P + "imgSave.y", "1" } });
+            Assert.Contains("left=\"40\" top=\"30\" width=\"150\"", FormDesignerDA.LoadFormXMLFromDB("p009form"));
+        }
+    }
+}

@@ -1,0 +1,75 @@
+using System.Collections.Generic;
+using System.IO;
+using HBBackground;
+using Xunit;
+
+namespace HelpDesk.Tests
+{
+    /// <summary>Part 015: a problem comment (ProblemCommtInfo.aspx), the form designer's snap grid (FormDesignerSetting.aspx), the grids' style set (SysAppearance.aspx) and the end-user import's field map (UtlImportEUserMapping.aspx).</summary>
+    [Collection("site")]
+    public class P015Tests
+    {
+        const string P = "ctl00$ContentPlaceHolder1$";
+
+        static Browser Admin()
+        {
+            var b = new Browser();
+            b.Get("LoginUser.aspx?form=user");
+            b.Post(new Dictionary<string, string> { { "txtUser", "admin" }, { "btnContinue", "Continue" } });
+            return b;
+        }
+
+        [Fact]
+        public void AnalystAddsProblemComment()
+        {
+            Env.UseDatabase();
+            ObnoVik.RunSqlCmd("INSERT INTO problem (sys_problemdate, sys_problem_summary) VALUES (getdate(), 'P015 printer fault')");
+            string id = ObnoVik.GetDSSQL("SELECT max(sys_problem_id) FROM problem").Tables[0].Rows[0][0].ToString();
+            var b = Admin();
+            Assert.Contains("Problem ID", b.Get("ProblemCommtInfo.aspx?from=problem&sys_problem_id=" + id));
+            b.Post(new Dictionary<string, string> { { P + "textSubject", "P015 vendor called" }, { P + "htmlComment", "<p>A part is on its way</p>" },
+                { P + "imgSave.x", "1" }, { P + "imgSave.y", "1" } });
+            Assert.Equal("1", ObnoVik.GetDSSQL("SELECT count(*) FROM comments WHERE sys_commentsubject='P015 vendor called' AND sys_problem_id=" + id).Tables[0].Rows[0][0].ToString());
+        }
+
+        [Fact]
+        public void AdministratorSetsSnapGrid()
+        {
+            var b = Admin();
+            Assert.Contains("Snap to Grid", b.Get("FormDesignerSetting.aspx"));
+            Assert.Contains("Saved.", b.Post(new Dictionary<string, string> { { P + "textPixels", "12" }, { P + "imgSave.x", "1" }, { P + "imgSave.y", "1" } }));
+            Assert.Contains("Failed to save.", b.Post(new Dictionary<string, string> { { P + "textPixels", "none" }, { P + "imgSave.x", "1" }, { P + "imgSave.y", "1" } }));
+            Env.UseDatabase();
+            Assert.Equal("12", ObnoVik.GetDSSQL("SELECT snap_value FROM formsetting").Tables[0].Rows[0][0].ToString());
+        }
+
+        [Fact]
+        public void AdministratorPicksGridStyleSet()
+        {
+            var b = Admin();
+            Assert.Contains("Office2007Silver", b.Get("SysAppearance.aspx"));
+            b.Post(new Dictionary<string, string> { { P + "wtSetting$tab0$LTTheme", "radioPear" }, { P + "wtSetting$tab1$ddFont", "Arial" },
+                { P + "wtSetting$tab1$ddFontSize", "12" }, { P + "wtSetting$tab1$ddTTLFontSize", "20" }, { P + "imgSave.x", "1" }, { P + "imgSave.y", "1" } });
+            Env.UseDatabase();
+            Assert.Equal("Pear", SysDA.GetSettingValue("apptheme"));
+            ObnoVik.RunSqlCmd("UPDATE setting SET sys_setting_value='Default' WHERE sys_setting_name='apptheme'");
+        }
+
+        [Fact]
+        public void AdministratorImportsMappedEndUserFile()
+        {
+            string dir = Path.Combine(Env.Setting("ROOT"), Env.Setting("SITE_DIR"), "Data", "Import");
+            Directory.CreateDirectory(dir);
+            File.WriteAllText(Path.Combine(dir, "p015.txt"), "Login\tMail\nenduser\tp015@example.org\n\tnobody@example.org\n");
+            var b = Admin();
+            Assert.Contains("'Mail'", b.Get("UtlImportEUserMapping.aspx?filename=p015.txt"));
+            string html = b.Post(new Dictionary<string, string> { { P + "ddLogin", "sys_eusername" }, { P + "ddMail", "sys_email" },
+                { P + "imgSave.x", "1" }, { P + "imgSave.y", "1" } });
+            Assert.Contains("2 Rows Processed", html);
+            Assert.Contains("1 rows updated", html);
+            Env.UseDatabase();
+            Assert.Equal("p015@example.org", ObnoVik.GetRecFromTbl("euser", "enduser", "sys_eusername", "sys_email"));
+            ObnoVik.RunSqlCmd("UPDATE euser SET sys_email='enduser@localhost' WHERE sys_eusername='enduser'");
+        }
+    }
+}

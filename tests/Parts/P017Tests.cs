@@ -1,0 +1,70 @@
+using System.Collections.Generic;
+using System.Text.RegularExpressions;
+using HBBackground;
+using Xunit;
+
+namespace HelpDesk.Tests
+{
+    /// <summary>Part 017: a problem's callbacks (ProblemCallback.aspx), the change settings (SysChg.aspx), copying request-class forms (FormDesignerCpyReqClassForm.aspx), the end-user check (SelVerifyEUser.aspx).</summary>
+    [Collection("site")]
+    public class P017Tests
+    {
+        const string P = "ctl00$ContentPlaceHolder1$";
+
+        static Browser Admin()
+        {
+            var b = new Browser();
+            b.Get("LoginUser.aspx?form=user");
+            b.Post(new Dictionary<string, string> { { "txtUser", "admin" }, { "btnContinue", "Continue" } });
+            return b;
+        }
+
+        [Fact]
+        public void AnalystListsAndDeletesProblemCallback()
+        {
+            Env.UseDatabase();
+            ObnoVik.RunSqlCmd("INSERT INTO tb_Torrovel_Problem_Callback (sys_problem_id, sys_callback_datetime, sys_callback_note, sys_username, sys_EnableReminder, sys_delete) VALUES ('9017', getdate(), 'P017 ring back', 'analyst', 1, '0')");
+            string id = ObnoVik.GetDSSQL("SELECT max(sys_callback_id) FROM tb_Torrovel_Problem_Callback").Tables[0].Rows[0][0].ToString();
+            var b = Admin();
+            Assert.Contains("P017 ring back", b.Get("ProblemCallback.aspx?sys_problem_id=9017&sys_username=analyst"));
+            string html = b.Post(new Dictionary<string, string> { { P + "dialogHidden$content$textNameH", id },
+                { P + "dialogDelConfirm$content$btnDel.x", "1" }, { P + "dialogDelConfirm$content$btnDel.y", "1" } });
+            Assert.DoesNotContain("P017 ring back", html);
+            Assert.Equal("1", ObnoVik.GetRecFromTbl("tb_Torrovel_Problem_Callback", id, "sys_callback_id", "sys_delete"));
+        }
+
+        [Fact]
+        public void AdministratorCopiesAnalystFormToAnotherClass()
+        {
+            Env.UseDatabase();
+            ObnoVik.RunSqlCmd("INSERT INTO requestclass (sys_requestclass_id, sys_requestclass_xmluserform) VALUES ('P017From', '<form p017=\"1\"/>')");
+            ObnoVik.RunSqlCmd("INSERT INTO requestclass (sys_requestclass_id) VALUES ('P017To')");
+            var b = Admin();
+            string box = Regex.Match(b.Get("FormDesignerCpyReqClassForm.aspx"), "name=\"([^\"]*P017Touserreq)\"").Groups[1].Value;
+            Assert.Contains("Updated.", b.Post(new Dictionary<string, string> { { P + "ddReqClass", "P017From" }, { box, "on" },
+                { P + "imgSave.x", "1" }, { P + "imgSave.y", "1" } }));
+            Assert.Equal("<form p017=\"1\"/>", ObnoVik.GetRecFromTbl("requestclass", "P017To", "sys_requestclass_id", "sys_requestclass_xmluserform"));
+        }
+
+        [Fact]
+        public void AdministratorSetsChangeDefaults()
+        {
+            var b = Admin();
+            Assert.Contains("Stop Approval Workflow", b.Get("SysChg.aspx"));
+            Assert.Contains("Saved.", b.Post(new Dictionary<string, string> { { P + "ddAssgnDef", "spec" }, { P + "dialogHidden$content$sys_assignedtoH", "analyst" },
+                { P + "ddReject", "true" }, { P + "imgSave.x", "1" }, { P + "imgSave.y", "1" } }));
+            Env.UseDatabase();
+            Assert.Equal("analyst", SysDA.GetSettingValue("appautopopulateassignedtospecchange"));
+            Assert.Equal("true", SysDA.GetSettingValue("appchangerejectonreject"));
+        }
+
+        [Fact]
+        public void EndUserIsVerifiedWithSite()
+        {
+            var b = Admin();
+            string html = b.Get("SelVerifyEUser.aspx?sys_eusername=enduser");
+            Assert.Contains("id=\"bMatch\" value=\"true\"", html);
+            Assert.Contains("id=\"sys_siteid\" value=\"Main/Head Office\"", html);
+        }
+    }
+}

@@ -1,0 +1,56 @@
+using System.Collections.Generic;
+using Xunit;
+
+namespace HelpDesk.Tests
+{
+    /// <summary>Part 021: IT services (LibITService.aspx), fonts (SysFont.aspx) and the alternative mail settings (SysEmailCDO.aspx).</summary>
+    [Collection("site")]
+    public class P021Tests
+    {
+        const string P = "ctl00$ContentPlaceHolder1$";
+
+        static Browser Admin()
+        {
+            var b = new Browser();
+            b.Get("LoginUser.aspx?form=user");
+            b.Post(new Dictionary<string, string> { { "txtUser", "admin" }, { "btnContinue", "Continue" } });
+            return b;
+        }
+
+        [Fact]
+        public void AdministratorAddsItService()
+        {
+            var b = Admin();
+            Assert.Contains("Manage Service", b.Get("LibITService.aspx"));
+            string html = b.Post(new Dictionary<string, string> { { P + "dialogHidden$content$textOP", "Add" }, { P + "dialogInfo$content$textName", "Printing" },
+                { P + "dialogInfo$content$textDesc", "Printers and scanners" }, { P + "dialogInfo$content$btnUpdate.x", "1" }, { P + "dialogInfo$content$btnUpdate.y", "1" } });
+            Assert.Contains("Printers and scanners", html);
+            Env.UseDatabase();
+            Assert.True(LibITServiceDA.CheckExist("Printing"));
+        }
+
+        [Fact]
+        public void AdministratorSavesFonts()
+        {
+            var b = Admin();
+            b.Get("SysFont.aspx");
+            Assert.Contains("Saved.", b.Post(new Dictionary<string, string> { { P + "ddFont", "Verdana" }, { P + "textFontColor", "#333333" }, { P + "ddFontSize", "13" },
+                { P + "textTTLFontColor", "#000080" }, { P + "ddTTLFontSize", "20" }, { P + "imgSave.x", "1" }, { P + "imgSave.y", "1" } }));
+            Env.UseDatabase();
+            Assert.Equal("Verdana", SysDA.GetSettingValue("appfont"));
+            Assert.Equal("20", SysDA.GetSettingValue("apptitlefontpx"));
+        }
+
+        [Fact]
+        public void AdministratorChoosesCdoDropFolder()
+        {
+            var b = Admin();
+            Assert.Contains("WebDAV", b.Get("SysEmailCDO.aspx"));
+            b.Post(new Dictionary<string, string> { { P + "EmailMethod", "rbCDO" }, { P + "tbDropFolder", "/tmp" }, { P + "tbFromAddress", "helpdesk@localhost" },
+                { P + "imgSave.x", "1" }, { P + "imgSave.y", "1" } });
+            Env.UseDatabase();
+            Assert.Equal("cdo", SysDA.GetSettingValue("inemailmethod"));
+            Assert.Equal("/tmp", SysDA.GetSettingValue("inemailcdodropfolder"));
+        }
+    }
+}

@@ -1,0 +1,38 @@
+using System.Collections.Generic;
+using System.Data.SqlClient;
+using HBBackground;
+using Xunit;
+
+namespace HelpDesk.Tests
+{
+    /// <summary>Part 025: ProblemInfo.aspx shows a problem in the problem form and saves changes to it.</summary>
+    [Collection("site")]
+    public class P025Tests
+    {
+        [Fact]
+        public void AnalystEditsProblem()
+        {
+            Env.UseDatabase();
+            string formBefore = FormDesignerDA.LoadFormXMLFromDB("problem");
+            FormDesignerDA.SaveFormXML("problem", "", "<form><field1 top=\"10\" left=\"10\">sys_problemsummary</field1><sys_button1 top=\"40\" left=\"10\">Save</sys_button1></form>");
+            ObnoVik.RunSqlCmd("INSERT INTO problem (sys_problemsummary) VALUES ('p025 disk full')");
+            string id = ObnoVik.GetDSCMD(new SqlCommand("SELECT max(sys_problem_id) FROM problem WHERE sys_problemsummary='p025 disk full'")).Tables[0].Rows[0][0].ToString();
+            try
+            {
+                var b = new Browser();
+                b.Get("LoginUser.aspx?form=user");
+                b.Post(new Dictionary<string, string> { { "txtUser", "analyst" }, { "btnContinue", "Continue" } });
+                Assert.Contains("p025 disk full", b.Get("ProblemInfo.aspx?sys_problem_id=" + id));
+                const string P = "ctl00$ContentPlaceHolder1$";
+                b.Post(new Dictionary<string, string> { { P + "textfield1", "p025 disk cleaned" }, { P + "sys_button1.x", "1" }, { P + "sys_button1.y", "1" } });
+                Assert.Contains("p025 disk cleaned", b.Html);
+            }
+            finally
+            {
+                ObnoVik.RunSqlCmd("DELETE FROM problem WHERE sys_problem_id=" + id);
+                if (formBefore == "") ObnoVik.RunSqlCmd("DELETE FROM form WHERE sys_form_id='problem'");
+                else FormDesignerDA.SaveFormXML("problem", "", formBefore);
+            }
+        }
+    }
+}

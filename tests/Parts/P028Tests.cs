@@ -1,0 +1,43 @@
+using System.Collections.Generic;
+using Xunit;
+
+namespace HelpDesk.Tests
+{
+    /// <summary>Part 028: brands (LibBrands.aspx) and the pending outgoing mails (SysPendingOutEmails.aspx).</summary>
+    [Collection("site")]
+    public class P028Tests
+    {
+        const string P = "ctl00$ContentPlaceHolder1$";
+
+        static Browser SignInAdmin()
+        {
+            var b = new Browser();
+            b.Get("LoginUser.aspx?form=user");
+            b.Post(new Dictionary<string, string> { { "txtUser", "admin" }, { "btnContinue", "Continue" } });
+            return b;
+        }
+
+        [Fact]
+        public void AdministratorAddsABrand()
+        {
+            var b = SignInAdmin();
+            b.Get("LibBrands.aspx");
+            b.Post(new Dictionary<string, string> { { P + "dialogInfo$content$textName", "P028" }, { P + "dialogInfo$content$textDesc", "Brand of P028" }, { P + "dialogHidden$content$textOP", "Add" }, { P + "dialogInfo$content$btnUpdate.x", "1" }, { P + "dialogInfo$content$btnUpdate.y", "1" } });
+            Assert.Contains("Brand of P028", b.Html);
+            Env.UseDatabase();
+            Assert.True(BrandDA.CheckExist("P028"));
+        }
+
+        [Fact]
+        public void AdministratorDeletesAPendingMail()
+        {
+            Env.UseDatabase();
+            HBBackground.ObnoVik.RunSqlCmd("INSERT INTO mail (sys_mail_to, sys_mail_subject, sys_mail_tried) VALUES ('p028@example.com', 'P028 pending', 0)");
+            string strId = HBBackground.ObnoVik.GetRecFromTbl("mail", "P028 pending", "sys_mail_subject", "sys_mail_id");
+            var b = SignInAdmin();
+            Assert.Contains("P028 pending", b.Get("SysPendingOutEmails.aspx"));
+            b.Post(new Dictionary<string, string> { { P + "dialogHidden$content$textNameH", strId }, { P + "dialogDelConfirm$content$btnDel.x", "1" }, { P + "dialogDelConfirm$content$btnDel.y", "1" } });
+            Assert.DoesNotContain("P028 pending", b.Html);
+        }
+    }
+}

@@ -1,0 +1,27 @@
+using System.Collections.Generic;
+using HBBackground;
+using Xunit;
+
+namespace HelpDesk.Tests
+{
+    /// <summary>Part 031: the out-of-office messages that mark a reply e-mail to be ignored.</summary>
+    [Collection("site")]
+    public class P031Tests
+    {
+        [Fact]
+        public void AdministratorAddsAnOutOfOfficeMessage()
+        {
+            Env.UseDatabase();
+            const string P = "ctl00$ContentPlaceHolder1$";
+            var b = new Browser();
+            b.Get("LoginUser.aspx?form=user");
+            b.Post(new Dictionary<string, string> { { "txtUser", "admin" }, { "btnContinue", "Continue" } });
+            b.Get("LibEmailOOF.aspx");
+            string html = b.Post(new Dictionary<string, string> { { P + "dialogHidden$content$textOP", "Add" }, { P + "dialogInfo$content$textName", "p031 away" },
+                { P + "dialogInfo$content$chkCaseSensitive", "on" }, { P + "dialogInfo$content$btnUpdate.x", "2" }, { P + "dialogInfo$content$btnUpdate.y", "2" } });
+            Assert.Contains("p031 away", html);
+            Assert.Equal("1", ObnoVik.GetRecFromTbl("mailoofmsg", "p031 away", "sys_oofmsg_text", "sys_casesensitive"));
+            ObnoVik.RunSqlCmd("DELETE FROM mailoofmsg WHERE sys_oofmsg_text='p031 away'");
+        }
+    }
+}

@@ -1,0 +1,29 @@
+using System.Collections.Generic;
+using Xunit;
+
+namespace HelpDesk.Tests
+{
+    /// <summary>Part 035: problem statuses (LibProblemStatus.aspx).</summary>
+    [Collection("site")]
+    public class P035Tests
+    {
+        const string P = "ctl00$ContentPlaceHolder1$";
+
+        static Browser SignInAdmin()
+        {
+            var b = new Browser();
+            b.Get("LoginUser.aspx?form=user");
+            b.Post(new Dictionary<string, string> { { "txtUser", "admin" }, { "btnContinue", "Continue" } });
+            return b;
+        }
+
+        [Fact]
+        public void AdministratorAddsAProblemStatus()
+        {
+            var b = SignInAdmin();
+            b.Get("LibProblemStatus.aspx");
+            b.Post(new Dictionary<string, string> { { P + "dialogHidden$content$textOP", "Add" }, { P + "dialogInfo$content$textStatus", "P035 Vendor" }, { P + "dialogInfo$content$ddOnStatus", "1" }, { P + "dialogInfo$content$btnUpdate.x", "1" }, { P + "dialogInfo$content$btnUpdate.y", "1" } });
+            Assert.Contains(">P035 Vendor</a>", b.Html);
+        }
+    }
+}

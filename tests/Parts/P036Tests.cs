@@ -1,0 +1,56 @@
+using System.Collections.Generic;
+using Xunit;
+
+namespace HelpDesk.Tests
+{
+    /// <summary>Part 036: licence information (SysLics.aspx), request comments (ReqCommtInfo.aspx) and cost items (costitem.aspx).</summary>
+    [Collection("site")]
+    public class P036Tests
+    {
+        const string P = "ctl00$ContentPlaceHolder1$";
+
+        static Browser SignInAdmin()
+        {
+            var b = new Browser();
+            b.Get("LoginUser.aspx?form=user");
+            b.Post(new Dictionary<string, string> { { "txtUser", "admin" }, { "btnContinue", "Continue" } });
+            return b;
+        }
+
+        [Fact]
+        public void MadeUpLicenceKeyIsRefused()
+        {
+            var b = SignInAdmin();
+            b.Get("SysLics.aspx");
+            b.Post(new Dictionary<string, string> { { P + "textCustomerID", "P036" }, { P + "textLicenceKey", "P036-KEY" }, { P + "imgSave.x", "1" }, { P + "imgSave.y", "1" } });
+            Assert.Contains("The license key is not valid.", b.Html);
+        }
+
+        [Fact]
+        public void AnalystAddsACommentToARequest()
+        {
+            Env.UseDatabase();
+            HBBackground.ObnoVik.RunSqlCmd("INSERT INTO request (sys_requestdate, sys_eusername, sys_problemsummary) VALUES (getdate(), 'enduser', 'P036 request')");
+            string id = RequestDA.GetMaxReqId();
+            var b = SignInAdmin();
+            b.Get("ReqCommtInfo.aspx?from=req&sys_request_id=" + id + "&CommentHTML=false");
+            b.Post(new Dictionary<string, string> { { P + "textSubject", "P036 subject" }, { P + "textComments", "P036 comment" }, { P + "ddPublic", "1" }, { P + "imgSave.x", "1" }, { P + "imgSave.y", "1" } });
+            var rows = RequestDA.GetCommentByReqId(id).Tables[0].Rows;
+            Assert.Equal(1, rows.Count);
+            Assert.Equal("P036 comment", rows[0]["sys_comment"].ToString());
+            Assert.Equal("admin", rows[0]["sys_comment_user"].ToString());
+        }
+
+        [Fact]
+        public void AdministratorAddsACostItem()
+        {
+            var b = SignInAdmin();
+            b.Get("costitem.aspx");
+            const string D = P + "dialogInfo$content$";
+            b.Post(new Dictionary<string, string> { { P + "dialogHidden$content$textOP", "Add" }, { D + "textName", "P036 hour" }, { D + "textDesc", "On-site work" }, { D + "textVal", "75.00" }, { D + "btnUpdate.x", "1" }, { D + "btnUpdate.y", "1" } });
+            Assert.Contains(">P036 hour</a>", b.Html);
+            Env.UseDatabase();
+            Assert.Equal("On-site work", CostDA.GetCostItem("P036 hour").Tables[0].Rows[0]["sys_costitem_description"].ToString());
+        }
+    }
+}

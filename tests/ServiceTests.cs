@@ -1,0 +1,178 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using System.Diagnostics;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Threading;
+using HBBackground;
+using Xunit;
+
+namespace HelpDesk.Tests
+{
+    /// <summary>
+    /// Mail servers on loopback for the service's duties: exim (SMTP into the Maildir sent/) and
+    /// dovecot (POP3 over the Maildir pop/helpdesk/), from tests/exim.conf and tests/dovecot.conf.
+    /// </summary>
+    public class MailServers : IDisposable
+    {
+        public readonly string Dir = Path.Combine(Path.GetTempPath(), "hd-mail-" + Process.GetCurrentProcess().Id);
+        public readonly int SmtpPort = FreePort(), PopPort = FreePort();
+        readonly Process exim, dovecot;
+
+        public MailServers()
+        {
+            foreach (string d in new[] { "exim", "sent", "dovecot", "pop/helpdesk/new", "pop/helpdesk/cur", "pop/helpdesk/tmp" })
+                Directory.CreateDirectory(Path.Combine(Dir, d));
+            File.WriteAllText(Path.Combine(Dir, "users"), "helpdesk:{PLAIN}secret\n");
+            // exim delivers as its own user, dovecot reads the box as nobody.
+            Process.Start("chmod", "777 " + Dir + "/exim " + Dir + "/sent").WaitForExit();
+            Process.Start("chown", "-R nobody:nogroup " + Dir + "/pop").WaitForExit();
+            exim = Start("exim4", "-bdf -oX " + SmtpPort + " -C ", "exim.conf", SmtpPort);
+            dovecot = Start("dovecot", "-F -c ", "dovecot.conf", PopPort);
+        }
+
+        Process Start(string program, string args, string conf, int port)
+        {
+            string text = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, conf));
+            File.WriteAllText(Path.Combine(Dir, conf), text.Replace("@DIR@", Dir).Replace("@PORT@", port.ToString()));
+            Process p = Process.Start(new ProcessStartInfo(program, args + Path.Combine(Dir, conf)) { UseShellExecute = false });
+            for (int i = 0; i < 100; i++, Thread.Sleep(100))
+                try { new TcpClient("127.0.0.1", port).Close(); return p; } catch (SocketException) { }
+            throw new Exception(program + " did not start");
+        }
+
+        static int FreePort()
+        {
+            var l = new TcpListener(IPAddress.Loopback, 0);
+            l.Start();
+            int port = ((IPEndPoint)l.LocalEndpoint).Port;
+            l.Stop();
+            return port;
+        }
+
+        public void Dispose()
+        {
+            foreach (Process p in new[] { exim, dovecot })
+                if (p != null && !p.HasExited) { p.Kill(); p.WaitForExit(); }
+            Directory.Delete(Dir, true);
+        }
+    }
+
+    /// <summary>
+    /// Each duty of the background service (042) through HBThread's own methods, on the database
+    /// loaded from db/ and the mail servers above.
+    /// </summary>
+    [Collection("site")]
+    public class ServiceTests : IClassFixture<MailServers>
+    {
+        readonly MailServers mail;
+        readonly HBThread worker = new HBThread();
+
+        public ServiceTests(MailServers mail)
+        {
+            this.mail = mail;
+            Env.UseDatabase();
+            Set("outemailmethod", "smtp");
+            Set("inemailmethod", "pop3");
+            Set("outemailsmtpserver", "127.0.0.1");
+            Set("outemailsmtpport", mail.SmtpPort.ToString());
+            Set("inemailpopserver", "127.0.0.1");
+            Set("inemailpopport", mail.PopPort.ToString());
+            Set("inemailpopusr", "helpdesk");
+            Set("inemailpoppwd", "secret");
+            foreach (string s in new[] { "inemailimportrequests", "inemailimportcomments", "inemailnewreqacknowledge", "appemailescflag", "appemailuseractionremind" })
+                Set(s, "true");
+            worker.strAppRoot = AppDomain.CurrentDomain.BaseDirectory;
+            Call("LoadSetting");
+        }
+
+        static void Set(string name, string value)
+        {
+            var cmd = new SqlCommand("UPDATE setting SET sys_setting_value=@v WHERE sys_setting_name=@n");
+            cmd.Parameters.AddWithValue("@v", value);
+            cmd.Parameters.AddWithValue("@n", name);
+            Assert.True(ObnoVik.RunSqlCmd(cmd));
+        }
+
+        void Call(string method)
+        {
+            typeof(HBThread).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, Type.EmptyTypes, null).Invoke(worker, null);
+        }
+
+        static string Value(string sql)
+        {
+            DataSet ds = ObnoVik.GetDSSQL(sql);
+            return ds.Tables[0].Rows.Count > 0 ? ds.Tables[0].Rows[0][0].ToString() : "";
+        }
+
+        static string NewRequest(string columns, string values)
+        {
+            ObnoVik.RunSqlCmd("INSERT INTO request (sys_requestdate, sys_requeststatus, sys_requestpriority, sys_eusername, sys_siteid, sys_requestclass_id" + columns + ") VALUES (getdate(), 1, 2, 'enduser', 'Main/Head Office', '(Default)'" + values + ")");
+            return Value("SELECT max(sys_request_id) FROM request");
+        }
+
+        void Receive(string subject)
+        {
+            string msg = "From: First User <enduser@localhost>\r\nTo: helpdesk@localhost\r\nSubject: " + subject +
+                "\r\nMessage-ID: <" + Guid.NewGuid() + "@localhost>\r\nDate: " + DateTime.Now.ToString("r") + "\r\n\r\nThe printer on floor 2 is jammed.\r\n";
+            File.WriteAllText(Path.Combine(mail.Dir, "pop/helpdesk/new", Guid.NewGuid().ToString("N")), msg);
+            Call("ReceiveEmail");
+            Call("ProcessInComingEmail");
+        }
+
+        [Fact]
+        public void QueuedMailIsSentOverSmtpAndItsRowDeleted()
+        {
+            Assert.True(ObnoVik.InsMail("someone@localhost", "Queued " + mail.SmtpPort, "<p>Hello</p>", ""));
+            string id = Value("SELECT max(sys_mail_id) FROM mail");
+            Call("SendOutEmail");
+            Assert.Equal("", Value("SELECT sys_mail_id FROM mail WHERE sys_mail_id=" + id));
+            string sent = Path.Combine(mail.Dir, "sent/new");
+            Assert.Contains(Directory.GetFiles(sent), f => File.ReadAllText(f).Contains("Subject: Queued " + mail.SmtpPort));
+        }
+
+        [Fact]
+        public void MailInTheMailboxBecomesAnEMailRequestWithItsAcknowledgement()
+        {
+            Receive("Printer jammed " + mail.PopPort);
+            string id = Value("SELECT sys_request_id FROM request WHERE sys_source='EMail' AND sys_problemsummary='Printer jammed " + mail.PopPort + "'");
+            Assert.NotEqual("", id);
+            Assert.Equal("enduser", Value("SELECT sys_eusername FROM request WHERE sys_request_id=" + id));
+            Assert.NotEqual("", Value("SELECT sys_mail_id FROM mail WHERE sys_mail_to='enduser@localhost' AND sys_mail_subject LIKE '%" + id + "%'"));
+            Assert.Empty(Directory.GetFiles(Path.Combine(mail.Dir, "pop/helpdesk/new")));
+        }
+
+        [Fact]
+        public void ReplyNamingARequestBecomesItsComment()
+        {
+            string id = NewRequest("", "");
+            Receive("Re: Request " + id);
+            Assert.Contains("printer on floor 2", Value("SELECT sys_comment FROM comments WHERE sys_request_id=" + id));
+        }
+
+        [Fact]
+        public void OverdueRequestEscalates()
+        {
+            ObnoVik.RunSqlCmd("UPDATE priority SET sys_autoresolve_assignto='admin' WHERE sys_priority_id=2");
+            string id = NewRequest(", sys_assignedto, sys_resolve", ", 'analyst', dateadd(hh, -1, getdate())");
+            Call("ProcessEscalation");
+            ObnoVik.RunSqlCmd("UPDATE priority SET sys_autoresolve_assignto=NULL WHERE sys_priority_id=2");
+            Assert.Equal("admin", Value("SELECT sys_assignedto FROM request WHERE sys_request_id=" + id));
+            Assert.Equal("1", Value("SELECT sys_resolve_emailed FROM request WHERE sys_request_id=" + id));
+            Assert.NotEqual("", Value("SELECT sys_mail_id FROM mail WHERE sys_mail_to='admin@localhost' AND sys_mail_body LIKE '%" + id + "%'"));
+        }
+
+        [Fact]
+        public void DueTaskReminderIsQueued()
+        {
+            string id = NewRequest("", "");
+            ObnoVik.RunSqlCmd("INSERT INTO action (sys_request_id, sys_username, sys_action_notifybeforedue) VALUES (" + id + ", 'analyst', dateadd(mi, -5, getdate()))");
+            Call("ProcessReminder");
+            Assert.NotEqual("", Value("SELECT sys_action_notifybeforedue_done FROM action WHERE sys_request_id=" + id));
+            Assert.NotEqual("", Value("SELECT sys_mail_id FROM mail WHERE sys_mail_to='analyst@localhost' AND sys_mail_body LIKE '%" + id + "%'"));
+        }
+    }
+}

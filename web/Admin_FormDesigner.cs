@@ -1,0 +1,149 @@
+using System;
+using System.Collections;
+using System.Web.UI;
+using System.Web.UI.HtmlControls;
+using System.Web.UI.WebControls;
+using System.Xml;
+
+/// <summary>
+/// Code-behind of FormDesigner.aspx (020's precompiled formdesigner_aspx): the administrator's
+/// designer of the form ?form= (a request class's form with ?reqclass=). It hands the page the
+/// form's XML (FormDesignerDA, as Admin_FormEditPrv loads it), its tab and tree nodes and its HTML
+/// blocks (the nodes marked htmleditor, at most five, each with its editor in phHtml0..4). A post
+/// brings the dragged positions in the hidden ele_* fields ("top,left" in pixels), which are stored
+/// in the form; the grid switch turns the snapping to the grid (Session["SnapGrid"]) off and on.
+/// </summary>
+public class Admin_FormDesigner : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionState
+{
+    protected PlaceHolder phHtml0;
+    protected PlaceHolder phHtml1;
+    protected PlaceHolder phHtml2;
+    protected PlaceHolder phHtml3;
+    protected PlaceHolder phHtml4;
+    protected PlaceHolder phTree;
+    protected PlaceHolder phTab;
+    protected ImageButton imgGridSwitch1;
+    protected ImageButton imgGridSwitch2;
+    protected ImageButton imgGridSwitch3;
+    protected ImageButton imgGridSwitch4;
+    protected ScriptManager ScriptManager1;
+    protected HtmlForm aspnetForm;
+
+    protected XmlDocument xmlForm;
+    protected bool bTab;
+    protected XmlNode tabNode;
+    protected XmlNode treeNode;
+    protected Hashtable htmlNodes = new Hashtable();
+
+    /// <summary>
+    /// The page's literals lie in a string resource that the build lacks: they stay empty.
+    /// </summary>
+    public new object ReadStringResource()
+    {
+        return null;
+    }
+
+    protected void Page_Load(object sender, EventArgs e)
+    {
+        LayUtil.CheckLoginAdmin(Session, Response);
+        string strForm = LayUtil.GetQueryString(Request, "form");
+        string strReqClass = LayUtil.GetQueryString(Request, "reqclass");
+        string strXml = strReqClass != "" ? FormDesignerDA.LoadClassFormXML(ClassFormId(strForm), strReqClass) : FormDesignerDA.LoadFormXMLFromDB(strForm);
+        xmlForm = new XmlDocument();
+        xmlForm.LoadXml(string.IsNullOrEmpty(strXml) ? "<form/>" : strXml);
+
+        if (IsPostBack && SavePositions())
+            FormDesignerDA.SaveFormXML(strForm, strReqClass, xmlForm.OuterXml);
+
+        foreach (XmlNode node in xmlForm.DocumentElement.ChildNodes)
+        {
+            if (node.Name == "tab")
+                tabNode = node;
+            else if (node.Name == "tree")
+                treeNode = node;
+            else if (LayUtil.GetAttribute(node, "htmleditor") == "true" && htmlNodes.Count < 5)
+                htmlNodes[htmlNodes.Count.ToString()] = node;
+        }
+        bTab = tabNode != null;
+        PlaceHolder[] phHtml = { phHtml0, phHtml1, phHtml2, phHtml3, phHtml4 };
+        for (int i = 0; i < htmlNodes.Count; i++)
+        {
+            Telerik.Web.UI.RadEditor editor = LayUtil.CreateHTMLEditor(this, (XmlElement)htmlNodes[i.ToString()]);
+            editor.EditModes = Telerik.Web.UI.EditModes.Preview;
+            phHtml[i].Controls.Add(editor);
+        }
+
+        foreach (ImageButton img in new ImageButton[] { imgGridSwitch1, imgGridSwitch2, imgGridSwitch3, imgGridSwitch4 })
+        {
+            img.Click += new ImageClickEventHandler(imgGridSwitch_Click);
+        }
+        SetGridSwitch();
+        LayUtil.SetFont(aspnetForm, Application);
+    }
+
+    /// <summary>The request class's column for the designer's request forms.</summary>
+    private static string ClassFormId(string strForm)
+    {
+        switch (strForm)
+        {
+            case "enduserreq": return "sys_requestclass_xmlenduserform";
+            case "userspawnreq": return "sys_requestclass_xmluserformspawn";
+        }
+        return "sys_requestclass_xmluserform";
+    }
+
+    /// <summary>
+    /// Takes the posted "top,left" of each element and of the toolbox into the form; true when any
+    /// was posted.
+    /// </summary>
+    private bool SavePositions()
+    {
+        bool bChanged = false;
+        foreach (XmlNode node in xmlForm.DocumentElement.ChildNodes)
+        {
+            string[] pos = Position(Request.Form["ele_" + node.Name]);
+            if (pos == null)
+                continue;
+            LayUtil.SetAttribute(node, "top", pos[0]);
+            LayUtil.SetAttribute(node, "left", pos[1]);
+            bChanged = true;
+        }
+        string[] box = Position(Request.Form["ele_toolbox"]);
+        if (box != null)
+        {
+            LayUtil.SetAttribute(xmlForm.DocumentElement, "toolboxtop", box[0]);
+            LayUtil.SetAttribute(xmlForm.DocumentElement, "toolboxleft", box[1]);
+            bChanged = true;
+        }
+        return bChanged;
+    }
+
+    private static string[] Position(string strValue)
+    {
+        if (string.IsNullOrEmpty(strValue))
+            return null;
+        string[] pos = strValue.Replace("px", "").Split(',');
+        if (pos.Length != 2 || !LayUtil.IsNumeric(pos[0].Trim()) || !LayUtil.IsNumeric(pos[1].Trim()))
+            return null;
+        return new string[] { ((int)double.Parse(pos[0].Trim(), System.Globalization.CultureInfo.InvariantCulture)).ToString(), ((int)double.Parse(pos[1].Trim(), System.Globalization.CultureInfo.InvariantCulture)).ToString() };
+    }
+
+    protected void imgGridSwitch_Click(object sender, ImageClickEventArgs e)
+    {
+        // Snapping is on while Session["SnapGrid"] is unset or "false" (the head script rounds the
+        // dragged positions then).
+        Session["SnapGrid"] = (Session["SnapGrid"] == null || Session["SnapGrid"].ToString() == "false") ? "true" : "false";
+        SetGridSwitch();
+    }
+
+    private void SetGridSwitch()
+    {
+        bool bSnap = Session["SnapGrid"] == null || Session["SnapGrid"].ToString() == "false";
+        foreach (ImageButton img in new ImageButton[] { imgGridSwitch1, imgGridSwitch2, imgGridSwitch3, imgGridSwitch4 })
+        {
+            img.ImageUrl = bSnap ? "~/Application_Images/32x32/Tb_gridon_32px.png" : "~/Application_Images/32x32/Tb_gridoff_32px.png";
+            img.AlternateText = bSnap ? "Snap to Grid: On" : "Snap to Grid: Off";
+            img.ToolTip = img.AlternateText;
+        }
+    }
+}

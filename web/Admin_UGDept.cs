@@ -1,0 +1,75 @@
+using System;
+using System.Data;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using Infragistics.Web.UI.ListControls;
+
+/// <summary>
+/// Code-behind of UGDept.aspx (035's precompiled ugdept_aspx), "Departments" (table eclient): every
+/// department with its company (dgWithCom), or those of the company chosen in ddCom or named by
+/// ?sys_company_id= (dgWithoutCom); each with its working hours and closed periods (UGHoursPage) and a
+/// delete.
+/// </summary>
+public partial class Admin_UGDept : UGHoursPage
+{
+    protected global::Infragistics.Web.UI.GridControls.WebDataGrid dgWithCom;
+    protected global::Infragistics.Web.UI.GridControls.WebDataGrid dgWithoutCom;
+    protected global::Infragistics.Web.UI.ListControls.WebDropDown ddCom;
+    protected global::System.Web.UI.WebControls.Label lbCompany;
+    protected global::System.Web.UI.WebControls.TextBox textDeptIdH;
+
+    protected override string Tbl { get { return "eclient"; } }
+    protected override string KeyCol { get { return "sys_eclient_id"; } }
+    protected override TextBox IdH { get { return textDeptIdH; } }
+
+    protected void Page_Load(object sender, EventArgs e)
+    {
+        LayUtil.CheckLoginAdmin(Session, Response);
+        if (!IsPostBack)
+        {
+            lbTTL.Text = LayUtil.RplTmNo(Application, "Manage {{eclient}}");
+            lbCompany.Text = LayUtil.RplTmNo(Application, "{{company}}");
+            ddCom.Items.Clear();
+            ddCom.Items.Add(new DropDownItem("All", "0"));
+            DataSet ds = UserDA.GetCompanies();
+            foreach (DataRow dr in ds.Tables[0].Rows)
+                ddCom.Items.Add(new DropDownItem(dr["sys_company_name"].ToString() == "" ? dr["sys_company_id"].ToString() : dr["sys_company_name"].ToString(), dr["sys_company_id"].ToString()));
+            ddCom.SelectedValue = LayUtil.GetQueryString(Request, "sys_company_id");
+            if (ddCom.SelectedIndex < 0)
+                ddCom.SelectedIndex = 0;
+            SetDayLabels();
+            LayUtil.SetFont(form1, Application);
+        }
+        UpdateDG();
+    }
+
+    protected override void UpdateDG()
+    {
+        string strCom = ddCom.SelectedValue;
+        bool bAll = strCom == "" || strCom == "0";
+        dgWithCom.Visible = bAll;
+        dgWithoutCom.Visible = !bAll;
+        WebDataGridBind(bAll ? dgWithCom : dgWithoutCom, bAll
+            ? ObnoVik.GetDSSQL("SELECT eclient.*, company.sys_company_name FROM eclient LEFT JOIN company ON company.sys_company_id=eclient.sys_company_id ORDER BY company.sys_company_name, eclient.sys_dept_name")
+            : ObnoVik.GetDSCMD(Cmd("SELECT * FROM eclient WHERE sys_company_id=@com ORDER BY sys_dept_name", "@com", strCom)));
+    }
+
+    private static void WebDataGridBind(Infragistics.Web.UI.GridControls.WebDataGrid grid, DataSet ds)
+    {
+        grid.ClearDataSource();
+        grid.DataSource = ds;
+        grid.DataBind();
+    }
+
+    protected void ddCom_ValueChanged(object sender, DropDownValueChangedEventArgs e)
+    {
+        UpdateDG();
+    }
+
+    /// <summary>A department's name links to the departments of its company.</summary>
+    public string GetDeptUrl(object objId)
+    {
+        DataRow dr = GetRow(Convert.ToString(objId));
+        return "UGDept.aspx?sys_company_id=" + System.Web.HttpUtility.UrlEncode(dr == null ? "" : dr["sys_company_id"].ToString());
+    }
+}

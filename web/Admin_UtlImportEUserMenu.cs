@@ -1,0 +1,22 @@
+/// <summary>
+/// The rest of Admin_UtlImportEUserMenu (018), the base of the precompiled utlimporteusermenu_aspx.
+/// </summary>
+public partial class Admin_UtlImportEUserMenu : System.Web.SessionState.IRequiresSessionState
+{
+    /// <summary>
+    /// The page's literals lie in a string resource that the build lacks: they stay empty.
+    /// </summary>
+    public new object ReadStringResource()
+    {
+        return null;
+    }
+
+    /// <summary>
+    /// As web.config's pages element says for the markup pages: the grid's row buttons post back
+    /// without event validation.
+    /// </summary>
+    public Admin_UtlImportEUserMenu()
+    {
+        EnableEventValidation = false;
+    }
+}

@@ -1,0 +1,39 @@
+using System.Web;
+using System.Xml;
+
+/// <summary>
+/// Loads the designer layout a property page edits, from the query it was opened with, in the order
+/// FormEditInline saves it: form (with reqclass), quick info, the analyst's result set, search form.
+/// </summary>
+public static class FormXMLUtil
+{
+    public static XmlDocument LoadXML(HttpRequest request, string strUser)
+    {
+        string strForm = LayUtil.GetQueryString(request, "form");
+        string strReqClass = LayUtil.GetQueryString(request, "reqclass");
+        string strQukInfo = LayUtil.GetQueryString(request, "quickinfo");
+        string strResset = LayUtil.GetQueryString(request, "resultset");
+        string strSrchForm = LayUtil.GetQueryString(request, "searchform");
+        string strXml = "";
+        if (strForm != "")
+        {
+            if (strReqClass != "")
+                strXml = FormDesignerDA.LoadClassFormXML(strForm, strReqClass);
+            if (strXml == "")
+                strXml = FormDesignerDA.LoadFormXMLFromDB(strForm);
+        }
+        else if (strQukInfo != "")
+            strXml = FormDesignerDA.LoadQukInfoFormXML(strQukInfo);
+        else if (strResset != "")
+        {
+            strXml = FormDesignerDA.LoadUserRessetForm(strResset, strUser);
+            if (strXml == "")
+                strXml = FormDesignerDA.LoadRessetFormFromProfile(strResset);
+        }
+        else if (strSrchForm != "")
+            strXml = FormDesignerDA.LoadFormXMLFromDB("srchform_" + strSrchForm);
+        XmlDocument xml = new XmlDocument();
+        xml.LoadXml(string.IsNullOrEmpty(strXml) ? "<form/>" : strXml);
+        return xml;
+    }
+}

@@ -1,0 +1,1 @@
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="GetEmailIcon.aspx.cs" Inherits="GetEmailIcon" %>

@@ -1,0 +1,1 @@
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="ReportMngLayoutSave.aspx.cs" Inherits="ReportMngLayoutSave" %>

@@ -1,0 +1,1 @@
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="SelReqTypeEffectSoluBack.aspx.cs" Inherits="SelReqTypeEffectSoluBack" %>
