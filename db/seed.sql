@@ -67,6 +67,14 @@ INSERT INTO setting (sys_setting_name, sys_setting_value) VALUES
     ('appemailadditionaluserusercomment', 'false'), ('appemailadditionaluserusercommentsignature', 'false'),
     ('appemailproblemadditionaluserusercomment', 'false'), ('appemailproblemadditionaluserusercommentsignature', 'false'),
     ('inemailnewreqacknowledge', 'false'), ('inemailcommentacknowledge', 'false'),
+    -- end-user surveys (SysSurvey.aspx); request switches and row colours (SysReq.aspx)
+    ('appeusersurvey', 'false'), ('appsurveysampleintvl', '1'), ('appsurveyshowimmediately', 'false'),
+    ('appsurveyrateoutof', '5'), ('appsurveyrateincrement', '1'),
+    ('appautopopulateassignedto', 'false'), ('appautopopulateassignedtospec', ''), ('appallowspawning', 'true'),
+    ('appspawnclosure', 'false'), ('appshowcopyreqbtn', 'true'), ('appenduserautorefresh', '0'),
+    ('appstatdurationdisplay', 'h'), ('apppopupsolution', 'false'), ('appprioritypopup', 'false'),
+    ('appresmisscolor', ''), ('appesc1color', ''), ('appesc2color', ''), ('appesc3color', ''), ('appexpcolor', ''),
+    ('appcolorwholerow', 'false'), ('appenablereqclasstab', 'false'), ('appdispcommentseperately', 'false'),
     -- mail in and out (the service polls and sends on this machine only)
     ('inemailmethod', 'pop3'), ('inemailpopserver', ''), ('inemailpopport', '110'), ('inemailpopusr', ''),
     ('inemailpoppwd', ''), ('inemailpopssl', 'false'), ('inemailimportrequests', ''), ('inemailimportcomments', ''),

@@ -44,7 +44,7 @@ namespace HelpDesk.Tests
             throw new Exception(program + " did not start");
         }
 
-        static int FreePort()
+        internal static int FreePort()
         {
             var l = new TcpListener(IPAddress.Loopback, 0);
             l.Start();
@@ -62,18 +62,52 @@ namespace HelpDesk.Tests
     }
 
     /// <summary>
+    /// slapd on loopback for the directory (AD/LDAP) import: tests/slapd.conf (Debian's schemas, with its
+    /// copy of AD's user class) and the entries of tests/ldap.ldif, added over LDAP as the directory's admin.
+    /// </summary>
+    public class LdapServer : IDisposable
+    {
+        public const string Admin = "cn=admin,dc=helpdesk,dc=test";
+        public readonly string Dir = Path.Combine(Path.GetTempPath(), "hd-ldap-" + Process.GetCurrentProcess().Id);
+        public readonly int Port = MailServers.FreePort();
+        readonly Process slapd;
+
+        public LdapServer()
+        {
+            string conf = Path.Combine(Dir, "slapd.conf"), tests = AppDomain.CurrentDomain.BaseDirectory;
+            Directory.CreateDirectory(Path.Combine(Dir, "db"));
+            File.WriteAllText(conf, File.ReadAllText(Path.Combine(tests, "slapd.conf")).Replace("@DIR@", Dir));
+            slapd = Process.Start(new ProcessStartInfo("/usr/sbin/slapd", "-d 0 -f " + conf + " -h ldap://127.0.0.1:" + Port + "/") { UseShellExecute = false });
+            for (int i = 0; i < 100; i++, Thread.Sleep(100))
+                try { new TcpClient("127.0.0.1", Port).Close(); break; } catch (SocketException) { }
+            Process add = Process.Start(new ProcessStartInfo("ldapadd", "-x -H ldap://127.0.0.1:" + Port + " -D " + Admin + " -w secret -f " + Path.Combine(tests, "ldap.ldif")) { UseShellExecute = false });
+            add.WaitForExit();
+            if (add.ExitCode != 0)
+                throw new Exception("slapd did not take tests/ldap.ldif");
+        }
+
+        public void Dispose()
+        {
+            if (!slapd.HasExited) { slapd.Kill(); slapd.WaitForExit(); }
+            Directory.Delete(Dir, true);
+        }
+    }
+
+    /// <summary>
     /// Each duty of the background service (042) through HBThread's own methods, on the database
-    /// loaded from db/ and the mail servers above.
+    /// loaded from db/ and the mail and directory servers above.
     /// </summary>
     [Collection("site")]
-    public class ServiceTests : IClassFixture<MailServers>
+    public class ServiceTests : IClassFixture<MailServers>, IClassFixture<LdapServer>
     {
         readonly MailServers mail;
+        readonly LdapServer ldap;
         readonly HBThread worker = new HBThread();
 
-        public ServiceTests(MailServers mail)
+        public ServiceTests(MailServers mail, LdapServer ldap)
         {
             this.mail = mail;
+            this.ldap = ldap;
             Env.UseDatabase();
             Set("outemailmethod", "smtp");
             Set("inemailmethod", "pop3");
@@ -173,6 +207,24 @@ namespace HelpDesk.Tests
             Call("ProcessReminder");
             Assert.NotEqual("", Value("SELECT sys_action_notifybeforedue_done FROM action WHERE sys_request_id=" + id));
             Assert.NotEqual("", Value("SELECT sys_mail_id FROM mail WHERE sys_mail_to='analyst@localhost' AND sys_mail_body LIKE '%" + id + "%'"));
+        }
+
+        [Fact]
+        public void DirectoryImportReadsTheUsersAndTheLicenceCapRefusesThem()
+        {
+            ObnoVik.RunSqlCmd("INSERT INTO ldap (sys_ldap_name, sys_ldap_type, sys_ldap_user, sys_ldap_pass, sys_def_pass, sys_auto_imp, sys_filter_emptyemail) VALUES ('Staff " + ldap.Port + "', 'euser', '" + LdapServer.Admin + "', 'secret', 'pass', 'h', 'false')");
+            string id = Value("SELECT max(sys_ldap_id) FROM ldap"), export = worker.strAppRoot + DataCommon.ExportFolder;
+            ObnoVik.RunSqlCmd("INSERT INTO ldapou (sys_ldap_id, sys_userou_id) VALUES (" + id + ", 'LDAP://127.0.0.1:" + ldap.Port + "/ou=Staff,dc=helpdesk,dc=test')");
+            Directory.CreateDirectory(export);
+            Call("ProcessLDAP");
+            string lastRun = Value("SELECT sys_lastruntime FROM ldap WHERE sys_ldap_id=" + id);
+            ObnoVik.RunSqlCmd("DELETE FROM ldapou WHERE sys_ldap_id=" + id);
+            ObnoVik.RunSqlCmd("DELETE FROM ldap WHERE sys_ldap_id=" + id);
+            // The app runs unlicensed (no key passes LicenseDA), so each user read is refused by the cap.
+            foreach (string cn in new[] { "Ann Archer", "Bob Baker" })
+                Assert.Contains(Directory.GetFiles(export, "AD_EUser" + id + "*.txt"), f => File.ReadAllText(f).Contains(":" + ldap.Port + "/cn=" + cn + ",ou=Staff,dc=helpdesk,dc=test' couldn't be Created From Active Directory Because End User Limit Is Reached"));
+            Assert.Equal("", Value("SELECT sys_eusername FROM euser WHERE sys_eusername IN ('aarcher', 'bbaker')"));
+            Assert.NotEqual("", lastRun);
         }
     }
 }

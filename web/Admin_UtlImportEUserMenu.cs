@@ -10,13 +10,4 @@ public partial class Admin_UtlImportEUserMenu : System.Web.SessionState.IRequire
     {
         return null;
     }
-
-    /// <summary>
-    /// As web.config's pages element says for the markup pages: the grid's row buttons post back
-    /// without event validation.
-    /// </summary>
-    public Admin_UtlImportEUserMenu()
-    {
-        EnableEventValidation = false;
-    }
 }

@@ -74,15 +74,6 @@ public abstract class UGHoursPage : System.Web.UI.Page, System.Web.SessionState.
     protected global::System.Web.UI.WebControls.TextBox textCPSusIdH;
     protected global::System.Web.UI.WebControls.TextBox textNameH;
     protected global::System.Web.UI.WebControls.TextBox textOP;
-    /// <summary>
-    /// As web.config's pages element says for the markup pages: the grid's row buttons post back
-    /// without event validation.
-    /// </summary>
-    protected UGHoursPage()
-    {
-        EnableEventValidation = false;
-    }
-
     /// <summary>The table (company, eclient), its key column and the suspend column that names a row of it.</summary>
     protected abstract string Tbl { get; }
     protected abstract string KeyCol { get; }

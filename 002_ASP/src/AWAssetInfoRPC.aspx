@@ -1,4 +1,4 @@
-<%@ page language="C#" masterpagefile="~/Analyst.master" autoeventwireup="true" inherits="AWAssetInfoRPC, App_Web_1x2isc0l" %>
+<%@ page language="C#" masterpagefile="~/Analyst.master" autoeventwireup="true" CodeBehind="dashboard.2.aspx.cs" inherits="AWAssetInfoRPC" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="head" runat="Server">
     <style type="text/css">
         .style1
@@ -37,7 +37,7 @@
                         <table>
                             <tr>
                                 <td colspan="2" valign="top">
-                                    <asp:Panel ID="pnlSummary" GroupingText="Summary" TemplateControl="" runat="server" 
+                                    <asp:Panel ID="pnlSummary" GroupingText="Summary" runat="server" 
                                         Width="700px">
                                     <table>
                                         <tr>
@@ -78,7 +78,7 @@
                             </tr>
                             <tr>
                                 <td valign="top">
-                                    <asp:Panel ID="pnlNetInfo" GroupingText="Network Information" TemplateControl="" 
+                                    <asp:Panel ID="pnlNetInfo" GroupingText="Network Information" 
                                         runat="server" Height="100px" Width="325px">
                                     <table>
                                         <tr>
@@ -105,7 +105,7 @@
                                 </asp:Panel>
                             </td>
                             <td valign="top">
-                                <asp:Panel ID="pnlAuditInfo" GroupingText="Audit Information" TemplateControl="" 
+                                <asp:Panel ID="pnlAuditInfo" GroupingText="Audit Information" 
                                     runat="server" Height="100px" Width="370px">
                                     <table>
                                         <tr>
@@ -127,7 +127,7 @@
                             </td>
                             <td valign="top">
                                 <asp:Panel ID="pnlOSInfo" GroupingText="Operating System Details" 
-                                    TemplateControl="" runat="server" Width="700px">
+                                    runat="server" Width="700px">
                                     <table>
                                         <tr>
                                             <td class="style1">
@@ -165,7 +165,7 @@
                 <igtab:ContentTabItem Text="Request History" AutoSize="True" 
                     ToolTip="Asset Request History">
                 <Template>
-                        <ignd:WebDataGrid ID="dgReq" runat="server" Width="700px" AutoGenerateColumns="False" TemplateControl="">
+                        <ignd:WebDataGrid ID="dgReq" runat="server" Width="700px" AutoGenerateColumns="False">
                            <Behaviors>
                                <Ignd:ColumnResizing></Ignd:ColumnResizing>
                                <Ignd:ColumnMoving DragMarkupCssClass=""></Ignd:ColumnMoving>
@@ -174,7 +174,7 @@
                              <Ignd:TemplateDataField Key="sys_request_id" Width="10%">
                                <Header Text="ID"></Header>
                                <ItemTemplate>
-                                 <asp:HyperLink id="hlId" runat="server" NavigateUrl='<%# GetReqUrl(DataBinder.Eval(Container, "DataItem.sys_request_id"))%>' TemplateControl="">
+                                 <asp:HyperLink id="hlId" runat="server" NavigateUrl='<%# GetReqUrl(DataBinder.Eval(Container, "DataItem.sys_request_id"))%>'>
                                  <%#Eval("sys_request_id")%>
                                  </asp:HyperLink>
                                </ItemTemplate>
@@ -182,7 +182,7 @@
                              <Ignd:TemplateDataField Key="sys_requestdate" Width="25%">
                                <Header Text="Date"></Header>
                                <ItemTemplate>
-                                 <asp:HyperLink id="hlDate" runat="server" NavigateUrl='<%# GetReqUrl(DataBinder.Eval(Container, "DataItem.sys_request_id"))%>' TemplateControl="">
+                                 <asp:HyperLink id="hlDate" runat="server" NavigateUrl='<%# GetReqUrl(DataBinder.Eval(Container, "DataItem.sys_request_id"))%>'>
                                  <%#Eval("sys_requestdate")%>
                                  </asp:HyperLink>
                                </ItemTemplate>
@@ -190,7 +190,7 @@
                              <Ignd:TemplateDataField Key="sys_requesttype_id" Width="25%">
                                <Header Text="Request Type"></Header>
                                <ItemTemplate>
-                                 <asp:HyperLink id="hlType" runat="server" NavigateUrl='<%# GetReqUrl(DataBinder.Eval(Container, "DataItem.sys_request_id"))%>' TemplateControl="">
+                                 <asp:HyperLink id="hlType" runat="server" NavigateUrl='<%# GetReqUrl(DataBinder.Eval(Container, "DataItem.sys_request_id"))%>'>
                                  <%#Eval("sys_requesttype_id")%>
                                  </asp:HyperLink>
                                </ItemTemplate>
@@ -198,7 +198,7 @@
                              <Ignd:TemplateDataField Key="sys_eusername" Width="15%">
                                <Header Text="End User"></Header>
                                <ItemTemplate>
-                                 <asp:HyperLink id="hlEUserName" runat="server" NavigateUrl='<%# GetReqUrl(DataBinder.Eval(Container, "DataItem.sys_request_id"))%>' TemplateControl="">
+                                 <asp:HyperLink id="hlEUserName" runat="server" NavigateUrl='<%# GetReqUrl(DataBinder.Eval(Container, "DataItem.sys_request_id"))%>'>
                                  <%#Eval("sys_eusername")%>
                                  </asp:HyperLink>
                                </ItemTemplate>
@@ -206,14 +206,14 @@
                              <Ignd:TemplateDataField Key="sys_assignedto" Width="25%">
                                <Header Text="Assigned To"></Header>
                                <ItemTemplate>
-                                 <asp:HyperLink id="hlAssignedTo" runat="server" NavigateUrl='<%# GetReqUrl(DataBinder.Eval(Container, "DataItem.sys_request_id"))%>' TemplateControl="">
+                                 <asp:HyperLink id="hlAssignedTo" runat="server" NavigateUrl='<%# GetReqUrl(DataBinder.Eval(Container, "DataItem.sys_request_id"))%>'>
                                  <%#Eval("sys_assignedto")%>
                                  </asp:HyperLink>
                                </ItemTemplate>
                              </Ignd:TemplateDataField>
                            </Columns>
                          <EmptyRowsTemplate>
-                         <asp:Label ID="LabelNoRecord" runat="server" Text="<%# LayUtil.RplTmNo(Application, "{{request}}") %>" TemplateControl=""></asp:Label>
+                         <asp:Label ID="LabelNoRecord" runat="server" Text='<%# LayUtil.RplTmNo(Application, "{{request}}") %>'></asp:Label>
                          </EmptyRowsTemplate>
                        </ignd:WebDataGrid>
                     </Template>
@@ -222,7 +222,7 @@
                     ToolTip="Asset Problem History">
                 <Template>
                         <ignd:WebDataGrid ID="dgProblem" runat="server" Width="700px" 
-                            AutoGenerateColumns="False" TemplateControl="">
+                            AutoGenerateColumns="False">
                            <Behaviors>
                                <Ignd:ColumnResizing></Ignd:ColumnResizing>
                                <Ignd:ColumnMoving DragMarkupCssClass=""></Ignd:ColumnMoving>
@@ -231,7 +231,7 @@
                              <Ignd:TemplateDataField Key="sys_problem_id" Width="10%">
                                <Header Text="ID"></Header>
                                <ItemTemplate>
-                                 <asp:HyperLink id="hlId" runat="server" NavigateUrl='<%# GetProbelmUrl(DataBinder.Eval(Container, "DataItem.sys_problem_id"))%>' TemplateControl="">
+                                 <asp:HyperLink id="hlId" runat="server" NavigateUrl='<%# GetProbelmUrl(DataBinder.Eval(Container, "DataItem.sys_problem_id"))%>'>
                                  <%#Eval("sys_problem_id")%>
                                  </asp:HyperLink>
                                </ItemTemplate>
@@ -239,7 +239,7 @@
                              <Ignd:TemplateDataField Key="sys_problemdate" Width="25%">
                                <Header Text="Date"></Header>
                                <ItemTemplate>
-                                 <asp:HyperLink id="hlDate" runat="server" NavigateUrl='<%# GetProbelmUrl(DataBinder.Eval(Container, "DataItem.sys_problem_id"))%>' TemplateControl="">
+                                 <asp:HyperLink id="hlDate" runat="server" NavigateUrl='<%# GetProbelmUrl(DataBinder.Eval(Container, "DataItem.sys_problem_id"))%>'>
                                  <%#Eval("sys_problemdate")%>
                                  </asp:HyperLink>
                                </ItemTemplate>
@@ -247,7 +247,7 @@
                              <Ignd:TemplateDataField Key="sys_requesttype_id" Width="25%">
                                <Header Text="Type"></Header>
                                <ItemTemplate>
-                                 <asp:HyperLink id="hlType" runat="server" NavigateUrl='<%# GetProbelmUrl(DataBinder.Eval(Container, "DataItem.sys_problem_id"))%>' TemplateControl="">
+                                 <asp:HyperLink id="hlType" runat="server" NavigateUrl='<%# GetProbelmUrl(DataBinder.Eval(Container, "DataItem.sys_problem_id"))%>'>
                                  <%#Eval("sys_requesttype_id")%>
                                  </asp:HyperLink>
                                </ItemTemplate>
@@ -255,7 +255,7 @@
                              <Ignd:TemplateDataField Key="sys_loggedby" Width="15%">
                                <Header Text="Logged By"></Header>
                                <ItemTemplate>
-                                 <asp:HyperLink id="hlsys_loggedby" runat="server" NavigateUrl='<%# GetProbelmUrl(DataBinder.Eval(Container, "DataItem.sys_problem_id"))%>' TemplateControl="">
+                                 <asp:HyperLink id="hlsys_loggedby" runat="server" NavigateUrl='<%# GetProbelmUrl(DataBinder.Eval(Container, "DataItem.sys_problem_id"))%>'>
                                  <%#Eval("sys_loggedby")%>
                                  </asp:HyperLink>
                                </ItemTemplate>
@@ -263,7 +263,7 @@
                              <Ignd:TemplateDataField Key="sys_assignedto" Width="25%">
                                <Header Text="Assigned To"></Header>
                                <ItemTemplate>
-                                 <asp:HyperLink id="hlAssignedTo" runat="server" NavigateUrl='<%# GetProbelmUrl(DataBinder.Eval(Container, "DataItem.sys_problem_id"))%>' TemplateControl="">
+                                 <asp:HyperLink id="hlAssignedTo" runat="server" NavigateUrl='<%# GetProbelmUrl(DataBinder.Eval(Container, "DataItem.sys_problem_id"))%>'>
                                  <%#Eval("sys_assignedto")%>
                                  </asp:HyperLink>
                                </ItemTemplate>
@@ -271,7 +271,7 @@
                            </Columns>
                          <EmptyRowsTemplate>
                          <asp:Label ID="LabelNoRecord" runat="server" Text="No Problem" 
-                                 TemplateControl=""></asp:Label>
+                                ></asp:Label>
                          </EmptyRowsTemplate>
                        </ignd:WebDataGrid>
                     </Template>
@@ -280,7 +280,7 @@
                     ToolTip="Asset Change History">
                 <Template>
                         <ignd:WebDataGrid ID="dgChg" runat="server" Width="700px" AutoGenerateColumns="False" 
-                                                        TemplateControl="">
+                                                       >
                            <Behaviors>
                                <Ignd:ColumnResizing></Ignd:ColumnResizing>
                                <Ignd:ColumnMoving DragMarkupCssClass=""></Ignd:ColumnMoving>
@@ -289,7 +289,7 @@
                              <Ignd:TemplateDataField Key="sys_change_id" Width="10%">
                                <Header Text="ID"></Header>
                                <ItemTemplate>
-                                 <asp:HyperLink id="hlId" runat="server" NavigateUrl='<%# GetChgUrl(DataBinder.Eval(Container, "DataItem.sys_change_id"))%>' TemplateControl="">
+                                 <asp:HyperLink id="hlId" runat="server" NavigateUrl='<%# GetChgUrl(DataBinder.Eval(Container, "DataItem.sys_change_id"))%>'>
                                  <%#Eval("sys_change_id")%>
                                  </asp:HyperLink>
                                </ItemTemplate>
@@ -297,7 +297,7 @@
                              <Ignd:TemplateDataField Key="sys_changedate" Width="25%">
                                <Header Text="Date"></Header>
                                <ItemTemplate>
-                                 <asp:HyperLink id="hlDate" runat="server" NavigateUrl='<%# GetChgUrl(DataBinder.Eval(Container, "DataItem.sys_change_id"))%>' TemplateControl="">
+                                 <asp:HyperLink id="hlDate" runat="server" NavigateUrl='<%# GetChgUrl(DataBinder.Eval(Container, "DataItem.sys_change_id"))%>'>
                                  <%#Eval("sys_changedate")%>
                                  </asp:HyperLink>
                                </ItemTemplate>
@@ -305,7 +305,7 @@
                              <Ignd:TemplateDataField Key="sys_change_type" Width="25%">
                                <Header Text="Change Type"></Header>
                                <ItemTemplate>
-                                 <asp:HyperLink id="hlType" runat="server" NavigateUrl='<%# GetChgUrl(DataBinder.Eval(Container, "DataItem.sys_change_id"))%>' TemplateControl="">
+                                 <asp:HyperLink id="hlType" runat="server" NavigateUrl='<%# GetChgUrl(DataBinder.Eval(Container, "DataItem.sys_change_id"))%>'>
                                  <%# GetChgTypeText(DataBinder.Eval(Container, "DataItem.sys_change_type"))%>
                                  </asp:HyperLink>
                                </ItemTemplate>
@@ -313,7 +313,7 @@
                              <Ignd:TemplateDataField Key="sys_requestedby" Width="15%">
                                <Header Text="Logged By"></Header>
                                <ItemTemplate>
-                                 <asp:HyperLink id="hlsys_requestedby" runat="server" NavigateUrl='<%# GetChgUrl(DataBinder.Eval(Container, "DataItem.sys_change_id"))%>' TemplateControl="">
+                                 <asp:HyperLink id="hlsys_requestedby" runat="server" NavigateUrl='<%# GetChgUrl(DataBinder.Eval(Container, "DataItem.sys_change_id"))%>'>
                                  <%#Eval("sys_requestedby")%>
                                  </asp:HyperLink>
                                </ItemTemplate>
@@ -321,14 +321,14 @@
                              <Ignd:TemplateDataField Key="sys_assignedto" Width="25%">
                                <Header Text="Assigned To"></Header>
                                <ItemTemplate>
-                                 <asp:HyperLink id="hlAssignedTo" runat="server" NavigateUrl='<%# GetChgUrl(DataBinder.Eval(Container, "DataItem.sys_change_id"))%>' TemplateControl="">
+                                 <asp:HyperLink id="hlAssignedTo" runat="server" NavigateUrl='<%# GetChgUrl(DataBinder.Eval(Container, "DataItem.sys_change_id"))%>'>
                                  <%#Eval("sys_assignedto")%>
                                  </asp:HyperLink>
                                </ItemTemplate>
                              </Ignd:TemplateDataField>
                            </Columns>
                          <EmptyRowsTemplate>
-                         <asp:Label ID="LabelNoRecord" runat="server" Text="No Change" TemplateControl=""></asp:Label>
+                         <asp:Label ID="LabelNoRecord" runat="server" Text="No Change"></asp:Label>
                          </EmptyRowsTemplate>
                        </ignd:WebDataGrid>
                     </Template>

@@ -23,6 +23,8 @@ public class SelAWAssetLoc : System.Web.UI.Page, System.Web.SessionState.IRequir
     protected System.Web.UI.HtmlControls.HtmlForm form1;
 
     public string strEUserCom = "";
+    /// <summary>The page's literals lie in a string resource that the build lacks: they stay empty.</summary>
+    public new object ReadStringResource() { return null; }
     /// <summary>
     /// Requires a logged-in session, then on first load only records the target field and builds
     /// the tree; postbacks rebuild nothing.

@@ -1,4 +1,4 @@
-<%@ Page Language="C#" MasterPageFile="~/Analyst.master" AutoEventWireup="true" CodeFile="AWAssetHis.aspx.cs" Inherits="AWAssetHis"  EnableEventValidation="false" %>
+<%@ Page Language="C#" MasterPageFile="~/Analyst.master" AutoEventWireup="true" CodeBehind="AWAssetHis.aspx.cs" Inherits="AWAssetHis"  EnableEventValidation="false" %>
 <%@ Register Assembly="Infragistics35.Web.v10.2, Version=10.2.20102.1009, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb" Namespace="Infragistics.Web.UI.GridControls"
     TagPrefix="igtbl" %>
 <%@ Register namespace="Infragistics.Web.UI.GridControls" tagprefix="igtbl" %>

@@ -1,4 +1,4 @@
-<%@ Page Language="C#" MasterPageFile="~/Analyst.master" AutoEventWireup="true" CodeFile="AWAssetAppInfo.aspx.cs" Inherits="AWAssetAppInfo" %>
+<%@ Page Language="C#" MasterPageFile="~/Analyst.master" AutoEventWireup="true" CodeBehind="AWAssetAppInfo.aspx.cs" Inherits="AWAssetAppInfo" %>
 <%@ Register Assembly="Infragistics35.Web.v10.2" Namespace="Infragistics.Web.UI.GridControls" TagPrefix="ig" %>
 
 <asp:Content ID="Content1" ContentPlaceHolderID="head" runat="server">

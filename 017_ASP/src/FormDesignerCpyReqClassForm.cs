@@ -15,8 +15,6 @@ public class FormDesignerCpyReqClassForm : System.Web.UI.Page, System.Web.Sessio
     protected System.Web.UI.UpdatePanel UpdatePanel1;
     protected System.Web.UI.HtmlControls.HtmlForm form1;
 
-    public FormDesignerCpyReqClassForm() { EnableEventValidation = false; } // As web.config's pages element says for the markup pages: the grid's boxes post back without event validation.
-
     protected System.Web.Profile.DefaultProfile Profile
     {
         get

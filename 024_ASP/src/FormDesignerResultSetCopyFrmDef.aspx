@@ -1,4 +1,4 @@
-<%@ Page Title="" Language="C#" MasterPageFile="~/Admin.master" AutoEventWireup="true" CodeFile="FormDesignerResultSetCopyFrmDef.aspx.cs" Inherits="FormDesignerResultSetCopyFrmDef" EnableSessionState="True" %>
+<%@ Page Title="" Language="C#" MasterPageFile="~/Admin.master" AutoEventWireup="true" CodeBehind="FormDesignerResultSetCopyFrmDef.aspx.cs" Inherits="FormDesignerResultSetCopyFrmDef" EnableSessionState="True" %>
 
 <asp:Content ID="Content1" ContentPlaceHolderID="head" runat="Server">
 </asp:Content>

@@ -1,4 +1,4 @@
-<%@ Page Language="C#" MasterPageFile="Analyst.master" AutoEventWireup="true" CodeFile="SelChgReqType.aspx.cs"
+<%@ Page Language="C#" MasterPageFile="Analyst.master" AutoEventWireup="true" CodeBehind="SelChgReqType.aspx.cs"
     Inherits="SelChgReqType" Title="Untitled Page" %>
 
 <%@ Register Assembly="Telerik.Web.UI" Namespace="Telerik.Web.UI" TagPrefix="telerik" %>

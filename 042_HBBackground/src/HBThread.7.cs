@@ -795,12 +795,12 @@ namespace HBBackground
             }
             try
             {
-                // Reading NativeObject makes the bind actually happen, so a path that cannot be
-                // reached fails here. The failure is logged and this node is skipped instead of
-                // throwing during the walk. Only COMException is caught here.
-                object NativeObj = deNode.NativeObject;
+                // Loading the entry's properties makes the bind actually happen, so a path that cannot be
+                // reached fails here (COMException on Windows, LdapException on Mono, whose NativeObject
+                // is not implemented). The failure is logged and this node is skipped.
+                deNode.RefreshCache();
             }
-            catch (System.Runtime.InteropServices.COMException)
+            catch (Exception)
             {
                 WriteImportLog("Cannot connect to:" + strPath);
                 return;

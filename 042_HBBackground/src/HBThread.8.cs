@@ -332,7 +332,7 @@ namespace HBBackground
 		private void ProcessLDAPUserImport()
 		{
 			DataSet dsAD = UtlDA.GetUserAD();
-			if (dsAD == null || dsAD.Tables.Count <= 0)
+			if (dsAD == null || dsAD.Tables.Count <= 0 || dsAD.Tables[0].Rows.Count == 0)
 			{
 				return;
 			}
@@ -699,9 +699,9 @@ namespace HBBackground
 			}
 			try
 			{
-				object obj = entry.NativeObject;
+				entry.RefreshCache();
 			}
-			catch (System.Runtime.InteropServices.COMException)
+			catch (Exception)
 			{
 				WriteImportLog("Cannot connect to:" + strPath);
 				return;

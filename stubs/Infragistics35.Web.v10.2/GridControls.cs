@@ -300,6 +300,8 @@ namespace Infragistics.Web.UI.GridControls
         private bool rowsBuilt;
         /// <summary>The rows now in the grid were rebuilt from view state and not yet bound again.</summary>
         private bool fromViewState;
+        /// <summary>The rows now in the grid were bound in this request (a later DataBind binds them again).</summary>
+        private bool bound;
         /// <summary>Where the next cell goes among the grid's controls while rows are bound again.</summary>
         private int place;
 
@@ -362,8 +364,8 @@ namespace Infragistics.Web.UI.GridControls
         {
             DataSource = null;
             rows.Clear();
-            // Cells rebuilt from view state stay for the DataBind that follows (see Place).
-            if (!fromViewState) Controls.Clear();
+            // Cells rebuilt from view state or bound in this request stay for the DataBind that follows (see Place).
+            if (!fromViewState && !bound) Controls.Clear();
             ViewState.Remove("RowCount");
             ViewState.Remove("Removed");
         }
@@ -416,9 +418,11 @@ namespace Infragistics.Web.UI.GridControls
             rowsBuilt = true;
             rows.Clear();
             Dictionary<string, TemplateContainer> rebuilt = null;
-            if (dataBinding && fromViewState) rebuilt = Controls.OfType<TemplateContainer>().Where(x => x.ID != null).ToDictionary(x => x.ID);
+            if (dataBinding && (fromViewState || bound)) rebuilt = Controls.OfType<TemplateContainer>().Where(x => x.ID != null).ToDictionary(x => x.ID);
             else Controls.Clear();
+            bool sameItemOnly = bound;
             fromViewState = !dataBinding;
+            bound = dataBinding;
             place = 0;
             empty = null;
             List<GridField> fields = Fields(items);
@@ -434,7 +438,7 @@ namespace Infragistics.Web.UI.GridControls
             int i = 0;
             foreach (object item in items)
             {
-                GridRecord row = BuildRow(i, item, fields, dataBinding, "r", this, kept, texts, rebuilt);
+                GridRecord row = BuildRow(i, item, fields, dataBinding, "r", this, kept, texts, rebuilt, sameItemOnly);
                 // A cell whose template now builds other controls than when the row was bound (the
                 // page set another template in code) is left empty, so no saved state meets a
                 // control it does not belong to; the page binds the grid again.
@@ -456,7 +460,7 @@ namespace Infragistics.Web.UI.GridControls
             {
                 empty = new TemplateContainer(null, -1) { ID = "empty" };
                 EmptyRowsTemplate.InstantiateIn(empty);
-                if (rebuilt != null) empty = Place(empty, true, rebuilt);
+                if (rebuilt != null) empty = Place(empty, true, rebuilt, false);
                 else Controls.Add(empty);
                 if (dataBinding) empty.DataBind();
             }
@@ -472,14 +476,14 @@ namespace Infragistics.Web.UI.GridControls
         }
 
         /// <summary>Builds one row's cells under parent; bound texts are kept in kept (or restored from texts).</summary>
-        internal GridRecord BuildRow(int index, object item, List<GridField> fields, bool dataBinding, string prefix, Control parent, List<string> kept, string[] texts, Dictionary<string, TemplateContainer> rebuilt)
+        internal GridRecord BuildRow(int index, object item, List<GridField> fields, bool dataBinding, string prefix, Control parent, List<string> kept, string[] texts, Dictionary<string, TemplateContainer> rebuilt, bool sameItemOnly = false)
         {
             GridRecord row = new GridRecord(index, item);
             for (int c = 0; c < fields.Count; c++)
             {
                 TemplateContainer cell = new TemplateContainer(item, index) { ID = prefix + index + "c" + c };
                 fields[c].FillCell(cell, item, dataBinding);
-                if (rebuilt != null) cell = Place(cell, fields[c] is TemplateDataField, rebuilt);
+                if (rebuilt != null) cell = Place(cell, fields[c] is TemplateDataField, rebuilt, sameItemOnly);
                 else parent.Controls.Add(cell);
                 object value = null;
                 if (fields[c] is BoundDataField bf)
@@ -501,14 +505,16 @@ namespace Infragistics.Web.UI.GridControls
         /// the same ID that holds the same controls is kept instead of the new one, bound to the new
         /// item: the controls whose post data the page has loaded (the button it raises the event
         /// of) stay in the page under the UniqueIDs that event validation registered when they were
-        /// rendered. Rebuilt controls not kept are dropped.
+        /// rendered. Rebuilt controls not kept are dropped. When the page binds again in the same
+        /// request (a changed event of a control outside the grid rebinds it while the changed events
+        /// of the row controls are still to be raised), a cell is kept only for the same row data.
         /// </summary>
-        private TemplateContainer Place(TemplateContainer cell, bool template, Dictionary<string, TemplateContainer> rebuilt)
+        private TemplateContainer Place(TemplateContainer cell, bool template, Dictionary<string, TemplateContainer> rebuilt, bool sameItemOnly)
         {
             TemplateContainer old;
             if (rebuilt.TryGetValue(cell.ID, out old))
             {
-                if (template && Shape(old) == Shape(cell)) { old.DataItem = cell.DataItem; old.DataItemIndex = cell.DataItemIndex; cell = old; }
+                if (template && Shape(old) == Shape(cell) && (!sameItemOnly || SameItem(old.DataItem, cell.DataItem))) { old.DataItem = cell.DataItem; old.DataItemIndex = cell.DataItemIndex; cell = old; }
                 else Controls.Remove(old);
             }
             int at = Controls.IndexOf(cell);
@@ -516,6 +522,14 @@ namespace Infragistics.Web.UI.GridControls
             else while (at-- > place) Controls.RemoveAt(place);
             place++;
             return cell;
+        }
+
+        /// <summary>Whether two data items hold the same values (rows of two fetches of one query).</summary>
+        private static bool SameItem(object a, object b)
+        {
+            if (a is DataRowView x && b is DataRowView y)
+                return x.Row.Table.Columns.Count == y.Row.Table.Columns.Count && x.Row.ItemArray.SequenceEqual(y.Row.ItemArray);
+            return Equals(a, b);
         }
 
         /// <summary>The controls a cell holds, by type and ID.</summary>

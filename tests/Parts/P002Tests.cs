@@ -36,5 +36,34 @@ namespace HelpDesk.Tests
             Assert.Contains("Saved.", b.Post(new Dictionary<string, string> { { P + "textPageColor", "#ABCDEF" }, { P + "imgSave.x", "1" }, { P + "imgSave.y", "1" } }));
             Assert.Contains("pagecolor=\"#ABCDEF\"", FormDesignerDA.LoadFormXMLFromDB("p002form"));
         }
+
+        [Fact]
+        public void AnalystDashboardCountsProblemsAndRequests()
+        {
+            Env.UseDatabase();
+            ObnoVik.RunSqlCmd("INSERT INTO request (sys_requestdate, sys_requeststatus, sys_eusername, sys_assignedto) VALUES (getdate(), 1, 'p002dash', 'analyst')");
+            var b = new Browser();
+            b.Get("LoginUser.aspx?form=user");
+            b.Post(new Dictionary<string, string> { { "txtUser", "analyst" }, { "btnContinue", "Continue" } });
+            string html = b.Get("Dashboard.aspx");
+            Assert.Matches("hlAllOpenReq\"[^>]*>" + RequestDA.GetOpenReqCnt() + "<", html);
+            Assert.Contains("hlAllOpenProblem", html);
+            Assert.Contains("ChartImages/", html);
+        }
+
+        [Fact]
+        public void AssetInfoShowsTheAssetAndItsRequests()
+        {
+            int id = AssetWizard.NewAsset("P002PC");
+            ObnoVik.RunSqlCmd("INSERT INTO request (sys_requestdate, sys_requeststatus, sys_eusername, sys_asset_id) VALUES (getdate(), 1, 'p002asseteu', 'P002PC')");
+            var b = AssetWizard.Admin(true);
+            try
+            {
+                string html = b.Get("AWAssetInfoRPC.aspx?AssetID=" + id + "&sys_asset_id=P002PC");
+                Assert.Contains("P002PCMake", html);
+                Assert.Contains("p002asseteu", html);
+            }
+            finally { AssetWizard.SetAssetTab(b, false); }
+        }
     }
 }

@@ -26,5 +26,25 @@ namespace HelpDesk.Tests
                 ObnoVik.RunSqlCmd("UPDATE [user] SET sys_reqhome=0 WHERE sys_username='admin'");
             }
         }
+
+        [Fact]
+        public void AssetLocationPickerListsLocations()
+        {
+            AssetWizard.NewAsset("P004Loc");
+            var b = AssetWizard.Admin(false);
+            Assert.Contains("effect_awassetlocation", b.Get("SelAWAssetLoc.aspx?element=loc"));
+            Assert.Contains("P004LocLoc", b.Html);
+        }
+
+        [Fact]
+        public void FindAssetSearchesAssetNames()
+        {
+            int id = AssetWizard.NewAsset("P004Srch");
+            var b = AssetWizard.Admin(false);
+            b.Get("AWAssetSrch.aspx");
+            const string P = "ctl00$ContentPlaceHolder1$";
+            b.Post(new Dictionary<string, string> { { P + "textKey", "P004Srch" }, { P + "checkBoxAssetNames", "on" }, { P + "imgSearch.x", "1" }, { P + "imgSearch.y", "1" } });
+            Assert.Contains("AWAssetInfoRPC.aspx?AssetID=" + id + "&amp;sys_asset_id=P004Srch", b.Html);
+        }
     }
 }

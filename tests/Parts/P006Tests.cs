@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using HBBackground;
 using Xunit;
 
 namespace HelpDesk.Tests
@@ -24,6 +25,21 @@ namespace HelpDesk.Tests
             b.Post(new Dictionary<string, string> { { P + "dialogHidden$content$textIDH", strId },
                 { P + "dialogDelConfirm$content$btnDel.x", "1" }, { P + "dialogDelConfirm$content$btnDel.y", "1" } });
             Assert.DoesNotContain("p006rule", b.Html);
+        }
+
+        [Fact]
+        public void AssetHistoryListsTheAuditTrail()
+        {
+            int id = AssetWizard.NewAsset("P006PC");
+            ObnoVik.RunSqlCmd("INSERT INTO audittrail (_assetid, _date, _username, _type, _key, _oldvalue, _newvalue) VALUES (" + id + ", getdate(), 'p006tech', 'Changed', 'P006Memory', '4 GB', '8 GB')");
+            var b = AssetWizard.Admin(true);
+            try
+            {
+                string html = b.Get("AWAssetHis.aspx?AssetID=" + id);
+                Assert.Contains("p006tech", html);
+                Assert.Contains("P006Memory changed from", html);
+            }
+            finally { AssetWizard.SetAssetTab(b, false); }
         }
     }
 }

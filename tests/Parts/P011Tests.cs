@@ -53,5 +53,17 @@ namespace HelpDesk.Tests
             Env.UseDatabase();
             Assert.Equal("1", HBBackground.ObnoVik.GetRecFromTbl("callback", note, "sys_callback_note", keyCol));
         }
+
+        [Fact]
+        public void ReportEngineRunsAColumnChartReport()
+        {
+            Env.UseDatabase();
+            string id = ReportingDA.InsReport("p011 by status", "<report name=\"p011 by status\"><Report Type=\"Column Chart\" MasterTable=\"request\" GroupBy=\"sys_requeststatus\" Summary=\"COUNT\" ShowSummaryGrid=\"true\" /></report>", "analyst");
+            string html = SignIn().Get("ReportPdf.aspx?sys_report_id=" + id);
+            HBBackground.ObnoVik.RunSqlCmd("DELETE FROM report WHERE sys_report_id=" + int.Parse(id));
+            Assert.Contains("p011 by status", html);
+            Assert.Contains("ChartImages/", html);
+            Assert.Contains("dgResult", html);
+        }
     }
 }

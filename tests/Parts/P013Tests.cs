@@ -23,5 +23,18 @@ namespace HelpDesk.Tests
             Assert.Matches("0 - 4 Days</td><td[^>]*>1</td>", b.Html);
             Assert.Matches("10 - 19 Days</td><td[^>]*>2</td>", b.Html);
         }
+
+        [Fact]
+        public void AssetApplicationsAreListed()
+        {
+            int id = AssetWizard.NewAsset("P013PC");
+            ObnoVik.RunSqlCmd("INSERT INTO assetapplications (_assetid, _publisher, _name, _version) VALUES (" + id + ", 'P013Pub', 'P013App', '1.0')");
+            var b = AssetWizard.Admin(true);
+            try
+            {
+                Assert.Contains("P013App", b.Get("AWAssetAppInfo.aspx?AssetID=" + id));
+            }
+            finally { AssetWizard.SetAssetTab(b, false); }
+        }
     }
 }

@@ -66,5 +66,16 @@ namespace HelpDesk.Tests
             Assert.Contains("id=\"bMatch\" value=\"true\"", html);
             Assert.Contains("id=\"sys_siteid\" value=\"Main/Head Office\"", html);
         }
-    }
+    
+        [Fact]
+        public void AdministratorMovesSearchFormElement()
+        {
+            Env.UseDatabase();
+            FormDesignerDA.SaveSrchForm("p017", "<form><sys_request_id top=\"10\" left=\"10\">sys_request_id</sys_request_id></form>");
+            var b = Admin();
+            Assert.Contains("ele_sys_request_id", b.Get("FormDesignerSrch.aspx?searchform=p017"));
+            b.Post(new Dictionary<string, string> { { "ele_sys_request_id", "120px,240px" }, { "ele_toolbox", "5px,600px" } });
+            Assert.Contains("top=\"120\" left=\"240\"", FormDesignerDA.LoadFormXMLFromDB("srchform_p017"));
+        }
+}
 }

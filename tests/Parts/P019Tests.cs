@@ -29,5 +29,27 @@ namespace HelpDesk.Tests
             Assert.Equal("s3cret", row["sys_ldap_pass"]);
             Assert.Equal("Main", row["sys_company_id"]);
         }
-    }
+    
+        [Fact]
+        public void AdministratorSetsSurveyOptions()
+        {
+            var b = new Browser();
+            b.Get("LoginUser.aspx?form=user");
+            b.Post(new Dictionary<string, string> { { "txtUser", "admin" }, { "btnContinue", "Continue" } });
+            Assert.Contains("1 in 10", b.Get("SysSurvey.aspx"));
+            var fields = new Dictionary<string, string> { { P + "ddEnableEUserSurvey", "true" }, { P + "ddSampleIntvl", "4" }, { P + "ddShowImComSurveyWH", "true" },
+                { P + "ddRateIncrementOutof", "10" }, { P + "ddRateIncrement", "5" }, { P + "imgSave.x", "1" }, { P + "imgSave.y", "1" } };
+            Assert.Contains("Saved.", b.Post(fields));
+            Env.UseDatabase();
+            Assert.Equal("4", SysDA.GetSettingValue("appsurveysampleintvl"));
+            Assert.Equal("10", SysDA.GetSettingValue("appsurveyrateoutof"));
+            fields[P + "ddEnableEUserSurvey"] = "false";
+            fields[P + "ddSampleIntvl"] = "1";
+            fields[P + "ddShowImComSurveyWH"] = "false";
+            fields[P + "ddRateIncrementOutof"] = "5";
+            fields[P + "ddRateIncrement"] = "1";
+            Assert.Contains("Saved.", b.Post(fields));
+            Assert.Equal("false", SysDA.GetSettingValue("appeusersurvey"));
+        }
+}
 }

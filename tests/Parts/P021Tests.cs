@@ -52,5 +52,19 @@ namespace HelpDesk.Tests
             Assert.Equal("cdo", SysDA.GetSettingValue("inemailmethod"));
             Assert.Equal("/tmp", SysDA.GetSettingValue("inemailcdodropfolder"));
         }
+
+        [Fact]
+        public void AnalystDashboardCountsOpenRequests()
+        {
+            Env.UseDatabase();
+            HBBackground.ObnoVik.RunSqlCmd("INSERT INTO request (sys_requestdate, sys_requeststatus, sys_eusername, sys_assignedto) VALUES (getdate(), 1, 'p021dash', 'analyst')");
+            var b = new Browser();
+            b.Get("LoginUser.aspx?form=user");
+            b.Post(new Dictionary<string, string> { { "txtUser", "analyst" }, { "btnContinue", "Continue" } });
+            string html = b.Get("DashboardR.aspx");
+            Assert.Matches("hlAllOpenReq\"[^>]*>" + RequestDA.GetOpenReqCnt() + "<", html);
+            Assert.Matches("hlMyAssgnReq\"[^>]*>" + RequestDA.GetUserOpenReqCnt("analyst") + "<", html);
+            Assert.Contains("title=\"analyst\"", b.Post(new Dictionary<string, string> { { "__EVENTTARGET", P + "wsMain$pane1$ddReqGrpBy3" }, { P + "wsMain$pane1$ddReqGrpBy3", "sys_assignedto" } }));
+        }
     }
 }

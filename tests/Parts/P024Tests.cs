@@ -5,7 +5,7 @@ using Xunit;
 
 namespace HelpDesk.Tests
 {
-    /// <summary>Part 024: an end user's request class and visibility settings (EUserSetting.aspx).</summary>
+    /// <summary>Part 024: an end user's request class and visibility settings (EUserSetting.aspx), copying default list views to analysts (FormDesignerResultSetCopyFrmDef.aspx), a request's class tree (SelChgReqType.aspx).</summary>
     [Collection("site")]
     public class P024Tests
     {
@@ -53,6 +53,41 @@ namespace HelpDesk.Tests
             Env.UseDatabase();
             Assert.Equal("P024AW", SysDA.GetSettingValue("appawdbname"));
             ObnoVik.RunSqlCmd("UPDATE setting SET sys_setting_value='' WHERE sys_setting_name='appawdbname'");
+        }
+
+        [Fact]
+        public void AdministratorCopiesDefaultListViewToAnalyst()
+        {
+            Env.UseDatabase();
+            ObnoVik.RunSqlCmd("INSERT INTO [user] (sys_username) VALUES ('p024cp')");
+            ObnoVik.RunSqlCmd("INSERT INTO [form] (sys_form_id, sys_form_xml) VALUES ('defaultsurvey', '<p024/>')");
+            var b = new Browser();
+            b.Get("LoginUser.aspx?form=user");
+            b.Post(new Dictionary<string, string> { { "txtUser", "admin" }, { "btnContinue", "Continue" } });
+            string box = Regex.Match(b.Get("FormDesignerResultSetCopyFrmDef.aspx"), "name=\"([^\"]*p024cpSurvey)\"").Groups[1].Value;
+            const string P = "ctl00$ContentPlaceHolder1$";
+            b.Post(new Dictionary<string, string> { { box, "on" }, { "__EVENTTARGET", box } });
+            Assert.Contains("Updated.", b.Post(new Dictionary<string, string> { { box, "on" }, { P + "imgSave.x", "1" }, { P + "imgSave.y", "1" } }));
+            ObnoVik.RunSqlCmd("DELETE FROM [form] WHERE sys_form_id='defaultsurvey'");
+            Assert.Equal("<p024/>", FormDesignerDA.LoadUserRessetForm("survey", "p024cp"));
+        }
+
+        [Fact]
+        public void AdministratorSeesRequestClassTree()
+        {
+            Env.UseDatabase();
+            ObnoVik.RunSqlCmd("INSERT INTO reqclass VALUES ('p024r', 'HW', 'P024 Hardware')");
+            ObnoVik.RunSqlCmd("INSERT INTO reqsubclass VALUES ('p024r', 'HW', 'PC', 'P024 PC')");
+            ObnoVik.RunSqlCmd("INSERT INTO reqsubclass2 VALUES ('p024r', 'PC', 'DSK', 'P024 Disk')");
+            ObnoVik.RunSqlCmd("INSERT INTO reqsubclass3 VALUES ('p024r', 'DSK', 'SSD', 'P024 Solid state')");
+            var b = new Browser();
+            b.Get("LoginUser.aspx?form=user");
+            b.Post(new Dictionary<string, string> { { "txtUser", "admin" }, { "btnContinue", "Continue" } });
+            Assert.Contains(">P024 Hardware</a>", b.Get("SelChgReqType.aspx?request_id=p024r"));
+            const string T = "ctl00$ContentPlaceHolder1$treeChgReqTypes";
+            foreach (string path in new[] { "0", "0_0", "0_0_0" })
+                b.Post(new Dictionary<string, string> { { "__EVENTTARGET", T }, { "__EVENTARGUMENT", "expand:" + path } });
+            Assert.Contains(">P024 Solid state</a>", b.Html);
         }
     }
 }

@@ -34,5 +34,25 @@ namespace HelpDesk.Tests
                 else FormDesignerDA.SaveFormXML("problem", "", formBefore);
             }
         }
-    }
+    
+        [Fact]
+        public void AdministratorSetsRequestDefaults()
+        {
+            const string P = "ctl00$ContentPlaceHolder1$";
+            var b = new Browser();
+            b.Get("LoginUser.aspx?form=user");
+            b.Post(new Dictionary<string, string> { { "txtUser", "admin" }, { "btnContinue", "Continue" } });
+            Assert.Contains("General", b.Get("SysReq.aspx"));
+            var fields = new Dictionary<string, string> { { P + "ddDefPriority", "3" }, { P + "ddDefITServices", "1" }, { P + "ddAllowSpawning", "false" },
+                { P + "textEsc1ReqColor", "#FF0000" }, { P + "textCurrency", "EUR" }, { P + "imgSave.x", "1" }, { P + "imgSave.y", "1" } };
+            Assert.Contains("Saved.", b.Post(fields));
+            Env.UseDatabase();
+            Assert.Equal("3", SysDA.GetSettingValue("appdefaultpriority"));
+            Assert.Equal("#FF0000", SysDA.GetSettingValue("appesc1color"));
+            Assert.Equal("EUR", SysDA.GetSettingValue("appcostcurrency"));
+            Assert.Contains("Saved.", b.Post(new Dictionary<string, string> { { P + "ddDefPriority", "2" }, { P + "ddDefITServices", "" }, { P + "ddAllowSpawning", "true" },
+                { P + "textEsc1ReqColor", "" }, { P + "textCurrency", "$" }, { P + "imgSave.x", "1" }, { P + "imgSave.y", "1" } }));
+            Assert.Equal("$", SysDA.GetSettingValue("appcostcurrency"));
+        }
+}
 }

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using HBBackground;
 using Xunit;
 
 namespace HelpDesk.Tests
@@ -38,6 +39,33 @@ namespace HelpDesk.Tests
             Assert.Contains("P028 pending", b.Get("SysPendingOutEmails.aspx"));
             b.Post(new Dictionary<string, string> { { P + "dialogHidden$content$textNameH", strId }, { P + "dialogDelConfirm$content$btnDel.x", "1" }, { P + "dialogDelConfirm$content$btnDel.y", "1" } });
             Assert.DoesNotContain("P028 pending", b.Html);
+        }
+    
+        [Fact]
+        public void AnalystSeesOldRequestsAndGroupQueues()
+        {
+            Env.UseDatabase();
+            HBBackground.ObnoVik.RunSqlCmd("INSERT INTO analgroup (sys_analgroup) VALUES ('P028Grp')");
+            HBBackground.ObnoVik.RunSqlCmd("INSERT INTO request (sys_requestdate, sys_eusername, sys_assignedtoanalgroup, sys_problemsummary, sys_requeststatus) VALUES (dateadd(day, -60, getdate()), 'enduser', 'P028Grp', 'P028 old one', 1)");
+            var b = SignInAdmin();
+            b.Get("StatReqAgeingOlder50.aspx");
+            string html = b.Post(new Dictionary<string, string> { { P + "dialogHidden$content$sys_assignedtoanalgroupH", "P028Grp" }, { P + "imgRun.x", "1" }, { P + "imgRun.y", "1" } });
+            Assert.Contains("P028 old one", html);
+            Assert.Contains("P028Grp", b.Get("UserGrpQue.aspx"));
+        }
+
+        [Fact]
+        public void AssetUserDataIsListed()
+        {
+            int id = AssetWizard.NewAsset("P028PC");
+            ObnoVik.RunSqlCmd("INSERT INTO assetuserdatafield (_categoryid, _name, _type) VALUES (28, 'P028Field', 'Text')");
+            ObnoVik.RunSqlCmd("INSERT INTO assetuserdata (_fieldid, _assetid, _value) VALUES (" + ObnoVik.GetRecFromTbl("assetuserdatafield", "P028Field", "_name", "_fieldid") + ", " + id + ", 'P028Value')");
+            var b = AssetWizard.Admin(true);
+            try
+            {
+                Assert.Contains("P028Value", b.Get("AWAssetUserData.aspx?AssetID=" + id + "&CatID=28"));
+            }
+            finally { AssetWizard.SetAssetTab(b, false); }
         }
     }
 }

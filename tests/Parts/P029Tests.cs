@@ -118,5 +118,20 @@ namespace HelpDesk.Tests
             Assert.Equal("p029 comment", ObnoVik.GetRecFromTbl("comments", strReqId, "sys_request_id", "sys_comment"));
             Assert.Equal("enduser", ObnoVik.GetRecFromTbl("comments", strReqId, "sys_request_id", "sys_comment_euser"));
         }
-    }
+    
+        [Fact]
+        public void AdministratorCopiesGroupSettingsToMembers()
+        {
+            Env.UseDatabase();
+            ObnoVik.RunSqlCmd("INSERT INTO analgroup (sys_analgroup, sys_escalate1email, sys_requestsover) VALUES ('P029Grp', 'Y', 7)");
+            ObnoVik.RunSqlCmd("INSERT INTO analgroupsite (sys_analgroup, sys_siteid) VALUES ('P029Grp', 'Main/P029')");
+            ObnoVik.RunSqlCmd("INSERT INTO [user] (sys_username, sys_forename, sys_surname) VALUES ('p029user', 'Pia', 'Nine')");
+            ObnoVik.RunSqlCmd("INSERT INTO useranalgroup (sys_username, sys_analgroup) VALUES ('p029user', 'P029Grp')");
+            var b = SignIn("admin");
+            Assert.Contains("Pia Nine", b.Get("UGAnalGrpCpySetting.aspx?sys_analgroup=P029Grp"));
+            Assert.Contains("Settings copied to 1", b.Post(Click("imgSave", new Dictionary<string, string>())));
+            Assert.Equal("7", ObnoVik.GetRecFromTbl("user", "p029user", "sys_username", "sys_requestsover"));
+            Assert.Equal("Main/P029", ObnoVik.GetRecFromTbl("analsite", "p029user", "sys_username", "sys_siteid"));
+        }
+}
 }

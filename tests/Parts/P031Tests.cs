@@ -23,5 +23,16 @@ namespace HelpDesk.Tests
             Assert.Equal("1", ObnoVik.GetRecFromTbl("mailoofmsg", "p031 away", "sys_oofmsg_text", "sys_casesensitive"));
             ObnoVik.RunSqlCmd("DELETE FROM mailoofmsg WHERE sys_oofmsg_text='p031 away'");
         }
+
+        [Fact]
+        public void AssetPickerFindsAnAssetByTag()
+        {
+            AssetWizard.NewAsset("P031PC");
+            var b = AssetWizard.Admin(false);
+            b.Get("SelAsset.aspx?element=asset");
+            const string P = "ctl00$ContentPlaceHolder1$";
+            b.Post(new Dictionary<string, string> { { P + "textKey", "P031PCTag" }, { P + "FindBy", "radioAssetTagName" }, { P + "imgSearch.x", "1" }, { P + "imgSearch.y", "1" } });
+            Assert.Contains("effect_awasset('P031PC','P031PCLoc','asset')", b.Html);
+        }
     }
 }

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using HBBackground;
 using Xunit;
 
 namespace HelpDesk.Tests
@@ -37,6 +38,15 @@ namespace HelpDesk.Tests
             string html = b.Get("EReqComment.aspx?sys_request_id=3302");
             Assert.Contains("P033 public", html);
             Assert.DoesNotContain("P033 private", html);
+        }
+
+        [Fact]
+        public void AssetGroupListsItsAssets()
+        {
+            AssetWizard.NewAsset("P033PC");
+            var b = AssetWizard.Admin(false);
+            Assert.Contains("P033PC", b.Get("AWGrpInfo.aspx?GrpName=P033PCLoc"));
+            Assert.Contains("In Use", b.Html);
         }
     }
 }

@@ -36,6 +36,24 @@ public class ReportingDA
         return ObnoVik.GetDSCMD(NewCmd("SELECT * FROM [report] WHERE sys_report_id=@strId", "@strId", strId));
     }
 
+    /// <summary>
+    /// Adds a report (name and XML) and gives back its new id, or "" when it fails.
+    /// </summary>
+    public static string InsReport(string strName, string strXml, string strUser)
+    {
+        if (!ObnoVik.RunSqlCmd(NewCmd("INSERT INTO [report](sys_report_name, sys_report_xml, sys_report_resaccess, sys_username) VALUES(@strName, @strXml, 'false', @strUser)",
+            "@strName", strName, "@strXml", strXml, "@strUser", strUser)))
+            return "";
+        DataSet ds = ObnoVik.GetDSCMD(NewCmd("SELECT MAX(sys_report_id) FROM [report] WHERE sys_report_name=@strName", "@strName", strName));
+        return HasRows(ds) ? ds.Tables[0].Rows[0][0].ToString() : "";
+    }
+
+    public static bool UpdReport(string strId, string strName, string strXml)
+    {
+        return ObnoVik.RunSqlCmd(NewCmd("UPDATE [report] SET sys_report_name=@strName, sys_report_xml=@strXml WHERE sys_report_id=@strId",
+            "@strName", strName, "@strXml", strXml, "@strId", Convert.ToInt32(strId)));
+    }
+
     public static bool ExistReport(string strId)
     {
         return HasRows(GetReportInfo(strId));

@@ -20,8 +20,8 @@ namespace ASP {
             this.AppRelativeVirtualPath = "~/UserGrpQue.aspx";
             // Only the first construction reads the string resource and wraps the dependency list;
             // every later instance reuses the shared static values.
-            if ((@global::ASP.usergrpque_aspx.__initialized == false)) {
-                @global::ASP.usergrpque_aspx.__stringResource = this.ReadStringResource();
+            if ((global::ASP.usergrpque_aspx.__initialized == false)) {
+                global::ASP.usergrpque_aspx.__stringResource = this.ReadStringResource();
                 string[] dependencies;
                 // The size must match the number of entries below, or an index is left null or an
                 // assignment throws.
@@ -32,9 +32,9 @@ namespace ASP {
                 dependencies[1] = "~/Analyst.master";
                 dependencies[2] = "~/Analyst.master.cs";
                 dependencies[3] = "~/UserGrpQue.aspx.cs";
-                @global::ASP.usergrpque_aspx.__fileDependencies = this.GetWrappedFileDependencies(dependencies);
+                global::ASP.usergrpque_aspx.__fileDependencies = this.GetWrappedFileDependencies(dependencies);
                 // Set last, so the flag turns true only after both shared values exist.
-                @global::ASP.usergrpque_aspx.__initialized = true;
+                global::ASP.usergrpque_aspx.__initialized = true;
             }
         }
         
@@ -1097,11 +1097,11 @@ namespace ASP {
             // The string resource pointer is set before the tree is built, because the tree's
             // literals may read from that resource.
             base.FrameworkInitialize();
-            this.SetStringResourcePointer(@global::ASP.usergrpque_aspx.__stringResource, 0);
+            this.SetStringResourcePointer(global::ASP.usergrpque_aspx.__stringResource, 0);
             this.@__BuildControlTree(this);
             // Dependencies are added after the tree is built, so the page is tied to the same four
             // files recorded in the constructor.
-            this.AddWrappedFileDependencies(@global::ASP.usergrpque_aspx.__fileDependencies);
+            this.AddWrappedFileDependencies(global::ASP.usergrpque_aspx.__fileDependencies);
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]

@@ -1,7 +1,12 @@
 // Stand-in for the classic web grid's object model (not served here): layout, bands, columns,
-// rows and cells, with the settings part 037's document exporter reads.
+// rows and cells, with the settings part 037's document exporter reads, and templated columns
+// whose cells and headers hold controls.
 using System;
+using System.Collections;
 using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.ComponentModel;
+using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Xml.XPath;
 using Infragistics.WebUI.Shared;
@@ -17,7 +22,12 @@ namespace Infragistics.WebUI.UltraWebGrid
     public enum ViewType { Flat, Hierarchical, OutlookGroupBy }
 
     /// <summary>The style of a grid part.</summary>
-    public class GridItemStyle : Style { }
+    public class GridItemStyle : TableItemStyle { }
+
+    public class ClientSideEvents
+    {
+        public string InitializeLayoutHandler { get; set; }
+    }
 
     public class PagerSettings
     {
@@ -43,17 +53,44 @@ namespace Infragistics.WebUI.UltraWebGrid
         public Unit RowHeightDefault { get; set; }
         public ViewType ViewType { get; set; }
         public IndentationType IndentationTypeDefault { get; set; }
-        public List<UltraGridBand> Bands { get { return Grid.Bands; } }
+        public RowSelectors RowSelectorsDefault { get; set; }
+        [PersistenceMode(PersistenceMode.InnerProperty)]
+        public ClientSideEvents ClientSideEvents { get; } = new ClientSideEvents();
+        public BandsCollection Bands { get { return Grid.Bands; } }
     }
 
-    public class UltraGridBand : IXPathDataNavigable
+    /// <summary>The grid's bands; a band added (from markup) takes the place of the empty band the grid made on first use.</summary>
+    public class BandsCollection : Collection<UltraGridBand>
+    {
+        readonly UltraWebGrid grid;
+        internal BandsCollection(UltraWebGrid grid) { this.grid = grid; }
+
+        protected override void InsertItem(int index, UltraGridBand item)
+        {
+            item.Grid = grid;
+            if (Count == 1 && this[0].Made && this[0].Columns.Count == 0) { RemoveAt(0); index = 0; }
+            base.InsertItem(index, item);
+        }
+    }
+
+    [ParseChildren(true)]
+    public class UltraGridBand : IXPathDataNavigable, IParserAccessor
     {
         public XPathNavigator CreateNavigator() { return new XPathDataNavigator(new DataNode("Band", this, null, null)); }
 
-        internal UltraGridBand(UltraWebGrid grid) { Grid = grid; Columns = new ColumnsCollection(this); }
+        /// <summary>A band's parsed content is its inner properties only.</summary>
+        void IParserAccessor.AddParsedSubObject(object obj) { }
 
-        public UltraWebGrid Grid { get; private set; }
+        public UltraGridBand() { Columns = new ColumnsCollection(this); }
+        internal UltraGridBand(UltraWebGrid grid) : this() { Grid = grid; Made = true; }
+
+        /// <summary>Made by the grid on first use rather than declared.</summary>
+        internal bool Made { get; private set; }
+        public UltraWebGrid Grid { get; internal set; }
+        [PersistenceMode(PersistenceMode.InnerProperty)]
         public ColumnsCollection Columns { get; private set; }
+        [PersistenceMode(PersistenceMode.InnerProperty)]
+        public GridItemStyle HeaderStyle { get; } = new GridItemStyle();
         public IEnumerable<UltraGridColumn> SortedColumns { get { return Columns; } }
         public IndentationType IndentationType { get; set; }
         public IndentationType IndentationTypeResolved { get { return IndentationType != IndentationType.NotSet ? IndentationType : Grid.DisplayLayout.IndentationTypeDefault; } }
@@ -95,15 +132,28 @@ namespace Infragistics.WebUI.UltraWebGrid
         public UltraGridColumn FromKey(string key) { return Find(c => string.Equals(c.Key, key, StringComparison.OrdinalIgnoreCase)); }
     }
 
+    /// <summary>A column's header (or footer): its caption and style, and for a templated column the controls shown in place of the caption.</summary>
     public class HeaderItem
     {
+        public HeaderItem() { }
+        public HeaderItem(UltraGridColumn column) { Column = column; }
+
+        public UltraGridColumn Column { get; private set; }
         public string Caption { get; set; }
         public GridItemStyle Style { get; } = new GridItemStyle();
+
+        /// <summary>The naming container that holds the header's controls in the grid.</summary>
+        internal Control Container { get; } = new CellItem();
+        public ControlCollection Controls { get { return Container.Controls; } }
     }
 
-    public class UltraGridColumn : IXPathDataNavigable
+    [ParseChildren(true)]
+    public class UltraGridColumn : IXPathDataNavigable, IParserAccessor
     {
         public XPathNavigator CreateNavigator() { return new XPathDataNavigator(new DataNode("Column", this, null, null)); }
+
+        /// <summary>A column's parsed content is its inner properties only.</summary>
+        void IParserAccessor.AddParsedSubObject(object obj) { }
 
         public UltraGridColumn() { Visible = true; }
         public UltraGridColumn(string key, string caption) : this() { Key = key; BaseColumnName = key; Header.Caption = caption; }
@@ -116,7 +166,11 @@ namespace Infragistics.WebUI.UltraWebGrid
         public bool IsGroupByColumn { get; set; }
         public Unit Width { get; set; }
         public Unit WidthResolved { get { return Width.IsEmpty ? Unit.Pixel(100) : Width; } }
+        /// <summary>Any value the page keeps with the column.</summary>
+        public object Tag { get; set; }
+        [PersistenceMode(PersistenceMode.InnerProperty)]
         public GridItemStyle CellStyle { get; } = new GridItemStyle();
+        [PersistenceMode(PersistenceMode.InnerProperty)]
         public HeaderItem Header { get; } = new HeaderItem();
         public HeaderItem Footer { get; } = new HeaderItem();
         public UltraGridBand Band { get; internal set; }
@@ -133,8 +187,37 @@ namespace Infragistics.WebUI.UltraWebGrid
         }
     }
 
-    /// <summary>A column whose cells show a template rather than a value.</summary>
-    public class TemplatedColumn : UltraGridColumn { }
+    /// <summary>
+    /// A column whose cells show a template rather than a value: at DataBind each row's cell is a
+    /// CellItem holding CellTemplate, bound to the row's data item and listed in CellItems.
+    /// HeaderItem, when it holds controls, is shown in place of the caption.
+    /// </summary>
+    public class TemplatedColumn : UltraGridColumn
+    {
+        [PersistenceMode(PersistenceMode.InnerProperty), TemplateContainer(typeof(CellItem)), Browsable(false)]
+        public ITemplate CellTemplate { get; set; }
+        public HeaderItem HeaderItem { get; set; }
+        public ArrayList CellItems { get; } = new ArrayList();
+    }
+
+    /// <summary>The container of one templated cell: its data item and its cell.</summary>
+    public class CellItem : Control, INamingContainer, IDataItemContainer
+    {
+        internal CellItem() { }
+        internal CellItem(UltraGridCell cell, object dataItem, int index) { Cell = cell; DataItem = dataItem; DataItemIndex = index; }
+        public UltraGridCell Cell { get; private set; }
+        public object DataItem { get; private set; }
+        public int DataItemIndex { get; private set; }
+        public int DisplayIndex { get { return DataItemIndex; } }
+    }
+
+    public class RowEventArgs : EventArgs
+    {
+        public RowEventArgs(UltraGridRow row) { Row = row; }
+        public UltraGridRow Row { get; private set; }
+    }
+
+    public delegate void InitializeRowEventHandler(object sender, RowEventArgs e);
 
     public class UltraGridCell
     {
@@ -144,6 +227,8 @@ namespace Infragistics.WebUI.UltraWebGrid
         public object Value { get; set; }
         public string Text { get { return GetText(); } set { Value = value; } }
         public string TargetURL { get; set; }
+        /// <summary>The container of a templated column's cell.</summary>
+        public CellItem Item { get; internal set; }
         public GridItemStyle Style { get; } = new GridItemStyle();
         public bool HasStyle { get { return !Style.IsEmpty; } }
 

@@ -1,6 +1,7 @@
 // Stand-in for the classic web grid control (not served here): binds rows from its data source
 // (a DataSet, DataTable, DataView or list), renders them as a plain table with paging, and gives
-// part 037's exporter an XPath view of its rows and cells.
+// part 037's exporter an XPath view of its rows and cells. The cells of templated columns hold
+// their template's controls, built again at each DataBind (pages bind on every request).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -18,20 +19,28 @@ namespace Infragistics.WebUI.UltraWebGrid
 {
     [ParseChildren(true)]
     [PersistChildren(false)]
-    public class UltraWebGrid : WebControl, IXPathDataNavigable, IProvideAppStyling, IPostBackEventHandler
+    public class UltraWebGrid : WebControl, IXPathDataNavigable, IProvideAppStyling, IPostBackEventHandler, INamingContainer
     {
-        readonly List<UltraGridBand> bands = new List<UltraGridBand>();
+        readonly BandsCollection bands;
         UltraGridLayout layout;
         RowsCollection rows;
 
-        public UltraWebGrid() : base(HtmlTextWriterTag.Table) { }
+        public UltraWebGrid() : base(HtmlTextWriterTag.Table) { bands = new BandsCollection(this); }
 
+        [PersistenceMode(PersistenceMode.InnerProperty)]
         public UltraGridLayout DisplayLayout { get { return layout ?? (layout = new UltraGridLayout(this)); } }
 
-        public List<UltraGridBand> Bands
+        [PersistenceMode(PersistenceMode.InnerProperty)]
+        public BandsCollection Bands
         {
             get { if (bands.Count == 0) bands.Add(new UltraGridBand(this)); return bands; }
         }
+
+        /// <summary>Columns come from the data when none are declared and this is on.</summary>
+        public bool AutoGenerateColumns { get; set; } = true;
+
+        /// <summary>Raised for each row bound.</summary>
+        public event InitializeRowEventHandler InitializeRow;
 
         public ColumnsCollection Columns { get { return Bands[0].Columns; } }
         public RowsCollection Rows { get { return rows ?? (rows = new RowsCollection(Bands[0], this)); } }
@@ -64,9 +73,19 @@ namespace Infragistics.WebUI.UltraWebGrid
         {
             OnDataBinding(EventArgs.Empty);
             Rows.Clear();
+            Controls.Clear();
+            UltraGridBand band = Bands[0];
+            for (int i = 0; i < band.Columns.Count; i++)
+            {
+                UltraGridColumn c = band.Columns[i];
+                c.Band = band;
+                TemplatedColumn tc = c as TemplatedColumn;
+                if (tc == null) continue;
+                tc.CellItems.Clear();
+                if (tc.HeaderItem != null) { tc.HeaderItem.Container.ID = "h" + i; Controls.Add(tc.HeaderItem.Container); }
+            }
             IEnumerable items = DataRows();
             if (items == null) return;
-            UltraGridBand band = Bands[0];
             int n = 0, first = 0, last = int.MaxValue;
             if (DisplayLayout.Pager.AllowPaging)
             {
@@ -76,7 +95,7 @@ namespace Infragistics.WebUI.UltraWebGrid
             foreach (object item in items)
             {
                 PropertyDescriptorCollection props = TypeDescriptor.GetProperties(item);
-                if (band.Columns.Count == 0)
+                if (band.Columns.Count == 0 && AutoGenerateColumns)
                     foreach (PropertyDescriptor p in props) band.Columns.Add(new UltraGridColumn(p.Name, p.Name));
                 if (n >= first && n < last)
                 {
@@ -88,8 +107,19 @@ namespace Infragistics.WebUI.UltraWebGrid
                         PropertyDescriptor p = props.Find(c.BaseColumnName ?? c.Key ?? "", true);
                         if (p != null) cell.Value = p.GetValue(item);
                         row.Cells.Add(cell);
+                        TemplatedColumn tc = c as TemplatedColumn;
+                        if (tc != null && tc.CellTemplate != null)
+                        {
+                            CellItem ci = new CellItem(cell, item, n) { ID = "r" + Rows.Count + "c" + (row.Cells.Count - 1) };
+                            tc.CellTemplate.InstantiateIn(ci);
+                            Controls.Add(ci);
+                            ci.DataBind();
+                            tc.CellItems.Add(ci);
+                            cell.Item = ci;
+                        }
                     }
                     Rows.Add(row);
+                    if (InitializeRow != null) InitializeRow(this, new RowEventArgs(row));
                 }
                 n++;
             }
@@ -196,7 +226,14 @@ namespace Infragistics.WebUI.UltraWebGrid
             {
                 writer.Write("<tr>");
                 foreach (UltraGridColumn c in band.Columns)
-                    if (c.Visible) writer.Write("<th>" + HttpUtility.HtmlEncode(c.Header.Caption ?? c.Key) + "</th>");
+                {
+                    if (!c.Visible) continue;
+                    HeaderItem h = c is TemplatedColumn ? ((TemplatedColumn)c).HeaderItem : null;
+                    writer.Write("<th>");
+                    if (h != null && h.Controls.Count > 0 && h.Container.Parent == this) h.Container.RenderControl(writer);
+                    else writer.Write(HttpUtility.HtmlEncode(c.Header.Caption ?? c.Key));
+                    writer.Write("</th>");
+                }
                 writer.Write("</tr>");
             }
             foreach (UltraGridRow r in Rows)
@@ -204,7 +241,14 @@ namespace Infragistics.WebUI.UltraWebGrid
                 if (r.Hidden) continue;
                 writer.Write("<tr>");
                 foreach (UltraGridCell c in r.Cells)
-                    if (c.Column.Visible) writer.Write("<td>" + HttpUtility.HtmlEncode(c.GetText()) + "</td>");
+                {
+                    if (!c.Column.Visible) continue;
+                    if (!string.IsNullOrEmpty(c.Column.CellStyle.CssClass)) writer.AddAttribute(HtmlTextWriterAttribute.Class, c.Column.CellStyle.CssClass);
+                    writer.RenderBeginTag(HtmlTextWriterTag.Td);
+                    if (c.Item != null) c.Item.RenderControl(writer);
+                    else writer.WriteEncodedText(c.GetText());
+                    writer.RenderEndTag();
+                }
                 writer.Write("</tr>");
             }
             object count = ViewState["RowCount"];
