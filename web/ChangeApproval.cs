@@ -55,15 +55,6 @@ public class ChangeApproval : Page, System.Web.SessionState.IRequiresSessionStat
         return null;
     }
 
-    /// <summary>
-    /// As web.config's pages element says for the markup pages: the grids' row links post back
-    /// without event validation.
-    /// </summary>
-    public ChangeApproval()
-    {
-        EnableEventValidation = false;
-    }
-
     private static SqlCommand Cmd(string strSql, params object[] nameValues)
     {
         SqlCommand cmd = new SqlCommand(strSql);

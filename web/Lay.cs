@@ -185,9 +185,12 @@ public class Lay : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionS
         dgResult.DataBind();
     }
 
-    /// <summary>The rows of the list strFilter: the requests (a problem or change list lists its own).</summary>
+    /// <summary>The rows of the list strFilter: the requests (a problem or change list lists its own);
+    /// "search": what the analyst's last request search (SrchReq.aspx) finds.</summary>
     protected virtual DataSet GetList(string strFilter, string strUser)
     {
+        if (strFilter == "search" && Session["SrchReq"] is System.Collections.IDictionary)
+            return RequestDA.GetReqSrch((System.Collections.IDictionary)Session["SrchReq"]);
         return RequestDA.GetReqList(strFilter, strUser);
     }
 

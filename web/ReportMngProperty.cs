@@ -128,6 +128,7 @@ public class ReportMngProperty : System.Web.UI.Page, System.Web.SessionState.IRe
             if (xmlForm == null)
                 xmlForm = ReportDef.NewReport(ReportId == "" ? "" : ReportingDA.GetReportInfo(ReportId).Tables[0].Rows[0]["sys_report_name"].ToString());
             ViewState["xml"] = xmlForm.OuterXml;
+            OpenForLayout();
             FillLists();
             LoadReport();
         }
@@ -396,7 +397,33 @@ public class ReportMngProperty : System.Web.UI.Page, System.Web.SessionState.IRe
         else if (!ReportingDA.UpdReport(ReportId, strName, xmlForm.OuterXml))
             return false;
         btnSelUsers.Visible = btnCpyReport.Visible = true;
+        OpenForLayout();
         return true;
+    }
+
+    /// <summary>
+    /// The layout designers (ReportMngLayout.aspx and ReportMngPdfLayout.aspx, ?sys_report_id=
+    /// &amp;resultset=resultset1) lay out the report opened here: it is theirs in Session["xFileForm"],
+    /// with their menu enabled (Session["EnableMenu"]).
+    /// </summary>
+    private void OpenForLayout()
+    {
+        Session["xFileForm"] = xmlForm.OuterXml;
+        Session["EnableMenu"] = "true";
+    }
+
+    /// <summary>
+    /// Mono's RadioButton.LoadPostData validates its group's posted value even when the post holds
+    /// none of the group (a client that sends no checked radio), and only the rendered values are
+    /// registered: the group's absent value is registered too (.NET validates only a value that
+    /// comes), so a posted value must still be one of the group's.
+    /// </summary>
+    protected override void Render(HtmlTextWriter writer)
+    {
+        foreach (RadioButton rb in new RadioButton[] { radioAsc, radioDesc, rbCount, rbSum, rbAvg, rbMax, rbMin, rbNone })
+            if (rb.Visible)
+                ClientScript.RegisterForEventValidation(rb.UniqueID.Substring(0, rb.UniqueID.Length - rb.ID.Length) + rb.GroupName, null);
+        base.Render(writer);
     }
 
     protected void btnSaveReport_Click(object sender, ImageClickEventArgs e)

@@ -25,6 +25,8 @@ public class UserChange : Analyst_UserRequest
 
     protected override DataSet GetList(string strFilter, string strUser)
     {
+        if (strFilter == "search" && Session["SrchChange"] is System.Collections.IDictionary)
+            return ChangeDA.GetChangeSrch((System.Collections.IDictionary)Session["SrchChange"]);
         return ChangeDA.GetChangeList(strFilter, strUser);
     }
 

@@ -1,5 +1,5 @@
 <%@ Page Language="C#" MasterPageFile="~/Analyst.master" AutoEventWireup="true"
-CodeFile="SchedulingTasks.aspx.cs" Inherits="SchedulingTasks" %>
+CodeBehind="SchedulingTasks.aspx.cs" Inherits="SchedulingTasks" %>
 
 <%@ Register assembly="Infragistics35.Web.v10.2, Version=10.2.20102.38, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb" namespace="Infragistics.Web.UI.LayoutControls" tagprefix="ig" %>
 <%@ Register assembly="Infragistics35.Web.v10.2, Version=10.2.20102.38, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb" namespace="Infragistics.Web.UI.GridControls" tagprefix="ig" %>

@@ -1,4 +1,4 @@
-<%@ Page Language="C#" MasterPageFile="~/Analyst.master" AutoEventWireup="true" CodeFile="CalendarRMD.aspx.cs" Inherits="CalendarRMD" %>
+<%@ Page Language="C#" MasterPageFile="~/Analyst.master" AutoEventWireup="true" CodeBehind="CalendarRMD.aspx.cs" Inherits="CalendarRMD" %>
 <%@ Register Assembly="Infragistics35.WebUI.WebSchedule.v10.2" Namespace="Infragistics.WebUI.WebSchedule" TagPrefix="igsch" %>
 <%@ Register Assembly="Infragistics35.WebUI.WebScheduleDataProvider.v10.2" Namespace="Infragistics.WebUI.Data" TagPrefix="ig_scheduledata" %>
 <%@ Register Assembly="Infragistics35.Web.v10.2" Namespace="Infragistics.Web.UI.ListControls" TagPrefix="ig" %>

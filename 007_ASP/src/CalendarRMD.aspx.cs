@@ -122,6 +122,7 @@ public partial class CalendarRMD : System.Web.UI.Page
         }
 
         LoadData();
+        LoadAct();
     }
 
     protected void sdlMain_VarianceAdding(object sender, CancelableActivityEventArgs e)

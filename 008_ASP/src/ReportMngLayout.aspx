@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" MasterPageFile="~/Admin.master" CodeFile="ReportMngLayout.aspx.cs" Inherits="ReportMngLayout" %>
+<%@ Page Language="C#" AutoEventWireup="true" MasterPageFile="~/Admin.master" CodeBehind="ReportMngLayout.aspx.cs" Inherits="ReportMngLayout" %>
 
 <%@ Import Namespace="System.Xml" %>
 <%@ Register Assembly="Telerik.Web.UI" Namespace="Telerik.Web.UI" TagPrefix="telerik" %>
@@ -102,6 +102,7 @@
             window.status = "The width of the column '" + key + "'is  " + e._targetIndex;
         
         }
+    }
     function myResizeFnc(sender, args) {
         document.getElementById('<%= textWidthH.ClientID %>').value = args.getWidth();
         document.getElementById('<%= textHeightH.ClientID %>').value = args.getHeight();

@@ -58,7 +58,8 @@ public partial class ReportMngLayout : System.Web.UI.Page
         {
             Session["SnapGrid"] = "false";
         }
-        ScriptManager1.EnableHistory = true;
+        // Mono's ScriptManager has no EnableHistory: it is set where the runtime has it.
+        var history = typeof(ScriptManager).GetProperty("EnableHistory"); if (history != null) history.SetValue(ScriptManager1, true, null);
     }
     private void SetSnap()
     {

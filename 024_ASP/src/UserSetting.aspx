@@ -1,4 +1,4 @@
-<%@ Page Language="C#" MasterPageFile="Analyst.master" AutoEventWireup="true" CodeFile="UserSetting.aspx.cs"
+<%@ Page Language="C#" MasterPageFile="Analyst.master" AutoEventWireup="true" CodeBehind="UserSetting.aspx.cs"
  Inherits="EUserSetting" Title="Untitled Page" %>
 <%@ Register Assembly="Infragistics35.WebUI.UltraWebGrid.v10.2" Namespace="Infragistics.WebUI.UltraWebGrid"
     TagPrefix="igtbl" %>

@@ -28,6 +28,24 @@ namespace HelpDesk.Tests
         }
 
         [Fact]
+        public void AnalystUpdatesAReportsPdfLayout()
+        {
+            Env.UseDatabase();
+            string id = ReportingDA.InsReport("p006 pdf layout", "<report name=\"p006 pdf layout\" window_height=\"0\" window_width=\"0\" cell_height=\"0\" cell_width=\"0\" toolboxleft=\"0\" toolboxtop=\"0\" sys_key_id=\"0\">"
+                + "<Report Type=\"Grid\" MasterTable=\"request\" /><resultset1><result1 top=\"100\" left=\"50\" /></resultset1></report>", "analyst");
+            var b = new Browser();
+            b.Get("LoginUser.aspx?form=user");
+            b.Post(new Dictionary<string, string> { { "txtUser", "analyst" }, { "btnContinue", "Continue" } });
+            Assert.Contains("name=\"ele_result1\"", b.Get("ReportMngPdfLayout.aspx?resultset=resultset1&sys_report_id=" + id));
+            b.Post(new Dictionary<string, string> { { "ele_result1", "160px,90px" }, { "ele_toolbox", "30,640" },
+                { P + "dialogUpdConfirm$content$btnUpd.x", "1" }, { P + "dialogUpdConfirm$content$btnUpd.y", "1" } });
+            string xml = ObnoVik.GetRecFromTbl("report", id, "sys_report_id", "sys_report_xml");
+            ObnoVik.RunSqlCmd("DELETE FROM report WHERE sys_report_id=" + int.Parse(id));
+            Assert.Contains("<result1 top=\"160\" left=\"90\"", xml);
+            Assert.Contains("toolboxleft=\"640\" toolboxtop=\"30\"", xml);
+        }
+
+        [Fact]
         public void AssetHistoryListsTheAuditTrail()
         {
             int id = AssetWizard.NewAsset("P006PC");
@@ -40,6 +58,26 @@ namespace HelpDesk.Tests
                 Assert.Contains("P006Memory changed from", html);
             }
             finally { AssetWizard.SetAssetTab(b, false); }
+        }
+
+        [Fact]
+        public void ScheduleIsSavedWeekly()
+        {
+            Env.UseDatabase();
+            ObnoVik.RunSqlCmd("INSERT INTO schedule (sys_schedule_name) VALUES ('p006sched')");
+            string strSched = ObnoVik.GetDSSQL("SELECT MAX(sys_schedule_id) FROM schedule WHERE sys_schedule_name='p006sched'").Tables[0].Rows[0][0].ToString();
+            var b = new Browser();
+            b.Get("LoginUser.aspx?form=user");
+            b.Post(new Dictionary<string, string> { { "txtUser", "analyst" }, { "btnContinue", "Continue" } });
+            b.Get("SchedulingTasks.aspx");
+            string d = "ctl00$ContentPlaceHolder1$dialogSchedule$content$";
+            b.Post(new Dictionary<string, string> { { "ctl00$ContentPlaceHolder1$dialogHidden$content$textIDH", strSched },
+                { d + "dateFrom", "2024-01-01" }, { d + "timeWeekly", "09:30:00" }, { d + "nWeekly", "2" }, { d + "Frequent", "radioWeekly" },
+                { d + "chkMon", "on" }, { d + "imgSaveSchedule.x", "1" }, { d + "imgSaveSchedule.y", "1" } });
+            Assert.Contains("Every 2 week(s) on Mon at 09:30:00", b.Html);
+            var row = ObnoVik.GetDSSQL("SELECT sys_nextruntime FROM schedule WHERE sys_schedule_id=" + strSched).Tables[0].Rows[0];
+            Assert.Equal(System.DayOfWeek.Monday, ((System.DateTime)row[0]).DayOfWeek);
+            ObnoVik.RunSqlCmd("DELETE FROM schedule WHERE sys_schedule_id=" + strSched);
         }
     }
 }

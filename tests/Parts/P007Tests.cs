@@ -21,5 +21,23 @@ namespace HelpDesk.Tests
             b.Get("GetEmailIcon.aspx");
             Assert.EndsWith("/Application_Images/Email/Email_24Px_" + strCount + ".png", b.Url);
         }
+
+        [Fact]
+        public void CalendarAddsAndShowsAnAppointment()
+        {
+            Env.UseDatabase();
+            var b = new Browser();
+            b.Get("LoginUser.aspx?form=user");
+            b.Post(new Dictionary<string, string> { { "txtUser", "analyst" }, { "btnContinue", "Continue" } });
+            b.Get("CalendarRMD.aspx");
+            string s = "ctl00$ContentPlaceHolder1$sdlMain$";
+            b.Post(new Dictionary<string, string> { { s + "action", "add" }, { s + "subject", "p007 meeting" },
+                { s + "start", System.DateTime.Today.ToString("yyyy-MM-dd") + " 16:00" }, { s + "minutes", "45" } });
+            Assert.Contains("p007 meeting", b.Html);
+            var row = ObnoVik.GetDSSQL("SELECT sys_username, sys_userunavail_enddatetime FROM userunavail WHERE sys_userunavail_note='p007 meeting'").Tables[0].Rows[0];
+            Assert.Equal("analyst", row[0].ToString());
+            Assert.Equal(System.DateTime.Today.AddHours(16).AddMinutes(45), (System.DateTime)row[1]);
+            ObnoVik.RunSqlCmd("DELETE FROM userunavail WHERE sys_userunavail_note='p007 meeting'");
+        }
     }
 }

@@ -40,6 +40,25 @@ namespace HelpDesk.Tests
             Assert.Equal("enduser", HBBackground.ObnoVik.GetRecFromTbl("request", "P008 printer jams", "sys_problemsummary", "sys_eusername"));
         }
 
+        [Fact]
+        public void AnalystLaysOutAReport()
+        {
+            Env.UseDatabase();
+            string id = ReportingDA.InsReport("p008 layout", "<report name=\"p008 layout\" window_height=\"0\" window_width=\"0\" cell_height=\"0\" cell_width=\"0\" toolboxleft=\"0\" toolboxtop=\"0\" sys_key_id=\"0\">"
+                + "<Report Type=\"Grid\" MasterTable=\"request\" /><resultset1><result1 top=\"100\" left=\"50\" /></resultset1></report>", "analyst");
+            var b = new Browser();
+            b.Get("LoginUser.aspx?form=user");
+            b.Post(new Dictionary<string, string> { { "txtUser", "analyst" }, { "btnContinue", "Continue" } });
+            b.Get("ReportMngProperty.aspx?sys_report_id=" + id);
+            Assert.Contains("ele_result1", b.Get("ReportMngLayout.aspx?resultset=resultset1&sys_report_id=" + id));
+            b.Post(new Dictionary<string, string> { { "ele_result1", "220px,80px" }, { "ele_toolbox", "40px,700px" }, { "saveredirect", "returnreport," } });
+            Assert.Contains("ReportMngProperty.aspx?sys_report_id=" + id, b.Url);
+            string xml = HBBackground.ObnoVik.GetRecFromTbl("report", id, "sys_report_id", "sys_report_xml");
+            HBBackground.ObnoVik.RunSqlCmd("DELETE FROM report WHERE sys_report_id=" + int.Parse(id));
+            Assert.Contains("<result1 top=\"220\" left=\"80\"", xml);
+            Assert.Contains("toolboxleft=\"700\" toolboxtop=\"40\"", xml);
+        }
+
         static string ObnoVikValue(string strId)
         {
             Env.UseDatabase();

@@ -1,4 +1,7 @@
 using System.Collections.Generic;
+using System.Linq;
+using System.Text.RegularExpressions;
+using HBBackground;
 using Xunit;
 
 namespace HelpDesk.Tests
@@ -45,6 +48,20 @@ namespace HelpDesk.Tests
             Assert.Contains("value=\"100\"", b.Get("FormEditFilter.aspx?form=p009form&element=filter1"));
             b.Post(new Dictionary<string, string> { { P + "textLeft", "40" }, { P + "textTop", "30" }, { P + "textWidth", "150" }, { P + "imgSave.x", "1" }, { P + "imgSave.y", "1" } });
             Assert.Contains("left=\"40\" top=\"30\" width=\"150\"", FormDesignerDA.LoadFormXMLFromDB("p009form"));
+        }
+
+        [Fact]
+        public void AnalystSearchFindsRequestInTheList()
+        {
+            Env.UseDatabase();
+            ObnoVik.RunSqlCmd("INSERT INTO request (sys_requestdate, sys_eusername, sys_problemsummary, sys_requeststatus) VALUES (getdate(), 'enduser', 'P009 Search Printer', 1)");
+            string id = RequestDA.GetMaxReqId();
+            ObnoVik.RunSqlCmd("INSERT INTO request (sys_requestdate, sys_eusername, sys_problemsummary, sys_requeststatus) VALUES (getdate(), 'enduser', 'P009 Other', 1)");
+            var b = SignIn("analyst");
+            Assert.Contains("textsys_field5", b.Get("SrchReq.aspx"));
+            string html = b.Post(new Dictionary<string, string> { { P + "textsys_field5", "p009 search" }, { P + "imgSearch.x", "1" }, { P + "imgSearch.y", "1" } });
+            Assert.Contains("UserRequest.aspx?filter=search", b.Url);
+            Assert.Equal(new[] { id }, Regex.Matches(html, "dgResult_r\\d+c0_v\">(\\d+)<").Cast<Match>().Select(m => m.Groups[1].Value).ToArray());
         }
     }
 }

@@ -71,5 +71,21 @@ namespace HelpDesk.Tests
             Assert.Equal("p015@example.org", ObnoVik.GetRecFromTbl("euser", "enduser", "sys_eusername", "sys_email"));
             ObnoVik.RunSqlCmd("UPDATE euser SET sys_email='enduser@localhost' WHERE sys_eusername='enduser'");
         }
+
+        [Fact]
+        public void AdministratorAddsComboFieldToSearchForm()
+        {
+            Env.UseDatabase();
+            FormDesignerDA.SaveSrchForm("p015combo", "<form/>");
+            ObnoVik.RunSqlCmd("INSERT INTO listitem (list, listitem) VALUES ('P015List', 'P015Item')");
+            var b = Admin();
+            Assert.Contains("P015List", b.Get("FormEditComboField.aspx?searchform=p015combo"));
+            b.Post(new Dictionary<string, string> { { P + "ddFieldName", "sys_requesttype_id" }, { P + "ddCombo", "P015List" }, { P + "textLeft", "10" },
+                { P + "textTop", "20" }, { P + "textWidth", "150" }, { P + "Layer", "radioMTLayer" }, { P + "imgSave.x", "1" }, { P + "imgSave.y", "1" } });
+            string xml = FormDesignerDA.LoadFormXMLFromDB("srchform_p015combo");
+            Assert.Contains("<fieldc1 ", xml);
+            Assert.Contains("values=\"P015List\"", xml);
+            Assert.Contains(">sys_requesttype_id</fieldc1>", xml);
+        }
     }
 }

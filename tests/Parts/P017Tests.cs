@@ -77,5 +77,16 @@ namespace HelpDesk.Tests
             b.Post(new Dictionary<string, string> { { "ele_sys_request_id", "120px,240px" }, { "ele_toolbox", "5px,600px" } });
             Assert.Contains("top=\"120\" left=\"240\"", FormDesignerDA.LoadFormXMLFromDB("srchform_p017"));
         }
+
+        [Fact]
+        public void AdministratorResizesResultSetColumn()
+        {
+            Env.UseDatabase();
+            FormDesignerDA.SaveUserRessetForm("p017rs", "admin", "<form><result1 top=\"50\" left=\"50\"><field fieldname=\"sys_request_id\" caption=\"P017 Id\" width=\"80\" /></result1></form>");
+            var b = Admin();
+            Assert.Contains("P017 Id", b.Get("FormDesignerResultSet.aspx?resultset=p017rs"));
+            b.Post(new Dictionary<string, string> { { P + "dialogHidden$content$textColNameH", "sys_request_id" }, { P + "dialogHidden$content$textColWidthH", "140" } });
+            Assert.Contains("width=\"140\"", FormDesignerDA.LoadUserRessetForm("p017rs", "admin"));
+        }
 }
 }

@@ -25,6 +25,21 @@ namespace HelpDesk.Tests
         }
 
         [Fact]
+        public void AnalystSavesAReportInTheBuilder()
+        {
+            const string P = "ctl00$ContentPlaceHolder1$";
+            var b = new Browser();
+            b.Get("LoginUser.aspx?form=user");
+            b.Post(new Dictionary<string, string> { { "txtUser", "analyst" }, { "btnContinue", "Continue" } });
+            b.Get("ReportMngProperty.aspx");
+            b.Post(new Dictionary<string, string> { { P + "tbReportName", "p031 report" }, { P + "btnSaveReport.x", "1" }, { P + "btnSaveReport.y", "1" } });
+            Assert.Contains("Report saved.", b.Html);
+            Env.UseDatabase();
+            Assert.Contains("MasterTable=\"request\"", ObnoVik.GetRecFromTbl("report", "p031 report", "sys_report_name", "sys_report_xml"));
+            ObnoVik.RunSqlCmd("DELETE FROM report WHERE sys_report_name='p031 report'");
+        }
+
+        [Fact]
         public void AssetPickerFindsAnAssetByTag()
         {
             AssetWizard.NewAsset("P031PC");

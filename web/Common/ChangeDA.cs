@@ -31,6 +31,17 @@ public class ChangeDA
         return ObnoVik.GetDSCMD(NewCmd("SELECT [change].*, (SELECT sys_change_status FROM changestatus WHERE sys_change_status_id=[change].sys_change_status) AS status FROM [change] WHERE " + strWhere + " ORDER BY sys_change_id desc", "@strUser", strUser));
     }
 
+    /// <summary>
+    /// The changes that a search finds (htSrch: column, value; see DataCommon.SrchWhere), newest first.
+    /// </summary>
+    public static DataSet GetChangeSrch(System.Collections.IDictionary htSrch)
+    {
+        SqlCommand cmd = NewCmd("");
+        string strWhere = DataCommon.SrchWhere(cmd, "change", htSrch);
+        cmd.CommandText = "SELECT [change].*, (SELECT sys_change_status FROM changestatus WHERE sys_change_status_id=[change].sys_change_status) AS status FROM [change] WHERE " + strWhere + " ORDER BY sys_change_id desc";
+        return ObnoVik.GetDSCMD(cmd);
+    }
+
     private static SqlCommand NewCmd(string strSql, params object[] nameValues)
     {
         SqlCommand cmdSql = new SqlCommand();

@@ -1,4 +1,7 @@
 using System;
+using System.Collections;
+using System.Data;
+using System.Data.SqlClient;
 using System.Web.Hosting;
 
 /// <summary>
@@ -49,5 +52,73 @@ public partial class DataCommon
 		if ((strPath.StartsWith("~") || strPath.StartsWith("/")) && HostingEnvironment.IsHosted)
 			return HostingEnvironment.MapPath(strPath);
 		return System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, strPath);
+	}
+
+	/// <summary>
+	/// The conditions of a search form over strTbl (a table name of the caller's own): each entry of
+	/// htSrch names a column of the table (others are passed over) and the value looked for: a part
+	/// of a text (any case), the whole day of a date, a number as it is; or a range, a string[]
+	/// { from, to } (either end may be ""), whose ends are taken in: a date's "to" to the day's end.
+	/// A value that isn't a date or number in such a column finds nothing. The values go into cmd as
+	/// parameters; "1=1" when nothing is asked.
+	/// </summary>
+	public static string SrchWhere(SqlCommand cmd, string strTbl, IDictionary htSrch)
+	{
+		string strWhere = "1=1";
+		DataSet ds = ObnoVik.GetDSSQL("SELECT * FROM [" + strTbl + "] WHERE 1=0");
+		if (ds == null || ds.Tables.Count == 0 || htSrch == null)
+			return strWhere;
+		foreach (DictionaryEntry de in htSrch)
+		{
+			DataColumn col = ds.Tables[0].Columns[de.Key.ToString()];
+			if (col == null)
+				continue;
+			string strCol = "[" + strTbl + "].[" + col.ColumnName + "]";
+			string[] range = de.Value as string[];
+			if (range == null)
+			{
+				string strVal = Convert.ToString(de.Value).Trim();
+				if (strVal == "")
+					continue;
+				if (col.DataType == typeof(string))
+					strWhere += " AND LOWER(" + strCol + ") LIKE " + SrchPrm(cmd, "%" + strVal.ToLower() + "%");
+				else
+					strWhere += SrchCond(cmd, col, strCol, " >= ", strVal, false) + SrchCond(cmd, col, strCol, col.DataType == typeof(DateTime) ? " < " : " <= ", strVal, true);
+			}
+			else
+				strWhere += SrchCond(cmd, col, strCol, " >= ", range[0], false) + SrchCond(cmd, col, strCol, col.DataType == typeof(DateTime) ? " < " : " <= ", range[1], true);
+		}
+		return strWhere;
+	}
+
+	/// <summary>" AND col op value" with the value as a parameter of the column's type ("" for no value).</summary>
+	private static string SrchCond(SqlCommand cmd, DataColumn col, string strCol, string strOp, string strVal, bool bUpper)
+	{
+		strVal = (strVal ?? "").Trim();
+		if (strVal == "")
+			return "";
+		object val = strVal;
+		if (col.DataType == typeof(DateTime))
+		{
+			DateTime dt;
+			if (!DateTime.TryParse(strVal, out dt))
+				return " AND 1=0";
+			val = bUpper ? dt.Date.AddDays(1) : dt.Date;
+		}
+		else if (col.DataType != typeof(string))
+		{
+			decimal d;
+			if (!decimal.TryParse(strVal, out d))
+				return " AND 1=0";
+			val = d;
+		}
+		return " AND " + strCol + strOp + SrchPrm(cmd, val);
+	}
+
+	private static string SrchPrm(SqlCommand cmd, object val)
+	{
+		string strPrm = "@srch" + cmd.Parameters.Count;
+		cmd.Parameters.AddWithValue(strPrm, val);
+		return strPrm;
 	}
 }

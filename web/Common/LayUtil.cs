@@ -344,6 +344,86 @@ public partial class LayUtil : ObnoVik
             return "";
         return HttpUtility.HtmlEncode(obj.ToString()).Replace("\r\n", "<br>").Replace("\n", "<br>").Replace("\r", "<br>");
     }
+
+    /// <summary>
+    /// A layout designer's element: a script that records the place (top, left in pixels) of the
+    /// element "ele_" + strName, which JsMoveLayout's DrawElements puts it at.
+    /// </summary>
+    public static string JsSetElm(string strName, string strTop, string strLeft)
+    {
+        return "<script type=\"text/javascript\">var LayoutElms = window.LayoutElms || []; LayoutElms.push(['ele_"
+            + HttpUtility.JavaScriptStringEncode(strName) + "', " + Pixels(strTop) + ", " + Pixels(strLeft) + "]);</script>\r\n";
+    }
+
+    private static int Pixels(string str)
+    {
+        double d;
+        return double.TryParse((str ?? "").Replace("px", ""), NumberStyles.Float, CultureInfo.InvariantCulture, out d) ? (int)d : 0;
+    }
+
+    /// <summary>
+    /// A layout designer's grid or chart: records its size (the node's width and height) so that
+    /// its element keeps room for it while it is laid out.
+    /// </summary>
+    public static void AddPlaceHolder(HttpResponse response, string strName, XmlAttributeCollection attrs)
+    {
+        string strWidth = attrs == null || attrs["width"] == null ? "" : attrs["width"].Value;
+        string strHeight = attrs == null || attrs["height"] == null ? "" : attrs["height"].Value;
+        response.Write("<script type=\"text/javascript\">var LayoutSizes = window.LayoutSizes || []; LayoutSizes.push(['ele_"
+            + HttpUtility.JavaScriptStringEncode(strName) + "', " + Pixels(strWidth) + ", " + Pixels(strHeight) + "]);</script>\r\n");
+    }
+
+    /// <summary>
+    /// The layout designers' drag and drop (to be written inside a script block): an element is moved
+    /// by its handle (the image named "ele_" + name), snapped to the grid while Session["SnapGrid"] is
+    /// unset or "false"; its "top,left" goes into the form's hidden field of that name.
+    /// saveredirect(type, form, element) posts the form with the places and the next step.
+    /// </summary>
+    public static string JsMoveLayout()
+    {
+        HttpContext ctx = HttpContext.Current;
+        object objSnap = ctx == null || ctx.Session == null ? null : ctx.Session["SnapGrid"];
+        string strSnap = ctx != null && (objSnap == null || objSnap.ToString() == "false") ? GetSnapPixel(ctx.Application) : "0";
+        return "var currentlyMovingElement = null, xdifferencetoelementposition = 0, ydifferencetoelementposition = 0, xt = 0, yt = 0, LayoutSnap = " + Pixels(strSnap) + ";\r\n"
+            + "function LayoutScroll(){ return [document.documentElement.scrollLeft || document.body.scrollLeft, document.documentElement.scrollTop || document.body.scrollTop]; }\r\n"
+            + "function ShowStatus(el){ window.status = el.id.substring(4) + ': ' + el.style.top + ', ' + el.style.left; }\r\n"
+            + "function LayoutUpdateForm(){ var a = window.LayoutElms || [];\r\n"
+            + "  for (var i = 0; i < a.length; i++) { var f = document.getElementsByName(a[i][0]);\r\n"
+            + "    for (var j = 0; j < f.length; j++) if (f[j].tagName == 'INPUT') f[j].value = a[i][1] + ',' + a[i][2]; } }\r\n"
+            + "function DrawElements(){ var a = window.LayoutElms || [], s = window.LayoutSizes || [];\r\n"
+            + "  for (var i = 0; i < a.length; i++) { var el = document.getElementById(a[i][0]); if (el) { el.style.top = a[i][1] + 'px'; el.style.left = a[i][2] + 'px'; } }\r\n"
+            + "  for (var i = 0; i < s.length; i++) { var el = document.getElementById(s[i][0]); if (el) { if (s[i][1] > 0) el.style.minWidth = s[i][1] + 'px'; if (s[i][2] > 0) el.style.minHeight = s[i][2] + 'px'; } }\r\n"
+            + "  LayoutUpdateForm(); }\r\n"
+            + "document.onmousedown = function(e){ e = e || window.event; var t = e.target || e.srcElement;\r\n"
+            + "  if (!t || t.tagName != 'IMG' || !t.name || t.name.indexOf('ele_') != 0 || !document.getElementById(t.name)) return true;\r\n"
+            + "  currentlyMovingElement = document.getElementById(t.name); var sc = LayoutScroll();\r\n"
+            + "  xdifferencetoelementposition = e.clientX + sc[0] - currentlyMovingElement.offsetLeft; ydifferencetoelementposition = e.clientY + sc[1] - currentlyMovingElement.offsetTop; return false; };\r\n"
+            + "document.onmousemove = function(e){ if (!currentlyMovingElement) return true; e = e || window.event; var sc = LayoutScroll();\r\n"
+            + "  xt = Math.max(0, e.clientX + sc[0] - xdifferencetoelementposition); yt = Math.max(0, e.clientY + sc[1] - ydifferencetoelementposition);\r\n"
+            + "  if (LayoutSnap > 0) { xt = xt - xt % LayoutSnap; yt = yt - yt % LayoutSnap; }\r\n"
+            + "  currentlyMovingElement.style.left = xt + 'px'; currentlyMovingElement.style.top = yt + 'px'; ShowStatus(currentlyMovingElement); return false; };\r\n"
+            + "document.onmouseup = function(e){ if (!currentlyMovingElement) return true; var a = window.LayoutElms || [];\r\n"
+            + "  for (var i = 0; i < a.length; i++) if (a[i][0] == currentlyMovingElement.id) { a[i][1] = parseInt(currentlyMovingElement.style.top, 10); a[i][2] = parseInt(currentlyMovingElement.style.left, 10); }\r\n"
+            + "  currentlyMovingElement = null; LayoutUpdateForm(); return false; };\r\n"
+            + "function saveredirect(type, form, element){ var f = document.forms['aspnetForm'] || document.forms[0]; LayoutUpdateForm();\r\n"
+            + "  var h = document.createElement('input'); h.type = 'hidden'; h.name = 'saveredirect'; h.value = type + ',' + element; f.appendChild(h); f.submit(); }\r\n"
+            + "if (window.addEventListener) window.addEventListener('load', DrawElements, false); else window.attachEvent('onload', DrawElements);\r\n";
+    }
+
+    /// <summary>
+    /// Shows the message a layout designer's step left in Session["ErrorMsg"] (and clears it) and
+    /// ends the page: 1 when there was one, 0 otherwise.
+    /// </summary>
+    public static int GetErrorMsg(HttpSessionState session, HttpResponse response)
+    {
+        string strMsg = session["ErrorMsg"] as string;
+        if (string.IsNullOrEmpty(strMsg))
+            return 0;
+        session["ErrorMsg"] = null;
+        response.Write("<script type=\"text/javascript\">alert('" + HttpUtility.JavaScriptStringEncode(strMsg) + "');</script>\r\n");
+        response.End();
+        return 1;
+    }
     #endregion
 
     #region XML of the designed forms

@@ -108,6 +108,42 @@ public class ReportingDA
     }
 
     /// <summary>
+    /// The schedules (SchedulingTasks.aspx): name, last and next run, and the schedule's
+    /// description (SchedulingTasks.GetSchedule reads it).
+    /// </summary>
+    public static DataSet GetSchedules()
+    {
+        return ObnoVik.GetDSSQL("SELECT * FROM schedule ORDER BY sys_schedule_id");
+    }
+
+    public static bool InsSchedule(string strName)
+    {
+        return ObnoVik.RunSqlCmd(NewCmd("INSERT INTO schedule(sys_schedule_name) VALUES(@strName)", "@strName", strName));
+    }
+
+    public static bool UpdScheduleName(string strScheduleId, string strName)
+    {
+        return ObnoVik.RunSqlCmd(NewCmd("UPDATE schedule SET sys_schedule_name=@strName WHERE sys_schedule_id=@nId", "@strName", strName, "@nId", LayUtil.GetInt(strScheduleId, 0)));
+    }
+
+    public static bool UpdScheduleDesc(string strScheduleId, string strDesc, DateTime? dtNextRun)
+    {
+        return ObnoVik.RunSqlCmd(NewCmd("UPDATE schedule SET sys_schedule_desc=@strDesc, sys_nextruntime=@dtNext WHERE sys_schedule_id=@nId",
+            "@strDesc", strDesc, "@dtNext", dtNextRun, "@nId", LayUtil.GetInt(strScheduleId, 0)));
+    }
+
+    /// <summary>
+    /// Deletes the schedule with its task templates and their dependencies.
+    /// </summary>
+    public static bool DelSchedule(string strScheduleId)
+    {
+        int nId = LayUtil.GetInt(strScheduleId, 0);
+        ObnoVik.RunSqlCmd(NewCmd("DELETE FROM actiontemplatedepend WHERE sys_action_id IN (SELECT sys_action_id FROM actiontemplate WHERE sys_schedule_id=@nId) OR sys_actiondependson_id IN (SELECT sys_action_id FROM actiontemplate WHERE sys_schedule_id=@nId)", "@nId", nId));
+        ObnoVik.RunSqlCmd(NewCmd("DELETE FROM actiontemplate WHERE sys_schedule_id=@nId", "@nId", nId));
+        return ObnoVik.RunSqlCmd(NewCmd("DELETE FROM schedule WHERE sys_schedule_id=@nId", "@nId", nId));
+    }
+
+    /// <summary>
     /// The recipients, subject and body of the scheduled report's mail.
     /// </summary>
     public static bool SaveEmailBody(string strScheduleId, string strSentTo, string strSubject, string strBody)

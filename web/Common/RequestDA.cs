@@ -48,4 +48,17 @@ public partial class RequestDA
         cmd.Parameters.AddWithValue("@strUser", strUser);
         return ObnoVik.GetDSCMD(cmd);
     }
+
+    /// <summary>
+    /// The requests that a search finds (htSrch: column, value; see DataCommon.SrchWhere), with the
+    /// status's name as Status, newest first.
+    /// </summary>
+    public static DataSet GetReqSrch(System.Collections.IDictionary htSrch)
+    {
+        SqlCommand cmd = new SqlCommand();
+        cmd.CommandType = CommandType.Text;
+        string strWhere = DataCommon.SrchWhere(cmd, "request", htSrch);
+        cmd.CommandText = "SELECT request.*, (SELECT sys_status FROM status WHERE sys_status_id=sys_requeststatus) AS status FROM request WHERE " + strWhere + " ORDER BY sys_request_id desc";
+        return ObnoVik.GetDSCMD(cmd);
+    }
 }

@@ -76,6 +76,16 @@ public class TaskDA
         return ObnoVik.GetDSCMD(cmd);
     }
 
+    /// <summary>
+    /// The task templates of a schedule (SchedulingTaskList.aspx): [actiontemplate] rows by sys_schedule_id.
+    /// </summary>
+    public static DataSet GetScheduleTasks(string strScheduleId)
+    {
+        SqlCommand cmd = new SqlCommand("SELECT * FROM actiontemplate WHERE sys_schedule_id=@nScheduleId ORDER BY sys_action_id");
+        cmd.Parameters.AddWithValue("@nScheduleId", LayUtil.GetInt(strScheduleId, 0));
+        return ObnoVik.GetDSCMD(cmd);
+    }
+
     public static DataSet GetTaskTemplateDepend(string strActionId)
     {
         SqlCommand cmd = new SqlCommand("SELECT * FROM actiontemplatedepend WHERE sys_action_id=@strId ORDER BY sys_actiondependson_id");

@@ -10,7 +10,7 @@ namespace ASP {
     /// Auto-generated class.
     /// </remarks>
     [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public class formeditcombofield_aspx : Admin_FormEditComboField, global::System.Web.IHttpHandler {
+    public partial class formeditcombofield_aspx : Admin_FormEditComboField, global::System.Web.IHttpHandler {
         
         /// <summary>
         /// Markup inserted between a field label and its input: closes the label cell and opens the
