@@ -11,6 +11,7 @@ done
 [ "$1" = "test" ] || exit 0
 ./start.sh --fresh
 trap './start.sh --stop' EXIT
+rm -f out/tests/results.xml
 timeout 3000 mono out/tests/xunit.console.exe out/tests/HelpDesk.Tests.dll -noshadow -noappdomain -xml out/tests/results.xml || true
 python3 - <<'PY'
 import xml.etree.ElementTree as E, sys

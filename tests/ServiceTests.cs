@@ -88,6 +88,9 @@ namespace HelpDesk.Tests
 
         public void Dispose()
         {
+            // The directory connections the import left are closed while the server still answers.
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
             if (!slapd.HasExited) { slapd.Kill(); slapd.WaitForExit(); }
             Directory.Delete(Dir, true);
         }
@@ -119,7 +122,7 @@ namespace HelpDesk.Tests
             Set("inemailpoppwd", "secret");
             foreach (string s in new[] { "inemailimportrequests", "inemailimportcomments", "inemailnewreqacknowledge", "appemailescflag", "appemailuseractionremind" })
                 Set(s, "true");
-            worker.strAppRoot = AppDomain.CurrentDomain.BaseDirectory;
+            worker.strAppRoot = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/') + "/";
             Call("LoadSetting");
         }
 
@@ -207,6 +210,54 @@ namespace HelpDesk.Tests
             Call("ProcessReminder");
             Assert.NotEqual("", Value("SELECT sys_action_notifybeforedue_done FROM action WHERE sys_request_id=" + id));
             Assert.NotEqual("", Value("SELECT sys_mail_id FROM mail WHERE sys_mail_to='analyst@localhost' AND sys_mail_body LIKE '%" + id + "%'"));
+        }
+
+        [Fact]
+        public void DueScheduleMakesItsTasksAndMovesOn()
+        {
+            ObnoVik.RunSqlCmd("INSERT INTO schedule (sys_schedule_name, sys_schedule_desc, sys_nextruntime) VALUES ('Backups " + mail.SmtpPort + "', 'D;2020-01-01;09:00:00;1', dateadd(mi, -1, getdate()))");
+            string id = Value("SELECT max(sys_schedule_id) FROM schedule"), desc = "Check backups " + id;
+            foreach (string n in new[] { "1", "2" })
+                ObnoVik.RunSqlCmd("INSERT INTO actiontemplate (sys_schedule_id, sys_username, sys_actiondesc) VALUES (" + id + ", 'analyst', '" + desc + " " + n + "')");
+            ObnoVik.RunSqlCmd("INSERT INTO actiontemplatedepend SELECT t2.sys_action_id, t1.sys_action_id FROM actiontemplate t1, actiontemplate t2 WHERE t1.sys_actiondesc='" + desc + " 1' AND t2.sys_actiondesc='" + desc + " 2'");
+            Call("ProcessRecurringTasks");
+            string first = Value("SELECT sys_action_id FROM action WHERE sys_username='analyst' AND sys_actionstatus=0 AND sys_actiondesc='" + desc + " 1'");
+            string second = Value("SELECT sys_action_id FROM action WHERE sys_actiondesc='" + desc + " 2'");
+            string depend = Value("SELECT sys_actiondependson_id FROM actiondepend WHERE sys_action_id=" + second);
+            DateTime next = Convert.ToDateTime(Value("SELECT sys_nextruntime FROM schedule WHERE sys_schedule_id=" + id));
+            ObnoVik.RunSqlCmd("DELETE FROM actiondepend WHERE sys_action_id=" + second);
+            ObnoVik.RunSqlCmd("DELETE FROM action WHERE sys_actiondesc LIKE '" + desc + " %'");
+            ReportingDA.DelSchedule(id);
+            Assert.NotEqual("", first);
+            Assert.Equal(first, depend);
+            Assert.True(next > DateTime.Now && next <= DateTime.Now.AddDays(1) && next.TimeOfDay == new TimeSpan(9, 0, 0));
+        }
+
+        [Fact]
+        public void DueReportScheduleMailsTheReportAsPdf()
+        {
+            string req = NewRequest("", "");
+            var cmd = new SqlCommand("INSERT INTO report (sys_report_name, sys_report_xml) VALUES (@name, @xml)");
+            cmd.Parameters.AddWithValue("@name", "Weekly " + req);
+            cmd.Parameters.AddWithValue("@xml", "<report name=\"Weekly " + req + "\"><Report Type=\"Grid\" MasterTable=\"request\"><field name=\"sys_request_id\" /><field name=\"sys_eusername\" />"
+                + "<filter field=\"sys_request_id\" op=\"=\" value=\"" + req + "\" /></Report><pdf ShowHeader=\"true\" HeaderText=\"Printed {{date}}\" HeaderTitleFont=\"Arial\" /></report>");
+            ObnoVik.RunSqlCmd(cmd);
+            string report = Value("SELECT max(sys_report_id) FROM report WHERE sys_report_name='Weekly " + req + "'");
+            ObnoVik.RunSqlCmd("INSERT INTO schedule (sys_schedule_name, sys_schedule_desc, sys_report_id, sys_report_sentto, sys_reportmail_subject, sys_reportmail_body, sys_nextruntime) VALUES ('Weekly', 'W;2020-01-06;08:00:00;1;1000000', " + report + ", 'boss@localhost', 'Report " + req + "', '<p>Attached.</p>', dateadd(mi, -1, getdate()))");
+            string id = Value("SELECT max(sys_schedule_id) FROM schedule");
+            Call("ProcessRecurringReports");
+            string file = Value("SELECT sys_mail_attach_filename FROM mailoutattachment INNER JOIN mail ON mail.sys_mail_id = mailoutattachment.sys_mail_id WHERE sys_mail_to='boss@localhost' AND sys_mail_subject='Report " + req + "'");
+            DateTime next = Convert.ToDateTime(Value("SELECT sys_nextruntime FROM schedule WHERE sys_schedule_id=" + id));
+            string pdf = File.ReadAllText(file);
+            Call("SendOutEmail");
+            ReportingDA.DelSchedule(id);
+            ObnoVik.RunSqlCmd("DELETE FROM report WHERE sys_report_id=" + report);
+            File.Delete(file);
+            Assert.StartsWith("%PDF", pdf);
+            Assert.Contains("(Weekly " + req + ")", pdf);
+            Assert.Contains("(" + req + " enduser)", pdf);
+            Assert.True(next > DateTime.Now && next.DayOfWeek == DayOfWeek.Monday && next.TimeOfDay == new TimeSpan(8, 0, 0));
+            Assert.Contains(Directory.GetFiles(Path.Combine(mail.Dir, "sent/new")), f => File.ReadAllText(f).Contains("Subject: Report " + req) && File.ReadAllText(f).Contains("application/pdf"));
         }
 
         [Fact]

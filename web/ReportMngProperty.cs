@@ -201,7 +201,7 @@ public class ReportMngProperty : System.Web.UI.Page, System.Web.SessionState.IRe
             ddlSortByField.Items.Add(new DropDownItem(strCol, strCol));
             if (strType == "DateTime")
                 ddlTrendField.Items.Add(new DropDownItem(strCol, strCol));
-            if (strType == "Int32" || strType == "Int16" || strType == "Int64" || strType == "Decimal" || strType == "Double" || strType == "Single")
+            if (strType == "Integer" || strType == "Decimal")
                 ddlSummaryOptions.Items.Add(new DropDownItem(strCol, strCol));
         }
     }

@@ -15,7 +15,7 @@ using Infragistics.Web.UI.LayoutControls;
 /// SchedulingTaskList.aspx, its delete icon the confirm (btnDel_Click). The schedule is kept in
 /// sys_schedule_desc as "D;start date;time;n" (every n days), "W;start date;time;n;days" (every n
 /// weeks on the days flagged 1 in Mon..Sun) or "M;start date;time;day" (that day of each month),
-/// and sys_nextruntime is its next run from now.
+/// and sys_nextruntime is its next run from now (ReportingDA.GetNextRun).
 /// </summary>
 public partial class SchedulingTasks : System.Web.UI.Page
 {
@@ -135,48 +135,6 @@ public partial class SchedulingTasks : System.Web.UI.Page
         return "Not scheduled";
     }
 
-    /// <summary>
-    /// The first run of the schedule at or after dtFrom, or null when it has none.
-    /// </summary>
-    public static DateTime? GetNextRun(string strDesc, DateTime dtFrom)
-    {
-        string[] parts = Split(strDesc);
-        DateTime dtStart;
-        TimeSpan tsTime;
-        if (parts == null || !DateTime.TryParseExact(parts[1], "yyyy-MM-dd", CultureInfo.InvariantCulture, DateTimeStyles.None, out dtStart)
-            || !TimeSpan.TryParse(parts[2], CultureInfo.InvariantCulture, out tsTime))
-            return null;
-        int n = Math.Max(1, LayUtil.GetInt(parts[3], 1));
-        if (parts[0] == "D")
-        {
-            DateTime dt = dtStart + tsTime;
-            if (dt < dtFrom)
-                dt = dt.AddDays(Math.Ceiling((dtFrom - dt).TotalDays / n) * n);
-            return dt;
-        }
-        if (parts[0] == "W" && parts.Length > 4)
-        {
-            DateTime dtWeek0 = dtStart.AddDays(-(((int)dtStart.DayOfWeek + 6) % 7));
-            for (DateTime d = dtStart; d < dtStart.AddYears(10 + n); d = d.AddDays(1))
-            {
-                int nDay = ((int)d.DayOfWeek + 6) % 7;
-                if (((d - dtWeek0).Days / 7) % n == 0 && nDay < parts[4].Length && parts[4][nDay] == '1' && d + tsTime >= dtFrom)
-                    return d + tsTime;
-            }
-            return null;
-        }
-        if (parts[0] == "M")
-        {
-            for (DateTime m = new DateTime(dtStart.Year, dtStart.Month, 1); m < dtStart.AddYears(100); m = m.AddMonths(1))
-            {
-                DateTime dt = m.AddDays(Math.Min(n, DateTime.DaysInMonth(m.Year, m.Month)) - 1) + tsTime;
-                if (dt >= dtStart && dt >= dtFrom)
-                    return dt;
-            }
-        }
-        return null;
-    }
-
     protected void btnEditPre_Click(object sender, EventArgs e)
     {
         string strId = ((LinkButton)sender).CommandArgument;
@@ -280,7 +238,7 @@ public partial class SchedulingTasks : System.Web.UI.Page
             strDesc = "M;" + strStart + ";" + GetTime(timeMonthly) + ";" + Math.Min(31, GetNumber(nMonthly));
         else
             strDesc = "D;" + strStart + ";" + GetTime(timeDaily) + ";" + GetNumber(nDaily);
-        DateTime? dtNext = GetNextRun(strDesc, DateTime.Now);
+        DateTime? dtNext = ReportingDA.GetNextRun(strDesc, DateTime.Now);
         bool bOk = ReportingDA.UpdScheduleDesc(textIDH.Text, strDesc, dtNext);
         dialogSchedule.WindowState = DialogWindowState.Hidden;
         if (!bOk)

@@ -878,17 +878,17 @@ public partial class RequestDA
             }
         }
 
-        // When dtFrom lies inside a period, the part of that period before dtFrom is taken off the
-        // suspended total.
+        // When dtFrom lies inside a period that was added, the part of that period before dtFrom is
+        // taken off the suspended total.
         item = DateInSuspension(dtFrom, list);
-        if (item != null)
+        if (item != null && SusWithin(dtFrom, dtEnd, item))
         {
             tsItem -= dtFrom.Subtract(item.dtStart);
         }
 
-        // When dtEnd lies inside a period, the part of that period after dtEnd is taken off too.
+        // When dtEnd lies inside a period that was added, the part after dtEnd is taken off too.
         item = DateInSuspension(dtEnd, list);
-        if (item != null)
+        if (item != null && SusWithin(dtFrom, dtEnd, item))
         {
             tsItem -= item.dtEnd.Subtract(dtEnd);
         }
@@ -923,7 +923,7 @@ public partial class RequestDA
     {
         DataSet dsRec;
         dsRec = ObnoVik.GetDSSQL("SELECT max(sys_request_id) AS newid FROM request");
-        if (dsRec != null || dsRec.Tables.Count > 0 || dsRec.Tables[0].Rows.Count > 0)
+        if (dsRec != null && dsRec.Tables.Count > 0 && dsRec.Tables[0].Rows.Count > 0)
         {
             return dsRec.Tables[0].Rows[0][0].ToString();
         }
@@ -937,7 +937,7 @@ public partial class RequestDA
     {
         DataSet dsRec;
         dsRec = ObnoVik.GetDSSQL("SELECT max(sys_action_id) AS newid FROM action");
-        if (dsRec != null || dsRec.Tables.Count > 0 || dsRec.Tables[0].Rows.Count > 0)
+        if (dsRec != null && dsRec.Tables.Count > 0 && dsRec.Tables[0].Rows.Count > 0)
         {
             return dsRec.Tables[0].Rows[0][0].ToString();
         }
@@ -951,7 +951,7 @@ public partial class RequestDA
     {
         DataSet dsRec;
         dsRec = ObnoVik.GetDSSQL("SELECT max(sys_comment_id) AS newid FROM comments");
-        if (dsRec != null || dsRec.Tables.Count > 0 || dsRec.Tables[0].Rows.Count > 0)
+        if (dsRec != null && dsRec.Tables.Count > 0 && dsRec.Tables[0].Rows.Count > 0)
         {
             return dsRec.Tables[0].Rows[0][0].ToString();
         }
@@ -1982,7 +1982,7 @@ public partial class RequestDA
     {
         DataSet dsRec;
         dsRec = ObnoVik.GetDSSQL("SELECT max(sys_survey_id) AS newid FROM [survey]");
-        if (dsRec != null || dsRec.Tables.Count > 0 || dsRec.Tables[0].Rows.Count > 0)
+        if (dsRec != null && dsRec.Tables.Count > 0 && dsRec.Tables[0].Rows.Count > 0)
         {
             return dsRec.Tables[0].Rows[0][0].ToString();
         }
@@ -3631,7 +3631,7 @@ public partial class RequestDA
     public static int GetLinkedOpenProblemCnt(string strReqId)
     {
         DataSet ds = GetLinkedOpenProblem(strReqId);
-        if (ds != null || ds.Tables.Count > 0) { return ds.Tables[0].Rows.Count; }
+        if (ds != null && ds.Tables.Count > 0) { return ds.Tables[0].Rows.Count; }
         return 0;
     }
 

@@ -1,4 +1,4 @@
-<%@ Page Language="C#" MasterPageFile="~/Analyst.master" AutoEventWireup="true" CodeFile="Reporting.aspx.cs" Inherits="Reporting" %>
+<%@ Page Language="C#" MasterPageFile="~/Analyst.master" AutoEventWireup="true" CodeBehind="Reporting.aspx.cs" Inherits="Reporting" %>
 <%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="ajaxToolkit" %>
 <%@ Register Assembly="Telerik.Web.UI" Namespace="Telerik.Web.UI" TagPrefix="telerik" %>
 <%@ Register Assembly="Telerik.Web.UI" Namespace="Telerik.Charting" TagPrefix="telerik" %>

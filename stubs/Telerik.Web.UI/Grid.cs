@@ -19,6 +19,8 @@ namespace Telerik.Web.UI
         public string SortExpression { get; set; }
         public bool Visible { get; set; } = true;
         public string DataFormatString { get; set; }
+        [PersistenceMode(PersistenceMode.InnerProperty)]
+        public TableItemStyle HeaderStyle { get; } = new TableItemStyle();
         internal string Key { get { return !string.IsNullOrEmpty(UniqueName) ? UniqueName : DataField; } }
     }
 
@@ -53,6 +55,11 @@ namespace Telerik.Web.UI
         public GridColumnCollection Columns { get { return owner != null ? owner.Columns : null; } }
         public string DataKeyNames { get; set; }
         public string NoMasterRecordsText { get; set; }
+        /// <summary>The row indicator and expand/collapse columns: the stand-in draws neither, it keeps their settings.</summary>
+        [PersistenceMode(PersistenceMode.InnerProperty)]
+        public GridColumn RowIndicatorColumn { get; } = new GridColumn();
+        [PersistenceMode(PersistenceMode.InnerProperty)]
+        public GridColumn ExpandCollapseColumn { get; } = new GridColumn();
     }
 
     public class GridClientEvents
@@ -216,6 +223,7 @@ namespace Telerik.Web.UI
             foreach (GridColumn c in shown)
             {
                 var cell = new TableHeaderCell { Text = HttpUtility.HtmlEncode(c.HeaderText ?? c.Key ?? "") };
+                cell.MergeStyle(c.HeaderStyle);
                 header.Cells.Add(cell);
             }
             return header;

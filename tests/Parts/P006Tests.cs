@@ -79,5 +79,26 @@ namespace HelpDesk.Tests
             Assert.Equal(System.DayOfWeek.Monday, ((System.DateTime)row[0]).DayOfWeek);
             ObnoVik.RunSqlCmd("DELETE FROM schedule WHERE sys_schedule_id=" + strSched);
         }
+
+        [Fact]
+        public void AnalystBuildsRunsAndSavesAFilteredReport()
+        {
+            Env.UseDatabase();
+            ObnoVik.RunSqlCmd("DELETE FROM request WHERE sys_eclient_id='P006Rep'");
+            ObnoVik.RunSqlCmd("INSERT INTO request (sys_requestdate, sys_requeststatus, sys_eclient_id, sys_problemsummary) VALUES (getdate(), 1, 'P006Rep', 'p006 report row')");
+            var b = new Browser();
+            b.Get("LoginUser.aspx?form=user");
+            b.Post(new Dictionary<string, string> { { "txtUser", "analyst" }, { "btnContinue", "Continue" } });
+            b.Get("Reporting.aspx");
+            b.Post(new Dictionary<string, string> { { P + "lbAvailableFields", "sys_problemsummary" }, { P + "btnAddField.x", "1" }, { P + "btnAddField.y", "1" } });
+            b.Post(new Dictionary<string, string> { { P + "ImageButtonFilter.x", "1" }, { P + "ImageButtonFilter.y", "1" } });
+            string html = b.Post(new Dictionary<string, string> { { P + "ddFilterField0", "sys_eclient_id" }, { P + "ddFilterOp0", "=" }, { P + "textFilterValue0", "P006Rep" },
+                { P + "tbReportName", "p006 report" }, { P + "imgDel.x", "1" }, { P + "imgDel.y", "1" } });
+            Assert.Matches("<th>sys_problemsummary</th>\\s*</tr><tr>\\s*<td[^>]*>p006 report row</td>\\s*</tr>\\s*</table>", html);
+            b.Post(new Dictionary<string, string> { { P + "tbReportName", "p006 report" }, { P + "btnSaveReport.x", "1" }, { P + "btnSaveReport.y", "1" } });
+            string strId = ReportingDA.GetReportIdByName("p006 report");
+            Assert.Contains("P006Rep", ReportingDA.LoadReportXml(strId).OuterXml);
+            ObnoVik.RunSqlCmd("DELETE FROM [report] WHERE sys_report_id=" + strId);
+        }
     }
 }

@@ -54,5 +54,23 @@ namespace HelpDesk.Tests
                 { P + "textEsc1ReqColor", "" }, { P + "textCurrency", "$" }, { P + "imgSave.x", "1" }, { P + "imgSave.y", "1" } }));
             Assert.Equal("$", SysDA.GetSettingValue("appcostcurrency"));
         }
+
+        [Fact]
+        public void AnalystCountsRequestActivityIntoBands()
+        {
+            Env.UseDatabase();
+            ObnoVik.RunSqlCmd("DELETE FROM request WHERE sys_eclient_id='P025Dept'");
+            ObnoVik.RunSqlCmd("INSERT INTO request (sys_requestdate, sys_requestclosedate, sys_requeststatus, sys_eclient_id) VALUES (getdate(), NULL, 1, 'P025Dept'), (dateadd(day, -6, getdate()), dateadd(day, -1, getdate()), 1, 'P025Dept'), (dateadd(day, -60, getdate()), dateadd(day, -12, getdate()), 1, 'P025Dept')");
+            const string P = "ctl00$ContentPlaceHolder1$";
+            var b = new Browser();
+            b.Get("LoginUser.aspx?form=user");
+            b.Post(new Dictionary<string, string> { { "txtUser", "analyst" }, { "btnContinue", "Continue" } });
+            b.Get("StatReqActivity.aspx");
+            b.Post(new Dictionary<string, string> { { P + "dialogHidden$content$sys_eclient_idH", "P025Dept" }, { P + "imgRun.x", "1" }, { P + "imgRun.y", "1" } });
+            Assert.Matches("0 - 4 Days</td><td[^>]*>1</td><td[^>]*>1</td>", b.Html);
+            Assert.Matches("5 - 9 Days</td><td[^>]*>1</td><td[^>]*>0</td>", b.Html);
+            Assert.Matches("10 - 19 Days</td><td[^>]*>0</td><td[^>]*>1</td>", b.Html);
+            Assert.Matches("Over 49 Days</td><td[^>]*>1</td><td[^>]*>0</td>", b.Html);
+        }
 }
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
+using System.Globalization;
 using System.Xml;
 
 /// <summary>
@@ -57,6 +58,26 @@ public class ReportingDA
     public static bool ExistReport(string strId)
     {
         return HasRows(GetReportInfo(strId));
+    }
+
+    /// <summary>
+    /// The id of the (latest) report saved under the name, or "" when there is none.
+    /// </summary>
+    public static string GetReportIdByName(string strName)
+    {
+        DataSet ds = ObnoVik.GetDSCMD(NewCmd("SELECT MAX(sys_report_id) FROM [report] WHERE sys_report_name=@strName", "@strName", strName));
+        return HasRows(ds) ? ds.Tables[0].Rows[0][0].ToString() : "";
+    }
+
+    /// <summary>
+    /// Adds a schedule that mails the report and gives back its new id, or "" when it fails.
+    /// </summary>
+    public static string InsReportSchedule(string strReportId, string strName)
+    {
+        if (!ObnoVik.RunSqlCmd(NewCmd("INSERT INTO schedule(sys_schedule_name, sys_report_id) VALUES(@strName, @nReportId)", "@strName", strName, "@nReportId", Convert.ToInt32(strReportId))))
+            return "";
+        DataSet ds = ObnoVik.GetDSCMD(NewCmd("SELECT MAX(sys_schedule_id) FROM schedule WHERE sys_report_id=@nReportId", "@nReportId", Convert.ToInt32(strReportId)));
+        return HasRows(ds) ? ds.Tables[0].Rows[0][0].ToString() : "";
     }
 
     /// <summary>
@@ -130,6 +151,65 @@ public class ReportingDA
     {
         return ObnoVik.RunSqlCmd(NewCmd("UPDATE schedule SET sys_schedule_desc=@strDesc, sys_nextruntime=@dtNext WHERE sys_schedule_id=@nId",
             "@strDesc", strDesc, "@dtNext", dtNextRun, "@nId", LayUtil.GetInt(strScheduleId, 0)));
+    }
+
+    /// <summary>
+    /// The schedules whose next run (sys_nextruntime) has come: those of a report's mail
+    /// (sys_report_id set) or, with bReport false, those of task templates.
+    /// </summary>
+    public static DataSet GetDueSchedules(bool bReport)
+    {
+        return ObnoVik.GetDSCMD(NewCmd("SELECT * FROM schedule WHERE sys_nextruntime <= @dtNow AND sys_report_id IS " + (bReport ? "NOT NULL" : "NULL") + " ORDER BY sys_schedule_id", "@dtNow", DateTime.Now));
+    }
+
+    public static bool UpdScheduleRun(string strScheduleId, DateTime dtLastRun, DateTime? dtNextRun)
+    {
+        return ObnoVik.RunSqlCmd(NewCmd("UPDATE schedule SET sys_lastruntime=@dtLast, sys_nextruntime=@dtNext WHERE sys_schedule_id=@nId",
+            "@dtLast", dtLastRun, "@dtNext", dtNextRun, "@nId", LayUtil.GetInt(strScheduleId, 0)));
+    }
+
+    /// <summary>
+    /// The first run at or after dtFrom of the schedule kept in sys_schedule_desc as
+    /// "D;start date;time;n" (every n days), "W;start date;time;n;days" (every n weeks on the days
+    /// flagged 1 in Mon..Sun) or "M;start date;time;day" (that day of each month); null when it has none.
+    /// </summary>
+    public static DateTime? GetNextRun(string strDesc, DateTime dtFrom)
+    {
+        string[] parts = Convert.ToString(strDesc).Split(';');
+        DateTime dtStart;
+        TimeSpan tsTime;
+        if (parts.Length < 4 || !DateTime.TryParseExact(parts[1], "yyyy-MM-dd", CultureInfo.InvariantCulture, DateTimeStyles.None, out dtStart)
+            || !TimeSpan.TryParse(parts[2], CultureInfo.InvariantCulture, out tsTime))
+            return null;
+        int n = Math.Max(1, LayUtil.GetInt(parts[3], 1));
+        if (parts[0] == "D")
+        {
+            DateTime dt = dtStart + tsTime;
+            if (dt < dtFrom)
+                dt = dt.AddDays(Math.Ceiling((dtFrom - dt).TotalDays / n) * n);
+            return dt;
+        }
+        if (parts[0] == "W" && parts.Length > 4)
+        {
+            DateTime dtWeek0 = dtStart.AddDays(-(((int)dtStart.DayOfWeek + 6) % 7));
+            for (DateTime d = dtStart; d < dtStart.AddYears(10 + n); d = d.AddDays(1))
+            {
+                int nDay = ((int)d.DayOfWeek + 6) % 7;
+                if (((d - dtWeek0).Days / 7) % n == 0 && nDay < parts[4].Length && parts[4][nDay] == '1' && d + tsTime >= dtFrom)
+                    return d + tsTime;
+            }
+            return null;
+        }
+        if (parts[0] == "M")
+        {
+            for (DateTime m = new DateTime(dtStart.Year, dtStart.Month, 1); m < dtStart.AddYears(100); m = m.AddMonths(1))
+            {
+                DateTime dt = m.AddDays(Math.Min(n, DateTime.DaysInMonth(m.Year, m.Month)) - 1) + tsTime;
+                if (dt >= dtStart && dt >= dtFrom)
+                    return dt;
+            }
+        }
+        return null;
     }
 
     /// <summary>

@@ -94,6 +94,29 @@ public class TaskDA
     }
 
     /// <summary>
+    /// A task (an open [action] row, no request) made from a schedule's template at its run time,
+    /// and its new id ("" when the insert fails).
+    /// </summary>
+    public static string InsScheduleTask(DataRow drTemplate, DateTime dtScheduled)
+    {
+        SqlCommand cmd = new SqlCommand("INSERT INTO action (sys_actiontype_id, sys_username, sys_actiondesc, sys_actiondate, sys_actionscheduleddate, sys_actionstatus) VALUES (@strType, @strUser, @strDesc, @dtNow, @dtScheduled, 0)");
+        cmd.Parameters.AddWithValue("@strType", drTemplate["sys_actiontype_id"]);
+        cmd.Parameters.AddWithValue("@strUser", drTemplate["sys_username"]);
+        cmd.Parameters.AddWithValue("@strDesc", drTemplate["sys_actiondesc"]);
+        cmd.Parameters.AddWithValue("@dtNow", DateTime.Now);
+        cmd.Parameters.AddWithValue("@dtScheduled", dtScheduled);
+        return ObnoVik.RunSqlCmd(cmd) ? RequestDA.GetMaxActionId() : "";
+    }
+
+    public static bool InsTaskDepend(string strActionId, string strDependsOnId)
+    {
+        SqlCommand cmd = new SqlCommand("INSERT INTO actiondepend (sys_action_id, sys_actiondependson_id) VALUES (@nId, @nDependsOn)");
+        cmd.Parameters.AddWithValue("@nId", int.Parse(strActionId));
+        cmd.Parameters.AddWithValue("@nDependsOn", int.Parse(strDependsOnId));
+        return ObnoVik.RunSqlCmd(cmd);
+    }
+
+    /// <summary>
     /// Deletes the template and the dependencies to and from it.
     /// </summary>
     public static bool DelTaskTemplate(string strActionId)
