@@ -52,7 +52,7 @@ public class Admin_FormDesigner : System.Web.UI.Page, System.Web.SessionState.IR
         xmlForm = new XmlDocument();
         xmlForm.LoadXml(string.IsNullOrEmpty(strXml) ? "<form/>" : strXml);
 
-        if (IsPostBack && SavePositions())
+        if (IsPostBack && DesignerLayout.SavePositions(xmlForm, Request))
             FormDesignerDA.SaveFormXML(strForm, strReqClass, xmlForm.OuterXml);
 
         foreach (XmlNode node in xmlForm.DocumentElement.ChildNodes)
@@ -77,7 +77,7 @@ public class Admin_FormDesigner : System.Web.UI.Page, System.Web.SessionState.IR
         {
             img.Click += new ImageClickEventHandler(imgGridSwitch_Click);
         }
-        SetGridSwitch();
+        DesignerLayout.ShowSnapGrid(Session, imgGridSwitch1, imgGridSwitch2, imgGridSwitch3, imgGridSwitch4);
         LayUtil.SetFont(aspnetForm, Application);
     }
 
@@ -92,58 +92,8 @@ public class Admin_FormDesigner : System.Web.UI.Page, System.Web.SessionState.IR
         return "sys_requestclass_xmluserform";
     }
 
-    /// <summary>
-    /// Takes the posted "top,left" of each element and of the toolbox into the form; true when any
-    /// was posted.
-    /// </summary>
-    private bool SavePositions()
-    {
-        bool bChanged = false;
-        foreach (XmlNode node in xmlForm.DocumentElement.ChildNodes)
-        {
-            string[] pos = Position(Request.Form["ele_" + node.Name]);
-            if (pos == null)
-                continue;
-            LayUtil.SetAttribute(node, "top", pos[0]);
-            LayUtil.SetAttribute(node, "left", pos[1]);
-            bChanged = true;
-        }
-        string[] box = Position(Request.Form["ele_toolbox"]);
-        if (box != null)
-        {
-            LayUtil.SetAttribute(xmlForm.DocumentElement, "toolboxtop", box[0]);
-            LayUtil.SetAttribute(xmlForm.DocumentElement, "toolboxleft", box[1]);
-            bChanged = true;
-        }
-        return bChanged;
-    }
-
-    private static string[] Position(string strValue)
-    {
-        if (string.IsNullOrEmpty(strValue))
-            return null;
-        string[] pos = strValue.Replace("px", "").Split(',');
-        if (pos.Length != 2 || !LayUtil.IsNumeric(pos[0].Trim()) || !LayUtil.IsNumeric(pos[1].Trim()))
-            return null;
-        return new string[] { ((int)double.Parse(pos[0].Trim(), System.Globalization.CultureInfo.InvariantCulture)).ToString(), ((int)double.Parse(pos[1].Trim(), System.Globalization.CultureInfo.InvariantCulture)).ToString() };
-    }
-
     protected void imgGridSwitch_Click(object sender, ImageClickEventArgs e)
     {
-        // Snapping is on while Session["SnapGrid"] is unset or "false" (the head script rounds the
-        // dragged positions then).
-        Session["SnapGrid"] = (Session["SnapGrid"] == null || Session["SnapGrid"].ToString() == "false") ? "true" : "false";
-        SetGridSwitch();
-    }
-
-    private void SetGridSwitch()
-    {
-        bool bSnap = Session["SnapGrid"] == null || Session["SnapGrid"].ToString() == "false";
-        foreach (ImageButton img in new ImageButton[] { imgGridSwitch1, imgGridSwitch2, imgGridSwitch3, imgGridSwitch4 })
-        {
-            img.ImageUrl = bSnap ? "~/Application_Images/32x32/Tb_gridon_32px.png" : "~/Application_Images/32x32/Tb_gridoff_32px.png";
-            img.AlternateText = bSnap ? "Snap to Grid: On" : "Snap to Grid: Off";
-            img.ToolTip = img.AlternateText;
-        }
+        DesignerLayout.ToggleSnapGrid(Session, imgGridSwitch1, imgGridSwitch2, imgGridSwitch3, imgGridSwitch4);
     }
 }

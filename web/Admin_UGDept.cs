@@ -28,15 +28,7 @@ public partial class Admin_UGDept : UGHoursPage
         if (!IsPostBack)
         {
             lbTTL.Text = LayUtil.RplTmNo(Application, "Manage {{eclient}}");
-            lbCompany.Text = LayUtil.RplTmNo(Application, "{{company}}");
-            ddCom.Items.Clear();
-            ddCom.Items.Add(new DropDownItem("All", "0"));
-            DataSet ds = UserDA.GetCompanies();
-            foreach (DataRow dr in ds.Tables[0].Rows)
-                ddCom.Items.Add(new DropDownItem(dr["sys_company_name"].ToString() == "" ? dr["sys_company_id"].ToString() : dr["sys_company_name"].ToString(), dr["sys_company_id"].ToString()));
-            ddCom.SelectedValue = LayUtil.GetQueryString(Request, "sys_company_id");
-            if (ddCom.SelectedIndex < 0)
-                ddCom.SelectedIndex = 0;
+            FillCompanies(ddCom, lbCompany);
             SetDayLabels();
             LayUtil.SetFont(form1, Application);
         }
@@ -45,20 +37,9 @@ public partial class Admin_UGDept : UGHoursPage
 
     protected override void UpdateDG()
     {
-        string strCom = ddCom.SelectedValue;
-        bool bAll = strCom == "" || strCom == "0";
-        dgWithCom.Visible = bAll;
-        dgWithoutCom.Visible = !bAll;
-        WebDataGridBind(bAll ? dgWithCom : dgWithoutCom, bAll
-            ? ObnoVik.GetDSSQL("SELECT eclient.*, company.sys_company_name FROM eclient LEFT JOIN company ON company.sys_company_id=eclient.sys_company_id ORDER BY company.sys_company_name, eclient.sys_dept_name")
-            : ObnoVik.GetDSCMD(Cmd("SELECT * FROM eclient WHERE sys_company_id=@com ORDER BY sys_dept_name", "@com", strCom)));
-    }
-
-    private static void WebDataGridBind(Infragistics.Web.UI.GridControls.WebDataGrid grid, DataSet ds)
-    {
-        grid.ClearDataSource();
-        grid.DataSource = ds;
-        grid.DataBind();
+        BindByCompany(ddCom, dgWithCom, dgWithoutCom,
+            () => ObnoVik.GetDSSQL("SELECT eclient.*, company.sys_company_name FROM eclient LEFT JOIN company ON company.sys_company_id=eclient.sys_company_id ORDER BY company.sys_company_name, eclient.sys_dept_name"),
+            strCom => ObnoVik.GetDSCMD(Cmd("SELECT * FROM eclient WHERE sys_company_id=@com ORDER BY sys_dept_name", "@com", strCom)));
     }
 
     protected void ddCom_ValueChanged(object sender, DropDownValueChangedEventArgs e)

@@ -132,14 +132,7 @@ public class FormEditFilter : System.Web.UI.Page, System.Web.SessionState.IRequi
 
     private void NavigateBack()
     {
-        if (textQukInfoH.Text != "")
-            Response.Redirect("FormDesignerQuk.aspx?quickinfo=" + Server.UrlEncode(textQukInfoH.Text));
-        else if (textRessetH.Text != "")
-            Response.Redirect("FormDesignerResultSet.aspx?resultset=" + Server.UrlEncode(textRessetH.Text));
-        else if (textSrchFormH.Text != "")
-            Response.Redirect("FormDesignerSrch.aspx?searchform=" + Server.UrlEncode(textSrchFormH.Text));
-        else
-            Response.Redirect("FormDesigner.aspx?form=" + Server.UrlEncode(textFormH.Text) + "&reqclass=" + Server.UrlEncode(textReqClassH.Text) + "&brand=" + Server.UrlEncode(textBrandH.Text));
+        Response.Redirect(FormEditStore.DesignerUrl(textFormH.Text, textReqClassH.Text, textQukInfoH.Text, textRessetH.Text, textSrchFormH.Text, textBrandH.Text));
     }
 
     private void ShowInfo(string strMsg)
@@ -153,14 +146,6 @@ public class FormEditFilter : System.Web.UI.Page, System.Web.SessionState.IRequi
     /// </summary>
     private bool SaveXML()
     {
-        if (textFormH.Text != "")
-            return FormDesignerDA.SaveFormXML(textFormH.Text, textReqClassH.Text, xmlForm.OuterXml);
-        if (textQukInfoH.Text != "")
-            return FormDesignerDA.SaveQukInfoFormXML(textQukInfoH.Text, xmlForm.OuterXml);
-        if (textRessetH.Text != "")
-            return FormDesignerDA.SaveUserRessetForm(textRessetH.Text, Session["User"].ToString(), xmlForm.OuterXml);
-        if (textSrchFormH.Text != "")
-            return FormDesignerDA.SaveSrchForm(textSrchFormH.Text, xmlForm.OuterXml);
-        return true;
+        return FormEditStore.Save(xmlForm, textFormH.Text, textReqClassH.Text, textQukInfoH.Text, textRessetH.Text, textSrchFormH.Text, Session["User"].ToString());
     }
 }

@@ -11,24 +11,13 @@ using Infragistics.Web.UI.GridControls;
 /// effect_user). ?user= narrows the list to the groups of that analyst's sites (and the cross-site
 /// groups); ?reqtype= offers the request type's suggested group first.
 /// </summary>
-public partial class SelAnalGrp : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionState
+public partial class SelAnalGrp : PickerPage
 {
-    protected global::System.Web.UI.ScriptManager ScriptManager1;
-    protected global::System.Web.UI.WebControls.Label lbTTL;
+    protected override string PickFunction { get { return "effect_analgroup"; } }
+
     protected global::System.Web.UI.WebControls.Label lbSuggestMsg;
     protected global::System.Web.UI.WebControls.HyperLink hlSuggested;
     protected global::System.Web.UI.WebControls.Label lbFilterAnalGrp;
-    protected global::Infragistics.Web.UI.GridControls.WebDataGrid dg;
-    protected global::System.Web.UI.WebControls.HyperLink hlClear;
-    protected global::System.Web.UI.HtmlControls.HtmlForm form1;
-
-    /// <summary>
-    /// The page's literals lie in a string resource that the build lacks: they stay empty.
-    /// </summary>
-    public new object ReadStringResource()
-    {
-        return null;
-    }
 
     protected void Page_Load(object sender, EventArgs e)
     {
@@ -56,41 +45,9 @@ public partial class SelAnalGrp : System.Web.UI.Page, System.Web.SessionState.IR
         dg.DataBind();
     }
 
-    protected override void OnInit(EventArgs e)
+    protected override void InitializeRow(GridRecord row, DataRowView drv)
     {
-        base.OnInit(e);
-        dg.InitializeRow += new InitializeRowEventHandler(dg_InitializeRow);
-    }
-
-    private void dg_InitializeRow(object sender, RowEventArgs e)
-    {
-        DataRowView drv = e.Row.DataItem as DataRowView;
-        if (drv == null)
-            return;
         string strGrp = drv["sys_analgroup"].ToString();
-        HyperLink hl = new HyperLink();
-        hl.Text = HttpUtility.HtmlEncode(strGrp);
-        hl.NavigateUrl = PickUrl(strGrp);
-        foreach (GridRecordItem item in e.Row.Items)
-            if (item.Column.Key == "Grpname")
-                item.TemplateContainer.Controls.Add(hl);
-    }
-
-    private string PickUrl(string strGrp)
-    {
-        return "javascript:window.opener.effect_analgroup('" + JsString(strGrp) + "','" + JsString(Convert.ToString(ViewState["element"])) + "');self.close();";
-    }
-
-    private static string JsString(string value)
-    {
-        System.Text.StringBuilder sb = new System.Text.StringBuilder();
-        foreach (char c in value ?? string.Empty)
-        {
-            if (char.IsLetterOrDigit(c) && c < 128)
-                sb.Append(c);
-            else
-                sb.Append("\\u").Append(((int)c).ToString("x4"));
-        }
-        return sb.ToString();
+        Cell(row, "Grpname").Controls.Add(PickLink(strGrp));
     }
 }

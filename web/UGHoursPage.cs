@@ -114,6 +114,40 @@ public abstract class UGHoursPage : System.Web.UI.Page, System.Web.SessionState.
         return cmd;
     }
 
+    /// <summary>
+    /// For the lists by company (UGDept, UGSite): names the company column, fills ddCom with "All" and
+    /// the companies and chooses the one ?sys_company_id= names.
+    /// </summary>
+    protected void FillCompanies(Infragistics.Web.UI.ListControls.WebDropDown ddCom, Label lbCompany)
+    {
+        lbCompany.Text = LayUtil.RplTmNo(Application, "{{company}}");
+        ddCom.Items.Clear();
+        ddCom.Items.Add(new Infragistics.Web.UI.ListControls.DropDownItem("All", "0"));
+        DataSet ds = UserDA.GetCompanies();
+        foreach (DataRow dr in ds.Tables[0].Rows)
+            ddCom.Items.Add(new Infragistics.Web.UI.ListControls.DropDownItem(dr["sys_company_name"].ToString() == "" ? dr["sys_company_id"].ToString() : dr["sys_company_name"].ToString(), dr["sys_company_id"].ToString()));
+        ddCom.SelectedValue = LayUtil.GetQueryString(Request, "sys_company_id");
+        if (ddCom.SelectedIndex < 0)
+            ddCom.SelectedIndex = 0;
+    }
+
+    /// <summary>
+    /// Shows every row with its company (dgWithCom, from all()) while ddCom says "All", else the rows
+    /// of the chosen company (dgWithoutCom, from ofCom(company id)).
+    /// </summary>
+    protected static void BindByCompany(Infragistics.Web.UI.ListControls.WebDropDown ddCom, Infragistics.Web.UI.GridControls.WebDataGrid dgWithCom,
+        Infragistics.Web.UI.GridControls.WebDataGrid dgWithoutCom, Func<DataSet> all, Func<string, DataSet> ofCom)
+    {
+        string strCom = ddCom.SelectedValue;
+        bool bAll = strCom == "" || strCom == "0";
+        dgWithCom.Visible = bAll;
+        dgWithoutCom.Visible = !bAll;
+        Infragistics.Web.UI.GridControls.WebDataGrid grid = bAll ? dgWithCom : dgWithoutCom;
+        grid.ClearDataSource();
+        grid.DataSource = bAll ? all() : ofCom(strCom);
+        grid.DataBind();
+    }
+
     protected DataRow GetRow(string strId)
     {
         DataSet ds = ObnoVik.GetDSCMD(Cmd("SELECT * FROM " + Tbl + " WHERE " + KeyCol + "=@id", "@id", strId));

@@ -193,14 +193,7 @@ namespace ASP
 
         private void NavigateBack()
         {
-            if (textQukInfoH.Text != "")
-                Response.Redirect("FormDesignerQuk.aspx?quickinfo=" + Server.UrlEncode(textQukInfoH.Text));
-            else if (textRessetH.Text != "")
-                Response.Redirect("FormDesignerResultSet.aspx?resultset=" + Server.UrlEncode(textRessetH.Text));
-            else if (textSrchFormH.Text != "")
-                Response.Redirect("FormDesignerSrch.aspx?searchform=" + Server.UrlEncode(textSrchFormH.Text));
-            else
-                Response.Redirect("FormDesigner.aspx?form=" + Server.UrlEncode(textFormH.Text) + "&reqclass=" + Server.UrlEncode(textReqClassH.Text));
+            Response.Redirect(FormEditStore.DesignerUrl(textFormH.Text, textReqClassH.Text, textQukInfoH.Text, textRessetH.Text, textSrchFormH.Text, null));
         }
 
         private void ShowInfo(string strMsg)
@@ -214,15 +207,7 @@ namespace ASP
         /// </summary>
         private bool SaveXML()
         {
-            if (textFormH.Text != "")
-                return FormDesignerDA.SaveFormXML(textFormH.Text, textReqClassH.Text, xmlForm.OuterXml);
-            if (textQukInfoH.Text != "")
-                return FormDesignerDA.SaveQukInfoFormXML(textQukInfoH.Text, xmlForm.OuterXml);
-            if (textRessetH.Text != "")
-                return FormDesignerDA.SaveUserRessetForm(textRessetH.Text, Session["User"].ToString(), xmlForm.OuterXml);
-            if (textSrchFormH.Text != "")
-                return FormDesignerDA.SaveSrchForm(textSrchFormH.Text, xmlForm.OuterXml);
-            return true;
+            return FormEditStore.Save(xmlForm, textFormH.Text, textReqClassH.Text, textQukInfoH.Text, textRessetH.Text, textSrchFormH.Text, Session["User"].ToString());
         }
     }
 }
