@@ -331,19 +331,6 @@ public partial class Analyst_ReqInfo : System.Web.UI.Page, System.Web.SessionSta
         return ctl;
     }
 
-    private XmlElement FindFieldNode(string strField)
-    {
-        foreach (XmlNode xn in xmlForm.DocumentElement.ChildNodes)
-        {
-            XmlElement node = xn as XmlElement;
-            if (node != null && node.InnerText == strField && (node.Name.StartsWith("sys_field") || node.Name.StartsWith("field")))
-            {
-                return node;
-            }
-        }
-        return null;
-    }
-
     /// <summary>
     /// What the analyst entered in the control of a form field ("" when the field has none).
     /// </summary>
@@ -358,7 +345,7 @@ public partial class Analyst_ReqInfo : System.Web.UI.Page, System.Web.SessionSta
 
     protected string GetUserInputText(string strField)
     {
-        XmlElement node = FindFieldNode(strField);
+        XmlElement node = FormXMLUtil.FindFieldNode(xmlForm, strField);
         if (node != null)
         {
             return GetUserInput(node);

@@ -169,17 +169,6 @@ public partial class EReqInfo : System.Web.SessionState.IRequiresSessionState
         return ctl ?? phCtrls.FindControl("dd" + node.Name);
     }
 
-    private XmlElement FindFieldNode(string strField)
-    {
-        foreach (XmlNode xn in xmlForm.DocumentElement.ChildNodes)
-        {
-            XmlElement node = xn as XmlElement;
-            if (node != null && node.InnerText == strField && (node.Name.StartsWith("sys_field") || node.Name.StartsWith("field")))
-                return node;
-        }
-        return null;
-    }
-
     /// <summary>
     /// What the end user entered in the control of a form field ("" when the field has none).
     /// </summary>
@@ -193,7 +182,7 @@ public partial class EReqInfo : System.Web.SessionState.IRequiresSessionState
 
     protected string GetUserInputText(string strField)
     {
-        XmlElement node = FindFieldNode(strField);
+        XmlElement node = FormXMLUtil.FindFieldNode(xmlForm, strField);
         return node != null ? GetUserInput(node) : "";
     }
 

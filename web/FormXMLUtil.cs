@@ -36,4 +36,19 @@ public static class FormXMLUtil
         xml.LoadXml(string.IsNullOrEmpty(strXml) ? "<form/>" : strXml);
         return xml;
     }
+
+    /// <summary>
+    /// The form's field element (sys_field*/field*) whose text names the database field strField,
+    /// or null.
+    /// </summary>
+    public static XmlElement FindFieldNode(XmlDocument xmlForm, string strField)
+    {
+        foreach (XmlNode xn in xmlForm.DocumentElement.ChildNodes)
+        {
+            XmlElement node = xn as XmlElement;
+            if (node != null && node.InnerText == strField && (node.Name.StartsWith("sys_field") || node.Name.StartsWith("field")))
+                return node;
+        }
+        return null;
+    }
 }

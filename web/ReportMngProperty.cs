@@ -105,11 +105,6 @@ public class ReportMngProperty : System.Web.UI.Page, System.Web.SessionState.IRe
         set { ViewState["sys_report_id"] = value; }
     }
 
-    private int FilterCount
-    {
-        get { return ViewState["filtercount"] == null ? 0 : (int)ViewState["filtercount"]; }
-        set { ViewState["filtercount"] = value; }
-    }
 
     protected void Page_Load(object sender, EventArgs e)
     {
@@ -244,12 +239,7 @@ public class ReportMngProperty : System.Web.UI.Page, System.Web.SessionState.IRe
         rbMin.Checked = strAgg == "MIN";
         rbNone.Checked = !(rbCount.Checked || rbSum.Checked || rbAvg.Checked || rbMax.Checked || rbMin.Checked);
         Select(ddlSummaryOptions, LayUtil.GetAttribute(rep, "SummaryField"));
-        XmlNodeList filters = rep.SelectNodes("filter");
-        FilterCount = filters.Count;
-        for (int i = 0; i < filters.Count; i++)
-        {
-            ViewState["filter" + i] = new string[] { LayUtil.GetAttribute(filters[i], "field"), LayUtil.GetAttribute(filters[i], "op"), LayUtil.GetAttribute(filters[i], "value") };
-        }
+        ReportFilterRows.Load(ViewState, rep);
         SetVisibility();
     }
 
@@ -280,39 +270,7 @@ public class ReportMngProperty : System.Web.UI.Page, System.Web.SessionState.IRe
     /// </summary>
     private void BuildFilterRows()
     {
-        while (tblFilterFields.Rows.Count > 0)
-            tblFilterFields.Rows.RemoveAt(0);
-        DataTable dt = ReportDef.Columns(Value(ddlMasterTables));
-        for (int i = 0; i < FilterCount; i++)
-        {
-            string[] f = ViewState["filter" + i] as string[] ?? new string[] { "", "=", "" };
-            HtmlTableRow tr = new HtmlTableRow();
-            DropDownList ddField = new DropDownList();
-            ddField.ID = "ddFilterField" + i;
-            foreach (DataRow dr in dt.Rows)
-                ddField.Items.Add(dr["ColName"].ToString());
-            DropDownList ddOp = new DropDownList();
-            ddOp.ID = "ddFilterOp" + i;
-            foreach (string op in ReportDef.Operators)
-                ddOp.Items.Add(op);
-            TextBox tb = new TextBox();
-            tb.ID = "textFilterValue" + i;
-            CheckBox cb = new CheckBox();
-            cb.ID = "cbFilterDel" + i;
-            cb.Text = "Remove";
-            foreach (Control c in new Control[] { ddField, ddOp, tb, cb })
-            {
-                HtmlTableCell td = new HtmlTableCell();
-                td.Controls.Add(c);
-                tr.Cells.Add(td);
-            }
-            tblFilterFields.Rows.Add(tr);
-            if (ddField.Items.FindByValue(f[0]) != null)
-                ddField.SelectedValue = f[0];
-            if (ddOp.Items.FindByValue(f[1]) != null)
-                ddOp.SelectedValue = f[1];
-            tb.Text = f[2];
-        }
+        ReportFilterRows.Build(ViewState, tblFilterFields, Value(ddlMasterTables));
     }
 
     /// <summary>
@@ -344,24 +302,7 @@ public class ReportMngProperty : System.Web.UI.Page, System.Web.SessionState.IRe
             rep.RemoveChild(n);
         foreach (RadListBoxItem item in lbSelectedFields.Items)
             rep.AppendChild(xmlForm.CreateElement("field")).Attributes.Append(Attr("name", item.Value));
-        int nKept = 0;
-        for (int i = 0; i < FilterCount; i++)
-        {
-            DropDownList ddField = (DropDownList)tblFilterFields.FindControl("ddFilterField" + i);
-            DropDownList ddOp = (DropDownList)tblFilterFields.FindControl("ddFilterOp" + i);
-            TextBox tb = (TextBox)tblFilterFields.FindControl("textFilterValue" + i);
-            CheckBox cb = (CheckBox)tblFilterFields.FindControl("cbFilterDel" + i);
-            if (ddField == null || cb.Checked || ddField.SelectedValue == "")
-                continue;
-            XmlElement f = xmlForm.CreateElement("filter");
-            f.SetAttribute("field", ddField.SelectedValue);
-            f.SetAttribute("op", ddOp.SelectedValue);
-            f.SetAttribute("value", tb.Text);
-            rep.AppendChild(f);
-            ViewState["filter" + nKept++] = new string[] { ddField.SelectedValue, ddOp.SelectedValue, tb.Text };
-        }
-        FilterCount = nKept;
-        BuildFilterRows();
+        ReportFilterRows.Read(ViewState, tblFilterFields, rep, Value(ddlMasterTables));
         ViewState["xml"] = xmlForm.OuterXml;
     }
 
@@ -462,9 +403,7 @@ public class ReportMngProperty : System.Web.UI.Page, System.Web.SessionState.IRe
     protected void ImageButtonFilter_Click(object sender, ImageClickEventArgs e)
     {
         ReadReport();
-        ViewState["filter" + FilterCount] = new string[] { "", "=", "" };
-        FilterCount++;
-        BuildFilterRows();
+        ReportFilterRows.Add(ViewState, tblFilterFields, Value(ddlMasterTables));
     }
 
     protected void imgTrendDateRngSel_Click(object sender, ImageClickEventArgs e)
@@ -481,8 +420,7 @@ public class ReportMngProperty : System.Web.UI.Page, System.Web.SessionState.IRe
     protected void ddlMasterTables_ValueChanged(object sender, DropDownValueChangedEventArgs e)
     {
         FillFieldLists(Value(ddlMasterTables));
-        FilterCount = 0;
-        BuildFilterRows();
+        ReportFilterRows.Clear(ViewState, tblFilterFields, Value(ddlMasterTables));
         SetVisibility();
     }
 

@@ -49,11 +49,6 @@ public class Reporting : System.Web.UI.Page, System.Web.SessionState.IRequiresSe
         set { ViewState["sys_report_id"] = value; }
     }
 
-    private int FilterCount
-    {
-        get { return ViewState["filtercount"] == null ? 0 : (int)ViewState["filtercount"]; }
-        set { ViewState["filtercount"] = value; }
-    }
 
     protected void Page_Load(object sender, EventArgs e)
     {
@@ -155,10 +150,7 @@ public class Reporting : System.Web.UI.Page, System.Web.SessionState.IRequiresSe
         listAgg.Add(LayUtil.GetAttribute(rep, "Summary"));
         foreach (CheckBox cb in SummaryBoxes())
             cb.Checked = listAgg.Contains(cb.Text);
-        XmlNodeList filters = rep.SelectNodes("filter");
-        FilterCount = filters.Count;
-        for (int i = 0; i < filters.Count; i++)
-            ViewState["filter" + i] = new string[] { LayUtil.GetAttribute(filters[i], "field"), LayUtil.GetAttribute(filters[i], "op"), LayUtil.GetAttribute(filters[i], "value") };
+        ReportFilterRows.Load(ViewState, rep);
         ViewState["xml"] = xmlForm.OuterXml;
         SetVisibility();
     }
@@ -189,39 +181,7 @@ public class Reporting : System.Web.UI.Page, System.Web.SessionState.IRequiresSe
     /// </summary>
     private void BuildFilterRows()
     {
-        while (tblFilterFields.Rows.Count > 0)
-            tblFilterFields.Rows.RemoveAt(0);
-        DataTable dt = ReportDef.Columns(ddlMasterTables.SelectedValue);
-        for (int i = 0; i < FilterCount; i++)
-        {
-            string[] f = ViewState["filter" + i] as string[] ?? new string[] { "", "=", "" };
-            HtmlTableRow tr = new HtmlTableRow();
-            DropDownList ddField = new DropDownList();
-            ddField.ID = "ddFilterField" + i;
-            foreach (DataRow dr in dt.Rows)
-                ddField.Items.Add(dr["ColName"].ToString());
-            DropDownList ddOp = new DropDownList();
-            ddOp.ID = "ddFilterOp" + i;
-            foreach (string op in ReportDef.Operators)
-                ddOp.Items.Add(op);
-            TextBox tb = new TextBox();
-            tb.ID = "textFilterValue" + i;
-            CheckBox cb = new CheckBox();
-            cb.ID = "cbFilterDel" + i;
-            cb.Text = "Remove";
-            foreach (Control c in new Control[] { ddField, ddOp, tb, cb })
-            {
-                HtmlTableCell td = new HtmlTableCell();
-                td.Controls.Add(c);
-                tr.Cells.Add(td);
-            }
-            tblFilterFields.Rows.Add(tr);
-            if (ddField.Items.FindByValue(f[0]) != null)
-                ddField.SelectedValue = f[0];
-            if (ddOp.Items.FindByValue(f[1]) != null)
-                ddOp.SelectedValue = f[1];
-            tb.Text = f[2];
-        }
+        ReportFilterRows.Build(ViewState, tblFilterFields, ddlMasterTables.SelectedValue);
     }
 
     /// <summary>
@@ -251,24 +211,7 @@ public class Reporting : System.Web.UI.Page, System.Web.SessionState.IRequiresSe
             rep.RemoveChild(n);
         foreach (ListItem item in lbSelectedFields.Items)
             ((XmlElement)rep.AppendChild(xmlForm.CreateElement("field"))).SetAttribute("name", item.Value);
-        int nKept = 0;
-        for (int i = 0; i < FilterCount; i++)
-        {
-            DropDownList ddField = (DropDownList)tblFilterFields.FindControl("ddFilterField" + i);
-            DropDownList ddOp = (DropDownList)tblFilterFields.FindControl("ddFilterOp" + i);
-            TextBox tb = (TextBox)tblFilterFields.FindControl("textFilterValue" + i);
-            CheckBox cb = (CheckBox)tblFilterFields.FindControl("cbFilterDel" + i);
-            if (ddField == null || cb.Checked || ddField.SelectedValue == "")
-                continue;
-            XmlElement f = xmlForm.CreateElement("filter");
-            f.SetAttribute("field", ddField.SelectedValue);
-            f.SetAttribute("op", ddOp.SelectedValue);
-            f.SetAttribute("value", tb.Text);
-            rep.AppendChild(f);
-            ViewState["filter" + nKept++] = new string[] { ddField.SelectedValue, ddOp.SelectedValue, tb.Text };
-        }
-        FilterCount = nKept;
-        BuildFilterRows();
+        ReportFilterRows.Read(ViewState, tblFilterFields, rep, ddlMasterTables.SelectedValue);
         ViewState["xml"] = xmlForm.OuterXml;
     }
 
@@ -388,8 +331,7 @@ public class Reporting : System.Web.UI.Page, System.Web.SessionState.IRequiresSe
     protected void DropDownListMasterTables_SelectedIndexChanged(object sender, EventArgs e)
     {
         FillFieldLists(ddlMasterTables.SelectedValue);
-        FilterCount = 0;
-        BuildFilterRows();
+        ReportFilterRows.Clear(ViewState, tblFilterFields, ddlMasterTables.SelectedValue);
         SetVisibility();
     }
 
@@ -459,9 +401,7 @@ public class Reporting : System.Web.UI.Page, System.Web.SessionState.IRequiresSe
     protected void ImageButtonFilter_Click(object sender, ImageClickEventArgs e)
     {
         ReadReport();
-        ViewState["filter" + FilterCount] = new string[] { "", "=", "" };
-        FilterCount++;
-        BuildFilterRows();
+        ReportFilterRows.Add(ViewState, tblFilterFields, ddlMasterTables.SelectedValue);
         CollapsiblePanelExtenderFilterOptions.Collapsed = false;
     }
 }
