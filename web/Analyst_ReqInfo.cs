@@ -81,6 +81,7 @@ public partial class Analyst_ReqInfo : System.Web.UI.Page, System.Web.SessionSta
     protected Telerik.Web.UI.RadEditor edtSolution;
     protected List<SusPeriod> listSus = new List<SusPeriod>();
     private DataSet dsVal;
+    private DataRow drMail;
 
     /// <summary>
     /// The page's literals lie in a string resource that the build lacks: they stay empty.
@@ -98,11 +99,13 @@ public partial class Analyst_ReqInfo : System.Web.UI.Page, System.Web.SessionSta
             ViewState["sys_request_id"] = LayUtil.GetQueryString(Request, "sys_request_id");
             ViewState["field"] = LayUtil.GetQueryString(Request, "field");
             ViewState["reqclass"] = LayUtil.GetQueryString(Request, "reqclass");
+            ViewState["sys_mail_id"] = LayUtil.GetQueryString(Request, "sys_mail_id");
         }
         MyInit();
         if (!IsPostBack)
         {
             BindGrids();
+            OfferTaskTemplates();
         }
     }
 
@@ -130,6 +133,11 @@ public partial class Analyst_ReqInfo : System.Web.UI.Page, System.Web.SessionSta
         if (dsVal != null)
         {
             strReqLinkType = dsVal.Tables[0].Rows[0]["sys_requestlinktype"].ToString();
+        }
+        if (dsVal == null && LayUtil.IsNumeric(ViewState["sys_mail_id"].ToString()))
+        {
+            DataSet dsMail = MailDA.LoadMailInById(ViewState["sys_mail_id"].ToString());
+            drMail = dsMail != null && dsMail.Tables.Count > 0 && dsMail.Tables[0].Rows.Count > 0 ? dsMail.Tables[0].Rows[0] : null;
         }
         string strXml = FormDesignerDA.LoadClassFormXML("sys_requestclass_xmluserform", strReqClass);
         xmlForm = new XmlDocument();
@@ -382,9 +390,43 @@ public partial class Analyst_ReqInfo : System.Web.UI.Page, System.Web.SessionSta
             }
             return "";
         }
+        if (drMail != null)
+        {
+            string strMailVal = GetMailValue(drMail, strField);
+            if (strMailVal != "")
+            {
+                return strMailVal;
+            }
+        }
         if (strField == "sys_requestdate")
         {
             return DateTime.Now.ToString();
+        }
+        return "";
+    }
+
+    /// <summary>
+    /// What a mail converted to a request or problem gives its form: the subject as the summary,
+    /// the body as the description, the date, and the sender's end user and site.
+    /// </summary>
+    public static string GetMailValue(DataRow drMail, string strField)
+    {
+        switch (strField)
+        {
+            case "sys_problemsummary": return drMail["sys_mail_subject"].ToString();
+            case "sys_problemdesc": return drMail["sys_mail_body"].ToString();
+            case "sys_requestdate":
+            case "sys_problemdate": return drMail["sys_mail_date"].ToString();
+        }
+        DataSet dsEUser = UserDA.GetEUserInfoByEmail(drMail["sys_mail_fromemail"].ToString());
+        DataRow drEUser = dsEUser != null && dsEUser.Tables.Count > 0 && dsEUser.Tables[0].Rows.Count > 0 ? dsEUser.Tables[0].Rows[0] : null;
+        if (strField == "sys_eusername" && drEUser != null)
+        {
+            return drEUser["sys_eusername"].ToString();
+        }
+        if (strField == "sys_siteid")
+        {
+            return drMail["sys_siteid"].ToString() != "" || drEUser == null ? drMail["sys_siteid"].ToString() : drEUser["sys_siteid"].ToString();
         }
         return "";
     }
@@ -440,6 +482,10 @@ public partial class Analyst_ReqInfo : System.Web.UI.Page, System.Web.SessionSta
                 return;
             }
             ViewState["sys_request_id"] = RequestDA.GetMaxReqId();
+            if (drMail != null && RequestDA.CopyAttachFrmMail(ViewState["sys_mail_id"].ToString(), ReqId))
+            {
+                MailDA.DelMailIn(ViewState["sys_mail_id"].ToString());
+            }
         }
         else
         {
@@ -520,7 +566,33 @@ public partial class Analyst_ReqInfo : System.Web.UI.Page, System.Web.SessionSta
         Bind(dgHistory, RequestDA.GetReqHistory(ReqId, ""));
         Bind(dgProblem, RequestDA.GetLinkedProblem(ReqId));
         Bind(dgChange, RequestDA.GetLinkedChange(ReqId));
-        Bind(dgTask, RequestDA.GetReqTask(ReqId));
+        Bind(dgTask, RequestDA.GetReqTasks(ReqId));
+        Bind(dgReqTemplate, RequestDA.GetReqTemplateByClass(strReqClass));
+        SqlCommand cmd = new SqlCommand("SELECT * FROM costsummary WHERE sys_request_id=@id ORDER BY sys_cost_date");
+        cmd.Parameters.AddWithValue("@id", int.Parse(ReqId));
+        Bind(dgCost, ObnoVik.GetDSCMD(cmd));
+        DataSet dsCommnt = RequestDA.GetCommentByReqIdWithGrpRes(ReqId, Session["User"].ToString());
+        if (dsCommnt != null && dsCommnt.Tables.Count > 0)
+        {
+            hdgCommntData.DataSource = dsCommnt.Tables[0];
+            hdgCommntData.DataBind();
+            hdgCommntData.Visible = true;
+        }
+    }
+
+    /// <summary>
+    /// A request whose type has task templates and that has no task yet is offered them.
+    /// </summary>
+    private void OfferTaskTemplates()
+    {
+        string strType = GetValue("sys_requesttype_id");
+        DataSet ds = strType == "" ? null : TaskDA.GetTaskTemplates(strType);
+        if (ReqId == "" || ds == null || ds.Tables.Count == 0 || ds.Tables[0].Rows.Count == 0 || RequestDA.GetReqTaskCnt(ReqId) > 0)
+        {
+            return;
+        }
+        lbTaskTemplateMsg.Text = "Apply the " + Application["appactionterm"] + " templates of " + strType + "?";
+        dialogTaskTemplate.WindowState = DialogWindowState.Normal;
     }
 
     private static void Bind(WebDataGrid dg, DataSet ds)
@@ -583,7 +655,8 @@ public partial class Analyst_ReqInfo : System.Web.UI.Page, System.Web.SessionSta
 
     protected void btnCompltTask_Click(object sender, ImageClickEventArgs e)
     {
-        RequestDA.UpdActionComplete(textIdH.Text, DateTime.Now, "", Session["User"] == null ? "" : Session["User"].ToString());
+        LoadSus(ReqId, "", "", GetValue("sys_requestdate"));
+        TaskDA.CompleteTask(textIdH.Text, listSus);
         Response.Redirect("ReqInfo.aspx?field=" + ViewState["field"] + "&sys_request_id=" + ReqId);
     }
 
@@ -595,13 +668,18 @@ public partial class Analyst_ReqInfo : System.Web.UI.Page, System.Web.SessionSta
             case "callback": RequestDA.DeleteReqCallback(textIdH.Text); break;
             case "task": RequestDA.DelTask(textIdH.Text); break;
             case "comment": RequestDA.DelComment(textIdH.Text); break;
+            case "cost": CostDA.DeleteCost(LayUtil.GetInt(textIdH.Text, 0)); break;
         }
         Response.Redirect("ReqInfo.aspx?field=" + ViewState["field"] + "&sys_request_id=" + ReqId);
     }
 
     protected void btnApplyTaskTemplate_Click(object sender, ImageClickEventArgs e)
     {
-        dialogTaskTemplate.WindowState = DialogWindowState.Hidden;
+        if (ReqId != "" && GetValue("sys_requesttype_id") != "")
+        {
+            TaskDA.ApplyTaskTemplates(GetValue("sys_requesttype_id"), ReqId);
+        }
+        Response.Redirect("ReqInfo.aspx?field=" + ViewState["field"] + "&sys_request_id=" + ReqId);
     }
 
     protected void imgLdDefEsc_Click(object sender, ImageClickEventArgs e)

@@ -55,6 +55,7 @@ public partial class ChangeInfo
     protected XmlDocument xmlForm;
     protected XmlElement nodeComment;
     private DataSet dsVal;
+    private DataRow drMail;
 
     /// <summary>
     /// The page's literals lie in a string resource that the build lacks: they stay empty.
@@ -76,6 +77,7 @@ public partial class ChangeInfo
         {
             ViewState["sys_change_id"] = LayUtil.GetQueryString(Request, "sys_change_id");
             ViewState["sys_asset_id"] = LayUtil.GetQueryString(Request, "sys_asset_id");
+            ViewState["sys_mail_id"] = LayUtil.GetQueryString(Request, "sys_mail_id");
         }
         if (ChangeId != "")
         {
@@ -85,6 +87,11 @@ public partial class ChangeInfo
                 dsVal = null;
                 ViewState["sys_change_id"] = "";
             }
+        }
+        if (dsVal == null && LayUtil.IsNumeric(ViewState["sys_mail_id"].ToString()))
+        {
+            DataSet dsMail = MailDA.LoadMailInById(ViewState["sys_mail_id"].ToString());
+            drMail = dsMail != null && dsMail.Tables.Count > 0 && dsMail.Tables[0].Rows.Count > 0 ? dsMail.Tables[0].Rows[0] : null;
         }
         string strXml = FormDesignerDA.LoadFormXMLFromDB("change");
         xmlForm = new XmlDocument();
@@ -105,6 +112,17 @@ public partial class ChangeInfo
         if (dsVal != null)
         {
             return dsVal.Tables[0].Columns.Contains(strField) ? dsVal.Tables[0].Rows[0][strField].ToString() : "";
+        }
+        if (drMail != null)
+        {
+            switch (strField)
+            {
+                case "sys_changesummary":
+                case "sys_change_summary": return drMail["sys_mail_subject"].ToString();
+                case "sys_change_desc": return drMail["sys_mail_body"].ToString();
+                case "sys_changedate": return drMail["sys_mail_date"].ToString();
+                case "sys_siteid": return Analyst_ReqInfo.GetMailValue(drMail, strField);
+            }
         }
         if (strField == "sys_changedate")
         {
@@ -223,14 +241,25 @@ public partial class ChangeInfo
         }
     }
 
+    private static bool IsDateField(string strField)
+    {
+        return strField == "sys_changedate" || strField == "sys_changeclosedate" || strField == "sys_change_lastupdate" || DataDesignDA.GetFieldType("change", strField) == "DateTime";
+    }
+
     private static void AddParam(SqlCommand cmd, string strField, string strVal)
     {
         if (strVal == "")
             cmd.Parameters.AddWithValue("@" + strField, DBNull.Value);
-        else if (strField == "sys_changedate" || strField == "sys_changeclosedate" || strField == "sys_change_lastupdate" || DataDesignDA.GetFieldType("change", strField) == "DateTime")
+        else if (IsDateField(strField))
             cmd.Parameters.AddWithValue("@" + strField, DateTime.Parse(strVal));
         else
             cmd.Parameters.AddWithValue("@" + strField, strVal);
+    }
+
+    private void ShowMsg(string strMsg)
+    {
+        lbMsg.Text = strMsg;
+        dialogMsg.WindowState = DialogWindowState.Normal;
     }
 
     /// <summary>
@@ -246,6 +275,12 @@ public partial class ChangeInfo
         foreach (DictionaryEntry de in ht)
         {
             string strField = de.Key.ToString();
+            DateTime dt;
+            if (de.Value.ToString() != "" && IsDateField(strField) && !DateTime.TryParse(de.Value.ToString(), out dt))
+            {
+                ShowMsg("\"" + de.Value + "\" is not a valid date.");
+                return;
+            }
             string strSep = sbCols.Length == 0 ? "" : ",";
             sbCols.Append(strSep + "[" + strField + "]" + (ChangeId == "" ? "" : "=@" + strField));
             sbVals.Append(strSep + "@" + strField);
@@ -262,13 +297,16 @@ public partial class ChangeInfo
         }
         if (!ObnoVik.RunSqlCmd(cmd))
         {
-            lbMsg.Text = "The " + Application["appchangeterm"] + " could not be saved.";
-            dialogMsg.WindowState = DialogWindowState.Normal;
+            ShowMsg("The " + Application["appchangeterm"] + " could not be saved.");
             return;
         }
         if (ChangeId == "")
         {
             ViewState["sys_change_id"] = ObnoVik.GetDSSQL("SELECT MAX(sys_change_id) FROM [change]").Tables[0].Rows[0][0].ToString();
+            if (drMail != null)
+            {
+                MailDA.DelMailIn(ViewState["sys_mail_id"].ToString());
+            }
         }
         Response.Redirect("ChangeInfo.aspx?sys_change_id=" + ChangeId);
     }
@@ -291,6 +329,8 @@ public partial class ChangeInfo
         Bind(dgTask, ChangeRows("SELECT * FROM [action] WHERE sys_change_id=@id ORDER BY sys_action_id"));
         Bind(dgHistory, ChangeRows("SELECT * FROM [auditchange] WHERE sys_change_id=@id ORDER BY sys_timestamp desc"));
         Bind(dgCallback, ChangeRows("SELECT * FROM [callback] WHERE sys_change_id=@id ORDER BY sys_callback_datetime desc"));
+        Bind(dgCost, ChangeRows("SELECT * FROM costsummary WHERE sys_change_id=@id ORDER BY sys_cost_date"));
+        Bind(dgAttach, ChangeDA.GetChangeAttachment(ChangeId));
         DataSet dsCommnt = ChangeRows("SELECT * FROM [comments] WHERE sys_change_id=@id ORDER BY sys_commentdate desc");
         if (dsCommnt != null && dsCommnt.Tables.Count > 0)
         {
@@ -330,7 +370,7 @@ public partial class ChangeInfo
 
     protected void btnCompltTask_Click(object sender, ImageClickEventArgs e)
     {
-        RequestDA.UpdActionComplete(textIdH.Text, DateTime.Now, "", Session["User"] == null ? "" : Session["User"].ToString());
+        TaskDA.CompleteTask(textIdH.Text, null);
         Response.Redirect("ChangeInfo.aspx?sys_change_id=" + ChangeId);
     }
 
@@ -340,6 +380,8 @@ public partial class ChangeInfo
         {
             case "task": RequestDA.DelTask(textIdH.Text); break;
             case "comment": RequestDA.DelComment(textIdH.Text); break;
+            case "callback": RequestDA.DeleteReqCallback(textIdH.Text); break;
+            case "cost": CostDA.DeleteCost(LayUtil.GetInt(textIdH.Text, 0)); break;
         }
         Response.Redirect("ChangeInfo.aspx?sys_change_id=" + ChangeId);
     }

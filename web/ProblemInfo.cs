@@ -78,6 +78,7 @@ public partial class ProblemInfo : System.Web.UI.Page, System.Web.SessionState.I
     protected Telerik.Web.UI.RadEditor edtCause;
     protected Telerik.Web.UI.RadEditor edtSolution;
     private DataSet dsVal;
+    private DataRow drMail;
 
     /// <summary>
     /// The page's literals lie in a string resource that the build lacks: they stay empty.
@@ -98,6 +99,7 @@ public partial class ProblemInfo : System.Web.UI.Page, System.Web.SessionState.I
         if (!IsPostBack)
         {
             ViewState["sys_problem_id"] = LayUtil.GetQueryString(Request, "sys_problem_id");
+            ViewState["sys_mail_id"] = LayUtil.GetQueryString(Request, "sys_mail_id");
         }
         if (ProblemId != "")
         {
@@ -107,21 +109,38 @@ public partial class ProblemInfo : System.Web.UI.Page, System.Web.SessionState.I
                 dsVal = null;
             }
         }
+        else if (LayUtil.IsNumeric(ViewState["sys_mail_id"].ToString()))
+        {
+            DataSet dsMail = MailDA.LoadMailInById(ViewState["sys_mail_id"].ToString());
+            drMail = dsMail != null && dsMail.Tables.Count > 0 && dsMail.Tables[0].Rows.Count > 0 ? dsMail.Tables[0].Rows[0] : null;
+        }
         string strXml = FormDesignerDA.LoadFormXMLFromDB("problem");
         xmlForm = new XmlDocument();
         xmlForm.LoadXml(strXml != "" ? strXml : "<form/>");
         LoadCtrl();
         if (!IsPostBack && dsVal != null)
         {
-            Bind(dgReq, ProblemDA.GetOpenLinkProblem4Req(ProblemId) == null ? null : LinkedReq());
+            Bind(dgReq, ProblemDA.GetLinkedRequest(ProblemId));
+            Bind(dgChange, ProblemDA.GetLinkedChange(ProblemId));
             Bind(dgHistory, ProblemDA.GetProblemHistory(ProblemId, ""));
+            Bind(dgAttach, ProblemDA.GetProblemAttachment(ProblemId));
+            Bind(dgCost, CostDA.LoadProbelmCost(int.Parse(ProblemId)));
+            Bind(dgTask, ProblemRows("SELECT * FROM [action] WHERE sys_problem_id=@id ORDER BY sys_action_id"));
+            Bind(dgCallback, ProblemRows("SELECT * FROM [callback] WHERE sys_problem_id=@id ORDER BY sys_callback_datetime desc"));
+            DataSet dsCommnt = ProblemRows("SELECT * FROM [comments] WHERE sys_problem_id=@id ORDER BY sys_commentdate desc");
+            if (dsCommnt != null && dsCommnt.Tables.Count > 0)
+            {
+                hdgCommntData.DataSource = dsCommnt.Tables[0];
+                hdgCommntData.DataBind();
+                hdgCommntData.Visible = true;
+            }
         }
     }
 
-    private DataSet LinkedReq()
+    private DataSet ProblemRows(string strSql)
     {
-        SqlCommand cmd = new SqlCommand("SELECT request.* FROM request INNER JOIN problemrequest ON request.sys_request_id = problemrequest.sys_request_id WHERE problemrequest.sys_problem_id=@id");
-        cmd.Parameters.AddWithValue("@id", ProblemId);
+        SqlCommand cmd = new SqlCommand(strSql);
+        cmd.Parameters.AddWithValue("@id", int.Parse(ProblemId));
         return ObnoVik.GetDSCMD(cmd);
     }
 
@@ -142,7 +161,11 @@ public partial class ProblemInfo : System.Web.UI.Page, System.Web.SessionState.I
         {
             return dsVal.Tables[0].Rows[0][strField].ToString();
         }
-        return "";
+        if (dsVal == null && drMail != null && Analyst_ReqInfo.GetMailValue(drMail, strField) != "")
+        {
+            return Analyst_ReqInfo.GetMailValue(drMail, strField);
+        }
+        return dsVal == null && strField == "sys_problemdate" ? DateTime.Now.ToString() : "";
     }
 
     /// <summary>
@@ -191,14 +214,11 @@ public partial class ProblemInfo : System.Web.UI.Page, System.Web.SessionState.I
     }
 
     /// <summary>
-    /// A button of the form: writes the form's fields to the open problem, then shows it again.
+    /// A button of the form: writes the form's fields to the open problem, or stores a new one
+    /// (dated now when the form gives no date), then shows it again.
     /// </summary>
     protected void btnSave_Click(object sender, ImageClickEventArgs e)
     {
-        if (ProblemId == "")
-        {
-            return;
-        }
         SqlCommand cmd = new SqlCommand();
         StringBuilder sb = new StringBuilder();
         foreach (XmlNode xn in xmlForm.DocumentElement.ChildNodes)
@@ -218,11 +238,44 @@ public partial class ProblemInfo : System.Web.UI.Page, System.Web.SessionState.I
             }
             sb.Append("[" + node.InnerText + "]=@" + node.Name);
             if (DataDesignDA.GetFieldType("problem", node.InnerText) == "DateTime" || node.InnerText == "sys_problemdate")
-                cmd.Parameters.AddWithValue("@" + node.Name, DateTime.Parse(strVal));
+                cmd.Parameters.AddWithValue("@" + node.Name, DateTime.Parse(strVal)).SourceColumn = node.InnerText;
             else
-                cmd.Parameters.AddWithValue("@" + node.Name, strVal);
+                cmd.Parameters.AddWithValue("@" + node.Name, strVal).SourceColumn = node.InnerText;
         }
-        if (sb.Length > 0)
+        if (ProblemId == "")
+        {
+            StringBuilder sbCols = new StringBuilder("[sys_problem_lastupdate]");
+            StringBuilder sbVals = new StringBuilder("@sys_problem_lastupdate");
+            cmd.Parameters.AddWithValue("@sys_problem_lastupdate", DateTime.Now);
+            if (htCtrl["sys_problemdate"] == null)
+            {
+                sbCols.Append(",[sys_problemdate]");
+                sbVals.Append(",@sys_problemdate");
+                cmd.Parameters.AddWithValue("@sys_problemdate", DateTime.Now);
+            }
+            foreach (SqlParameter param in cmd.Parameters)
+            {
+                string strCol = (string)param.SourceColumn;
+                if (strCol != "")
+                {
+                    sbCols.Append(",[" + strCol + "]");
+                    sbVals.Append("," + param.ParameterName);
+                }
+            }
+            cmd.CommandText = "INSERT INTO [problem](" + sbCols + ") VALUES(" + sbVals + ")";
+            if (!ObnoVik.RunSqlCmd(cmd))
+            {
+                lbMsg.Text = "The problem could not be saved.";
+                dialogMsg.WindowState = DialogWindowState.Normal;
+                return;
+            }
+            ViewState["sys_problem_id"] = ObnoVik.GetDSSQL("SELECT MAX(sys_problem_id) FROM [problem]").Tables[0].Rows[0][0].ToString();
+            if (drMail != null && ProblemDA.CopyAttachFrmMail(ViewState["sys_mail_id"].ToString(), ProblemId))
+            {
+                MailDA.DelMailIn(ViewState["sys_mail_id"].ToString());
+            }
+        }
+        else if (sb.Length > 0)
         {
             cmd.Parameters.AddWithValue("@sys_problem_id", ProblemId);
             cmd.CommandText = "UPDATE [problem] SET " + sb + " WHERE [sys_problem_id]=@sys_problem_id";
@@ -268,13 +321,19 @@ public partial class ProblemInfo : System.Web.UI.Page, System.Web.SessionState.I
 
     protected void btnDel_Click(object sender, ImageClickEventArgs e)
     {
-        if (textItemH.Text == "task") RequestDA.DelTask(textIdH.Text);
+        switch (textItemH.Text)
+        {
+            case "task": RequestDA.DelTask(textIdH.Text); break;
+            case "comment": RequestDA.DelComment(textIdH.Text); break;
+            case "callback": RequestDA.DeleteReqCallback(textIdH.Text); break;
+            case "cost": CostDA.DeleteCost(LayUtil.GetInt(textIdH.Text, 0)); break;
+        }
         Response.Redirect("ProblemInfo.aspx?sys_problem_id=" + ProblemId);
     }
 
     protected void btnCompltTask_Click(object sender, ImageClickEventArgs e)
     {
-        RequestDA.UpdActionComplete(textIdH.Text, DateTime.Now, "", Session["User"] == null ? "" : Session["User"].ToString());
+        TaskDA.CompleteTask(textIdH.Text, null);
         Response.Redirect("ProblemInfo.aspx?sys_problem_id=" + ProblemId);
     }
 

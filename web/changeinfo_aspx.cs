@@ -143,12 +143,34 @@ namespace ASP
             return grid;
         }
 
+        /// <summary>
+        /// A callback's cell: its text links to the callback's page.
+        /// </summary>
+        private TemplateDataField CallbackColumn(string strKey, string strCaption, double dWidth)
+        {
+            TemplateDataField col = new TemplateDataField();
+            col.Key = strKey;
+            col.Width = Unit.Percentage(dWidth);
+            col.Header.Text = strCaption;
+            col.ItemTemplate = new CompiledTemplateBuilder(c =>
+            {
+                HyperLink hl = new HyperLink { ID = "hl" + strKey };
+                hl.DataBinding += (s, e) =>
+                {
+                    hl.Text = Convert.ToString(DataBinder.Eval(hl.BindingContainer, "DataItem." + strKey), CultureInfo.CurrentCulture);
+                    hl.NavigateUrl = GetCallbackUrl(DataBinder.Eval(hl.BindingContainer, "DataItem.sys_callback_id"));
+                };
+                c.Controls.Add(hl);
+            });
+            return col;
+        }
+
         private WebDataGrid __BuildControldgCallback()
         {
             WebDataGrid grid = this.dgCallback = NewGrid("dgCallback", "No Callbacks");
-            grid.Columns.Add(TextColumn("sys_callback_datetime", "Date Time", 20, c => DataBinder.Eval(c, "DataItem.sys_callback_datetime")));
-            grid.Columns.Add(TextColumn("sys_callback_note", "Note", 60, c => DataBinder.Eval(c, "DataItem.sys_callback_note")));
-            grid.Columns.Add(TextColumn("sys_username", "Analyst", 20, c => DataBinder.Eval(c, "DataItem.sys_username")));
+            grid.Columns.Add(CallbackColumn("sys_callback_datetime", "Date Time", 20));
+            grid.Columns.Add(CallbackColumn("sys_callback_note", "Note", 60));
+            grid.Columns.Add(CallbackColumn("sys_username", "Analyst", 20));
             return grid;
         }
 

@@ -114,9 +114,9 @@ public class ReqLink : global::System.Web.UI.Page, System.Web.SessionState.IRequ
         // source is bound.
         this.CreateProblemColumns(strReqId);
         this.CreateChangeColumns(strReqId);
-        this.dgProblem.DataSource = ProblemDA.GetOpenLinkProblem4Req(strReqId);
+        this.dgProblem.DataSource = LayUtil.InShownOrder(ViewState, "ProblemOrder", ProblemDA.GetOpenLinkProblem4Req(strReqId), "sys_problem_id");
         
-        this.dgChange.DataSource = ChangeDA.GetLinkChanges4Req(strReqId);
+        this.dgChange.DataSource = LayUtil.InShownOrder(ViewState, "ChangeOrder", ChangeDA.GetLinkChanges4Req(strReqId), "sys_change_id");
         
         this.dgProblem.DataBind();
         

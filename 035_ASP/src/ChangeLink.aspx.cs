@@ -92,8 +92,8 @@ public partial class ChangeLink : System.Web.UI.Page
         // and reads the link tables just filled.
         CreateProblemColumns(strChangeId);
         //Set data for grid
-        dgReq.DataSource = RequestDA.GetOpenLinkReq4Change(strChangeId);
-        dgProblem.DataSource = ProblemDA.GetOpenLinkProblem4Change(strChangeId);
+        dgReq.DataSource = LayUtil.InShownOrder(ViewState, "ReqOrder", RequestDA.GetOpenLinkReq4Change(strChangeId), "sys_request_id");
+        dgProblem.DataSource = LayUtil.InShownOrder(ViewState, "ProblemOrder", ProblemDA.GetOpenLinkProblem4Change(strChangeId), "sys_problem_id");
         //Bind grid
         dgReq.DataBind();
         dgProblem.DataBind();

@@ -146,4 +146,11 @@ public class ChangeDA
         return ObnoVik.RunSqlCmd(NewCmd("INSERT INTO callback(sys_change_id, sys_callback_datetime,sys_callback_note, sys_username, sys_EnableReminder, sys_ReminderInterval) VALUES(@strChangeId,@dtCallback,@strNote,@strUser,@EnableReminder,@ReminderInterval)",
             "@strChangeId", strChangeId, "@dtCallback", dtCallback, "@strNote", strNote, "@strUser", strUser, "@EnableReminder", bReminder ? "1" : "0", "@ReminderInterval", strIntvl));
     }
+    /// <summary>
+    /// The files in a change's attachment folder (AttachDate, FileName).
+    /// </summary>
+    public static DataSet GetChangeAttachment(string strChangeId)
+    {
+        return ProblemDA.GetAttachList(DataCommon.ChangeAttachFolder, strChangeId);
+    }
 }

@@ -572,6 +572,31 @@ public partial class LayUtil : ObnoVik
         return DateTime.Now;
     }
 
+    /// <summary>
+    /// The rows of a list of tick boxes in the order the page last showed them (their ids kept in
+    /// vs[strKey]), rows new since then after them, so that a post reads each tick against the row
+    /// it was made on; the order is kept for the next post.
+    /// </summary>
+    public static DataView InShownOrder(StateBag vs, string strKey, DataSet ds, string strIdCol)
+    {
+        DataTable dt = ds.Tables[0];
+        ArrayList alShown = vs[strKey] as ArrayList ?? new ArrayList();
+        dt.Columns.Add("ShownOrder", typeof(int));
+        for (int i = 0; i < dt.Rows.Count; i++)
+        {
+            int nShown = alShown.IndexOf(dt.Rows[i][strIdCol].ToString());
+            dt.Rows[i]["ShownOrder"] = nShown < 0 ? alShown.Count + i : nShown;
+        }
+        DataView dv = new DataView(dt, "", "ShownOrder", DataViewRowState.CurrentRows);
+        ArrayList alNow = new ArrayList();
+        foreach (DataRowView drv in dv)
+        {
+            alNow.Add(drv[strIdCol].ToString());
+        }
+        vs[strKey] = alNow;
+        return dv;
+    }
+
     public static int GetInt(string str, int nDefault)
     {
         int n;

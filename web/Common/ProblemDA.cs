@@ -175,4 +175,45 @@ public class ProblemDA
         }
         return true;
     }
+    /// <summary>
+    /// The requests linked to a problem (req_problem_change), newest first.
+    /// </summary>
+    public static DataSet GetLinkedRequest(string strProblemId)
+    {
+        return ObnoVik.GetDSCMD(NewCmd("SELECT [request].* FROM [req_problem_change] INNER JOIN [request] on [request].sys_request_id=[req_problem_change].sys_request_id WHERE [req_problem_change].sys_problem_id=@nProblemId ORDER BY [request].sys_request_id desc", "@nProblemId", LayUtil.GetInt(strProblemId, 0)));
+    }
+
+    /// <summary>
+    /// The changes linked to a problem (req_problem_change), newest first.
+    /// </summary>
+    public static DataSet GetLinkedChange(string strProblemId)
+    {
+        return ObnoVik.GetDSCMD(NewCmd("SELECT [change].* FROM [req_problem_change] INNER JOIN [change] on [change].sys_change_id=[req_problem_change].sys_change_id WHERE [req_problem_change].sys_problem_id=@nProblemId ORDER BY [change].sys_change_id desc", "@nProblemId", LayUtil.GetInt(strProblemId, 0)));
+    }
+
+    /// <summary>
+    /// The files in a problem's attachment folder, in the shape of RequestDA.GetReqAttachment
+    /// (AttachDate, FileName).
+    /// </summary>
+    public static DataSet GetProblemAttachment(string strProblemId)
+    {
+        return GetAttachList(DataCommon.ProblemAttachFolder, strProblemId);
+    }
+
+    internal static DataSet GetAttachList(string strFolder, string strId)
+    {
+        DataSet ds = new DataSet();
+        DataTable dt = ds.Tables.Add("Attachment");
+        dt.Columns.Add("AttachDate");
+        dt.Columns.Add("FileName");
+        string strPath = LayUtil.IsNumeric(strId) ? HostingEnvironment.MapPath(strFolder + strId) : null;
+        if (strPath != null && Directory.Exists(strPath))
+        {
+            foreach (FileInfo file in new DirectoryInfo(strPath).GetFiles())
+            {
+                dt.Rows.Add(file.LastWriteTime.ToString(), file.Name);
+            }
+        }
+        return ds;
+    }
 }

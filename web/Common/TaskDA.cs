@@ -1,6 +1,9 @@
 using System;
+using System.Collections;
+using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
+using System.Globalization;
 
 /// <summary>
 /// Reminders of due tasks (action) and callbacks for the background service.
@@ -127,5 +130,59 @@ public class TaskDA
         cmd = new SqlCommand("DELETE FROM actiontemplate WHERE sys_action_id=@strId");
         cmd.Parameters.AddWithValue("@strId", LayUtil.GetInt(strActionId, 0));
         return ObnoVik.RunSqlCmd(cmd);
+    }
+    /// <summary>
+    /// Completes a task now, with its help-desk minutes (less the suspensions in list) and its
+    /// wall-clock minutes since the task's date.
+    /// </summary>
+    public static bool CompleteTask(string strActionId, List<SusPeriod> list)
+    {
+        DataSet ds = RequestDA.GetActionById(strActionId);
+        if (ds == null || ds.Tables.Count == 0 || ds.Tables[0].Rows.Count == 0)
+        {
+            return false;
+        }
+        string strFrom = ds.Tables[0].Rows[0]["sys_actiondate"].ToString();
+        DateTime dtNow = DateTime.Now;
+        return RequestDA.UpdActionComplete(strActionId, dtNow, RequestDA.GetReqDuration(strFrom, dtNow, list).ToString(CultureInfo.InvariantCulture),
+            RequestDA.GetReqDuration24Min(strFrom, dtNow).ToString(CultureInfo.InvariantCulture));
+    }
+
+    /// <summary>
+    /// The task templates of a request type made into open tasks of the request, with the
+    /// templates' dependencies between them.
+    /// </summary>
+    public static void ApplyTaskTemplates(string strReqTypeId, string strReqId)
+    {
+        Hashtable htNewId = new Hashtable();
+        DataSet dsTemplate = GetTaskTemplates(strReqTypeId);
+        if (dsTemplate == null || dsTemplate.Tables.Count == 0)
+        {
+            return;
+        }
+        foreach (DataRow drTemplate in dsTemplate.Tables[0].Rows)
+        {
+            SqlCommand cmd = new SqlCommand("INSERT INTO action (sys_request_id, sys_actiontype_id, sys_username, sys_actiondesc, sys_actiondate, sys_actionstatus) VALUES (@nReqId, @strType, @strUser, @strDesc, @dtNow, 0)");
+            cmd.Parameters.AddWithValue("@nReqId", int.Parse(strReqId));
+            cmd.Parameters.AddWithValue("@strType", drTemplate["sys_actiontype_id"]);
+            cmd.Parameters.AddWithValue("@strUser", drTemplate["sys_username"]);
+            cmd.Parameters.AddWithValue("@strDesc", drTemplate["sys_actiondesc"]);
+            cmd.Parameters.AddWithValue("@dtNow", DateTime.Now);
+            if (ObnoVik.RunSqlCmd(cmd))
+            {
+                htNewId[drTemplate["sys_action_id"].ToString()] = RequestDA.GetMaxActionId();
+            }
+        }
+        foreach (DictionaryEntry de in htNewId)
+        {
+            foreach (DataRow drDepend in GetTaskTemplateDepend(de.Key.ToString()).Tables[0].Rows)
+            {
+                string strDependsOn = (string)htNewId[drDepend["sys_actiondependson_id"].ToString()];
+                if (strDependsOn != null)
+                {
+                    InsTaskDepend(de.Value.ToString(), strDependsOn);
+                }
+            }
+        }
     }
 }
