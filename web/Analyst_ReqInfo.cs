@@ -567,6 +567,7 @@ public partial class Analyst_ReqInfo : System.Web.UI.Page, System.Web.SessionSta
         Bind(dgProblem, RequestDA.GetLinkedProblem(ReqId));
         Bind(dgChange, RequestDA.GetLinkedChange(ReqId));
         Bind(dgTask, RequestDA.GetReqTasks(ReqId));
+        tabLink.Visible = true;
         Bind(dgReqTemplate, RequestDA.GetReqTemplateByClass(strReqClass));
         SqlCommand cmd = new SqlCommand("SELECT * FROM costsummary WHERE sys_request_id=@id ORDER BY sys_cost_date");
         cmd.Parameters.AddWithValue("@id", int.Parse(ReqId));

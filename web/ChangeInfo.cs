@@ -331,6 +331,7 @@ public partial class ChangeInfo
         Bind(dgCallback, ChangeRows("SELECT * FROM [callback] WHERE sys_change_id=@id ORDER BY sys_callback_datetime desc"));
         Bind(dgCost, ChangeRows("SELECT * FROM costsummary WHERE sys_change_id=@id ORDER BY sys_cost_date"));
         Bind(dgAttach, ChangeDA.GetChangeAttachment(ChangeId));
+        tabLink.Visible = true;
         DataSet dsCommnt = ChangeRows("SELECT * FROM [comments] WHERE sys_change_id=@id ORDER BY sys_commentdate desc");
         if (dsCommnt != null && dsCommnt.Tables.Count > 0)
         {

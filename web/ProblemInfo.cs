@@ -122,6 +122,7 @@ public partial class ProblemInfo : System.Web.UI.Page, System.Web.SessionState.I
         {
             Bind(dgReq, ProblemDA.GetLinkedRequest(ProblemId));
             Bind(dgChange, ProblemDA.GetLinkedChange(ProblemId));
+            tabLink.Visible = true;
             Bind(dgHistory, ProblemDA.GetProblemHistory(ProblemId, ""));
             Bind(dgAttach, ProblemDA.GetProblemAttachment(ProblemId));
             Bind(dgCost, CostDA.LoadProbelmCost(int.Parse(ProblemId)));
