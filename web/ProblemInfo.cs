@@ -328,6 +328,7 @@ public partial class ProblemInfo : System.Web.UI.Page, System.Web.SessionState.I
             case "comment": RequestDA.DelComment(textIdH.Text); break;
             case "callback": RequestDA.DeleteReqCallback(textIdH.Text); break;
             case "cost": CostDA.DeleteCost(LayUtil.GetInt(textIdH.Text, 0)); break;
+            case "attach": System.IO.File.Delete(Server.MapPath(DataCommon.ProblemAttachFolder + ProblemId + "/" + System.IO.Path.GetFileName(textIdH.Text))); break;
         }
         Response.Redirect("ProblemInfo.aspx?sys_problem_id=" + ProblemId);
     }
