@@ -76,6 +76,31 @@ namespace HelpDesk.Tests
         }
 
         [Fact]
+        public void RequestTakesItsTypesTaskTemplates()
+        {
+            Env.UseDatabase();
+            string req = Insert("INSERT INTO request (sys_problemsummary, sys_requestdate, sys_requeststatus, sys_requesttype_id) VALUES ('i13 template request', getdate(), 1, 'i13type')");
+            string first = Insert("INSERT INTO actiontemplate (sys_requesttype_id, sys_actiontype_id, sys_username) VALUES ('i13type', 'i13order', 'analyst')");
+            string second = Insert("INSERT INTO actiontemplate (sys_requesttype_id, sys_actiontype_id, sys_username) VALUES ('i13type', 'i13install', 'analyst')");
+            ObnoVik.RunSqlCmd("INSERT INTO actiontemplatedepend (sys_action_id, sys_actiondependson_id) VALUES (" + second + ", " + first + ")");
+            try
+            {
+                var b = Analyst();
+                Assert.Contains("templates of i13type?", b.Get("ReqInfo.aspx?sys_request_id=" + req));
+                b.Post(new Dictionary<string, string> { { P + "dialogTaskTemplate$content$btnApplyTaskTemplate.x", "1" }, { P + "dialogTaskTemplate$content$btnApplyTaskTemplate.y", "1" } });
+                Assert.Contains("i13install", b.Html);
+                var ds = ObnoVik.GetDSCMD(new SqlCommand("SELECT sys_actiontype_id, (SELECT count(*) FROM actiondepend WHERE actiondepend.sys_action_id=action.sys_action_id) FROM action WHERE sys_request_id=" + req + " ORDER BY sys_action_id"));
+                Assert.Equal(2, ds.Tables[0].Rows.Count);
+                Assert.Equal("1", ds.Tables[0].Rows[1][1].ToString());
+            }
+            finally
+            {
+                ObnoVik.RunSqlCmd("DELETE FROM actiondepend WHERE sys_action_id IN (SELECT sys_action_id FROM action WHERE sys_request_id=" + req + "); DELETE FROM action WHERE sys_request_id=" + req
+                    + "; DELETE FROM actiontemplatedepend WHERE sys_action_id=" + second + "; DELETE FROM actiontemplate WHERE sys_requesttype_id='i13type'; DELETE FROM request WHERE sys_request_id=" + req);
+            }
+        }
+
+        [Fact]
         public void ProblemShowsItsTabsAndCompletesTask()
         {
             Env.UseDatabase();
