@@ -59,5 +59,6 @@ echo "http://127.0.0.1:$HTTP_PORT/Login.aspx"
 if [ "$1" = "service" ] || [ "$2" = "service" ]; then
   # The service reads <base>/Data (config.xml, mail templates) and shares MailIn/ and Export/ with the site.
   ln -sfn ../../site/Data out/service/Data
+  mkdir -p out/service/ChartImages out/service/LogFiles
   cd out/service && exec mono ../stubs/ServiceHost.exe HBBackground.exe
 fi

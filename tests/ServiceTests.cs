@@ -3,6 +3,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
@@ -151,10 +152,10 @@ namespace HelpDesk.Tests
             return Value("SELECT max(sys_request_id) FROM request");
         }
 
-        void Receive(string subject)
+        void Receive(string subject, string date = null)
         {
             string msg = "From: First User <enduser@localhost>\r\nTo: helpdesk@localhost\r\nSubject: " + subject +
-                "\r\nMessage-ID: <" + Guid.NewGuid() + "@localhost>\r\nDate: " + DateTime.Now.ToString("r") + "\r\n\r\nThe printer on floor 2 is jammed.\r\n";
+                "\r\nMessage-ID: <" + Guid.NewGuid() + "@localhost>\r\nDate: " + (date ?? DateTime.Now.ToString("r")) + "\r\n\r\nThe printer on floor 2 is jammed.\r\n";
             File.WriteAllText(Path.Combine(mail.Dir, "pop/helpdesk/new", Guid.NewGuid().ToString("N")), msg);
             Call("ReceiveEmail");
             Call("ProcessInComingEmail");
@@ -183,6 +184,16 @@ namespace HelpDesk.Tests
         }
 
         [Fact]
+        public void MailRequestDeadlinesCountOnlyWorkingHours()
+        {
+            // Sunday 15:52:22; Medium: respond 4 h, resolve 8 h; hours Mon-Fri 09:00-17:00.
+            Receive("Deadlines " + mail.PopPort, "Sun, 06 Dec 2026 15:52:22 +0000");
+            string id = Value("SELECT sys_request_id FROM request WHERE sys_problemsummary='Deadlines " + mail.PopPort + "'");
+            Assert.Equal(new DateTime(2026, 12, 7, 17, 0, 0), Convert.ToDateTime(Value("SELECT sys_resolve FROM request WHERE sys_request_id=" + id)));
+            Assert.Equal(new DateTime(2026, 12, 7, 13, 0, 0), Convert.ToDateTime(Value("SELECT sys_respond FROM request WHERE sys_request_id=" + id)));
+        }
+
+        [Fact]
         public void ReplyNamingARequestBecomesItsComment()
         {
             string id = NewRequest("", "");
@@ -200,6 +211,39 @@ namespace HelpDesk.Tests
             Assert.Equal("admin", Value("SELECT sys_assignedto FROM request WHERE sys_request_id=" + id));
             Assert.Equal("1", Value("SELECT sys_resolve_emailed FROM request WHERE sys_request_id=" + id));
             Assert.NotEqual("", Value("SELECT sys_mail_id FROM mail WHERE sys_mail_to='admin@localhost' AND sys_mail_body LIKE '%" + id + "%'"));
+        }
+
+        [Fact]
+        public void MissedResponseReassignsToTheRespondAssigneeAndMailsThem()
+        {
+            ObnoVik.RunSqlCmd("UPDATE priority SET sys_autores_assignto='admin', sys_autoesc1_assignto='analyst' WHERE sys_priority_id=2");
+            string id = NewRequest(", sys_assignedto, sys_respond", ", 'analyst', dateadd(hh, -1, getdate())");
+            Call("ProcessEscalation");
+            ObnoVik.RunSqlCmd("UPDATE priority SET sys_autores_assignto=NULL, sys_autoesc1_assignto=NULL WHERE sys_priority_id=2");
+            Assert.Equal("admin", Value("SELECT sys_assignedto FROM request WHERE sys_request_id=" + id));
+            Assert.Equal("1", Value("SELECT sys_respond_assigned FROM request WHERE sys_request_id=" + id));
+            Assert.Equal("", Value("SELECT sys_escalate1_assigned FROM request WHERE sys_request_id=" + id));
+            Assert.NotEqual("", Value("SELECT sys_mail_id FROM mail WHERE sys_mail_to='admin@localhost' AND sys_mail_body LIKE '%" + id + "%'"));
+        }
+
+        [Fact]
+        public void AFractionalIntervalDoesNotEndTheService()
+        {
+            Set("bgprocessinterval", "1.5");
+            string logs = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "LogFiles");
+            if (Directory.Exists(logs)) Directory.Delete(logs, true);
+            Directory.CreateDirectory(logs);
+            var thread = new System.Threading.Thread(new HBThread().Worker) { IsBackground = true };
+            thread.Start();
+            // The cycle ends in int.Parse("1.5000"), which the worker's catch logs.
+            for (int i = 0; i < 120 && !Directory.GetFiles(logs).Any(f => File.ReadAllText(f).Contains("Detail:Input string")); i++)
+                System.Threading.Thread.Sleep(500);
+            System.Threading.Thread.Sleep(1000);
+            bool alive = thread.IsAlive;
+            thread.Abort();
+            Env.UseDatabase();
+            Set("bgprocessinterval", "5");
+            Assert.True(alive);
         }
 
         [Fact]
@@ -261,20 +305,25 @@ namespace HelpDesk.Tests
         }
 
         [Fact]
-        public void DirectoryImportReadsTheUsersAndTheLicenceCapRefusesThem()
+        public void DirectoryImportUpdatesAnExistingUserAndTheLicenceCapRefusesNewOnes()
         {
             ObnoVik.RunSqlCmd("INSERT INTO ldap (sys_ldap_name, sys_ldap_type, sys_ldap_user, sys_ldap_pass, sys_def_pass, sys_auto_imp, sys_filter_emptyemail) VALUES ('Staff " + ldap.Port + "', 'euser', '" + LdapServer.Admin + "', 'secret', 'pass', 'h', 'false')");
             string id = Value("SELECT max(sys_ldap_id) FROM ldap"), export = worker.strAppRoot + DataCommon.ExportFolder;
+            ObnoVik.RunSqlCmd("INSERT INTO directorymapping VALUES (" + id + ", 'sys_email', 'mail')");
+            ObnoVik.RunSqlCmd("INSERT INTO euser (sys_eusername, sys_email) VALUES ('aarcher', 'old@localhost')");
             ObnoVik.RunSqlCmd("INSERT INTO ldapou (sys_ldap_id, sys_userou_id) VALUES (" + id + ", 'LDAP://127.0.0.1:" + ldap.Port + "/ou=Staff,dc=helpdesk,dc=test')");
             Directory.CreateDirectory(export);
             Call("ProcessLDAP");
             string lastRun = Value("SELECT sys_lastruntime FROM ldap WHERE sys_ldap_id=" + id);
             ObnoVik.RunSqlCmd("DELETE FROM ldapou WHERE sys_ldap_id=" + id);
             ObnoVik.RunSqlCmd("DELETE FROM ldap WHERE sys_ldap_id=" + id);
-            // The app runs unlicensed (no key passes LicenseDA), so each user read is refused by the cap.
-            foreach (string cn in new[] { "Ann Archer", "Bob Baker" })
-                Assert.Contains(Directory.GetFiles(export, "AD_EUser" + id + "*.txt"), f => File.ReadAllText(f).Contains(":" + ldap.Port + "/cn=" + cn + ",ou=Staff,dc=helpdesk,dc=test' couldn't be Created From Active Directory Because End User Limit Is Reached"));
-            Assert.Equal("", Value("SELECT sys_eusername FROM euser WHERE sys_eusername IN ('aarcher', 'bbaker')"));
+            string email = Value("SELECT sys_email FROM euser WHERE sys_eusername='aarcher'");
+            ObnoVik.RunSqlCmd("DELETE FROM euser WHERE sys_eusername='aarcher'");
+            ObnoVik.RunSqlCmd("DELETE FROM directorymapping WHERE sys_ldap_id=" + id);
+            // The app runs unlicensed (no key passes LicenseDA), so a new user read is refused by the cap.
+            Assert.Contains(Directory.GetFiles(export, "AD_EUser" + id + "*.txt"), f => File.ReadAllText(f).Contains(":" + ldap.Port + "/cn=Bob Baker,ou=Staff,dc=helpdesk,dc=test' couldn't be Created From Active Directory Because End User Limit Is Reached"));
+            Assert.Equal("", Value("SELECT sys_eusername FROM euser WHERE sys_eusername='bbaker'"));
+            Assert.Equal("aarcher@localhost", email);
             Assert.NotEqual("", lastRun);
         }
     }

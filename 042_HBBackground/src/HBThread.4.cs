@@ -261,8 +261,7 @@ namespace HBBackground
             }
 
             string strStartDate = strReqDate;
-            // Any non-zero hour value on the priority makes the suspension periods load. Respond
-            // hours count here too, although no respond column is added below.
+            // Any non-zero hour value on the priority makes the suspension periods load.
             if (pdResolve != 0 || pdEscalate1 != 0 || pdEscalate2 != 0 || pdEscalate3 != 0 || pdRespond != 0)
             {
                 // Deadlines are computed only when the mail supplied a request date. Without one,
@@ -347,6 +346,17 @@ namespace HBBackground
                             param.Direction = ParameterDirection.Input;
                             param.Value = DateTime.Parse(strEscalate3);
                             cmd.Parameters.Add(param);
+                        }
+                    }
+
+                    if (pdRespond != 0)
+                    {
+                        string strRespond = ReqDA.GetDurationTime(strStartDate, new TimeSpan(0, (int)(pdRespond * 60), 0), listSus);
+                        if (strRespond != "")
+                        {
+                            strbuilString.Append(", [sys_respond]");
+                            strbuilValues.Append(", @sys_respond");
+                            cmd.Parameters.AddWithValue("@sys_respond", DateTime.Parse(strRespond));
                         }
                     }
                 }

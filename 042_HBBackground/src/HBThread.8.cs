@@ -29,13 +29,6 @@ namespace HBBackground
 		private void ImportEUser(DirectoryEntry entry)
 		{
 			string strUserName = entry.Properties["samAccountName"].Value.ToString();
-			if (!LicenseDA.AddNewEUser(htSetting))
-			{
-				WriteImportLog("User: '" + entry.Path + "' couldn't be Created From Active Directory Because " + GetSettingVal("appenduserterm") + " Limit Is Reached");
-
-				nLicUser++;
-				return;
-			}
 
 			string registerLevelValue = htLdapSetting["sys_filter_emptyemail"].ToString();
 			if (registerLevelValue == "true")
@@ -68,6 +61,14 @@ namespace HBBackground
 				strVal = entry.Properties[userLoginFromMap].Value.ToString();
 			}
 			htADEUser[strVal.ToLower()] = "true";
+			// Only a new user takes a licence seat; an existing one is updated below.
+			if (htEUser[strVal.ToLower()] == null && !LicenseDA.AddNewEUser(htSetting))
+			{
+				WriteImportLog("User: '" + entry.Path + "' couldn't be Created From Active Directory Because " + GetSettingVal("appenduserterm") + " Limit Is Reached");
+
+				nLicUser++;
+				return;
+			}
 
 			string strCompanyId = "";
 			if (htSetting["appcompanylevel"].ToString() == "true")
@@ -382,13 +383,6 @@ namespace HBBackground
 		private void ImportUser(DirectoryEntry entry)
 		{
 			string strUserName = entry.Properties["samAccountName"].Value.ToString();
-			if (!LicenseDA.AddNewUser(htSetting))
-			{
-				WriteImportLog("User: '" + entry.Path + "' couldn't be Created From Active Directory Because " + GetSettingVal("appuserterm") + " Limit Is Reached");
-
-				nLicUser++;
-				return;
-			}
 
 			string registerLevelValue = htLdapSetting["sys_filter_emptyemail"].ToString();
 			if (registerLevelValue == "true")
@@ -421,6 +415,14 @@ namespace HBBackground
 				strVal = entry.Properties[userLoginFromMap].Value.ToString();
 			}
 			htADUser[strVal.ToLower()] = "true";
+			// Only a new user takes a licence seat; an existing one is updated below.
+			if (htUser[strVal.ToLower()] == null && !LicenseDA.AddNewUser(htSetting))
+			{
+				WriteImportLog("User: '" + entry.Path + "' couldn't be Created From Active Directory Because " + GetSettingVal("appuserterm") + " Limit Is Reached");
+
+				nLicUser++;
+				return;
+			}
 
 			string strDept = GetFldVal(entry, "sys_eclient_id");
 			string strSite = GetFldVal(entry, "sys_siteid");

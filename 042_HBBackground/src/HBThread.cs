@@ -251,9 +251,8 @@ namespace HBBackground
                     {
                     }
                     // This releases the lock taken at the top of the cycle when something outside
-                    // the per-job try blocks throws. If the exception comes after the Exit above,
-                    // this second Exit throws SynchronizationLockException out of the catch block.
-                    Monitor.Exit(this);
+                    // the per-job try blocks throws, unless the Exit above already released it.
+                    if (Monitor.IsEntered(this)) Monitor.Exit(this);
                     Thread.Sleep(15000);
                 }
             }

@@ -394,9 +394,8 @@ namespace HBBackground
             while (ts.TotalMinutes>0)
             {
                 dtEnd = dtStart + ts;
-                // The cast to int drops fractions of a minute, so each pass counts only whole
-                // minutes.
-                TimeSpan t1 = new TimeSpan(0,(int)ReqDA.GetReqDuration(dtStart, dtEnd, list), 0);
+                // Counted to the second, so no fraction of a minute is carried into the next pass.
+                TimeSpan t1 = TimeSpan.FromSeconds(Math.Round(ReqDA.GetReqDuration(dtStart, dtEnd, list) * 60));
                 ts -= t1;
                 dtStart = dtEnd;
                 // The last period has no end, so no later time can ever count. Stop here;
@@ -476,9 +475,7 @@ namespace HBBackground
                 return dbRes;
             }
 
-            // Whole minutes only, because the total is cast to int before the suspensions are
-            // subtracted.
-            TimeSpan ts = new TimeSpan(0,(int)dbRes,0);
+            TimeSpan ts = TimeSpan.FromMinutes(dbRes);
             TimeSpan tsSus = new TimeSpan();
 
             // First the full length of every overlapping period is added. The parts outside the
@@ -1029,12 +1026,11 @@ namespace HBBackground
         /// <summary>
         /// Requests past their respond time that have not been responded to, that are not in a
         /// sys_suspend 2 status, and whose respond email or assignment is still pending. The
-        /// assignee comes from the priority's sys_autoesc1_assignto, not from a respond-specific
-        /// column.
+        /// assignee comes from the priority's sys_autores_assignto.
         /// </summary>
         public static DataSet GetEscMissRespd()
         {
-            string strSQL = "SELECT request.*, priority.*, [user].sys_username, [user].sys_email, (SELECT sys_respondemail FROM [user] WHERE [user].sys_username = request.sys_assignedto) AS escalate0userroute, (SELECT sys_respondemail FROM [analgroup] WHERE [analgroup].sys_analgroup = request.sys_assignedtoanalgroup) AS escalate0grouproute FROM [user] RIGHT JOIN (priority INNER JOIN request ON priority.sys_priority_id = request.sys_requestpriority) ON [user].sys_username = priority.sys_autoesc1_assignto WHERE sys_responded IS NULL AND sys_respond IS NOT NULL AND (IsNull(request.sys_respond_emailed,0) = 0 OR request.sys_respond_assigned = 0) AND (request.sys_requeststatus IN (SELECT sys_status_ID FROM status WHERE sys_suspend<>2)) AND sys_respond <=GetDate()";
+            string strSQL = "SELECT request.*, priority.*, [user].sys_username, [user].sys_email, (SELECT sys_respondemail FROM [user] WHERE [user].sys_username = request.sys_assignedto) AS escalate0userroute, (SELECT sys_respondemail FROM [analgroup] WHERE [analgroup].sys_analgroup = request.sys_assignedtoanalgroup) AS escalate0grouproute FROM [user] RIGHT JOIN (priority INNER JOIN request ON priority.sys_priority_id = request.sys_requestpriority) ON [user].sys_username = priority.sys_autores_assignto WHERE sys_responded IS NULL AND sys_respond IS NOT NULL AND (IsNull(request.sys_respond_emailed,0) = 0 OR request.sys_respond_assigned = 0) AND (request.sys_requeststatus IN (SELECT sys_status_ID FROM status WHERE sys_suspend<>2)) AND sys_respond <=GetDate()";
 
             return ObnoVik.GetDSSQL(strSQL);
         }
@@ -1054,13 +1050,12 @@ namespace HBBackground
         }
 
         /// <summary>
-        /// Sets sys_escalate1_assigned to the given value rather than 1, and leaves
-        /// sys_respond_assigned unchanged. The overload with one parameter sets that flag.
+        /// Sets sys_respond_assigned to the given value; the overload with one parameter sets it to 1.
         /// </summary>
         public static Boolean UpdReqRespdAssgn(String strAssgnTo, String strEsc1Assgn, String strReqId)
         {
             SqlCommand cmd = new SqlCommand();
-            cmd.CommandText = "UPDATE request SET sys_assignedto=@strAssgnTo, sys_assignedtoanalgroup=NULL, sys_escalate1_assigned=@strEsc1Assgn WHERE request.sys_request_id=@strId";
+            cmd.CommandText = "UPDATE request SET sys_assignedto=@strAssgnTo, sys_assignedtoanalgroup=NULL, sys_respond_assigned=@strEsc1Assgn WHERE request.sys_request_id=@strId";
             cmd.CommandType = CommandType.Text;
 
             SqlParameter para = new SqlParameter();
@@ -1102,13 +1097,12 @@ namespace HBBackground
         }
 
         /// <summary>
-        /// Moves the request to the group and sets sys_escalate1_assigned. The respond flag is set
-        /// by the overload with one parameter.
+        /// Moves the request to the group and sets the respond flag.
         /// </summary>
         public static Boolean UpdReqRespdAssgnGrp(String strAssgnToGrp, String strReqId)
         {
             SqlCommand cmd = new SqlCommand();
-            cmd.CommandText = "UPDATE request SET sys_assignedtoanalgroup=@strAssgnToGrp, sys_assignedto=NULL, sys_escalate1_assigned=1 WHERE request.sys_request_id=@strId";
+            cmd.CommandText = "UPDATE request SET sys_assignedtoanalgroup=@strAssgnToGrp, sys_assignedto=NULL, sys_respond_assigned=1 WHERE request.sys_request_id=@strId";
             cmd.CommandType = CommandType.Text;
 
             SqlParameter para = new SqlParameter();
