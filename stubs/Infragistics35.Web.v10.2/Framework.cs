@@ -8,6 +8,8 @@ using System.ComponentModel;
 using System.Data;
 using System.Web.UI;
 
+[assembly: WebResource("Infragistics.Web.UI.ig.js", "text/javascript")]
+
 namespace Infragistics.Web.UI
 {
     public enum DefaultableBoolean { NotSet, True, False }
@@ -59,6 +61,23 @@ namespace Infragistics.Web.UI
         }
 
         public static string Str(object o) { return o == null || o == DBNull.Value ? "" : Convert.ToString(o); }
+
+        /// <summary>
+        /// Registers the assembly's client script (ig.js) and the call that creates the control's
+        /// client object, through the page's ScriptManager so that partial postbacks run it again.
+        /// </summary>
+        public static void CreateClientObject(Control c, string kind)
+        {
+            string call = "igStandIn." + kind + "('" + c.ClientID + "');";
+            if (ScriptManager.GetCurrent(c.Page) == null)
+            {
+                c.Page.ClientScript.RegisterClientScriptResource(typeof(StubData), "Infragistics.Web.UI.ig.js");
+                c.Page.ClientScript.RegisterStartupScript(typeof(StubData), c.ClientID, call, true);
+                return;
+            }
+            ScriptManager.RegisterClientScriptResource(c, typeof(StubData), "Infragistics.Web.UI.ig.js");
+            ScriptManager.RegisterStartupScript(c, typeof(StubData), c.ClientID, call, true);
+        }
     }
 }
 

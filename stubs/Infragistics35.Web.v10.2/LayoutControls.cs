@@ -95,11 +95,29 @@ namespace Infragistics.Web.UI.LayoutControls
 
     /// <summary>
     /// A dialog window as a div: shown where the page places it, hidden (display:none, but still
-    /// rendered with its content) while WindowState is Hidden. WindowState is kept across postbacks.
+    /// rendered with its content) while WindowState is Hidden. WindowState is kept across postbacks;
+    /// its client object (show, hide) writes it into a hidden field that is posted back.
     /// </summary>
     [ParseChildren(true), PersistChildren(false)]
-    public class WebDialogWindow : WebControl, INamingContainer, IPostBackEventHandler
+    public class WebDialogWindow : WebControl, INamingContainer, IPostBackEventHandler, IPostBackDataHandler
     {
+        public bool LoadPostData(string postDataKey, System.Collections.Specialized.NameValueCollection postCollection)
+        {
+            string state = postCollection[postDataKey + "$state"];
+            if (state == "Hidden" || state == "Normal") WindowState = (DialogWindowState)Enum.Parse(typeof(DialogWindowState), state);
+            return false;
+        }
+
+        public void RaisePostDataChangedEvent() { }
+
+        protected override void OnPreRender(EventArgs e)
+        {
+            base.OnPreRender(e);
+            if (Page == null) return;
+            Page.RegisterRequiresPostBack(this);
+            StubData.CreateClientObject(this, "dialog");
+        }
+
         public void RaisePostBackEvent(string eventArgument) { if (eventArgument == "close") Hide(); }
 
         public WebDialogWindow() : base(HtmlTextWriterTag.Div)
@@ -179,18 +197,27 @@ namespace Infragistics.Web.UI.LayoutControls
             writer.AddStyleAttribute(HtmlTextWriterStyle.Padding, "2px 4px");
             writer.AddStyleAttribute(HtmlTextWriterStyle.BackgroundColor, "#ddd");
             writer.RenderBeginTag(HtmlTextWriterTag.Div);
+            writer.AddAttribute(HtmlTextWriterAttribute.Id, ClientID + "_caption");
+            writer.RenderBeginTag(HtmlTextWriterTag.Span);
             writer.WriteEncodedText(Header.CaptionText ?? "");
+            writer.RenderEndTag();
             if (Header.CloseBox.Visible && TitleBar.CloseButtonVisible)
             {
                 // The close box hides the dialog in the page, or posts back when EnablePostBackOnClose.
                 writer.AddStyleAttribute("float", "right");
                 writer.AddAttribute(HtmlTextWriterAttribute.Title, Header.CloseBox.AltText);
                 writer.AddAttribute(HtmlTextWriterAttribute.Href, EnablePostBackOnClose && Page != null ? Page.ClientScript.GetPostBackClientHyperlink(this, "close")
-                    : "javascript:void(document.getElementById('" + ClientID + "').style.display='none')");
+                    : "javascript:void($find('" + ClientID + "').hide())");
                 writer.RenderBeginTag(HtmlTextWriterTag.A);
                 writer.Write("&times;");
                 writer.RenderEndTag();
             }
+            writer.RenderEndTag();
+            writer.AddAttribute(HtmlTextWriterAttribute.Type, "hidden");
+            writer.AddAttribute(HtmlTextWriterAttribute.Id, ClientID + "_state");
+            writer.AddAttribute(HtmlTextWriterAttribute.Name, UniqueID + "$state");
+            writer.AddAttribute(HtmlTextWriterAttribute.Value, WindowState.ToString());
+            writer.RenderBeginTag(HtmlTextWriterTag.Input);
             writer.RenderEndTag();
             ContentPane.RenderControl(writer);
         }

@@ -206,7 +206,7 @@ namespace Infragistics.Web.UI.ListControls
         protected override void OnPreRender(EventArgs e)
         {
             base.OnPreRender(e);
-            if (Page != null) Page.RegisterRequiresPostBack(this);
+            if (Page != null) { Page.RegisterRequiresPostBack(this); StubData.CreateClientObject(this, "dropDown"); }
         }
 
         public bool LoadPostData(string postDataKey, System.Collections.Specialized.NameValueCollection postCollection)
