@@ -47,6 +47,7 @@ namespace Telerik.Web.UI
         {
             base.OnPreRender(e);
             if (Enabled && Page != null) Page.RegisterRequiresPostBack(this);
+            if (Page != null) ClientObjects.Create(this, "colorPicker");
         }
 
         protected override void Render(HtmlTextWriter writer)
@@ -60,12 +61,12 @@ namespace Telerik.Web.UI
             if (value != "") writer.AddStyleAttribute(HtmlTextWriterStyle.BackgroundColor, value);
             if (!Enabled) writer.AddAttribute(HtmlTextWriterAttribute.Disabled, "disabled");
             if (!string.IsNullOrEmpty(OnClientColorChange))
-                writer.AddAttribute("onchange", OnClientColorChange + "({get_selectedColor:function(){return document.getElementById('" + ClientID + "').value;}})");
+                writer.AddAttribute("onchange", OnClientColorChange + "($find('" + ClientID + "'), {})");
             writer.RenderBeginTag(HtmlTextWriterTag.Input);
             writer.RenderEndTag();
             if (items.Count > 0 && Enabled)
             {
-                writer.AddAttribute("onchange", "document.getElementById('" + ClientID + "').value=this.value;");
+                writer.AddAttribute("onchange", "var b=document.getElementById('" + ClientID + "');b.value=this.value;if(b.onchange)b.onchange();");
                 writer.RenderBeginTag(HtmlTextWriterTag.Select);
                 writer.RenderBeginTag(HtmlTextWriterTag.Option);
                 writer.RenderEndTag();

@@ -7,6 +7,8 @@ using System.Web.Script.Serialization;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 
+[assembly: WebResource("Telerik.Web.UI.telerik.js", "text/javascript")]
+
 namespace Telerik.Web
 {
     /// <summary>A list of state objects that a control's markup or code fills.</summary>
@@ -28,6 +30,24 @@ namespace Telerik.Web.UI
         public AttributeCollection Attributes { get { return attributes; } }
         public bool Selected { get; set; }
         public bool Enabled { get; set; } = true;
+    }
+
+    /// <summary>The assembly's client script (telerik.js) and the client objects it creates.</summary>
+    internal static class ClientObjects
+    {
+        /// <summary>Registers telerik.js and, with a kind, the call that creates the control's client object.</summary>
+        public static void Create(Control c, string kind)
+        {
+            string call = kind == null ? null : "telerikStandIn." + kind + "('" + c.ClientID + "');";
+            if (ScriptManager.GetCurrent(c.Page) == null)
+            {
+                c.Page.ClientScript.RegisterClientScriptResource(typeof(ClientObjects), "Telerik.Web.UI.telerik.js");
+                if (call != null) c.Page.ClientScript.RegisterStartupScript(typeof(ClientObjects), c.ClientID, call, true);
+                return;
+            }
+            ScriptManager.RegisterClientScriptResource(c, typeof(ClientObjects), "Telerik.Web.UI.telerik.js");
+            if (call != null) ScriptManager.RegisterStartupScript(c, typeof(ClientObjects), c.ClientID, call, true);
+        }
     }
 
     /// <summary>Reads the JSON a client script posts into the type the page names.</summary>
