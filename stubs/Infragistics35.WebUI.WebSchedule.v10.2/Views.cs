@@ -1,5 +1,6 @@
 // Stand-in for the classic web schedule's views (not served here): each renders the activities of
 // its WebScheduleInfo for its span of days as a plain table, and the calendar view a month grid.
+// An activity is a link that fills the schedule info's form with it, to be changed or deleted.
 using System;
 using System.ComponentModel;
 using System.Web;
@@ -47,8 +48,14 @@ namespace Infragistics.WebUI.WebSchedule
                 if (info != null)
                     foreach (Activity a in info.Activities)
                         if (a.StartDateTime.Date <= day && (a.EndDateTime > day || a.StartDateTime.Date == day))
-                            writer.Write("<div>" + (a.AllDayEvent ? "" : HttpUtility.HtmlEncode(a.StartDateTime.ToString("t")) + " ")
-                                + HttpUtility.HtmlEncode(a.Subject) + "</div>");
+                        {
+                            string fill = "";
+                            foreach (string[] f in new[] { new[] { "key", Convert.ToString(a.DataKey) }, new[] { "subject", a.Subject }, new[] { "start", a.StartDateTime.ToString("yyyy-MM-dd HH:mm") },
+                                new[] { "minutes", ((int)a.Duration.TotalMinutes).ToString() } })
+                                fill += "document.getElementById('" + info.ClientID + "_" + f[0] + "').value='" + HttpUtility.JavaScriptStringEncode(f[1] ?? "") + "';";
+                            writer.Write("<div><a href=\"#\" onclick=\"" + HttpUtility.HtmlAttributeEncode(fill) + "return false;\">" + (a.AllDayEvent ? "" : HttpUtility.HtmlEncode(a.StartDateTime.ToString("t")) + " ")
+                                + HttpUtility.HtmlEncode(a.Subject) + "</a></div>");
+                        }
                 writer.Write("</td></tr>");
             }
         }

@@ -1,5 +1,6 @@
 // Stand-in for the classic web schedule's info control (not served here): holds the activities and
-// resources the views show, and raises the activity events from the form the views post.
+// resources the views show, draws the form that adds, changes or deletes an activity (a view's
+// activity link fills it in), and raises the activity events from that form when it is posted.
 using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;
@@ -112,6 +113,16 @@ namespace Infragistics.WebUI.WebSchedule
         protected override void Render(HtmlTextWriter writer)
         {
             writer.Write("<input type=\"hidden\" name=\"" + FieldName("day") + "\" value=\"" + ActiveDayUtc.ToString("yyyy-MM-dd") + "\" />");
+            writer.Write("<fieldset><legend>Appointment</legend>");
+            foreach (string f in new[] { "action", "key" })
+                writer.Write("<input type=\"hidden\" name=\"" + FieldName(f) + "\" id=\"" + ClientID + "_" + f + "\" value=\"\" />");
+            foreach (string[] f in new[] { new[] { "subject", "Subject" }, new[] { "start", "Start" }, new[] { "minutes", "Minutes" } })
+                writer.Write(f[1] + " <input name=\"" + FieldName(f[0]) + "\" id=\"" + ClientID + "_" + f[0] + "\" value=\"\" /> ");
+            // Each button posts the form with its action, then clears it so that no later post repeats it.
+            foreach (string[] b in new[] { new[] { "add", "Add" }, new[] { "update", "Save" }, new[] { "delete", "Delete" } })
+                writer.Write("<input type=\"button\" id=\"" + ClientID + "_" + b[0] + "\" value=\"" + b[1] + "\" onclick=\"var a=document.getElementById('"
+                    + ClientID + "_action');a.value='" + b[0] + "';__doPostBack('" + UniqueID + "','');a.value='';\" /> ");
+            writer.Write("</fieldset>");
         }
     }
 }
