@@ -25,6 +25,8 @@ public partial class Admin_UGCompany : UGMailOverPage
         {
             lbTTL.Text = LayUtil.RplTmNo(Application, "Manage {{company}}");
             SetDayLabels();
+            // The dialogs open from their buttons only.
+            foreach (var d in new[] { dialogSetting, dialogHours, dialogCP, dialogCPInfo, dialogDelConfirm }) d.Hide();
             LayUtil.SetFont(form1, Application);
         }
         UpdateDG();

@@ -30,6 +30,8 @@ public partial class Admin_UGDept : UGHoursPage
             lbTTL.Text = LayUtil.RplTmNo(Application, "Manage {{eclient}}");
             FillCompanies(ddCom, lbCompany);
             SetDayLabels();
+            // The dialogs open from their buttons only.
+            foreach (var d in new[] { dialogHours, dialogCP, dialogCPInfo, dialogDelConfirm }) d.Hide();
             LayUtil.SetFont(form1, Application);
         }
         UpdateDG();
