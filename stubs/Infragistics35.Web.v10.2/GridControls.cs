@@ -93,7 +93,7 @@ namespace Infragistics.Web.UI.GridControls
 
     public abstract class GridBehavior
     {
-        public bool Enabled { get; set; } = true;
+        public virtual bool Enabled { get; set; } = true;
     }
 
     public enum HeaderDragStyle { Default, Slide, Drop }
@@ -133,11 +133,24 @@ namespace Infragistics.Web.UI.GridControls
         public ColumnMovingClientEvents ColumnMovingClientEvents { get; } = new ColumnMovingClientEvents();
     }
 
-    /// <summary>Paging: PageSize rows a page, and a row of page links under the grid; PageIndex is kept by the grid.</summary>
+    /// <summary>Paging: PageSize rows a page, and a row of page links under the grid; PageIndex, and paging set from code, are kept by the grid.</summary>
     public class Paging : GridBehavior
     {
         internal WebDataGrid Grid;
-        public int PageSize { get; set; } = 10;
+        private int pageSize = 10;
+        private bool enabled = true;
+
+        public int PageSize
+        {
+            get { object o = Grid == null ? null : Grid.State["PageSize"]; return o == null ? pageSize : (int)o; }
+            set { pageSize = value; if (Grid != null) Grid.State["PageSize"] = value; }
+        }
+
+        public override bool Enabled
+        {
+            get { object o = Grid == null ? null : Grid.State["Paging"]; return o == null ? enabled : (bool)o; }
+            set { enabled = value; if (Grid != null) Grid.State["Paging"] = value; }
+        }
 
         public int PageIndex
         {
@@ -539,6 +552,8 @@ namespace Infragistics.Web.UI.GridControls
         }
 
         internal Paging ActivePaging { get { Paging p = Behaviors.Paging; return p != null && p.Enabled && p.PageSize > 0 ? p : null; } }
+
+        internal StateBag State { get { return ViewState; } }
 
         internal int PageIndex
         {
