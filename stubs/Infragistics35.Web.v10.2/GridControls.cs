@@ -389,7 +389,17 @@ namespace Infragistics.Web.UI.GridControls
             Build(StubData.Rows(ResolveSource(), DataMember), true);
         }
 
-        internal virtual object ResolveSource() { return DataSource; }
+        /// <summary>DataSource, else the rows that the data source control named by DataSourceID selects.</summary>
+        internal virtual object ResolveSource()
+        {
+            if (DataSource != null || string.IsNullOrEmpty(DataSourceID)) return DataSource;
+            IDataSource source = null;
+            for (Control c = NamingContainer; c != null && source == null; c = c.NamingContainer) source = c.FindControl(DataSourceID) as IDataSource;
+            if (source == null) return null;
+            System.Collections.IEnumerable result = null;
+            source.GetView("").Select(DataSourceSelectArguments.Empty, data => result = data);
+            return result;
+        }
 
         /// <summary>The grid's own DataSet (made empty on first use) that callers fill and then bind.</summary>
         public DataSet GetDataSet()
@@ -564,6 +574,8 @@ namespace Infragistics.Web.UI.GridControls
         protected override void OnPreRender(EventArgs e)
         {
             base.OnPreRender(e);
+            // A grid on a data source control binds itself, as data-bound controls do.
+            if (DataSource == null && !string.IsNullOrEmpty(DataSourceID) && rows.Count == 0) DataBind();
             if (Page != null && Behaviors.Selection.Enabled) Page.RegisterRequiresPostBack(this);
         }
 

@@ -1,5 +1,5 @@
 // Stand-in for the classic web chart control (not served here). It draws the rows bound through
-// Data.DataSource/Data.DataBind() as a column, line, pie or doughnut chart into a PNG with
+// Data.DataSource/Data.DataBind() (or the chart's own DataBind()) as a column, line, pie or doughnut chart into a PNG with
 // System.Drawing (libgdiplus under Mono), saves it under the site's ChartImages/ folder and renders
 // an <img> with an image map: each item's area carries its tooltip and, when ChartDataClicked is
 // handled, posts back to raise it.
@@ -34,6 +34,9 @@ namespace Infragistics.WebUI.UltraWebChart
         public Transform3DAppearance Transform3D { get; } = new Transform3DAppearance();
         public ColorAppearance ColorModel { get; } = new ColorAppearance();
         public DataAppearance Data { get; set; } = new DataAppearance();
+
+        /// <summary>Binds the control and its Data.DataSource.</summary>
+        public override void DataBind() { base.DataBind(); Data.DataBind(); }
         public ColumnChartAppearance ColumnChart { get; set; } = new ColumnChartAppearance();
         public LineChartAppearance LineChart { get; set; } = new LineChartAppearance();
         public PieChartAppearance PieChart { get; set; } = new PieChartAppearance();

@@ -1,6 +1,7 @@
 // Stand-in for the classic web data-input editors (not served here): a text input (rendered by
 // part 038's RenderDownLevel) that keeps its text across postbacks, and the date-time editor built
-// on it, whose value is the posted date.
+// on it, whose value is the posted date; text that is no date or time (which the editor's mask
+// would not take) leaves the value as it was.
 using System;
 using System.Collections.Specialized;
 using System.ComponentModel;
@@ -120,6 +121,8 @@ namespace Infragistics.WebUI.WebDataInput
         protected override bool SetPostedText(string posted)
         {
             object before = Value;
+            DateTime d;
+            if (posted.Trim() != "" && !DateTime.TryParse(posted, out d)) return false;
             Value = posted;
             return !Equals(before, Value);
         }
