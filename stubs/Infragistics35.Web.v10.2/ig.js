@@ -27,6 +27,7 @@ var igStandIn = (function () {
                 _state: function (s) { el(this).style.display = s == "Hidden" ? "none" : ""; document.getElementById(id + "_state").value = s; },
                 show: function () { this._state("Normal"); },
                 hide: function () { this._state("Hidden"); },
+                move: function (x, y) { var s = el(this).style; s.position = "absolute"; s.transform = ""; s.left = x + "px"; s.top = y + "px"; },
                 set_width: function (w) { el(this).style.width = w; },
                 set_height: function (h) { el(this).style.height = h; },
                 get_header: function () {

@@ -3,6 +3,7 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.Web;
 using System.Web.Script.Serialization;
 using System.Web.UI;
 using System.Web.UI.WebControls;
@@ -36,9 +37,10 @@ namespace Telerik.Web.UI
     internal static class ClientObjects
     {
         /// <summary>Registers telerik.js and, with a kind, the call that creates the control's client object.</summary>
-        public static void Create(Control c, string kind)
+        public static void Create(Control c, string kind, params string[] args)
         {
-            string call = kind == null ? null : "telerikStandIn." + kind + "('" + c.ClientID + "');";
+            string call = kind == null ? null : "telerikStandIn." + kind + "('" + c.ClientID + "'";
+            if (call != null) { foreach (string a in args) call += ",'" + HttpUtility.JavaScriptStringEncode(a ?? "") + "'"; call += ");"; }
             if (ScriptManager.GetCurrent(c.Page) == null)
             {
                 c.Page.ClientScript.RegisterClientScriptResource(typeof(ClientObjects), "Telerik.Web.UI.telerik.js");

@@ -190,6 +190,7 @@ namespace Telerik.Web.UI
                     writer.AddAttribute(HtmlTextWriterAttribute.Href, !string.IsNullOrEmpty(n.NavigateUrl) ? ResolveClientUrl(n.NavigateUrl) : Page.ClientScript.GetPostBackClientHyperlink(this, "click:" + n.Path));
                 if (n.Selected) writer.AddStyleAttribute(HtmlTextWriterStyle.FontWeight, "bold");
                 writer.AddAttribute("data-value", n.Value);
+                if (EnableDragAndDrop) { writer.AddAttribute("draggable", "true"); writer.AddAttribute("data-path", n.Path); }
                 writer.RenderBeginTag(HtmlTextWriterTag.A);
                 writer.WriteEncodedText(n.Text);
                 writer.RenderEndTag();
@@ -200,6 +201,13 @@ namespace Telerik.Web.UI
         }
 
         protected override void RenderContents(HtmlTextWriter writer) { RenderNodes(writer, nodes); }
+
+        /// <summary>With drag and drop on, the client script posts a node dropped on another as "drop:source|target".</summary>
+        protected override void OnPreRender(EventArgs e)
+        {
+            base.OnPreRender(e);
+            if (EnableDragAndDrop && Page != null) ClientObjects.Create(this, "tree", UniqueID, OnClientNodeDropping);
+        }
 
         public void RaisePostBackEvent(string eventArgument)
         {

@@ -14,6 +14,25 @@ var telerikStandIn = (function () {
         Sys.Application.addComponent(c);
     }
     return {
+        // A node dropped on another: the page's dropping handler sees both, then the drop is posted.
+        tree: function (id, uniqueId, dropping) {
+            var t = document.getElementById(id), src = null;
+            if (!t) return;
+            function at(e) { return e.target.closest ? e.target.closest("a[data-path]") : null; }
+            function node(a) { return { get_value: function () { return a.getAttribute("data-value"); }, get_text: function () { return a.textContent; } }; }
+            add(id, {});
+            t.addEventListener("dragstart", function (e) { src = at(e); if (src) e.dataTransfer.setData("text", src.getAttribute("data-path")); });
+            t.addEventListener("dragover", function (e) { if (src && at(e)) e.preventDefault(); });
+            t.addEventListener("drop", function (e) {
+                var dest = at(e);
+                if (!src || !dest || dest == src) return;
+                e.preventDefault();
+                var args = { cancel: false, get_sourceNode: function () { return node(src); }, get_destNode: function () { return node(dest); }, set_cancel: function (c) { this.cancel = c; } };
+                if (dropping && window[dropping]) window[dropping]($find(id), args);
+                if (!args.cancel) __doPostBack(uniqueId, "drop:" + src.getAttribute("data-path") + "|" + dest.getAttribute("data-path"));
+                src = null;
+            });
+        },
         colorPicker: function (id) {
             add(id, { get_selectedColor: function () { return document.getElementById(id).value; } });
         }
