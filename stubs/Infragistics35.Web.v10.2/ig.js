@@ -30,6 +30,9 @@ var igStandIn = (function () {
                 move: function (x, y) { var s = el(this).style; s.position = "absolute"; s.transform = ""; s.left = x + "px"; s.top = y + "px"; },
                 set_width: function (w) { el(this).style.width = w; },
                 set_height: function (h) { el(this).style.height = h; },
+                setSize: function (w, h) { this.set_width(w); this.set_height(h); },
+                center: function () { var s = el(this).style; s.position = "fixed"; s.left = "50%"; s.top = "50%"; s.transform = "translate(-50%,-50%)"; },
+                reveal: function () { el(this).scrollIntoView(); },
                 get_header: function () {
                     return { setCaptionText: function (t) { document.getElementById(id + "_caption").innerHTML = t; } };
                 }
@@ -45,6 +48,7 @@ var igStandIn = (function () {
                         if (s.options[i].text == text || s.options[i].value == text) { s.selectedIndex = i; break; }
                     if (fire && s.onchange) s.onchange();
                 },
+                _text: function () { var o = el(this).options[el(this).selectedIndex]; return o ? o.text : ""; },
                 get_selectedItem: function () {
                     var o = el(this).options[el(this).selectedIndex];
                     return o ? { get_value: function () { return o.value; }, get_text: function () { return o.text; } } : null;

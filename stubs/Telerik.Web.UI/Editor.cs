@@ -52,6 +52,7 @@ namespace Telerik.Web.UI
         {
             base.OnPreRender(e);
             if (!PreviewOnly && Enabled && Page != null) Page.RegisterRequiresPostBack(this);
+            if (!PreviewOnly && Page != null) ClientObjects.Create(this, "editor");
         }
 
         protected override void AddAttributesToRender(HtmlTextWriter writer)

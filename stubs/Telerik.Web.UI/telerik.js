@@ -33,6 +33,10 @@ var telerikStandIn = (function () {
                 src = null;
             });
         },
+        // The editor is a plain text area: its one toolbar has no buttons.
+        editor: function (id) {
+            add(id, { get_toolBars: function () { return [{ get_allButtons: function () { return []; } }]; } });
+        },
         colorPicker: function (id) {
             add(id, { get_selectedColor: function () { return document.getElementById(id).value; } });
         }
