@@ -93,7 +93,7 @@ namespace Infragistics.Web.UI.GridControls
 
     public abstract class GridBehavior
     {
-        public bool Enabled { get; set; } = true;
+        public virtual bool Enabled { get; set; } = true;
     }
 
     public enum HeaderDragStyle { Default, Slide, Drop }
@@ -133,11 +133,24 @@ namespace Infragistics.Web.UI.GridControls
         public ColumnMovingClientEvents ColumnMovingClientEvents { get; } = new ColumnMovingClientEvents();
     }
 
-    /// <summary>Paging: PageSize rows a page, and a row of page links under the grid; PageIndex is kept by the grid.</summary>
+    /// <summary>Paging: PageSize rows a page, and a row of page links under the grid; PageIndex, and paging set from code, are kept by the grid.</summary>
     public class Paging : GridBehavior
     {
         internal WebDataGrid Grid;
-        public int PageSize { get; set; } = 10;
+        private int pageSize = 10;
+        private bool enabled = true;
+
+        public int PageSize
+        {
+            get { object o = Grid == null ? null : Grid.State["PageSize"]; return o == null ? pageSize : (int)o; }
+            set { pageSize = value; if (Grid != null) Grid.State["PageSize"] = value; }
+        }
+
+        public override bool Enabled
+        {
+            get { object o = Grid == null ? null : Grid.State["Paging"]; return o == null ? enabled : (bool)o; }
+            set { enabled = value; if (Grid != null) Grid.State["Paging"] = value; }
+        }
 
         public int PageIndex
         {
@@ -376,7 +389,17 @@ namespace Infragistics.Web.UI.GridControls
             Build(StubData.Rows(ResolveSource(), DataMember), true);
         }
 
-        internal virtual object ResolveSource() { return DataSource; }
+        /// <summary>DataSource, else the rows that the data source control named by DataSourceID selects.</summary>
+        internal virtual object ResolveSource()
+        {
+            if (DataSource != null || string.IsNullOrEmpty(DataSourceID)) return DataSource;
+            IDataSource source = null;
+            for (Control c = NamingContainer; c != null && source == null; c = c.NamingContainer) source = c.FindControl(DataSourceID) as IDataSource;
+            if (source == null) return null;
+            System.Collections.IEnumerable result = null;
+            source.GetView("").Select(DataSourceSelectArguments.Empty, data => result = data);
+            return result;
+        }
 
         /// <summary>The grid's own DataSet (made empty on first use) that callers fill and then bind.</summary>
         public DataSet GetDataSet()
@@ -540,6 +563,8 @@ namespace Infragistics.Web.UI.GridControls
 
         internal Paging ActivePaging { get { Paging p = Behaviors.Paging; return p != null && p.Enabled && p.PageSize > 0 ? p : null; } }
 
+        internal StateBag State { get { return ViewState; } }
+
         internal int PageIndex
         {
             get { object o = ViewState["PageIndex"]; return o == null ? 0 : (int)o; }
@@ -549,6 +574,8 @@ namespace Infragistics.Web.UI.GridControls
         protected override void OnPreRender(EventArgs e)
         {
             base.OnPreRender(e);
+            // A grid on a data source control binds itself, as data-bound controls do.
+            if (DataSource == null && !string.IsNullOrEmpty(DataSourceID) && rows.Count == 0) DataBind();
             if (Page != null && Behaviors.Selection.Enabled) Page.RegisterRequiresPostBack(this);
         }
 
