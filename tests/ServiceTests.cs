@@ -186,8 +186,14 @@ namespace HelpDesk.Tests
         [Fact]
         public void MailRequestDeadlinesCountOnlyWorkingHours()
         {
-            // Sunday 15:52:22; Medium: respond 4 h, resolve 8 h; hours Mon-Fri 09:00-17:00.
+            // Sunday 15:52:22; Medium: respond 4 h, resolve 8 h; the site's hours Mon-Fri 09:00-17:00.
+            string hours = Value("SELECT sys_workinghours_xml FROM site WHERE sys_siteid='Main/Head Office'");
+            var cmd = new SqlCommand("UPDATE site SET sys_workinghours_xml=@xml WHERE sys_siteid='Main/Head Office'");
+            cmd.Parameters.AddWithValue("@xml", File.ReadAllText(Path.Combine(worker.strAppRoot, "Data/ConfigXML/config_hours.xml")));
+            ObnoVik.RunSqlCmd(cmd);
             Receive("Deadlines " + mail.PopPort, "Sun, 06 Dec 2026 15:52:22 +0000");
+            cmd.Parameters["@xml"].Value = hours == "" ? (object)DBNull.Value : hours;
+            ObnoVik.RunSqlCmd(cmd);
             string id = Value("SELECT sys_request_id FROM request WHERE sys_problemsummary='Deadlines " + mail.PopPort + "'");
             Assert.Equal(new DateTime(2026, 12, 7, 17, 0, 0), Convert.ToDateTime(Value("SELECT sys_resolve FROM request WHERE sys_request_id=" + id)));
             Assert.Equal(new DateTime(2026, 12, 7, 13, 0, 0), Convert.ToDateTime(Value("SELECT sys_respond FROM request WHERE sys_request_id=" + id)));
