@@ -1549,3 +1549,12 @@ CREATE OR REPLACE FUNCTION procupdateusergroupadministration(usergrpid int, mode
 LANGUAGE sql AS $$
     UPDATE tblusergrp SET adminscope = scope, adminsiteid = siteid, adminorgid = orgid, adminsiteids = siteids, admincompids = compids
     WHERE id = usergrpid AND mode = 3 $$;
+
+-- issue 16: pages of parts 007, 019, 027 joined to this program's tables.
+-- 007 SysApplication: the application's look as one row of [setting] values.
+CREATE VIEW app_data AS SELECT
+    (SELECT sys_setting_value FROM setting WHERE sys_setting_name = 'apptitle') AS sys_apptitle,
+    (SELECT sys_setting_value FROM setting WHERE sys_setting_name = 'appbackcolor') AS sys_backcolor,
+    (SELECT sys_setting_value FROM setting WHERE sys_setting_name = 'appbackimg') AS sys_backimgpath,
+    (SELECT sys_setting_value FROM setting WHERE sys_setting_name = 'appdefgridrowcolor') AS sys_defgridrowcolor,
+    (SELECT sys_setting_value FROM setting WHERE sys_setting_name = 'apptheme') AS sys_colorscheme;

@@ -146,3 +146,7 @@ BEGIN
                        quote_ident(r.table_name), r.column_name, r.column_name, r.table_name);
     END LOOP;
 END $$;
+
+-- issue 16: 007 SysApplication's default grid-row colour and its colour schemes ("name#grid-row colour#...", colours as R,G,B, '|' between schemes).
+INSERT INTO setting (sys_setting_name, sys_setting_value) VALUES ('appdefgridrowcolor', '#FFFFFF'),
+    ('appcolorscheme', 'Default#255,255,255#255,255,255#0,0,0#255,255,255#0,0,0#255,255,255#0,0,0#255,255,255#0,0,0#255,255,255');
