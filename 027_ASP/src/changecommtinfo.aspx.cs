@@ -18,7 +18,8 @@ public partial class ChangeCommtInfo : System.Web.UI.Page
         if (!AnalystUtils.ValidateUserForPage(Page)) return;
 
         AnalystUtils.SetTitleAndIcon(Page, ref lbTTL, "change_new_change_info_48px.PNG");
-        // Read on every load, including the first, so BackUrl must already be in ViewState.
+        // Read on every load; the first sets it to the page the comment came from.
+        if (ViewState["BackUrl"] == null) ViewState["BackUrl"] = Request.QueryString["sys_mail_id"] != null ? "InMailInfo.aspx?sys_mail_id=" + Request.QueryString["sys_mail_id"] : "ChangeInfo.aspx?sys_change_id=" + Request.QueryString["sys_change_id"];
         hlBack.NavigateUrl = ViewState["BackUrl"].ToString();
         DataTable dt;
 

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace HelpDesk.Tests
 {
-    /// <summary>Pages of parts 007, 019, 027 joined to this program's tables: application settings (SysApplication.aspx).</summary>
+    /// <summary>Pages of parts 007, 019, 027 joined to this program's tables: application settings (SysApplication.aspx), change comments (ChangeCommtInfo.aspx).</summary>
     [Collection("site")]
     public class Issue16Tests
     {
@@ -40,6 +40,35 @@ namespace HelpDesk.Tests
                 b.Post(new Dictionary<string, string> { { P + "textAppTitle", "Helpdesk" }, { P + "textAppBackColor", "#FFFFFF" },
                     { P + "textAppBackImg", "" }, { P + "tbUserDefColor", "#FFFFFF" }, { P + "imgSave.x", "1" }, { P + "imgSave.y", "1" } });
             }
+        }
+
+        [Fact]
+        public void AnalystTurnsMailIntoCommentOnChange()
+        {
+            Env.UseDatabase();
+            ObnoVik.RunSqlCmd("INSERT INTO [change] (sys_changedate, sys_change_summary, sys_change_status) VALUES (getdate(), 'P016 change', 1)");
+            string strChangeId = ObnoVik.GetDSSQL("SELECT max(sys_change_id) FROM [change]").Tables[0].Rows[0][0].ToString();
+            ObnoVik.RunSqlCmd("INSERT INTO mailin (sys_mail_subject, sys_mail_body, sys_mail_date, sys_mail_fromemail) VALUES ('P016 mail', 'body', getdate(), 'p016@localhost')");
+            string strMailId = ObnoVik.GetDSSQL("SELECT max(sys_mail_id) FROM mailin").Tables[0].Rows[0][0].ToString();
+            var b = SignIn("analyst");
+            Assert.Contains("ChangeCommtInfo.aspx?sys_mail_id=" + strMailId, b.Get("InMailInfo.aspx?sys_mail_id=" + strMailId));
+            const string H = P + "dialogHidden$content$";
+            // A change that does not exist: nothing is saved and the error page opens.
+            b.Get("ChangeCommtInfo.aspx?sys_mail_id=" + strMailId);
+            b.Post(new Dictionary<string, string> { { P + "textChangeId", "999999" }, { H + "sys_change_idH", "999999" }, { P + "textSubject", "P016 comment" },
+                { P + "imgSave.x", "1" }, { P + "imgSave.y", "1" } });
+            Assert.Contains("Error.aspx", b.Url);
+            Assert.Equal(0, ObnoVik.GetDSSQL("SELECT * FROM [comments] WHERE sys_commentsubject='P016 comment'").Tables[0].Rows.Count);
+            b.Get("ChangeCommtInfo.aspx?sys_mail_id=" + strMailId);
+            b.Post(new Dictionary<string, string> { { P + "textChangeId", strChangeId }, { H + "sys_change_idH", strChangeId }, { P + "textSubject", "P016 comment" },
+                { P + "htmlComment", "P016 text" }, { P + "ddPublic", "Private" }, { P + "imgSave.x", "1" }, { P + "imgSave.y", "1" } });
+            Assert.Contains("InMailInfo.aspx?sys_mail_id=" + strMailId, b.Url);
+            var row = ObnoVik.GetDSSQL("SELECT sys_change_id, sys_comment, sys_visible_euser FROM [comments] WHERE sys_commentsubject='P016 comment'").Tables[0].Rows[0];
+            Assert.Equal(strChangeId + "|P016 text|0", row[0] + "|" + row[1] + "|" + row[2]);
+            string html = b.Get("ChangeInfo.aspx?sys_change_id=" + strChangeId);
+            Assert.Contains("P016 comment", html);
+            Assert.Contains("Private", html);
+            ObnoVik.RunSqlCmd("DELETE FROM mailin WHERE sys_mail_id=" + strMailId);
         }
     }
 }
