@@ -1558,3 +1558,16 @@ CREATE VIEW app_data AS SELECT
     (SELECT sys_setting_value FROM setting WHERE sys_setting_name = 'appbackimg') AS sys_backimgpath,
     (SELECT sys_setting_value FROM setting WHERE sys_setting_name = 'appdefgridrowcolor') AS sys_defgridrowcolor,
     (SELECT sys_setting_value FROM setting WHERE sys_setting_name = 'apptheme') AS sys_colorscheme;
+-- 027 UGEUser: end users, companies and departments under integer ids (hashtext of their keys; 0 is "All"),
+-- a reset password kept as SHA-256 hex, which the end user's sign-in also accepts.
+CREATE VIEW apps_company AS SELECT hashtext(sys_company_id) AS company_id, sys_company_id AS company_code, sys_company_name AS company_name FROM company;
+CREATE VIEW apps_dept AS SELECT hashtext(sys_eclient_id) AS dept_id, sys_eclient_id AS dept_code, sys_dept_name AS dept_name,
+    hashtext(sys_company_id) AS company_id FROM eclient;
+CREATE VIEW apps_enduser AS SELECT euser.*, sys_euserpwd AS sys_psswd, hashtext(sys_company_id) AS company_id,
+    hashtext(sys_eclient_id) AS dept_id FROM euser;
+CREATE TABLE app_mstr (sys_selected int);
+CREATE OR REPLACE FUNCTION sp_verifyeuserpwd(uname text, pwd text) RETURNS TABLE(validpwd int)
+LANGUAGE sql AS $$
+    SELECT CASE WHEN EXISTS (SELECT 1 FROM euser e WHERE lower(e.sys_eusername) = lower(uname)
+                             AND e.sys_euserpwd IN (md5(coalesce(pwd, '')), encode(sha256(convert_to(coalesce(pwd, ''), 'UTF8')), 'hex'))) THEN 1 ELSE 0 END;
+$$;

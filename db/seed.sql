@@ -147,6 +147,6 @@ BEGIN
     END LOOP;
 END $$;
 
--- issue 16: 007 SysApplication's default grid-row colour and its colour schemes ("name#grid-row colour#...", colours as R,G,B, '|' between schemes).
-INSERT INTO setting (sys_setting_name, sys_setting_value) VALUES ('appdefgridrowcolor', '#FFFFFF'),
+-- issue 16: 027 UGEUser's layout term; 007 SysApplication's default grid-row colour and its colour schemes ("name#grid-row colour#...", colours as R,G,B, '|' between schemes).
+INSERT INTO setting (sys_setting_name, sys_setting_value) VALUES ('appdefgridrowcolor', '#FFFFFF'), ('DMLayoutTerm', 'Layout'),
     ('appcolorscheme', 'Default#255,255,255#255,255,255#0,0,0#255,255,255#0,0,0#255,255,255#0,0,0#255,255,255#0,0,0#255,255,255');

@@ -1,4 +1,4 @@
-<%@ Control Language="C#" AutoEventWireup="true" Inherits="CustomPager" Debug="true" Culture="auto" UICulture="auto" CodeFile="CustomPager.ascx.cs" %>
+<%@ Control Language="C#" AutoEventWireup="true" Inherits="CustomPager" ClassName="CustomPager_WebDataGrid" Debug="true" CodeBehind="CustomPager.ascx.cs" %>
 <div>
     <asp:Panel ID="MainPanel" Visible="false" runat="server">
         <table width="100%" cellspacing="1" align="center">

@@ -1,5 +1,5 @@
 <%@ Page Language="C#" MasterPageFile="~/Admin.master" AutoEventWireup="true" Culture="auto" UICulture="auto"
-    EnableEventValidation="false" Inherits="Admin_UGEUser" CodeFile="UGEUser.aspx.cs" %> 
+    EnableEventValidation="false" Inherits="Admin_UGEUser" CodeBehind="UGEUser.aspx.cs" %> 
 <%@ Register assembly="Infragistics35.Web.v10.2, Version=10.2.20102.1008, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb" namespace="Infragistics.Web.UI.GridControls" tagprefix="igtbl" %>
 
 <%@ Register assembly="Infragistics35.Web.v10.2, Version=10.2.20102.1008, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb" namespace="Infragistics.Web.UI.LayoutControls" tagprefix="ignav" %>
@@ -165,8 +165,7 @@
                     <td colspan="2">
                     <asp:Panel ID="PanelPager" runat="server">
                      <pager:custompager ID="pger" runat="server" GenerateFirstLastSection="true" GenerateGoToSection="true"
-                                    GeneratePagerInfoSection="true" IspageSizeSetOnLoad="false" OnOnPageChange="OnPageChange"
-                                    OnOnPageSizeChange="OnPageSizeChage" />
+                                    GeneratePagerInfoSection="true" IspageSizeSetOnLoad="false" />
                     </asp:Panel>
                     </td>                    
                 </tr>

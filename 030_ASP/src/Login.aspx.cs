@@ -31,6 +31,7 @@ public partial class Login : System.Web.UI.Page
         }
         Session["User"] = null;
         Session["Role"] = null;
+        Session["access"] = null;
 
 
         string form = LayUtil.GetQueryString(Request, "form");

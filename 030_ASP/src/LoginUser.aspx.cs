@@ -47,6 +47,8 @@ public partial class LoginUser : System.Web.UI.Page
         Session["User"] = txtUser.Text;
         Session["Login"] = txtUser.Text;
         Session["Role"] = ObnoVik.GetRecFromTbl("user", txtUser.Text, "sys_username", "sys_role");
+        // The page-access bits the admin pages check (LayUtil.CheckPageAccess): all for an administrator.
+        Session["access"] = Session["Role"].ToString() == "administrator" ? short.MaxValue : (short)0;
         if (strPageCount == "False")
         {
             Response.Redirect("LoginUserTrans.aspx");

@@ -1,10 +1,11 @@
 using System.Collections.Generic;
+using System.Text.RegularExpressions;
 using HBBackground;
 using Xunit;
 
 namespace HelpDesk.Tests
 {
-    /// <summary>Pages of parts 007, 019, 027 joined to this program's tables: application settings (SysApplication.aspx), change comments (ChangeCommtInfo.aspx).</summary>
+    /// <summary>Pages of parts 007, 019, 027 joined to this program's tables: application settings (SysApplication.aspx), change comments (ChangeCommtInfo.aspx), end users (UGEUser.aspx).</summary>
     [Collection("site")]
     public class Issue16Tests
     {
@@ -46,6 +47,7 @@ namespace HelpDesk.Tests
         public void AnalystTurnsMailIntoCommentOnChange()
         {
             Env.UseDatabase();
+            ObnoVik.RunSqlCmd("DELETE FROM [comments] WHERE sys_commentsubject='P016 comment'");
             ObnoVik.RunSqlCmd("INSERT INTO [change] (sys_changedate, sys_change_summary, sys_change_status) VALUES (getdate(), 'P016 change', 1)");
             string strChangeId = ObnoVik.GetDSSQL("SELECT max(sys_change_id) FROM [change]").Tables[0].Rows[0][0].ToString();
             ObnoVik.RunSqlCmd("INSERT INTO mailin (sys_mail_subject, sys_mail_body, sys_mail_date, sys_mail_fromemail) VALUES ('P016 mail', 'body', getdate(), 'p016@localhost')");
@@ -69,6 +71,36 @@ namespace HelpDesk.Tests
             Assert.Contains("P016 comment", html);
             Assert.Contains("Private", html);
             ObnoVik.RunSqlCmd("DELETE FROM mailin WHERE sys_mail_id=" + strMailId);
+        }
+
+        [Fact]
+        public void AdministratorResetsEndUserPasswordAfterSettings()
+        {
+            Env.UseDatabase();
+            var b = SignIn("admin");
+            var settings = new Dictionary<string, string> { { P + "imgSave.x", "1" }, { P + "imgSave.y", "1" } };
+            foreach (Match m in Regex.Matches(b.Get("EUserSetting.aspx?sys_eusername=enduser"), "<input[^>]*type=\"checkbox\"[^>]*>"))
+                if (m.Value.Contains("checked")) settings[Regex.Match(m.Value, "name=\"([^\"]*)\"").Groups[1].Value] = "on";
+            string html = b.Post(settings);
+            Assert.EndsWith("/UGEUser.aspx", b.Url);
+            Assert.Contains("UGEUserEdit.aspx?UserName=enduser", html);
+            const string D = P + "dialogSetPass$content$";
+            var fields = new Dictionary<string, string> { { P + "dialogHidden$content$textNameH", "enduser" }, { D + "textPass", "p016new" },
+                { D + "textRePass", "p016nwe" }, { D + "btnSavePass.x", "1" }, { D + "btnSavePass.y", "1" } };
+            string strOld = ObnoVik.GetRecFromTbl("euser", "enduser", "sys_eusername", "sys_euserpwd");
+            // The retyped password differs: nothing is stored.
+            Assert.Contains("Passwords don't match", b.Post(fields));
+            Assert.Equal(strOld, ObnoVik.GetRecFromTbl("euser", "enduser", "sys_eusername", "sys_euserpwd"));
+            fields[D + "textRePass"] = "p016new";
+            b.Post(fields);
+            try
+            {
+                Assert.True(UserDA.ChkEUserPass("enduser", "p016new"));
+            }
+            finally
+            {
+                ObnoVik.RunSqlCmd("UPDATE euser SET sys_euserpwd=md5('enduser') WHERE sys_eusername='enduser'");
+            }
         }
     }
 }
