@@ -1571,3 +1571,19 @@ LANGUAGE sql AS $$
     SELECT CASE WHEN EXISTS (SELECT 1 FROM euser e WHERE lower(e.sys_eusername) = lower(uname)
                              AND e.sys_euserpwd IN (md5(coalesce(pwd, '')), encode(sha256(convert_to(coalesce(pwd, ''), 'UTF8')), 'hex'))) THEN 1 ELSE 0 END;
 $$;
+-- 019 UGAnalGroup: its groups are analgroup (two more switches), its sites [site] through Group_Sites/Sites,
+-- its companies [company] (id, name, visibility), its request categories requesttype ids (CallTypeQue);
+-- it has no departments or business units to offer as sites.
+ALTER TABLE analgroup ADD COLUMN notif_grp_always varchar(1), ADD COLUMN notif_user_own varchar(1);
+ALTER TABLE company ADD COLUMN id varchar(255) GENERATED ALWAYS AS (sys_company_id) STORED,
+    ADD COLUMN name varchar(255) GENERATED ALWAYS AS (sys_company_name) STORED,
+    ADD COLUMN visibility varchar(1) GENERATED ALWAYS AS ('1') STORED;
+CREATE VIEW group_sites AS SELECT sys_siteid AS id, sys_siteid, sys_analgroup FROM analgroupsite;
+CREATE VIEW sites AS SELECT sys_siteid AS id, coalesce(sys_site_name, sys_siteid) AS name, 'WARD'::varchar AS level_custom, sys_company_id AS com_id FROM site;
+CREATE TABLE department (id varchar(255), name varchar(255), visibility varchar(1));
+CREATE TABLE bu (id varchar(255), name varchar(255), visibility varchar(1));
+CREATE VIEW calltypeque AS SELECT sys_requesttype_id AS cat FROM requesttype;
+CREATE OR REPLACE FUNCTION sys_site_sort(siteid text) RETURNS text
+LANGUAGE sql AS $$ SELECT coalesce(s.sys_company_id, '') || '/' || coalesce(s.sys_site_name, s.sys_siteid) FROM site s WHERE s.sys_siteid = siteid $$;
+CREATE OR REPLACE FUNCTION userforgroup() RETURNS TABLE(sys_username varchar, sys_forename varchar, sys_surname varchar)
+LANGUAGE sql AS $$ SELECT u.sys_username, u.sys_forename, u.sys_surname FROM "user" u ORDER BY u.sys_username $$;

@@ -16,7 +16,7 @@ public partial class Admin_UGAnalGroup : System.Web.UI.Page
 {
     protected void Page_Load(object sender, EventArgs e)
     {
-        if (Convert.ToString(Session["userid"]) == "" || Session["userid"] == null)
+        if (Convert.ToString(Session["User"]) == "" || Session["User"] == null)
         {
             string url = Request.ApplicationPath;
             if (url == "/")
@@ -54,6 +54,7 @@ public partial class Admin_UGAnalGroup : System.Web.UI.Page
         grpuser = GroupDA.GetGroupUserId(textNameH.Text);
 
         dgUserList.DataSource = CommDA.ExecuteDataset(SIConstants.OPSDB_CONN_STRING, CommandType.StoredProcedure, sp);
+        dgUserList.DataBind();
 
         //unset row checkbox if page is post-back
         {
@@ -78,7 +79,7 @@ public partial class Admin_UGAnalGroup : System.Web.UI.Page
         {
             AdminSpl = true;
         }
-        string sp = ALVIRIO.Sec.BuildSPSelectClause(SIConstants.OPSDB_CONN_STRING, "SiteListByTypeUserActiveAll", LookUpDA.LookUp(SIConstants.OPSDB_CONN_STRING, SIConstants.COMMON_UOM_CONFIG, "SUB_ORDINATION.SITE_TYPE.VALUE", "", "", "WARD"), Session["userid"].ToString(), AdminSpl);
+        string sp = ALVIRIO.Sec.BuildSPSelectClause(SIConstants.OPSDB_CONN_STRING, "SiteListByTypeUserActiveAll", LookUpDA.LookUp(SIConstants.OPSDB_CONN_STRING, SIConstants.COMMON_UOM_CONFIG, "SUB_ORDINATION.SITE_TYPE.VALUE", "", "", "WARD"), Session["User"].ToString(), AdminSpl);
         string domain = "";
         string comNameStr = "";
         if (Session["userdomain"] != null)
@@ -98,6 +99,7 @@ public partial class Admin_UGAnalGroup : System.Web.UI.Page
                    new SqlParameter[] { new SqlParameter("@selgroup", textNameH.Text), new SqlParameter("@domain", domain) });
 
         dgSiteList.DataSource = ds;
+        dgSiteList.DataBind();
 
         string sel_id = "";
         List<SqlParameter> siteParams = new List<SqlParameter>();
@@ -110,13 +112,14 @@ public partial class Admin_UGAnalGroup : System.Web.UI.Page
             siteIndex++;
         }
 
+        // A site offered is named by its id (level_custom is its type, the same for every site listed).
         if (sel_id.Length > 0)
         {
             sel_id = sel_id.Substring(0, sel_id.Length - 1);
             comNameStr = comNameStr.Replace("where", "and");
             dgSiteListWithoutCom.DataSource = CommDA.ExecuteDataset(SIConstants.OPSDB_CONN_STRING, CommandType.Text,
                     " Select  '--choose--' as sys_siteid,'--choose--' as sys_sitename, '---' as ComName "
-                +"union SELECT level_custom as sys_siteid, name as sys_sitename,(select com.name from Company com where com.id = Sites.com_id ) as ComName FROM Sites where ("
+                +"union SELECT id as sys_siteid, name as sys_sitename,(select com.name from Company com where com.id = Sites.com_id ) as ComName FROM Sites where ("
                 +" Sites.level_custom='WARD' and  Sites.id not in ("+sel_id+") )  "
                    + comNameStr
                 +"  union Select  '####' as sys_siteid, com.name as sys_sitename, '----' as ComName from Company com where com.visibility = '1'"
@@ -124,13 +127,14 @@ public partial class Admin_UGAnalGroup : System.Web.UI.Page
                 + " union Select name as sys_siteid, name as sys_sitename, id as ComName from Bu com where com.visibility = '1'"
                    + " ORDER BY sys_sitename ,sys_siteid ",
                    siteParams.ToArray());
+            dgSiteListWithoutCom.DataBind();
         }
         else
         {
             comNameStr = comNameStr.Replace("where", "and");
             dgSiteListWithoutCom.DataSource = CommDA.ExecuteDataset(SIConstants.OPSDB_CONN_STRING, CommandType.Text,
                     " Select  '--choose--' as sys_siteid,'--choose--' as sys_sitename, '---' as ComName "
-                +" union SELECT level_custom as sys_siteid,name as sys_sitename , (select com.name from Company com where com.id = Sites.com_id ) as ComName"
+                +" union SELECT id as sys_siteid,name as sys_sitename , (select com.name from Company com where com.id = Sites.com_id ) as ComName"
                    + " FROM Sites where "
                    + " level_custom='WARD'  "
                    + comNameStr
@@ -139,6 +143,7 @@ public partial class Admin_UGAnalGroup : System.Web.UI.Page
                 + " union Select name as sys_siteid, name as sys_sitename, id as ComName from Bu com where com.visibility = '1'"
                    + " ORDER BY sys_sitename ,sys_siteid ",
                    siteParams.ToArray());
+            dgSiteListWithoutCom.DataBind();
         }
     }
 
@@ -416,6 +421,9 @@ public partial class Admin_UGAnalGroup : System.Web.UI.Page
         }
 
         LoadReqTypes();
+        // The analysts and sites the save keeps (UpdateUserGroup, UpdateSiteList) are the group's own.
+        LoadUsers();
+        LoadSites();
 
         dialogInfo.Show();
     }
@@ -435,6 +443,8 @@ public partial class Admin_UGAnalGroup : System.Web.UI.Page
     {
         ImageButton btn = (ImageButton)sender;
         string item_id = btn.CommandArgument;
+        textNameH.Text = item_id;
+        LoadReqTypes();
 
         dialogRequestTypes.Show();
     }
@@ -443,6 +453,8 @@ public partial class Admin_UGAnalGroup : System.Web.UI.Page
     {
         ImageButton btn = (ImageButton)sender;
         string item_id = btn.CommandArgument;
+        textNameH.Text = item_id;
+        LoadUsers();
 
         dialogSelUser.Show();
     }
@@ -520,6 +532,8 @@ public partial class Admin_UGAnalGroup : System.Web.UI.Page
                     Convert.ToInt32(textReqOver.Text),
                     Session["User"].ToString()
                     );
+                // The group's analysts, sites and request types are kept under its new name.
+                textNameH.Text = textName.Text.Trim();
 
                 //configure user mapping
                 UpdateUserGroup();
@@ -564,6 +578,8 @@ public partial class Admin_UGAnalGroup : System.Web.UI.Page
                     userx = items.Split(';');
                     for (int i = 0; i < userx.Length; i++)
                     {
+                        // Only the analysts no longer ticked in the analyst list leave the group.
+                        if (!dgUserList.Behaviors.Selection.SelectedRows.Exists(r => (string)r.DataKey[0] == userx[i]))
                         GroupDA.DelGrpUsr(textNameH.Text, userx[i]);
                     }
                 }
@@ -648,6 +664,7 @@ public partial class Admin_UGAnalGroup : System.Web.UI.Page
         GroupDA.DelGrpSite(textNameH.Text);
         GroupDA.DelGrpCat(textNameH.Text);
         lbMSG.Text = FormatUtil.ConvertTemplateTermsToScreenRelatedTerms(Application, "Deleted {{usergridterm}} Group");
+        LoadGroup();
         dialogDelConfirm.Hide();
     }
 

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace HelpDesk.Tests
 {
-    /// <summary>Pages of parts 007, 019, 027 joined to this program's tables: application settings (SysApplication.aspx), change comments (ChangeCommtInfo.aspx), end users (UGEUser.aspx).</summary>
+    /// <summary>Pages of parts 007, 019, 027 joined to this program's tables: application settings (SysApplication.aspx), change comments (ChangeCommtInfo.aspx), end users (UGEUser.aspx), analyst groups (UGAnalGroup.aspx).</summary>
     [Collection("site")]
     public class Issue16Tests
     {
@@ -100,6 +100,40 @@ namespace HelpDesk.Tests
             finally
             {
                 ObnoVik.RunSqlCmd("UPDATE euser SET sys_euserpwd=md5('enduser') WHERE sys_eusername='enduser'");
+            }
+        }
+
+        [Fact]
+        public void AdministratorAddsAnalystGroupWithMember()
+        {
+            Env.UseDatabase();
+            var b = SignIn("admin");
+            Assert.Contains("href=\"UGAnalGroup.aspx\"", b.Get("UGAnalGrpCpySetting.aspx?sys_analgroup=Service%20Desk"));
+            b.Get("UGAnalGroup.aspx");
+            const string I = P + "dialogInfo$content$", H = P + "dialogHidden$content$";
+            var add = new Dictionary<string, string> { { H + "textOP", "Add" }, { I + "textName", "P016 Grp" }, { I + "textEsc1", "10" }, { I + "textEsc2", "20" },
+                { I + "textEsc3", "30" }, { I + "textRes", "5" }, { I + "textReqOver", "7" }, { I + "btnUpdate.x", "1" }, { I + "btnUpdate.y", "1" } };
+            try
+            {
+                Assert.Contains("Added New Analyst Group", b.Post(add));
+                // The same name again, in other letters: refused, no second group.
+                add[I + "textName"] = "p016 grp";
+                Assert.Contains("Analyst group name exists", b.Post(add));
+                Assert.Equal("1", ObnoVik.GetDSSQL("SELECT count(*) FROM analgroup WHERE upper(sys_analgroup)='P016 GRP'").Tables[0].Rows[0][0].ToString());
+                Assert.Equal("10|7", ObnoVik.GetRecFromTbl("analgroup", "P016 Grp", "sys_analgroup", "sys_escalation1") + "|" + ObnoVik.GetRecFromTbl("analgroup", "P016 Grp", "sys_analgroup", "sys_requestsover"));
+                string strRow = Regex.Match(b.Html, "dg\\$r(\\d+)c0\\$btnEditPre&#39;,&#39;&#39;\\)\">P016 Grp<").Groups[1].Value;
+                string html = b.Post(new Dictionary<string, string> { { P + "dg$r" + strRow + "c1$btnEditAnalystPre.x", "1" }, { P + "dg$r" + strRow + "c1$btnEditAnalystPre.y", "1" } });
+                const string U = P + "dialogSelUser$content$";
+                b.Post(new Dictionary<string, string> { { U + "dgUserList$sel", Regex.Match(html, "dgUserList\\$sel\" value=\"(\\d+)\" /></td><td><span[^>]*>analyst<").Groups[1].Value },
+                    { U + "btnUserOK.x", "1" }, { U + "btnUserOK.y", "1" } });
+                Assert.Equal("P016 Grp", ObnoVik.GetDSSQL("SELECT sys_analgroup FROM useranalgroup WHERE sys_username='analyst' AND sys_analgroup='P016 Grp'").Tables[0].Rows[0][0].ToString());
+                // The program's own group picker offers the new group.
+                Assert.Contains("P016 Grp", b.Get("SelAnalGrp.aspx?element=grp1"));
+            }
+            finally
+            {
+                ObnoVik.RunSqlCmd("DELETE FROM useranalgroup WHERE sys_analgroup='P016 Grp'");
+                ObnoVik.RunSqlCmd("DELETE FROM analgroup WHERE sys_analgroup='P016 Grp'");
             }
         }
     }
