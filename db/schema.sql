@@ -1549,3 +1549,41 @@ CREATE OR REPLACE FUNCTION procupdateusergroupadministration(usergrpid int, mode
 LANGUAGE sql AS $$
     UPDATE tblusergrp SET adminscope = scope, adminsiteid = siteid, adminorgid = orgid, adminsiteids = siteids, admincompids = compids
     WHERE id = usergrpid AND mode = 3 $$;
+
+-- issue 16: pages of parts 007, 019, 027 joined to this program's tables.
+-- 007 SysApplication: the application's look as one row of [setting] values.
+CREATE VIEW app_data AS SELECT
+    (SELECT sys_setting_value FROM setting WHERE sys_setting_name = 'apptitle') AS sys_apptitle,
+    (SELECT sys_setting_value FROM setting WHERE sys_setting_name = 'appbackcolor') AS sys_backcolor,
+    (SELECT sys_setting_value FROM setting WHERE sys_setting_name = 'appbackimg') AS sys_backimgpath,
+    (SELECT sys_setting_value FROM setting WHERE sys_setting_name = 'appdefgridrowcolor') AS sys_defgridrowcolor,
+    (SELECT sys_setting_value FROM setting WHERE sys_setting_name = 'apptheme') AS sys_colorscheme;
+-- 027 UGEUser: end users, companies and departments under integer ids (hashtext of their keys; 0 is "All"),
+-- a reset password kept as SHA-256 hex, which the end user's sign-in also accepts.
+CREATE VIEW apps_company AS SELECT hashtext(sys_company_id) AS company_id, sys_company_id AS company_code, sys_company_name AS company_name FROM company;
+CREATE VIEW apps_dept AS SELECT hashtext(sys_eclient_id) AS dept_id, sys_eclient_id AS dept_code, sys_dept_name AS dept_name,
+    hashtext(sys_company_id) AS company_id FROM eclient;
+CREATE VIEW apps_enduser AS SELECT euser.*, sys_euserpwd AS sys_psswd, hashtext(sys_company_id) AS company_id,
+    hashtext(sys_eclient_id) AS dept_id FROM euser;
+CREATE TABLE app_mstr (sys_selected int);
+CREATE OR REPLACE FUNCTION sp_verifyeuserpwd(uname text, pwd text) RETURNS TABLE(validpwd int)
+LANGUAGE sql AS $$
+    SELECT CASE WHEN EXISTS (SELECT 1 FROM euser e WHERE lower(e.sys_eusername) = lower(uname)
+                             AND e.sys_euserpwd IN (md5(coalesce(pwd, '')), encode(sha256(convert_to(coalesce(pwd, ''), 'UTF8')), 'hex'))) THEN 1 ELSE 0 END;
+$$;
+-- 019 UGAnalGroup: its groups are analgroup (two more switches), its sites [site] through Group_Sites/Sites,
+-- its companies [company] (id, name, visibility), its request categories requesttype ids (CallTypeQue);
+-- it has no departments or business units to offer as sites.
+ALTER TABLE analgroup ADD COLUMN notif_grp_always varchar(1), ADD COLUMN notif_user_own varchar(1);
+ALTER TABLE company ADD COLUMN id varchar(255) GENERATED ALWAYS AS (sys_company_id) STORED,
+    ADD COLUMN name varchar(255) GENERATED ALWAYS AS (sys_company_name) STORED,
+    ADD COLUMN visibility varchar(1) GENERATED ALWAYS AS ('1') STORED;
+CREATE VIEW group_sites AS SELECT sys_siteid AS id, sys_siteid, sys_analgroup FROM analgroupsite;
+CREATE VIEW sites AS SELECT sys_siteid AS id, coalesce(sys_site_name, sys_siteid) AS name, 'WARD'::varchar AS level_custom, sys_company_id AS com_id FROM site;
+CREATE TABLE department (id varchar(255), name varchar(255), visibility varchar(1));
+CREATE TABLE bu (id varchar(255), name varchar(255), visibility varchar(1));
+CREATE VIEW calltypeque AS SELECT sys_requesttype_id AS cat FROM requesttype;
+CREATE OR REPLACE FUNCTION sys_site_sort(siteid text) RETURNS text
+LANGUAGE sql AS $$ SELECT coalesce(s.sys_company_id, '') || '/' || coalesce(s.sys_site_name, s.sys_siteid) FROM site s WHERE s.sys_siteid = siteid $$;
+CREATE OR REPLACE FUNCTION userforgroup() RETURNS TABLE(sys_username varchar, sys_forename varchar, sys_surname varchar)
+LANGUAGE sql AS $$ SELECT u.sys_username, u.sys_forename, u.sys_surname FROM "user" u ORDER BY u.sys_username $$;
