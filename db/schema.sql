@@ -638,7 +638,7 @@ CREATE TABLE callback (
     sys_callback_datetime timestamp,
     sys_callback_note text,
     sys_username varchar(255),
-    sys_enablereminder int,
+    sys_enablereminder boolean,
     sys_reminderinterval int,
     sys_callback_triggered int
 );
@@ -1549,3 +1549,11 @@ CREATE OR REPLACE FUNCTION procupdateusergroupadministration(usergrpid int, mode
 LANGUAGE sql AS $$
     UPDATE tblusergrp SET adminscope = scope, adminsiteid = siteid, adminorgid = orgid, adminsiteids = siteids, admincompids = compids
     WHERE id = usergrpid AND mode = 3 $$;
+
+-- issue 12: values that one page writes and another reads under another name.
+-- The analysts' mail signature: EmailSignature.aspx's UserData.CSign is the [user].sys_emailsignature
+-- that the service appends to mail, for every analyst.
+DROP TABLE userdata;
+CREATE VIEW userdata AS SELECT sys_username AS cuser, sys_emailsignature AS csign FROM "user";
+-- Requests' history binds the end user of an entry (ReqInfo's history grid).
+ALTER TABLE auditrequest ADD COLUMN sys_enduser varchar(255);

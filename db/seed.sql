@@ -1,5 +1,5 @@
 -- What a fresh install holds and the program needs to start. Load after schema.sql.
--- Sign-in: administrator admin / admin, analyst analyst / analyst, end user enduser / enduser
+-- Sign-in: administrator Admin / admin, analyst analyst / analyst, end user enduser / enduser
 -- (passwords kept as md5() of the plain text, the way sp_verifyUserPwd/sp_verifyEuserPwd check them).
 
 -- Install record: the first-run marker a fresh install carries (the sign-in pages start the trial
@@ -129,8 +129,6 @@ INSERT INTO "user" (sys_username, sys_userpwd, sys_forename, sys_surname, sys_em
 INSERT INTO analsite (sys_username, sys_siteid) VALUES ('admin', 'Main/Head Office'), ('analyst', 'Main/Head Office');
 INSERT INTO useranalgroup (sys_username, sys_analgroup) VALUES ('admin', 'Service Desk'), ('analyst', 'Service Desk');
 INSERT INTO userrequestclass (sys_username, sys_requestclass_id) VALUES ('admin', '(Default)'), ('analyst', '(Default)');
--- Each analyst's mail signature row (EmailSignature.aspx updates it).
-INSERT INTO userdata (cuser) VALUES ('admin'), ('analyst');
 INSERT INTO euser (sys_eusername, sys_euserpwd, sys_forename, sys_surname, sys_email, sys_disabled, sys_siteid, sys_eclient_id,
                    sys_company_id, sys_blocksurvey, sys_requestsiteaccess, sys_requesteclientaccess, sys_requestcompanyaccess, sys_requestallaccess) VALUES
     ('enduser', md5('enduser'), 'First', 'User', 'enduser@localhost', 0, 'Main/Head Office', 'Main/IT', 'Main', 0, 0, 0, 0, 0);
@@ -146,3 +144,49 @@ BEGIN
                        quote_ident(r.table_name), r.column_name, r.column_name, r.table_name);
     END LOOP;
 END $$;
+
+-- issue 12: what the code expects of a fresh install.
+-- The designed forms, as FormDesigner writes them: the (Default) class's analyst and end-user
+-- request forms, and the problem, change and banner forms.
+UPDATE requestclass SET sys_requestclass_xmluserform =
+'<form commentsinline="true"><label1 left="10" top="10">{{request}} ID</label1><displayfield1 left="130" top="10">sys_request_id</displayfield1>'
+'<label2 left="300" top="10">Date</label2><displayfield2 left="400" top="10">sys_requestdate</displayfield2>'
+'<label3 left="10" top="40">{{enduser}}</label3><sys_field1 left="130" top="40" width="150" tabindex="1">sys_eusername</sys_field1>'
+'<label4 left="300" top="40">{{requesttype}}</label4><sys_field2 left="400" top="40" width="150" tabindex="2">sys_requesttype_id</sys_field2>'
+'<label5 left="10" top="70">{{priority}}</label5><sys_field3 left="130" top="70" width="150" tabindex="3">sys_requestpriority</sys_field3>'
+'<label6 left="300" top="70">Assigned To</label6><sys_field4 left="400" top="70" width="150" tabindex="4">sys_assignedto</sys_field4>'
+'<label7 left="10" top="100">Summary</label7><sys_field5 left="130" top="100" width="420" tabindex="5">sys_problemsummary</sys_field5>'
+'<label8 left="10" top="130">Description</label8><sys_field6 left="130" top="130" width="420" height="80" tabindex="6">sys_problemdesc</sys_field6>'
+'<label9 left="10" top="220">{{solution}}</label9><sys_field7 left="130" top="220" width="420" height="80" tabindex="7">sys_solutiondesc</sys_field7>'
+'<sys_button1 left="130" top="310" image="Application_Images/24x24/Save_icon_24px.png">Save</sys_button1>'
+'<sys_button7 left="10" top="350" width="560" height="200">{{comment}}s</sys_button7></form>',
+    sys_requestclass_xmlenduserform =
+'<form><label1 left="10" top="10">Summary</label1><sys_field1 left="120" top="10" width="400" tabindex="1">sys_problemsummary</sys_field1>'
+'<label2 left="10" top="40">Description</label2><sys_field2 left="120" top="40" width="400" height="120" tabindex="2">sys_problemdesc</sys_field2>'
+'<sys_button1 left="120" top="180" image="Application_Images/24x24/Save_icon_24px.png">Save</sys_button1></form>'
+WHERE sys_requestclass_id = '(Default)';
+INSERT INTO form (sys_form_id, sys_form_xml) VALUES
+('problem', '<form><label1 left="10" top="10">Problem ID</label1><displayfield1 left="130" top="10">sys_problem_id</displayfield1>'
+'<label2 left="300" top="10">Date</label2><displayfield2 left="400" top="10">sys_problemdate</displayfield2>'
+'<label3 left="10" top="40">{{requesttype}}</label3><sys_field1 left="130" top="40" width="150" tabindex="1">sys_requesttype_id</sys_field1>'
+'<label4 left="300" top="40">Assigned To</label4><sys_field2 left="400" top="40" width="150" tabindex="2">sys_assignedto</sys_field2>'
+'<label5 left="10" top="70">Summary</label5><sys_field3 left="130" top="70" width="420" tabindex="3">sys_problem_summary</sys_field3>'
+'<label6 left="10" top="100">Description</label6><sys_field4 left="130" top="100" width="420" tabindex="4">sys_problemdesc</sys_field4>'
+'<label7 left="10" top="130">{{solution}}</label7><sys_field5 left="130" top="130" width="420" tabindex="5">sys_solutiondesc</sys_field5>'
+'<sys_button1 left="130" top="170" image="Application_Images/24x24/Save_icon_24px.png">Save</sys_button1></form>'),
+('change', '<form><label1 left="10" top="10">Change ID</label1><displayfield1 left="130" top="10">sys_change_id</displayfield1>'
+'<label2 left="300" top="10">Date</label2><displayfield2 left="400" top="10">sys_changedate</displayfield2>'
+'<label3 left="10" top="40">Requested By</label3><sys_field1 left="130" top="40" width="150" tabindex="1">sys_requestedby</sys_field1>'
+'<label4 left="300" top="40">Assigned To</label4><sys_field2 left="400" top="40" width="150" tabindex="2">sys_assignedto</sys_field2>'
+'<label5 left="10" top="70">Summary</label5><sys_field3 left="130" top="70" width="420" tabindex="3">sys_change_summary</sys_field3>'
+'<sys_button1 left="130" top="110" image="Application_Images/24x24/Save_icon_24px.png">Save</sys_button1></form>'),
+('banner', '<form><label1 left="10" top="10">Helpdesk</label1></form>'),
+('adminbanner', '<form><label1 left="10" top="10">Helpdesk Administration</label1></form>');
+-- A theme of SysAppearance's own list; the analysts see the mail of their sites and of none
+-- (GetEmailIcon's option 2); the administrator is "Admin", as ReportUsers and ReportPdf compare.
+UPDATE setting SET sys_setting_value = 'Appletini' WHERE sys_setting_name = 'apptheme';
+UPDATE "user" SET sys_emailaccesssite = 2;
+UPDATE "user" SET sys_username = 'Admin' WHERE sys_username = 'admin';
+UPDATE analsite SET sys_username = 'Admin' WHERE sys_username = 'admin';
+UPDATE useranalgroup SET sys_username = 'Admin' WHERE sys_username = 'admin';
+UPDATE userrequestclass SET sys_username = 'Admin' WHERE sys_username = 'admin';

@@ -30,7 +30,7 @@ namespace HelpDesk.Tests
         public void EachRoleIsTurnedAwayFromTheOthersPages()
         {
             // CheckLoginUser (Analyst.aspx), CheckLoginAdmin (SysFont.aspx), CheckLoginEUser (EUserSurvey.aspx).
-            Browser ad = SignIn(false, "admin");
+            Browser ad = SignIn(false, "Admin");
             ad.Get("SysFont.aspx");
             Assert.Contains("SysFont.aspx", ad.Url);
             Browser eu = SignIn(true, "enduser");

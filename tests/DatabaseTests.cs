@@ -54,7 +54,7 @@ namespace HelpDesk.Tests
         {
             DataSet ds = ObnoVik.GetDSSQL("SELECT sys_username FROM [user] ORDER BY sys_username; SELECT sys_eusername FROM euser");
             Assert.Equal(2, ds.Tables.Count);
-            Assert.Equal("admin", ds.Tables[0].Rows[0][0].ToString());
+            Assert.Equal("Admin", ds.Tables[0].Rows[0][0].ToString());
             Assert.Equal("enduser", ds.Tables[1].Rows[0][0].ToString());
         }
 

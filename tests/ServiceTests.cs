@@ -193,11 +193,11 @@ namespace HelpDesk.Tests
         [Fact]
         public void OverdueRequestEscalates()
         {
-            ObnoVik.RunSqlCmd("UPDATE priority SET sys_autoresolve_assignto='admin' WHERE sys_priority_id=2");
+            ObnoVik.RunSqlCmd("UPDATE priority SET sys_autoresolve_assignto='Admin' WHERE sys_priority_id=2");
             string id = NewRequest(", sys_assignedto, sys_resolve", ", 'analyst', dateadd(hh, -1, getdate())");
             Call("ProcessEscalation");
             ObnoVik.RunSqlCmd("UPDATE priority SET sys_autoresolve_assignto=NULL WHERE sys_priority_id=2");
-            Assert.Equal("admin", Value("SELECT sys_assignedto FROM request WHERE sys_request_id=" + id));
+            Assert.Equal("Admin", Value("SELECT sys_assignedto FROM request WHERE sys_request_id=" + id));
             Assert.Equal("1", Value("SELECT sys_resolve_emailed FROM request WHERE sys_request_id=" + id));
             Assert.NotEqual("", Value("SELECT sys_mail_id FROM mail WHERE sys_mail_to='admin@localhost' AND sys_mail_body LIKE '%" + id + "%'"));
         }

@@ -29,7 +29,7 @@ namespace HelpDesk.Tests
         [Fact]
         public void AdministratorReachesAdminMenu()
         {
-            var b = SignInAnalyst("admin");
+            var b = SignInAnalyst("Admin");
             string html = b.Get("AdminMenu.aspx");
             Assert.Contains("Form Design", html);
             Assert.Contains("System Settings", html);

@@ -48,7 +48,7 @@ public class Admin_FormDesigner : System.Web.UI.Page, System.Web.SessionState.IR
         LayUtil.CheckLoginAdmin(Session, Response);
         string strForm = LayUtil.GetQueryString(Request, "form");
         string strReqClass = LayUtil.GetQueryString(Request, "reqclass");
-        string strXml = strReqClass != "" ? FormDesignerDA.LoadClassFormXML(ClassFormId(strForm), strReqClass) : FormDesignerDA.LoadFormXMLFromDB(strForm);
+        string strXml = FormDesignerDA.LoadFormXML(strForm, strReqClass);
         xmlForm = new XmlDocument();
         xmlForm.LoadXml(string.IsNullOrEmpty(strXml) ? "<form/>" : strXml);
 
@@ -79,17 +79,6 @@ public class Admin_FormDesigner : System.Web.UI.Page, System.Web.SessionState.IR
         }
         DesignerLayout.ShowSnapGrid(Session, imgGridSwitch1, imgGridSwitch2, imgGridSwitch3, imgGridSwitch4);
         LayUtil.SetFont(aspnetForm, Application);
-    }
-
-    /// <summary>The request class's column for the designer's request forms.</summary>
-    private static string ClassFormId(string strForm)
-    {
-        switch (strForm)
-        {
-            case "enduserreq": return "sys_requestclass_xmlenduserform";
-            case "userspawnreq": return "sys_requestclass_xmluserformspawn";
-        }
-        return "sys_requestclass_xmluserform";
     }
 
     protected void imgGridSwitch_Click(object sender, ImageClickEventArgs e)

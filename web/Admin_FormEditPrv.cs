@@ -48,10 +48,8 @@ public partial class Admin_FormEditPrv : System.Web.UI.Page, System.Web.SessionS
         string strXml;
         if (strQukInfo != "")
             strXml = FormDesignerDA.LoadQukInfoFormXML(strQukInfo);
-        else if (strReqClass != "")
-            strXml = FormDesignerDA.LoadClassFormXML(strForm, strReqClass);
         else
-            strXml = FormDesignerDA.LoadFormXMLFromDB(strForm);
+            strXml = FormDesignerDA.LoadFormXML(strForm, strReqClass);
         xmlForm = new XmlDocument();
         xmlForm.LoadXml(string.IsNullOrEmpty(strXml) ? "<form/>" : strXml);
 

@@ -296,7 +296,7 @@ public partial class Analyst_ReqInfo : System.Web.UI.Page, System.Web.SessionSta
     }
 
     /// <summary>
-    /// A drop-down's items: the node's own "values" list (separated by ";"), or the priorities for
+    /// A drop-down's items: those of the combo list the node's "values" names, or the priorities for
     /// the priority field.
     /// </summary>
     private void FillDropDown(WebDropDown dd, XmlElement node)
@@ -314,12 +314,9 @@ public partial class Analyst_ReqInfo : System.Web.UI.Page, System.Web.SessionSta
             }
             return;
         }
-        foreach (string strItem in node.GetAttribute("values").Split(';'))
+        foreach (string strItem in FormXMLUtil.ComboItems(node))
         {
-            if (strItem != "")
-            {
-                dd.Items.Add(new DropDownItem(strItem, strItem));
-            }
+            dd.Items.Add(new DropDownItem(strItem, strItem));
         }
     }
 
@@ -560,7 +557,7 @@ public partial class Analyst_ReqInfo : System.Web.UI.Page, System.Web.SessionSta
 
     protected string GetCallbackStatus(object obj)
     {
-        return obj != null && obj.ToString() == "1" ? "On" : "Off";
+        return Convert.ToString(obj).ToLower() == "true" ? "On" : "Off";
     }
 
     protected void hdgData_RowIslandsPopulated(object sender, ContainerRowEventArgs e)

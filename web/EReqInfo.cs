@@ -129,7 +129,7 @@ public partial class EReqInfo : System.Web.SessionState.IRequiresSessionState
                     }
                     else
                     {
-                        foreach (string strItem in node.GetAttribute("values").Split(new char[] { ';' }, StringSplitOptions.RemoveEmptyEntries))
+                        foreach (string strItem in FormXMLUtil.ComboItems(node))
                             dd.Items.Add(new DropDownItem(strItem, strItem));
                     }
                     if (!IsPostBack && strVal != "")

@@ -16,12 +16,7 @@ public static class FormXMLUtil
         string strSrchForm = LayUtil.GetQueryString(request, "searchform");
         string strXml = "";
         if (strForm != "")
-        {
-            if (strReqClass != "")
-                strXml = FormDesignerDA.LoadClassFormXML(strForm, strReqClass);
-            if (strXml == "")
-                strXml = FormDesignerDA.LoadFormXMLFromDB(strForm);
-        }
+            strXml = FormDesignerDA.LoadFormXML(strForm, strReqClass);
         else if (strQukInfo != "")
             strXml = FormDesignerDA.LoadQukInfoFormXML(strQukInfo);
         else if (strResset != "")
@@ -50,5 +45,19 @@ public static class FormXMLUtil
                 return node;
         }
         return null;
+    }
+
+    /// <summary>
+    /// The items of a combo field: those of the combo list ([listitem]) that its "values" names,
+    /// as FormEditComboField stores it.
+    /// </summary>
+    public static System.Collections.Generic.List<string> ComboItems(XmlElement node)
+    {
+        var items = new System.Collections.Generic.List<string>();
+        System.Data.DataSet ds = LibComboDA.GetSubItemList(node.GetAttribute("values"));
+        if (ds != null && ds.Tables.Count > 0)
+            foreach (System.Data.DataRow dr in ds.Tables[0].Rows)
+                items.Add(dr["listitem"].ToString());
+        return items;
     }
 }

@@ -191,49 +191,83 @@ public partial class ProblemInfo : System.Web.UI.Page, System.Web.SessionState.I
     }
 
     /// <summary>
-    /// A button of the form: writes the form's fields to the open problem, then shows it again.
+    /// A button of the form: writes the form's fields to the open problem, or makes a new one with
+    /// the problem settings' defaults (SysProblem) where the form leaves them out, writes each
+    /// changed field to the problem's history, then shows it.
     /// </summary>
     protected void btnSave_Click(object sender, ImageClickEventArgs e)
     {
-        if (ProblemId == "")
-        {
-            return;
-        }
-        SqlCommand cmd = new SqlCommand();
-        StringBuilder sb = new StringBuilder();
+        Hashtable ht = new Hashtable();
         foreach (XmlNode xn in xmlForm.DocumentElement.ChildNodes)
         {
             XmlElement node = xn as XmlElement;
-            if (node == null || !(node.Name.StartsWith("sys_field") || node.Name.StartsWith("field")) || node.InnerText == "sys_problem_id")
-            {
-                continue;
-            }
-            TextBox txt = (TextBox)phCtrls.FindControl("text" + node.Name);
-            string strVal = txt.Text.Trim();
-            sb.Append(sb.Length == 0 ? "" : ",");
-            if (strVal == "")
-            {
-                sb.Append("[" + node.InnerText + "]=NULL");
-                continue;
-            }
-            sb.Append("[" + node.InnerText + "]=@" + node.Name);
-            if (DataDesignDA.GetFieldType("problem", node.InnerText) == "DateTime" || node.InnerText == "sys_problemdate")
-                cmd.Parameters.AddWithValue("@" + node.Name, DateTime.Parse(strVal));
-            else
-                cmd.Parameters.AddWithValue("@" + node.Name, strVal);
+            if (node != null && (node.Name.StartsWith("sys_field") || node.Name.StartsWith("field")) && node.InnerText != "sys_problem_id")
+                ht[node.InnerText] = ((TextBox)phCtrls.FindControl("text" + node.Name)).Text.Trim();
         }
-        if (sb.Length > 0)
+        string strUser = Session["User"].ToString();
+        bool bNew = ProblemId == "";
+        if (bNew)
+        {
+            AddDefault(ht, "sys_problem_status", SysDA.GetSettingValue("appdefaultstatusproblem", Application));
+            AddDefault(ht, "sys_priority", SysDA.GetSettingValue("appdefaultpriorityproblem", Application));
+            AddDefault(ht, "sys_urgency", SysDA.GetSettingValue("appdefaulturgencyproblem", Application));
+            AddDefault(ht, "sys_impact", SysDA.GetSettingValue("appdefaultimpactproblem", Application));
+            AddDefault(ht, "sys_loggedby", DefaultUser("appautopopulateloggedbyproblem", "appautopopulateloggededbyspecproblem", strUser));
+            AddDefault(ht, "sys_assignedto", DefaultUser("appautopopulateassignedtoproblem", "appautopopulateassignedtospecproblem", strUser));
+            AddDefault(ht, "sys_problemdate", DateTime.Now.ToString());
+        }
+        SqlCommand cmd = new SqlCommand();
+        StringBuilder sbCols = new StringBuilder(), sbVals = new StringBuilder();
+        foreach (DictionaryEntry de in ht)
+        {
+            string strField = de.Key.ToString(), strVal = de.Value.ToString(), strSep = sbCols.Length == 0 ? "" : ",";
+            sbCols.Append(strSep + "[" + strField + "]" + (bNew ? "" : "=@" + strField));
+            sbVals.Append(strSep + "@" + strField);
+            if (strVal == "")
+                cmd.Parameters.AddWithValue("@" + strField, DBNull.Value);
+            else if (DataDesignDA.GetFieldType("problem", strField) == "DateTime" || strField == "sys_problemdate")
+                cmd.Parameters.AddWithValue("@" + strField, DateTime.Parse(strVal));
+            else
+                cmd.Parameters.AddWithValue("@" + strField, strVal);
+        }
+        if (ht.Count > 0)
         {
             cmd.Parameters.AddWithValue("@sys_problem_id", ProblemId);
-            cmd.CommandText = "UPDATE [problem] SET " + sb + " WHERE [sys_problem_id]=@sys_problem_id";
-            ObnoVik.RunSqlCmd(cmd);
+            cmd.CommandText = bNew ? "INSERT INTO [problem](" + sbCols + ") VALUES(" + sbVals + ")" : "UPDATE [problem] SET " + sbCols + " WHERE [sys_problem_id]=@sys_problem_id";
+            if (!ObnoVik.RunSqlCmd(cmd))
+            {
+                lbMsg.Text = "The problem could not be saved.";
+                dialogMsg.WindowState = DialogWindowState.Normal;
+                return;
+            }
+            if (bNew)
+                ViewState["sys_problem_id"] = ObnoVik.GetDSSQL("SELECT max(sys_problem_id) FROM [problem]").Tables[0].Rows[0][0].ToString();
+            DateTime dtNow = DateTime.Now;
+            foreach (DictionaryEntry de in ht)
+            {
+                if (de.Value.ToString() != GetValue(de.Key.ToString()))
+                    ProblemDA.InsProblemAudit(ProblemId, dtNow, strUser, bNew ? "Created" : "Updated", de.Key.ToString(), GetValue(de.Key.ToString()), de.Value.ToString());
+            }
         }
         Response.Redirect("ProblemInfo.aspx?sys_problem_id=" + ProblemId);
     }
 
+    private static void AddDefault(Hashtable ht, string strField, string strVal)
+    {
+        if (!ht.ContainsKey(strField) || ht[strField].ToString() == "")
+            ht[strField] = strVal;
+    }
+
+    /// <summary>A new problem's analyst by the setting strSetting: the signed-in one ("true"), the specified one ("spec") or none.</summary>
+    private string DefaultUser(string strSetting, string strSpecSetting, string strUser)
+    {
+        string strOpt = SysDA.GetSettingValue(strSetting, Application);
+        return strOpt == "true" ? strUser : strOpt == "spec" ? SysDA.GetSettingValue(strSpecSetting, Application) : "";
+    }
+
     protected string GetAttachUrl(object obj) { return "ProblemAttach.aspx?sys_problem_id=" + ProblemId + "&file=" + HttpUtility.UrlEncode(Convert.ToString(obj)); }
     protected string GetCallbackUrl(object obj) { return "ProblemCallbackInfo.aspx?sys_problem_id=" + ProblemId + "&sys_callback_id=" + obj; }
-    protected string GetCallbackStatus(object obj) { return obj != null && obj.ToString() == "1" ? "On" : "Off"; }
+    protected string GetCallbackStatus(object obj) { return Convert.ToString(obj).ToLower() == "true" ? "On" : "Off"; }
     protected string GetChangeUrl(object obj) { return "ChangeInfo.aspx?sys_change_id=" + obj; }
     protected string GetCommntAuthor(object objUser, object objEUser) { return objUser != null && objUser.ToString() != "" ? objUser.ToString() : Convert.ToString(objEUser); }
     protected bool GetCommntDelete() { return Session["Role"] != null && Session["Role"].ToString() == "admin"; }

@@ -86,7 +86,7 @@ public abstract class SrchForm : System.Web.UI.Page, System.Web.SessionState.IRe
     /// Lays out the designed form: labels and read-only texts, hyperlinks, images, the buttons
     /// (sys_b...; each one searches), a text box for each field (two, from and to, for a field with
     /// range "1" side by side or "2" one below the other) and a drop-down for each combo field (its
-    /// "values" list separated by ";"). A form with no button gets one below its fields.
+    /// items of the combo list its "values" names). A form with no button gets one below its fields.
     /// </summary>
     private void LoadCtrl()
     {
@@ -138,11 +138,8 @@ public abstract class SrchForm : System.Web.UI.Page, System.Web.SessionState.IRe
                     dd.ID = "dd" + node.Name;
                     dd.DisplayMode = DropDownDisplayMode.DropDown;
                     dd.Items.Add(new DropDownItem("", ""));
-                    foreach (string strItem in node.GetAttribute("values").Split(';'))
-                    {
-                        if (strItem != "")
-                            dd.Items.Add(new DropDownItem(strItem, strItem));
-                    }
+                    foreach (string strItem in FormXMLUtil.ComboItems(node))
+                        dd.Items.Add(new DropDownItem(strItem, strItem));
                     ctl = dd;
                 }
                 else

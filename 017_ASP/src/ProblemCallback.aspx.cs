@@ -43,7 +43,7 @@ public partial class ProblemCallback : System.Web.UI.Page
     }
     protected string GetStatus(object sys_EnableReminder)
     {
-        if (sys_EnableReminder.ToString() == "0")
+        if (sys_EnableReminder.ToString() == "0" || sys_EnableReminder.ToString() == "False")
             return "Disabled";
         else
             return "Enabled";

@@ -35,6 +35,16 @@ DO $$ BEGIN
     END IF;
 END $$;
 
+-- A bit column compared with 0 or 1 (callback.sys_enablereminder = 1).
+CREATE OR REPLACE FUNCTION tsql_bit_eq_int(boolean, integer) RETURNS boolean
+    LANGUAGE sql IMMUTABLE AS 'SELECT $1 = ($2 <> 0)';
+DO $$ BEGIN
+    IF NOT EXISTS (SELECT 1 FROM pg_operator WHERE oprname = '='
+                   AND oprleft = 'boolean'::regtype AND oprright = 'integer'::regtype) THEN
+        CREATE OPERATOR = (LEFTARG = boolean, RIGHTARG = integer, FUNCTION = tsql_bit_eq_int);
+    END IF;
+END $$;
+
 CREATE OR REPLACE FUNCTION len(text) RETURNS integer
     LANGUAGE sql IMMUTABLE AS 'SELECT length(rtrim($1))';
 

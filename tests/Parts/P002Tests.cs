@@ -30,7 +30,7 @@ namespace HelpDesk.Tests
             FormDesignerDA.SaveFormXML("p002form", "", "<form><label1 left=\"10\" top=\"20\">P002</label1></form>");
             var b = new Browser();
             b.Get("LoginUser.aspx?form=user");
-            b.Post(new Dictionary<string, string> { { "txtUser", "admin" }, { "btnContinue", "Continue" } });
+            b.Post(new Dictionary<string, string> { { "txtUser", "Admin" }, { "btnContinue", "Continue" } });
             b.Get("FormEditPage.aspx?form=p002form");
             const string P = "ctl00$ContentPlaceHolder1$";
             Assert.Contains("Saved.", b.Post(new Dictionary<string, string> { { P + "textPageColor", "#ABCDEF" }, { P + "imgSave.x", "1" }, { P + "imgSave.y", "1" } }));

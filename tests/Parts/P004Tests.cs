@@ -12,18 +12,18 @@ namespace HelpDesk.Tests
         public void RequestHomeShowsTheListOfTheAnalystsSetting()
         {
             Env.UseDatabase();
-            ObnoVik.RunSqlCmd("INSERT INTO request (sys_requestdate, sys_requeststatus, sys_eusername, sys_assignedto) VALUES (getdate(), 1, 'p004open', 'admin')");
-            ObnoVik.RunSqlCmd("UPDATE [user] SET sys_reqhome=5 WHERE sys_username='admin'");
+            ObnoVik.RunSqlCmd("INSERT INTO request (sys_requestdate, sys_requeststatus, sys_eusername, sys_assignedto) VALUES (getdate(), 1, 'p004open', 'Admin')");
+            ObnoVik.RunSqlCmd("UPDATE [user] SET sys_reqhome=5 WHERE sys_username='Admin'");
             var b = new Browser();
             b.Get("LoginUser.aspx?form=user");
-            b.Post(new Dictionary<string, string> { { "txtUser", "admin" }, { "btnContinue", "Continue" } });
+            b.Post(new Dictionary<string, string> { { "txtUser", "Admin" }, { "btnContinue", "Continue" } });
             try
             {
                 Assert.Contains("p004open", b.Get("UserReqHome.aspx"));
             }
             finally
             {
-                ObnoVik.RunSqlCmd("UPDATE [user] SET sys_reqhome=0 WHERE sys_username='admin'");
+                ObnoVik.RunSqlCmd("UPDATE [user] SET sys_reqhome=0 WHERE sys_username='Admin'");
             }
         }
 

@@ -14,7 +14,7 @@ namespace HelpDesk.Tests
         {
             var b = new Browser();
             b.Get("LoginUser.aspx?form=user");
-            b.Post(new Dictionary<string, string> { { "txtUser", "admin" }, { "btnContinue", "Continue" } });
+            b.Post(new Dictionary<string, string> { { "txtUser", "Admin" }, { "btnContinue", "Continue" } });
             Assert.Contains("Load Balancing Group", b.Get("SysAssignment.aspx"));
             b.Post(new Dictionary<string, string> { { P + "ddAutoAssgnEUserReq", "load balancing group" }, { P + "ddDefGroupEmailAutoAssign", "Service Desk" },
                 { P + "imgSave.x", "1" }, { P + "imgSave.y", "1" } });
@@ -32,7 +32,7 @@ namespace HelpDesk.Tests
             HBBackground.ObnoVik.RunSqlCmd("INSERT INTO mailin (sys_mail_fromemail, sys_mail_subject, sys_mail_date) VALUES ('p005@example.com', 'p005pending', getdate())");
             var b = new Browser();
             b.Get("LoginUser.aspx?form=user");
-            b.Post(new Dictionary<string, string> { { "txtUser", "admin" }, { "btnContinue", "Continue" } });
+            b.Post(new Dictionary<string, string> { { "txtUser", "Admin" }, { "btnContinue", "Continue" } });
             string html = b.Get("UserEmailPending.aspx?sys_siteid=def");
             Assert.Contains("p005pending", html);
             string id = System.Text.RegularExpressions.Regex.Match(html, "sys_mail_id=(\\d+)\">p005pending").Groups[1].Value;

@@ -18,7 +18,7 @@ namespace HelpDesk.Tests
             string strId = BusinessRuleDA.GetMaxBRId();
             var b = new Browser();
             b.Get("LoginUser.aspx?form=user");
-            b.Post(new Dictionary<string, string> { { "txtUser", "admin" }, { "btnContinue", "Continue" } });
+            b.Post(new Dictionary<string, string> { { "txtUser", "Admin" }, { "btnContinue", "Continue" } });
             string html = b.Get("SysBRList.aspx");
             Assert.Contains("p006rule", html);
             Assert.Contains("SysBRInfo.aspx?sys_businessrule_id=" + strId, html);

@@ -14,7 +14,7 @@ namespace HelpDesk.Tests
         {
             var b = new Browser();
             b.Get("LoginUser.aspx?form=user");
-            b.Post(new Dictionary<string, string> { { "txtUser", "admin" }, { "btnContinue", "Continue" } });
+            b.Post(new Dictionary<string, string> { { "txtUser", "Admin" }, { "btnContinue", "Continue" } });
             Assert.Contains("data-value=\"Hardware\"", b.Get("LibReqType.aspx"));
             b.Post(new Dictionary<string, string> { { "__EVENTTARGET", P + "treeReqTypes" }, { "__EVENTARGUMENT", "click:0_1" } });
             b.Post(new Dictionary<string, string> { { P + "btnAddClient.x", "1" }, { P + "btnAddClient.y", "1" } });

@@ -30,7 +30,7 @@ namespace HelpDesk.Tests
         [Fact]
         public void AdministratorSavesASecuritySetting()
         {
-            var b = SignIn("admin");
+            var b = SignIn("Admin");
             Assert.Contains("Allow Request Date Edit", b.Get("SysSecurity.aspx"));
             b.Post(new Dictionary<string, string> { { P + "wtSetting$tab0$ddAllowReqDateEdit", "true" }, { P + "imgSave.x", "1" }, { P + "imgSave.y", "1" } });
             Assert.Contains("Saved.", b.Html);
@@ -44,7 +44,7 @@ namespace HelpDesk.Tests
         {
             Env.UseDatabase();
             FormDesignerDA.SaveFormXML("p009form", "", "<form><filter1 left=\"10\" top=\"10\" width=\"100\" font-family=\"Arial\" font-size=\"12\">f</filter1></form>");
-            var b = SignIn("admin");
+            var b = SignIn("Admin");
             Assert.Contains("value=\"100\"", b.Get("FormEditFilter.aspx?form=p009form&element=filter1"));
             b.Post(new Dictionary<string, string> { { P + "textLeft", "40" }, { P + "textTop", "30" }, { P + "textWidth", "150" }, { P + "imgSave.x", "1" }, { P + "imgSave.y", "1" } });
             Assert.Contains("left=\"40\" top=\"30\" width=\"150\"", FormDesignerDA.LoadFormXMLFromDB("p009form"));

@@ -71,7 +71,7 @@ namespace HelpDesk.Tests
             string id = ObnoVik.GetDSSQL("SELECT max(sys_schedule_id) FROM schedule").Tables[0].Rows[0][0].ToString();
             var b = new Browser();
             b.Get("LoginUser.aspx?form=user");
-            b.Post(new Dictionary<string, string> { { "txtUser", "admin" }, { "btnContinue", "Continue" } });
+            b.Post(new Dictionary<string, string> { { "txtUser", "Admin" }, { "btnContinue", "Continue" } });
             Assert.Contains("a@example.org", b.Get("ReportEmail.aspx?sys_schedule_id=" + id));
             b.Post(new Dictionary<string, string> { { P + "textSentto", "b@example.org" }, { P + "textSubject", "Weekly" }, { P + "htmlBody", "<p>Attached</p>" },
                 { P + "btnSaveBody.x", "1" }, { P + "btnSaveBody.y", "1" } });

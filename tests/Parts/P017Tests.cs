@@ -15,7 +15,7 @@ namespace HelpDesk.Tests
         {
             var b = new Browser();
             b.Get("LoginUser.aspx?form=user");
-            b.Post(new Dictionary<string, string> { { "txtUser", "admin" }, { "btnContinue", "Continue" } });
+            b.Post(new Dictionary<string, string> { { "txtUser", "Admin" }, { "btnContinue", "Continue" } });
             return b;
         }
 
@@ -82,11 +82,11 @@ namespace HelpDesk.Tests
         public void AdministratorResizesResultSetColumn()
         {
             Env.UseDatabase();
-            FormDesignerDA.SaveUserRessetForm("p017rs", "admin", "<form><result1 top=\"50\" left=\"50\"><field fieldname=\"sys_request_id\" caption=\"P017 Id\" width=\"80\" /></result1></form>");
+            FormDesignerDA.SaveUserRessetForm("p017rs", "Admin", "<form><result1 top=\"50\" left=\"50\"><field fieldname=\"sys_request_id\" caption=\"P017 Id\" width=\"80\" /></result1></form>");
             var b = Admin();
             Assert.Contains("P017 Id", b.Get("FormDesignerResultSet.aspx?resultset=p017rs"));
             b.Post(new Dictionary<string, string> { { P + "dialogHidden$content$textColNameH", "sys_request_id" }, { P + "dialogHidden$content$textColWidthH", "140" } });
-            Assert.Contains("width=\"140\"", FormDesignerDA.LoadUserRessetForm("p017rs", "admin"));
+            Assert.Contains("width=\"140\"", FormDesignerDA.LoadUserRessetForm("p017rs", "Admin"));
         }
 }
 }

@@ -14,7 +14,7 @@ namespace HelpDesk.Tests
         {
             var b = new Browser();
             b.Get("LoginUser.aspx?form=user");
-            b.Post(new Dictionary<string, string> { { "txtUser", "admin" }, { "btnContinue", "Continue" } });
+            b.Post(new Dictionary<string, string> { { "txtUser", "Admin" }, { "btnContinue", "Continue" } });
             Assert.Contains("Daily at 06:00", b.Get("UtlImportADUserSetting.aspx"));
             var fields = new Dictionary<string, string> { { P + "ddLDAP", "ad" }, { P + "textLDAPServer", "LDAP://dc1" }, { P + "textLDAPUser", "binder" },
                 { P + "textLDAPPass", "s3cret" }, { P + "ddFilterUserEmpEmail", "true" }, { P + "ddLDAPUserImpIntvl", "d6" }, { P + "textDefPassImpEUser", "welcome" },
@@ -35,7 +35,7 @@ namespace HelpDesk.Tests
         {
             var b = new Browser();
             b.Get("LoginUser.aspx?form=user");
-            b.Post(new Dictionary<string, string> { { "txtUser", "admin" }, { "btnContinue", "Continue" } });
+            b.Post(new Dictionary<string, string> { { "txtUser", "Admin" }, { "btnContinue", "Continue" } });
             Assert.Contains("1 in 10", b.Get("SysSurvey.aspx"));
             var fields = new Dictionary<string, string> { { P + "ddEnableEUserSurvey", "true" }, { P + "ddSampleIntvl", "4" }, { P + "ddShowImComSurveyWH", "true" },
                 { P + "ddRateIncrementOutof", "10" }, { P + "ddRateIncrement", "5" }, { P + "imgSave.x", "1" }, { P + "imgSave.y", "1" } };

@@ -29,7 +29,7 @@ namespace HelpDesk.Tests
         {
             Env.UseDatabase();
             FormDesignerDA.SaveFormXML("p020form", "", "<form><label1 left=\"10\" top=\"20\">P020 Label</label1></form>");
-            var b = SignIn("admin");
+            var b = SignIn("Admin");
             Assert.Contains("P020 Label", b.Get("FormDesigner.aspx?form=p020form"));
             b.Post(new Dictionary<string, string> { { "ele_label1", "55px,77px" }, { "ctl00$ContentPlaceHolder1$imgGridSwitch4.x", "1" }, { "ctl00$ContentPlaceHolder1$imgGridSwitch4.y", "1" } });
             Assert.Contains("left=\"77\" top=\"55\"", FormDesignerDA.LoadFormXMLFromDB("p020form"));

@@ -14,7 +14,7 @@ namespace HelpDesk.Tests
         {
             var b = new Browser();
             b.Get("LoginUser.aspx?form=user");
-            b.Post(new Dictionary<string, string> { { "txtUser", "admin" }, { "btnContinue", "Continue" } });
+            b.Post(new Dictionary<string, string> { { "txtUser", "Admin" }, { "btnContinue", "Continue" } });
             string html = b.Get("EUserSetting.aspx?sys_eusername=enduser");
             Assert.Contains("Allow End User to view all Requests at their Site", html);
             var fields = new Dictionary<string, string>();
@@ -46,7 +46,7 @@ namespace HelpDesk.Tests
         {
             var b = new Browser();
             b.Get("LoginUser.aspx?form=user");
-            b.Post(new Dictionary<string, string> { { "txtUser", "admin" }, { "btnContinue", "Continue" } });
+            b.Post(new Dictionary<string, string> { { "txtUser", "Admin" }, { "btnContinue", "Continue" } });
             b.Get("SysAuditWizd.aspx");
             const string P = "ctl00$ContentPlaceHolder1$";
             Assert.Contains("Saved.", b.Post(new Dictionary<string, string> { { P + "textAWDBName", "P024AW" }, { P + "imgSave.x", "1" }, { P + "imgSave.y", "1" } }));
@@ -63,7 +63,7 @@ namespace HelpDesk.Tests
             ObnoVik.RunSqlCmd("INSERT INTO [form] (sys_form_id, sys_form_xml) VALUES ('defaultsurvey', '<p024/>')");
             var b = new Browser();
             b.Get("LoginUser.aspx?form=user");
-            b.Post(new Dictionary<string, string> { { "txtUser", "admin" }, { "btnContinue", "Continue" } });
+            b.Post(new Dictionary<string, string> { { "txtUser", "Admin" }, { "btnContinue", "Continue" } });
             string box = Regex.Match(b.Get("FormDesignerResultSetCopyFrmDef.aspx"), "name=\"([^\"]*p024cpSurvey)\"").Groups[1].Value;
             const string P = "ctl00$ContentPlaceHolder1$";
             b.Post(new Dictionary<string, string> { { box, "on" }, { "__EVENTTARGET", box } });
@@ -82,7 +82,7 @@ namespace HelpDesk.Tests
             ObnoVik.RunSqlCmd("INSERT INTO reqsubclass3 VALUES ('p024r', 'DSK', 'SSD', 'P024 Solid state')");
             var b = new Browser();
             b.Get("LoginUser.aspx?form=user");
-            b.Post(new Dictionary<string, string> { { "txtUser", "admin" }, { "btnContinue", "Continue" } });
+            b.Post(new Dictionary<string, string> { { "txtUser", "Admin" }, { "btnContinue", "Continue" } });
             Assert.Contains(">P024 Hardware</a>", b.Get("SelChgReqType.aspx?request_id=p024r"));
             const string T = "ctl00$ContentPlaceHolder1$treeChgReqTypes";
             foreach (string path in new[] { "0", "0_0", "0_0_0" })

@@ -41,7 +41,7 @@ namespace HelpDesk.Tests
             const string P = "ctl00$ContentPlaceHolder1$";
             var b = new Browser();
             b.Get("LoginUser.aspx?form=user");
-            b.Post(new Dictionary<string, string> { { "txtUser", "admin" }, { "btnContinue", "Continue" } });
+            b.Post(new Dictionary<string, string> { { "txtUser", "Admin" }, { "btnContinue", "Continue" } });
             Assert.Contains("General", b.Get("SysReq.aspx"));
             var fields = new Dictionary<string, string> { { P + "ddDefPriority", "3" }, { P + "ddDefITServices", "1" }, { P + "ddAllowSpawning", "false" },
                 { P + "textEsc1ReqColor", "#FF0000" }, { P + "textCurrency", "EUR" }, { P + "imgSave.x", "1" }, { P + "imgSave.y", "1" } };

@@ -30,17 +30,17 @@ namespace HelpDesk.Tests
         public void AnalystSavesHisHomeSettings()
         {
             Env.UseDatabase();
-            var b = SignIn("admin");
+            var b = SignIn("Admin");
             b.Get("AnalHomeSetting.aspx");
             try
             {
                 Assert.Contains("Saved.", b.Post(Click("imgSave", new Dictionary<string, string> { { P + "ddAutoRefresh", "300" }, { P + "ddReqHome", "5" } })));
-                Assert.Equal("300", ObnoVik.GetRecFromTbl("user", "admin", "sys_username", "sys_autorefresh"));
-                Assert.Equal("5", ObnoVik.GetRecFromTbl("user", "admin", "sys_username", "sys_reqhome"));
+                Assert.Equal("300", ObnoVik.GetRecFromTbl("user", "Admin", "sys_username", "sys_autorefresh"));
+                Assert.Equal("5", ObnoVik.GetRecFromTbl("user", "Admin", "sys_username", "sys_reqhome"));
             }
             finally
             {
-                ObnoVik.RunSqlCmd("UPDATE [user] SET sys_autorefresh=0, sys_reqhome=0, sys_home=NULL, sys_problemhome=0, sys_chghome=0 WHERE sys_username='admin'");
+                ObnoVik.RunSqlCmd("UPDATE [user] SET sys_autorefresh=0, sys_reqhome=0, sys_home=NULL, sys_problemhome=0, sys_chghome=0 WHERE sys_username='Admin'");
             }
         }
 
@@ -60,7 +60,7 @@ namespace HelpDesk.Tests
             Env.UseDatabase();
             string strOld = ObnoVik.GetRecFromTbl("setting", "appautopopulateloggededbyspecproblem", "sys_setting_name", "sys_setting_value");
             string strOldDef = ObnoVik.GetRecFromTbl("setting", "appautopopulateloggedbyproblem", "sys_setting_name", "sys_setting_value");
-            var b = SignIn("admin");
+            var b = SignIn("Admin");
             b.Get("SysProblem.aspx");
             try
             {
@@ -77,7 +77,7 @@ namespace HelpDesk.Tests
         public void AdministratorRenamesATerm()
         {
             Env.UseDatabase();
-            var b = SignIn("admin");
+            var b = SignIn("Admin");
             b.Get("SysTerms.aspx");
             var fields = new Dictionary<string, string>();
             foreach (var kv in new Dictionary<string, string> { { "textUserTerm", "Analyst" }, { "textEUserTerm", "End User" }, { "textDeptTerm", "Department" },
@@ -127,7 +127,7 @@ namespace HelpDesk.Tests
             ObnoVik.RunSqlCmd("INSERT INTO analgroupsite (sys_analgroup, sys_siteid) VALUES ('P029Grp', 'Main/P029')");
             ObnoVik.RunSqlCmd("INSERT INTO [user] (sys_username, sys_forename, sys_surname) VALUES ('p029user', 'Pia', 'Nine')");
             ObnoVik.RunSqlCmd("INSERT INTO useranalgroup (sys_username, sys_analgroup) VALUES ('p029user', 'P029Grp')");
-            var b = SignIn("admin");
+            var b = SignIn("Admin");
             Assert.Contains("Pia Nine", b.Get("UGAnalGrpCpySetting.aspx?sys_analgroup=P029Grp"));
             Assert.Contains("Settings copied to 1", b.Post(Click("imgSave", new Dictionary<string, string>())));
             Assert.Equal("7", ObnoVik.GetRecFromTbl("user", "p029user", "sys_username", "sys_requestsover"));

@@ -15,7 +15,7 @@ namespace HelpDesk.Tests
             const string P = "ctl00$ContentPlaceHolder1$";
             var b = new Browser();
             b.Get("LoginUser.aspx?form=user");
-            b.Post(new Dictionary<string, string> { { "txtUser", "admin" }, { "btnContinue", "Continue" } });
+            b.Post(new Dictionary<string, string> { { "txtUser", "Admin" }, { "btnContinue", "Continue" } });
             b.Get("LibEmailOOF.aspx");
             string html = b.Post(new Dictionary<string, string> { { P + "dialogHidden$content$textOP", "Add" }, { P + "dialogInfo$content$textName", "p031 away" },
                 { P + "dialogInfo$content$chkCaseSensitive", "on" }, { P + "dialogInfo$content$btnUpdate.x", "2" }, { P + "dialogInfo$content$btnUpdate.y", "2" } });

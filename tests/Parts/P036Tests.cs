@@ -13,7 +13,7 @@ namespace HelpDesk.Tests
         {
             var b = new Browser();
             b.Get("LoginUser.aspx?form=user");
-            b.Post(new Dictionary<string, string> { { "txtUser", "admin" }, { "btnContinue", "Continue" } });
+            b.Post(new Dictionary<string, string> { { "txtUser", "Admin" }, { "btnContinue", "Continue" } });
             return b;
         }
 
@@ -38,7 +38,7 @@ namespace HelpDesk.Tests
             var rows = RequestDA.GetCommentByReqId(id).Tables[0].Rows;
             Assert.Equal(1, rows.Count);
             Assert.Equal("P036 comment", rows[0]["sys_comment"].ToString());
-            Assert.Equal("admin", rows[0]["sys_comment_user"].ToString());
+            Assert.Equal("Admin", rows[0]["sys_comment_user"].ToString());
         }
 
         [Fact]

@@ -110,16 +110,32 @@ public class FormDesignerDA
     /// </summary>
     public static bool SaveFormXML(string strForm, string strReqClass, string strXml)
     {
-        string strCol = null;
-        switch (strForm)
-        {
-            case "userreq": strCol = "sys_requestclass_xmluserform"; break;
-            case "enduserreq": strCol = "sys_requestclass_xmlenduserform"; break;
-            case "userspawnreq": strCol = "sys_requestclass_xmluserformspawn"; break;
-        }
+        string strCol = ClassFormCol4Form(strForm);
         if (strCol != null)
             return SaveClassFormXML(strCol, string.IsNullOrEmpty(strReqClass) ? "(Default)" : strReqClass, strXml);
         return SaveFormRow(strForm, strXml);
+    }
+
+    /// <summary>
+    /// A designer form from where SaveFormXML stores it.
+    /// </summary>
+    public static string LoadFormXML(string strForm, string strReqClass)
+    {
+        string strCol = ClassFormCol4Form(strForm);
+        if (strCol != null)
+            return LoadClassFormXML(strCol, string.IsNullOrEmpty(strReqClass) ? "(Default)" : strReqClass);
+        return LoadFormXMLFromDB(strForm);
+    }
+
+    private static string ClassFormCol4Form(string strForm)
+    {
+        switch (strForm)
+        {
+            case "userreq": return "sys_requestclass_xmluserform";
+            case "enduserreq": return "sys_requestclass_xmlenduserform";
+            case "userspawnreq": return "sys_requestclass_xmluserformspawn";
+        }
+        return null;
     }
 
     public static string LoadQukInfoFormXML(string strName)

@@ -121,6 +121,15 @@ public class ProblemDA
     }
 
     /// <summary>
+    /// Appends one entry to the problem's history, as RequestDA.InsReqAudit does for a request.
+    /// </summary>
+    public static bool InsProblemAudit(string strProblemId, DateTime dt, string strUser, string strSummary, string strField, string strFrm, string strTo)
+    {
+        return ObnoVik.RunSqlCmd(NewCmd("INSERT INTO auditproblem (sys_problem_id, sys_timestamp, sys_user, sys_changesummary, sys_changedfield, sys_changedfrom, sys_changedto) VALUES (@strProblemId, @dt, @strUser, @strSummary, @strField, @strFrm, @strTo)",
+            "@strProblemId", strProblemId, "@dt", dt, "@strUser", strUser, "@strSummary", strSummary, "@strField", strField, "@strFrm", strFrm, "@strTo", strTo));
+    }
+
+    /// <summary>
     /// As RequestDA.UpdComment, the problem id and date are not rewritten.
     /// </summary>
     public static bool UpdComment(string strId, string strProblemId, DateTime dt, string strSubject, string strComment, string strAuthor, string strResGrp)
