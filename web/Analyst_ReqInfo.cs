@@ -93,6 +93,9 @@ public partial class Analyst_ReqInfo : System.Web.UI.Page, System.Web.SessionSta
     protected void Page_Load(object sender, EventArgs e)
     {
         LayUtil.CheckLoginUser(Session, Response);
+        // These dialogs open on demand (ShowMsg, the upload and complete-task links), not over the form.
+        foreach (WebDialogWindow dlg in new WebDialogWindow[] { dialogMsg, dialogAttachInfo, dialogComComfirm })
+            dlg.WindowState = DialogWindowState.Hidden;
         if (!IsPostBack)
         {
             ViewState["sys_request_id"] = LayUtil.GetQueryString(Request, "sys_request_id");

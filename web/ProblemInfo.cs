@@ -95,6 +95,9 @@ public partial class ProblemInfo : System.Web.UI.Page, System.Web.SessionState.I
     protected void Page_Load(object sender, EventArgs e)
     {
         LayUtil.CheckLoginUser(Session, Response);
+        // These dialogs open on demand (a message, the escalation dates, a delete), not over the form.
+        foreach (WebDialogWindow dlg in new WebDialogWindow[] { dialogMsg, dialogEsc, dialogDelConfirm })
+            dlg.WindowState = DialogWindowState.Hidden;
         if (!IsPostBack)
         {
             ViewState["sys_problem_id"] = LayUtil.GetQueryString(Request, "sys_problem_id");

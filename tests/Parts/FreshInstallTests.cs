@@ -136,6 +136,15 @@ namespace HelpDesk.Tests
         }
 
         [Fact]
+        public void SeededAdministratorSeesTheMailIconAndATickedTheme()
+        {
+            var b = Analyst("Admin");
+            b.Get("GetEmailIcon.aspx");
+            Assert.Contains("Application_Images/Email/", b.Url);
+            Assert.Matches("LTTheme\" value=\"radio\\w+\" checked=\"checked\"", b.Get("SysAppearance.aspx"));
+        }
+
+        [Fact]
         public void ComboFieldOffersTheItemsOfItsList()
         {
             Run("INSERT INTO listitem (list, listitem) VALUES ('I12List', 'i12 first'), ('I12List', 'i12 second')");
