@@ -150,7 +150,7 @@ END $$;
 -- request forms, and the problem, change and banner forms.
 UPDATE requestclass SET sys_requestclass_xmluserform =
 '<form commentsinline="true"><label1 left="10" top="10">{{request}} ID</label1><displayfield1 left="130" top="10">sys_request_id</displayfield1>'
-'<label2 left="300" top="10">Date</label2><displayfield2 left="400" top="10">sys_requestdate</displayfield2>'
+'<label2 left="300" top="10">Date</label2><sys_field8 left="400" top="10" width="150">sys_requestdate</sys_field8>'
 '<label3 left="10" top="40">{{enduser}}</label3><sys_field1 left="130" top="40" width="150" tabindex="1">sys_eusername</sys_field1>'
 '<label4 left="300" top="40">{{requesttype}}</label4><sys_field2 left="400" top="40" width="150" tabindex="2">sys_requesttype_id</sys_field2>'
 '<label5 left="10" top="70">{{priority}}</label5><sys_field3 left="130" top="70" width="150" tabindex="3">sys_requestpriority</sys_field3>'

@@ -60,11 +60,11 @@ namespace HelpDesk.Tests
             string html = b.Get("ReqInfo.aspx");
             Assert.Contains("ReqCommentInline.aspx?sys_request_id=", html);
             Assert.Contains(P + "ddsys_field3", html);
-            b.Post(Save(new Dictionary<string, string> { { P + "textsys_field1", "enduser" }, { P + "textsys_field2", "Access" }, { P + "ddsys_field3", "1" }, { P + "textsys_field5", "i12 new request" } }));
+            b.Post(Save(new Dictionary<string, string> { { P + "textsys_field1", "enduser" }, { P + "textsys_field2", "Access" }, { P + "ddsys_field3", "1" }, { P + "textsys_field5", "i12 new request" }, { P + "textsys_field8", "2026-03-02 09:00" } }));
             Assert.Contains("sys_request_id=", b.Url);
             string id = Value("SELECT max(sys_request_id) FROM request WHERE sys_problemsummary='i12 new request'");
-            Assert.Equal("1|enduser", Value("SELECT concat(sys_requestpriority, '|', sys_eusername) FROM request WHERE sys_request_id=" + int.Parse(id)));
-            b.Post(Save(new Dictionary<string, string> { { P + "textsys_field1", "enduser" }, { P + "textsys_field2", "Access" }, { P + "ddsys_field3", "1" }, { P + "textsys_field5", "i12 request updated" } }));
+            Assert.Equal("1|enduser|due", Value("SELECT concat(sys_requestpriority, '|', sys_eusername, '|', CASE WHEN sys_resolve > sys_requestdate THEN 'due' END) FROM request WHERE sys_request_id=" + int.Parse(id)));
+            b.Post(Save(new Dictionary<string, string> { { P + "textsys_field1", "enduser" }, { P + "textsys_field2", "Access" }, { P + "ddsys_field3", "1" }, { P + "textsys_field5", "i12 request updated" }, { P + "textsys_field8", "2026-03-02 09:00" } }));
             Assert.Equal("i12 request updated", Value("SELECT sys_problemsummary FROM request WHERE sys_request_id=" + int.Parse(id)));
             // A history row (its end user bound by the history grid) no longer breaks the page.
             RequestDA.InsReqAudit(id, DateTime.Now, "analyst", "i12", "sys_problemsummary", "i12 new request", "i12 request updated");
