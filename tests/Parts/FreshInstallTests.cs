@@ -145,8 +145,29 @@ namespace HelpDesk.Tests
         }
 
         [Fact]
+        public void DesignerMovesAFieldOfTheShippedEndUserForm()
+        {
+            Env.UseDatabase();
+            string form = FormDesignerDA.LoadFormXML("enduserreq", "");
+            try
+            {
+                var b = Analyst("Admin");
+                Assert.Contains("sys_problemdesc", b.Get("FormDesigner.aspx?form=enduserreq"));
+                b.Post(new Dictionary<string, string> { { "ele_label2", "45px,15px" }, { P + "imgGridSwitch4.x", "1" }, { P + "imgGridSwitch4.y", "1" } });
+                string xml = FormDesignerDA.LoadClassFormXML("sys_requestclass_xmlenduserform", "(Default)");
+                Assert.Contains("<label2 left=\"15\" top=\"45\">", xml);
+                Assert.Contains(">sys_problemdesc</sys_field2>", xml);
+            }
+            finally
+            {
+                FormDesignerDA.SaveFormXML("enduserreq", "", form);
+            }
+        }
+
+        [Fact]
         public void ComboFieldOffersTheItemsOfItsList()
         {
+            Env.UseDatabase();
             Run("INSERT INTO listitem (list, listitem) VALUES ('I12List', 'i12 first'), ('I12List', 'i12 second')");
             string form = FormDesignerDA.LoadFormXML("userreq", "");
             FormDesignerDA.SaveFormXML("userreq", "", form.Replace("</form>", "<fieldc1 left=\"10\" top=\"600\" values=\"I12List\">sys_requesttype_id</fieldc1></form>"));
