@@ -638,7 +638,7 @@ CREATE TABLE callback (
     sys_callback_datetime timestamp,
     sys_callback_note text,
     sys_username varchar(255),
-    sys_enablereminder int,
+    sys_enablereminder boolean,
     sys_reminderinterval int,
     sys_callback_triggered int
 );
@@ -1587,3 +1587,11 @@ CREATE OR REPLACE FUNCTION sys_site_sort(siteid text) RETURNS text
 LANGUAGE sql AS $$ SELECT coalesce(s.sys_company_id, '') || '/' || coalesce(s.sys_site_name, s.sys_siteid) FROM site s WHERE s.sys_siteid = siteid $$;
 CREATE OR REPLACE FUNCTION userforgroup() RETURNS TABLE(sys_username varchar, sys_forename varchar, sys_surname varchar)
 LANGUAGE sql AS $$ SELECT u.sys_username, u.sys_forename, u.sys_surname FROM "user" u ORDER BY u.sys_username $$;
+
+-- issue 12: values that one page writes and another reads under another name.
+-- The analysts' mail signature: EmailSignature.aspx's UserData.CSign is the [user].sys_emailsignature
+-- that the service appends to mail, for every analyst.
+DROP TABLE userdata;
+CREATE VIEW userdata AS SELECT sys_username AS cuser, sys_emailsignature AS csign FROM "user";
+-- Requests' history binds the end user of an entry (ReqInfo's history grid).
+ALTER TABLE auditrequest ADD COLUMN sys_enduser varchar(255);

@@ -94,6 +94,9 @@ public partial class Analyst_ReqInfo : System.Web.UI.Page, System.Web.SessionSta
     protected void Page_Load(object sender, EventArgs e)
     {
         LayUtil.CheckLoginUser(Session, Response);
+        // These dialogs open on demand (ShowMsg, the upload and complete-task links), not over the form.
+        foreach (WebDialogWindow dlg in new WebDialogWindow[] { dialogMsg, dialogAttachInfo, dialogComComfirm })
+            dlg.WindowState = DialogWindowState.Hidden;
         if (!IsPostBack)
         {
             ViewState["sys_request_id"] = LayUtil.GetQueryString(Request, "sys_request_id");
@@ -304,7 +307,7 @@ public partial class Analyst_ReqInfo : System.Web.UI.Page, System.Web.SessionSta
     }
 
     /// <summary>
-    /// A drop-down's items: the node's own "values" list (separated by ";"), or the priorities for
+    /// A drop-down's items: those of the combo list the node's "values" names, or the priorities for
     /// the priority field.
     /// </summary>
     private void FillDropDown(WebDropDown dd, XmlElement node)
@@ -322,12 +325,9 @@ public partial class Analyst_ReqInfo : System.Web.UI.Page, System.Web.SessionSta
             }
             return;
         }
-        foreach (string strItem in node.GetAttribute("values").Split(';'))
+        foreach (string strItem in FormXMLUtil.ComboItems(node))
         {
-            if (strItem != "")
-            {
-                dd.Items.Add(new DropDownItem(strItem, strItem));
-            }
+            dd.Items.Add(new DropDownItem(strItem, strItem));
         }
     }
 
@@ -633,7 +633,7 @@ public partial class Analyst_ReqInfo : System.Web.UI.Page, System.Web.SessionSta
 
     protected string GetCallbackStatus(object obj)
     {
-        return obj != null && obj.ToString() == "1" ? "On" : "Off";
+        return Convert.ToString(obj).ToLower() == "true" ? "On" : "Off";
     }
 
     protected void hdgData_RowIslandsPopulated(object sender, ContainerRowEventArgs e)
