@@ -222,11 +222,11 @@ namespace HelpDesk.Tests
         [Fact]
         public void MissedResponseReassignsToTheRespondAssigneeAndMailsThem()
         {
-            ObnoVik.RunSqlCmd("UPDATE priority SET sys_autores_assignto='admin', sys_autoesc1_assignto='analyst' WHERE sys_priority_id=2");
+            ObnoVik.RunSqlCmd("UPDATE priority SET sys_autores_assignto='Admin', sys_autoesc1_assignto='analyst' WHERE sys_priority_id=2");
             string id = NewRequest(", sys_assignedto, sys_respond", ", 'analyst', dateadd(hh, -1, getdate())");
             Call("ProcessEscalation");
             ObnoVik.RunSqlCmd("UPDATE priority SET sys_autores_assignto=NULL, sys_autoesc1_assignto=NULL WHERE sys_priority_id=2");
-            Assert.Equal("admin", Value("SELECT sys_assignedto FROM request WHERE sys_request_id=" + id));
+            Assert.Equal("Admin", Value("SELECT sys_assignedto FROM request WHERE sys_request_id=" + id));
             Assert.Equal("1", Value("SELECT sys_respond_assigned FROM request WHERE sys_request_id=" + id));
             Assert.Equal("", Value("SELECT sys_escalate1_assigned FROM request WHERE sys_request_id=" + id));
             Assert.NotEqual("", Value("SELECT sys_mail_id FROM mail WHERE sys_mail_to='admin@localhost' AND sys_mail_body LIKE '%" + id + "%'"));

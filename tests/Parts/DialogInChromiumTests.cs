@@ -86,7 +86,7 @@ namespace HelpDesk.Tests
             using (var c = new Chromium())
             {
                 c.Open("LoginUser.aspx?form=user");
-                c.Eval("document.getElementById('txtUser').value = 'admin'; document.getElementById('btnContinue').click()");
+                c.Eval("document.getElementById('txtUser').value = 'Admin'; document.getElementById('btnContinue').click()");
                 c.WaitFor("location.href.indexOf('LoginUser.aspx') < 0 && document.readyState == 'complete'");
                 c.Open("LibITService.aspx");
                 const string D = "ctl00_ContentPlaceHolder1_dialogInfo";

@@ -23,7 +23,7 @@ namespace HelpDesk.Tests
         public void AdministratorSavesApplicationTitleAndBackgroundImage()
         {
             Env.UseDatabase();
-            var b = SignIn("admin");
+            var b = SignIn("Admin");
             b.Get("SysApplication.aspx");
             // A path typed where the image's file name belongs: the page keeps the file name only.
             string html = b.Post(new Dictionary<string, string> { { P + "textAppTitle", "P016 Desk" }, { P + "textAppBackColor", "#EEEEEE" },
@@ -77,7 +77,7 @@ namespace HelpDesk.Tests
         public void AdministratorResetsEndUserPasswordAfterSettings()
         {
             Env.UseDatabase();
-            var b = SignIn("admin");
+            var b = SignIn("Admin");
             var settings = new Dictionary<string, string> { { P + "imgSave.x", "1" }, { P + "imgSave.y", "1" } };
             foreach (Match m in Regex.Matches(b.Get("EUserSetting.aspx?sys_eusername=enduser"), "<input[^>]*type=\"checkbox\"[^>]*>"))
                 if (m.Value.Contains("checked")) settings[Regex.Match(m.Value, "name=\"([^\"]*)\"").Groups[1].Value] = "on";
@@ -107,7 +107,7 @@ namespace HelpDesk.Tests
         public void AdministratorAddsAnalystGroupWithMember()
         {
             Env.UseDatabase();
-            var b = SignIn("admin");
+            var b = SignIn("Admin");
             Assert.Contains("href=\"UGAnalGroup.aspx\"", b.Get("UGAnalGrpCpySetting.aspx?sys_analgroup=Service%20Desk"));
             b.Get("UGAnalGroup.aspx");
             const string I = P + "dialogInfo$content$", H = P + "dialogHidden$content$";

@@ -22,21 +22,21 @@ namespace HelpDesk.Tests
         {
             var b = new Browser();
             b.Get("LoginUser.aspx?form=user");
-            b.Post(new Dictionary<string, string> { { "txtUser", "admin" }, { "btnContinue", "Continue" } });
+            b.Post(new Dictionary<string, string> { { "txtUser", "Admin" }, { "btnContinue", "Continue" } });
             return b;
         }
 
         [Fact]
         public void OwnCalendarShowsOnlyOwnAbsencesAndSavesANewOne()
         {
-            Sql("UPDATE [user] SET sys_usecalendar=1 WHERE sys_username='admin'");
+            Sql("UPDATE [user] SET sys_usecalendar=1 WHERE sys_username='Admin'");
             Sql("INSERT INTO userunavail (sys_username, sys_userunavail_startdatetime, sys_userunavail_enddatetime, sys_userunavailreason_id, sys_userunavail_note) VALUES ('analyst', '2030-01-07 09:00', '2030-01-07 17:00', 'Sick', 'S14 analyst away')");
             var b = SignInAdmin();
             string html = b.Get("UserAbsence.aspx");
             Assert.DoesNotContain("S14 analyst away", html);
             string s = Regex.Match(html, "name=\"([^\"]*RadScheduler1)\\$subject\"").Groups[1].Value;
             b.Post(new Dictionary<string, string> { { "__EVENTTARGET", s }, { "__EVENTARGUMENT", "save" }, { s + "$subject", "S14 dentist" },
-                { s + "$start", "2030-01-08 09:30" }, { s + "$end", "2030-01-08 12:00" }, { s + "$res0", "admin" }, { s + "$res1", "Holiday" } });
+                { s + "$start", "2030-01-08 09:30" }, { s + "$end", "2030-01-08 12:00" }, { s + "$res0", "Admin" }, { s + "$res1", "Holiday" } });
             Assert.Contains("S14 dentist", b.Html);
             Assert.Contains("09:30", b.Html);
             Assert.DoesNotContain("S14 analyst away", b.Html);
@@ -47,9 +47,9 @@ namespace HelpDesk.Tests
         {
             string id = "S14" + System.Guid.NewGuid().ToString("N").Substring(0, 8);
             for (int i = 0; i < 12; i++)
-                Sql("INSERT INTO tb_torrovel_problem_callback (sys_problem_id, sys_callback_datetime, sys_callback_note, sys_username, sys_enablereminder, sys_delete) VALUES ('" + id + "', '2030-02-01 09:00', 'S14 note', 'admin', 0, '0')");
+                Sql("INSERT INTO tb_torrovel_problem_callback (sys_problem_id, sys_callback_datetime, sys_callback_note, sys_username, sys_enablereminder, sys_delete) VALUES ('" + id + "', '2030-02-01 09:00', 'S14 note', 'Admin', 0, '0')");
             var b = SignInAdmin();
-            string html = b.Get("ProblemCallback.aspx?sys_problem_id=" + id + "&sys_username=admin");
+            string html = b.Get("ProblemCallback.aspx?sys_problem_id=" + id + "&sys_username=Admin");
             Assert.Equal(10, Regex.Matches(html, "S14 note").Count);
             string target = Regex.Match(html, "__doPostBack\\(&#39;([^&]*dg)&#39;,&#39;page:1&#39;\\)").Groups[1].Value;
             b.Post(new Dictionary<string, string> { { "__EVENTTARGET", target }, { "__EVENTARGUMENT", "page:1" } });
