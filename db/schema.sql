@@ -1549,3 +1549,8 @@ CREATE OR REPLACE FUNCTION procupdateusergroupadministration(usergrpid int, mode
 LANGUAGE sql AS $$
     UPDATE tblusergrp SET adminscope = scope, adminsiteid = siteid, adminorgid = orgid, adminsiteids = siteids, admincompids = compids
     WHERE id = usergrpid AND mode = 3 $$;
+
+-- issue 18: the tables and procedures of LibReqStatus, SysEmail, LibPriority, LibEmailKeyWords, LibCombo, SelLnkReq and the SLA detail, joined to the program's own.
+-- LibEmailKeyWords' keywords are the ones the service matches incoming mail with (emailkeywords).
+DROP TABLE ticketrequestkeywords;
+CREATE VIEW ticketrequestkeywords AS SELECT sys_emailkeyword_id AS id, sys_keyword, sys_requestclass_id, sys_requesttype_id FROM emailkeywords;

@@ -25,6 +25,7 @@ public partial class Admin_LibEmailKeyWords : System.Web.UI.Page
         {
                         
             InitDB();
+            LibDropDown.DropDownInit(ddReqClass, "Select Request Class", "Sp_GetReqClasses", ";;", false);
 
         }
         
@@ -199,7 +200,7 @@ public partial class Admin_LibEmailKeyWords : System.Web.UI.Page
         // argument with no ';' still yields it as val[0].
         String[] val = btn.CommandArgument.ToString().Split(';');
 
-        textOP.Text = "Update";
+        textOP.Text = "Edit";
 
         // The class list is rebuilt on every open, before its first item is overwritten below.
         LibDropDown.DropDownInit(ddReqClass, "Select Request Class", "Sp_GetReqClasses", ";;", false);

@@ -1,0 +1,40 @@
+using System.Collections.Generic;
+using HBBackground;
+using Xunit;
+
+namespace HelpDesk.Tests
+{
+    /// <summary>Part 031's pages that came in with issue 18: mail keywords, priorities, combination lists, linked requests.</summary>
+    [Collection("site")]
+    public class P031LeftOutTests
+    {
+        const string P = "ctl00$ContentPlaceHolder1$";
+
+        static Browser Admin()
+        {
+            var b = new Browser();
+            b.Get("LoginUser.aspx?form=user");
+            b.Post(new Dictionary<string, string> { { "txtUser", "admin" }, { "btnContinue", "Continue" } });
+            return b;
+        }
+
+        [Fact]
+        public void KeywordIsStoredForTheServiceAndABlankOneIsNot()
+        {
+            Env.UseDatabase();
+            var b = Admin();
+            b.Get("LibEmailKeyWords.aspx");
+            var add = new Dictionary<string, string> { { P + "dialogHidden$content$textOP", "Add" }, { P + "dialogInfo$content$textName", " " },
+                { P + "dialogInfo$content$textReqType", "Hardware/Printer" }, { P + "dialogInfo$content$ddReqClass", "(Default);;Default request class" },
+                { P + "dialogInfo$content$btnUpdate.x", "1" }, { P + "dialogInfo$content$btnUpdate.y", "1" } };
+            b.Post(add);
+            Assert.Equal("0", ObnoVik.GetDSSQL("SELECT count(*) FROM emailkeywords WHERE trim(sys_keyword)=''").Tables[0].Rows[0][0].ToString());
+            add[P + "dialogInfo$content$textName"] = "p031 jam";
+            b.Post(add);
+            Assert.Contains("Add:p031 jam Success!", b.Html);
+            Assert.Contains("Hardware/Printer", b.Html);
+            Assert.Equal("Hardware/Printer", ObnoVik.GetRecFromTbl("emailkeywords", "p031 jam", "sys_keyword", "sys_requesttype_id"));
+            ObnoVik.RunSqlCmd("DELETE FROM emailkeywords WHERE sys_keyword='p031 jam'");
+        }
+    }
+}
