@@ -1,4 +1,4 @@
-<%@ Page Language="C#" MasterPageFile="~/Admin.master" AutoEventWireup="true" CodeFile="LibPriority.aspx.cs" Inherits="Admin_LibPriority" %>
+<%@ Page Language="C#" MasterPageFile="~/Admin.master" AutoEventWireup="true" CodeBehind="LibPriority.aspx.cs" Inherits="Admin_LibPriority" %>
 
 <asp:Content ID="Content1" ContentPlaceHolderID="head" runat="Server">
     <link href="../StyleSheet.css" rel="stylesheet" type="text/css" />
@@ -39,6 +39,7 @@
         <tr>
             <td>
                 <asp:Label ID="lbTTL" runat="server"></asp:Label>
+                <asp:Label ID="lbMessage" runat="server" ForeColor="Red"></asp:Label>
                 <a href="LibPriorityDetail.aspx">
                     <img src="Application_Images/24x24/add_icon_24px.png" alt='<%= Application["apppriorityterm"] %>'/>
                 </a>
@@ -140,7 +141,7 @@
         </ContentPane>
         </ignav:webdialogwindow>
 
-      <ignav:webdialogwindow runat="server" ID="dialogDelInfo" Height="120px" Width="305px" 
+      <ignav:webdialogwindow runat="server" ID="dialogDelInfo" Height="120px" Width="305px" WindowState="Hidden" 
         Modal="true" Left="150px" Top="150px">
         <Header CaptionText="Information">
         </Header>
@@ -158,7 +159,7 @@
             </Template>
         </ContentPane>
         </ignav:webdialogwindow>
-      <ignav:webdialogwindow runat="server" ID="dialogDelConfirm" Height="120px" Width="325px" 
+      <ignav:webdialogwindow runat="server" ID="dialogDelConfirm" Height="120px" Width="325px" WindowState="Hidden" 
         Modal="true" Left="150px" Top="150px">
         <Header CaptionText="Please Confirm">
         </Header>

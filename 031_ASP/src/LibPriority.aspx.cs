@@ -17,6 +17,11 @@ public partial class Admin_LibPriority : OBBasePage
     protected void Page_Load(object sender, EventArgs e)
     {
         gsMsgID = "";
+        if (!IsPostBack)
+        {
+            dg.DataSource = LibPriorityDA.GetPriorityInfo("");
+            dg.DataBind();
+        }
     }
 
     protected void btnDelPre_Click(object sender, EventArgs e)
@@ -42,8 +47,8 @@ public partial class Admin_LibPriority : OBBasePage
         ImageButton btnClicked = (ImageButton)sender;
         // This counts the sites that use this priority. It is compared with the total site count,
         // so equal counts mean every site uses it.
-        int iSiteRowCnt = int.Parse(PriorityDA.CountNoOSite(DARegion.SingleUserSCon(Application), btnClicked.CommandArgument).ToString());
-        int iTotalSite = int.Parse(SiteDA.CountSite(DARegion.SingleUserSCon(Application)).ToString());
+        int iSiteRowCnt = int.Parse(LibPriorityDA.CountNoOSite(DARegion.SingleUserSCon(Application), btnClicked.CommandArgument).ToString());
+        int iTotalSite = int.Parse(UserDA.CountSite(DARegion.SingleUserSCon(Application)).ToString());
         if (iSiteRowCnt == 0)
             lbMessage.Text = "No site in current " + LayUtil.RplTmNo(Application, "{{priority}}") + "";
         else if (int.Parse(iSiteRowCnt.ToString()) == int.Parse(iTotalSite.ToString()))
@@ -78,10 +83,10 @@ public partial class Admin_LibPriority : OBBasePage
             dialogSelSite.Width = Unit.Pixel(360);
         }
 
-        dgSiteList.DataSource = PriorityDA.GetNoOSite(DARegion.SingleUserSCon(Application), btnClicked.CommandArgument);
+        dgSiteList.DataSource = LibPriorityDA.GetNoOSite(DARegion.SingleUserSCon(Application), btnClicked.CommandArgument);
         dgSiteList.DataBind();
         // Both grids are bound to the same site list and differ only in the columns they show.
-        dgSiteListWithoutCom.DataSource = PriorityDA.GetNoOSite(DARegion.SingleUserSCon(Application), btnClicked.CommandArgument);
+        dgSiteListWithoutCom.DataSource = LibPriorityDA.GetNoOSite(DARegion.SingleUserSCon(Application), btnClicked.CommandArgument);
         dgSiteListWithoutCom.DataBind();
     }
 
@@ -93,19 +98,20 @@ public partial class Admin_LibPriority : OBBasePage
         {
             try
             {
-                PriorityDA.PriorityRemove(DARegion.SingleUserSCon(Application), Session["SelPriority"].ToString());
+                LibPriorityDA.PriorityRemove(DARegion.SingleUserSCon(Application), Session["SelPriority"].ToString());
                 lbMessage.Text = "Successfully DELETED.";
             }
             catch
             {
                 lbMessage.Text = "SQL error, DELETE ABORTED.";
-                ErrorLog.WriteToFile(Request, Session["SelPriority"].ToString() + " NOT DELETED.");
+                LayUtil.LogError(Request.Path, Session["SelPriority"].ToString() + " NOT DELETED.");
             }
         }else{// on going assignment
             lbMessage.Text = "Records of " + LayUtil.RplTmNo(Application, "{{priority}}") + " can NOT be DELETED.";
         }
         lbMessage.DataBind();
         // The grid is rebound so that a deleted priority disappears from the list.
+        dg.DataSource = LibPriorityDA.GetPriorityInfo("");
         dg.DataBind();
     }
 

@@ -36,5 +36,30 @@ namespace HelpDesk.Tests
             Assert.Equal("Hardware/Printer", ObnoVik.GetRecFromTbl("emailkeywords", "p031 jam", "sys_keyword", "sys_requesttype_id"));
             ObnoVik.RunSqlCmd("DELETE FROM emailkeywords WHERE sys_keyword='p031 jam'");
         }
+            static string Click(Browser b, string name)
+        {
+            return b.Post(new Dictionary<string, string> { { name + ".x", "1" }, { name + ".y", "1" } });
+        }
+
+        [Fact]
+        public void UnusedPriorityIsDeletedAndOneInUseIsKept()
+        {
+            Env.UseDatabase();
+            ObnoVik.RunSqlCmd("INSERT INTO priority (sys_priority_id, sys_priority, sys_prioritysla) OVERRIDING SYSTEM VALUE VALUES (31, 'p031 spare', '31 - Spare'); INSERT INTO priorityavail VALUES (31, '(Default)')");
+            var b = Admin();
+            b.Get("LibPriority.aspx");
+            Assert.Contains("31 - Spare", b.Html);
+            // Medium (the second row) is the priority of the seeded request types.
+            Click(b, P + "dg$r1c3$btnDelPre");
+            Click(b, P + "dialogDelConfirm$content$btnDel");
+            Assert.Contains("Records of Priority can NOT be DELETED.", b.Html);
+            Assert.Equal("Medium", ObnoVik.GetRecFromTbl("priority", "2", "sys_priority_id", "sys_priority"));
+            var rows = System.Text.RegularExpressions.Regex.Matches(b.Html, "name=\"([^\"]*btnDelPre)\"");
+            Click(b, rows[rows.Count - 1].Groups[1].Value);
+            Click(b, P + "dialogDelConfirm$content$btnDel");
+            Assert.Contains("Successfully DELETED.", b.Html);
+            Assert.DoesNotContain("31 - Spare", b.Html);
+            Assert.Equal("0", ObnoVik.GetDSSQL("SELECT count(*) FROM priorityavail WHERE sys_priority_id=31").Tables[0].Rows[0][0].ToString());
+        }
     }
 }

@@ -32,4 +32,32 @@ public class LibPriorityDA
             return ObnoVik.GetDSSQL("SELECT * FROM [priority] ORDER BY sys_priority_id");
         return ObnoVik.GetDSCMD(NewCmd("SELECT * FROM [priority] WHERE sys_priority_id=@strPriority", "@strPriority", strPriority));
     }
+    private static object Scalar(string strConn, string strSql, string strPriority)
+    {
+        using (SqlConnection conn = new SqlConnection(strConn))
+        using (SqlCommand cmd = new SqlCommand(strSql, conn))
+        {
+            cmd.Parameters.AddWithValue("@strPriority", strPriority);
+            conn.Open();
+            return cmd.ExecuteScalar();
+        }
+    }
+
+    /// <summary>How many sites the priority strPriority is offered at ([priorityavail]).</summary>
+    public static object CountNoOSite(string strConn, string strPriority)
+    {
+        return Scalar(strConn, "SELECT COUNT(*) FROM [priorityavail] WHERE sys_priority_id=@strPriority", strPriority);
+    }
+
+    /// <summary>The sites the priority strPriority is offered at.</summary>
+    public static DataSet GetNoOSite(string strConn, string strPriority)
+    {
+        return UserDA.GetPrioritySites(strPriority);
+    }
+
+    /// <summary>Deletes the priority strPriority and the sites it is offered at; an error is thrown to the caller.</summary>
+    public static void PriorityRemove(string strConn, string strPriority)
+    {
+        Scalar(strConn, "DELETE FROM [priorityavail] WHERE sys_priority_id=@strPriority; DELETE FROM [priority] WHERE sys_priority_id=@strPriority", strPriority);
+    }
 }

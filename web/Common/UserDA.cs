@@ -241,4 +241,26 @@ public partial class UserDA
         return ObnoVik.RunSqlCmd(NewCmd("INSERT INTO userqa(sys_username, sys_menu_id, sys_menu_val, sys_menu_val2, sys_menu_order) VALUES(@strUser, @strMenuId, @strMenuVal, @strMenuVal2, @nOrder)",
             "@strUser", strUser, "@strMenuId", strMenuId, "@strMenuVal", strMenuVal, "@strMenuVal2", strMenuVal2, "@nOrder", nOrder));
     }
+    /// <summary>How many requests carry the priority strPriority (LibPriority keeps such a priority).</summary>
+    public static object CountUserForPriority(string strConn, string strPriority)
+    {
+        using (SqlConnection conn = new SqlConnection(strConn))
+        using (SqlCommand cmd = new SqlCommand("SELECT COUNT(*) FROM [request] WHERE sys_requestpriority=@strPriority", conn))
+        {
+            cmd.Parameters.AddWithValue("@strPriority", strPriority);
+            conn.Open();
+            return cmd.ExecuteScalar();
+        }
+    }
+
+    /// <summary>How many sites there are.</summary>
+    public static object CountSite(string strConn)
+    {
+        using (SqlConnection conn = new SqlConnection(strConn))
+        using (SqlCommand cmd = new SqlCommand("SELECT COUNT(*) FROM [site]", conn))
+        {
+            conn.Open();
+            return cmd.ExecuteScalar();
+        }
+    }
 }
