@@ -1554,3 +1554,5 @@ LANGUAGE sql AS $$
 -- LibEmailKeyWords' keywords are the ones the service matches incoming mail with (emailkeywords).
 DROP TABLE ticketrequestkeywords;
 CREATE VIEW ticketrequestkeywords AS SELECT sys_emailkeyword_id AS id, sys_keyword, sys_requestclass_id, sys_requesttype_id FROM emailkeywords;
+-- LibReqStatus: whether end users may set a request status.
+ALTER TABLE status ADD COLUMN sys_userallow int;

@@ -1,5 +1,5 @@
 <%@ Page Title="" Language="C#" MasterPageFile="~/Admin.master" AutoEventWireup="true"
-    Inherits="Admin_LibReqStatus" Culture="auto" UICulture="auto" CodeFile="LibReqStatus.aspx.cs" %>
+    Inherits="Admin_LibReqStatus" Culture="auto" UICulture="auto" CodeBehind="LibReqStatus.aspx.cs" %>
 
 <%@ Register Assembly="Infragistics35.Web.v10.2, Version=10.2.20102.2093, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb"
     Namespace="Infragistics.Web.UI.GridControls" TagPrefix="igtbl" %>

@@ -47,6 +47,8 @@ public partial class LoginUser : System.Web.UI.Page
         Session["User"] = txtUser.Text;
         Session["Login"] = txtUser.Text;
         Session["Role"] = ObnoVik.GetRecFromTbl("user", txtUser.Text, "sys_username", "sys_role");
+        Session["UserName"] = txtUser.Text;
+        Session["Login_Security"] = new Security(Session["Role"].ToString() == "administrator");
         if (strPageCount == "False")
         {
             Response.Redirect("LoginUserTrans.aspx");
