@@ -146,3 +146,6 @@ BEGIN
                        quote_ident(r.table_name), r.column_name, r.column_name, r.table_name);
     END LOOP;
 END $$;
+
+-- issue 18: the SLA breach detail (StatInsearchSlaMetBreachDetail) shows only with apprsklevel on.
+UPDATE setting SET sys_setting_value = 'true' WHERE sys_setting_name = 'apprsklevel';
