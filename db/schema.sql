@@ -1556,3 +1556,7 @@ DROP TABLE ticketrequestkeywords;
 CREATE VIEW ticketrequestkeywords AS SELECT sys_emailkeyword_id AS id, sys_keyword, sys_requestclass_id, sys_requesttype_id FROM emailkeywords;
 -- LibReqStatus: whether end users may set a request status.
 ALTER TABLE status ADD COLUMN sys_userallow int;
+-- LibCombo: a combination list is named here when made; its items stay in listitem, which FormEditComboField offers.
+CREATE TABLE combolist (
+    list varchar(255) PRIMARY KEY
+);

@@ -4,9 +4,10 @@ using System.Web.UI;
 
 /// <summary>
 /// Code-behind of Common.master (022), the master of the popups: the font size and family that
-/// its drop-down styles read, as Admin_Admin_Master sets them.
+/// its drop-down styles read, as Admin_Admin_Master sets them. (Its name leaves Common to the
+/// namespace Common that 031 LibCombo names.)
 /// </summary>
-public partial class Common : System.Web.UI.MasterPage
+public partial class Common_Master : System.Web.UI.MasterPage
 {
     public string gMySize = "11px";
     public string gMyFont = "";

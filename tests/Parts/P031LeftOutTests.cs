@@ -61,5 +61,24 @@ namespace HelpDesk.Tests
             Assert.DoesNotContain("31 - Spare", b.Html);
             Assert.Equal("0", ObnoVik.GetDSSQL("SELECT count(*) FROM priorityavail WHERE sys_priority_id=31").Tables[0].Rows[0][0].ToString());
         }
+            [Fact]
+        public void ComboListAndItemAreKeptForTheFormFieldsAndATakenNameIsRefused()
+        {
+            Env.UseDatabase();
+            var b = Admin();
+            b.Get("LibCombo.aspx");
+            var add = new Dictionary<string, string> { { P + "dialogHidden$content$textOP", "Add" }, { P + "dialogInfo$content$textName", "p031 Colours" },
+                { P + "dialogInfo$content$btnUpdate.x", "1" }, { P + "dialogInfo$content$btnUpdate.y", "1" } };
+            b.Post(add);
+            Assert.Contains("p031 Colours", b.Html);
+            b.Post(add);
+            Assert.Contains("Failed to add: 'p031 Colours' already exists.", b.Html);
+            b.Post(new Dictionary<string, string> { { P + "dialogHidden$content$textOP", "Add" }, { P + "dialogHidden$content$textNameH", "p031 Colours" },
+                { P + "dialogSubInfo$content$textSubName", "Blue" }, { P + "dialogSubInfo$content$btnAddSub.x", "1" }, { P + "dialogSubInfo$content$btnAddSub.y", "1" } });
+            Assert.Contains("List Items (p031 Colours)", b.Html);
+            Assert.Contains("Blue", b.Html);
+            Assert.Equal("Blue", ObnoVik.GetRecFromTbl("listitem", "p031 Colours", "list", "listitem"));
+            ObnoVik.RunSqlCmd("DELETE FROM listitem WHERE list='p031 Colours'; DELETE FROM combolist WHERE list='p031 Colours'");
+        }
     }
 }
