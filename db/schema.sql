@@ -1560,3 +1560,17 @@ ALTER TABLE status ADD COLUMN sys_userallow int;
 CREATE TABLE combolist (
     list varchar(255) PRIMARY KEY
 );
+-- SelLnkReq: an end user's requests (sys_user_id) in the licence's organisation (appcustid), the ones linked
+-- to another request (set Table) and the ones not linked (set NLL); each set is named once even when empty.
+CREATE VIEW approvalrequestreview AS
+    SELECT CASE WHEN r.sys_requestparent_id IS NULL THEN 'NLL' ELSE 'Table' END AS sys_table, r.sys_request_id, r.sys_requesttype_id,
+           r.sys_eusername AS sys_user_id, coalesce((SELECT s.sys_setting_value FROM setting s WHERE s.sys_setting_name = 'appcustid'), '') AS sys_org_id
+    FROM request r;
+CREATE OR REPLACE FUNCTION procapprovalrequestreview(whereexp text, orderbyexp text)
+RETURNS TABLE(sys_table text, sys_request_id int, sys_requesttype_id varchar, sys_user_id varchar)
+LANGUAGE plpgsql AS $$
+BEGIN
+    RETURN QUERY SELECT t.n, NULL::int, NULL::varchar, NULL::varchar FROM (VALUES ('Table'), ('NLL')) t(n);
+    RETURN QUERY EXECUTE 'SELECT sys_table, sys_request_id, sys_requesttype_id, sys_user_id FROM approvalrequestreview WHERE '
+        || translate(coalesce(nullif(whereexp, ''), 'true'), '[]', '""') || ' ORDER BY ' || coalesce(nullif(orderbyexp, ''), 'sys_request_id');
+END $$;

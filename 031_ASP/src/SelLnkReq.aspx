@@ -1,5 +1,5 @@
 <%@ Page Language="C#" MasterPageFile="~/Common.master" AutoEventWireup="true"
-    CodeFile="SelLnkReq.aspx.cs" Inherits="SelLnkReq" EnableEventValidation="false" %>
+    CodeBehind="SelLnkReq.aspx.cs" Inherits="SelLnkReq" EnableEventValidation="false" %>
 
 
 <%@ Register assembly="System.Web.Extensions, Version=3.5.0.0, Culture=neutral, PublicKeyToken=31bf3856ad364e35" namespace="System.Web.UI" tagprefix="asp" %>

@@ -80,5 +80,24 @@ namespace HelpDesk.Tests
             Assert.Equal("Blue", ObnoVik.GetRecFromTbl("listitem", "p031 Colours", "list", "listitem"));
             ObnoVik.RunSqlCmd("DELETE FROM listitem WHERE list='p031 Colours'; DELETE FROM combolist WHERE list='p031 Colours'");
         }
+            [Fact]
+        public void LinkedAndUnlinkedRequestsOfAnEndUserAreListedApart()
+        {
+            Env.UseDatabase();
+            ObnoVik.RunSqlCmd("INSERT INTO request (sys_request_id, sys_requesttype_id, sys_eusername, sys_requestparent_id) OVERRIDING SYSTEM VALUE VALUES " +
+                "(31001, 'p031 Alone', 'p031user', NULL), (31002, 'p031 Linked', 'p031user', 31001)");
+            var b = Admin();
+            b.Get("SelLnkReq.aspx?sys_user_id=p031user&sys_request_id=31001");
+            int linked = b.Html.IndexOf("Linked To Requests"), second = b.Html.IndexOf("lbNLnkReq");
+            Assert.True(linked > 0 && second > linked);
+            Assert.InRange(b.Html.IndexOf("p031 Linked"), linked, second);
+            Assert.True(b.Html.IndexOf("p031 Alone") > second);
+            // A quote in the user id is escaped: no request, the list gives way to the message.
+            b.Get("SelLnkReq.aspx?sys_user_id=p031'user&sys_request_id=31001");
+            Assert.DoesNotContain("p031 Linked", b.Html);
+            Assert.DoesNotContain("Linked To Requests", b.Html);
+            Assert.Matches("_lbMsg\"[^>]*>Request<", b.Html);
+            ObnoVik.RunSqlCmd("DELETE FROM request WHERE sys_request_id IN (31001, 31002)");
+        }
     }
 }

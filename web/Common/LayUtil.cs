@@ -18,6 +18,12 @@ using System.Xml;
 /// </summary>
 public partial class LayUtil : ObnoVik
 {
+    /// <summary>The action a picker page is asked for (?action=): Create makes a new record.</summary>
+    public static class ProcessName
+    {
+        public const string Create = "Create";
+    }
+
     /// <summary>Default width in pixels of a text box on a designed form without its own width.</summary>
     public const string TextDefWidth = "150";
     /// <summary>Default width in pixels of a drop-down on a designed form without its own width.</summary>
