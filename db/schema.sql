@@ -1574,3 +1574,56 @@ BEGIN
     RETURN QUERY EXECUTE 'SELECT sys_table, sys_request_id, sys_requesttype_id, sys_user_id FROM approvalrequestreview WHERE '
         || translate(coalesce(nullif(whereexp, ''), 'true'), '[]', '""') || ' ORDER BY ' || coalesce(nullif(orderbyexp, ''), 'sys_request_id');
 END $$;
+-- SysEmail: its mail server settings are the service's own ([setting] inemail*/outemail*). The page keeps most of
+-- them AES-encrypted (key: setting appemailkey) under its names: syslaytonserveremail (MaxImpact*, read) and
+-- syssetting (UniEmail*, read and written; any other name is the setting of that name).
+CREATE EXTENSION IF NOT EXISTS pgcrypto;
+CREATE TABLE sysemailsetting (
+    propertyname varchar(255) PRIMARY KEY,
+    settingname varchar(255),
+    kind varchar(10)
+);
+INSERT INTO sysemailsetting (propertyname, settingname, kind) VALUES
+    ('MaxImpactEmailHost', 'inemailpopserver', 'enc'), ('MaxImpactEmailUserName', 'inemailpopusr', 'enc'),
+    ('MaxImpactEmailPassword', 'inemailpoppwd', 'enc'), ('MaxImpactSMTPHost', 'outemailsmtpserver', 'enc'),
+    ('MaxImpactSMTPPort', 'outemailsmtpport', 'enc'), ('MaxImpactSMTPUserName', 'outemailsmtpuser', 'enc'),
+    ('MaxImpactSMTPEmail', 'outemailaddr', 'enc'), ('MaxImpactSMTPPassword', 'outemailsmtppass', 'enc'),
+    ('MaxImpactSMTPReplyEmail', 'outemailrpladdr', 'enc'), ('MaxImpactSMTPDisplayName', 'outemaildispname', 'enc'),
+    ('MaxImpactSMTPUseSSL', 'outemailssl', 'flag'),
+    ('UniEmailPop3Server', 'inemailpopserver', 'plain'), ('UniEmailPop3Port', 'inemailpopport', 'plain'),
+    ('UniEmailPop3SSL', 'inemailpopssl', 'flag'), ('UniEmailPop3Account', 'inemailpopusr', 'plain'),
+    ('UniEmailPop3Password', 'inemailpoppwd', 'enc'), ('UniEmailSmtpServer', 'outemailsmtpserver', 'enc'),
+    ('UniEmailSmtpPort', 'outemailsmtpport', 'enc'), ('UniEmailSmtpSSL', 'outemailssl', 'flag'),
+    ('UniEmailSmtpUser', 'outemailsmtpuser', 'enc'), ('UniEmailSmtpEmail', 'outemailaddr', 'enc'),
+    ('UniEmailSmtpPassword', 'outemailsmtppass', 'enc'), ('UniEmailSmtpReplyEmail', 'outemailrpladdr', 'enc'),
+    ('UniEmailSmtpDisplayName', 'outemaildispname', 'enc');
+-- A setting's value as the page keeps it, and back.
+CREATE OR REPLACE FUNCTION sysemail_out(v text, kind text) RETURNS text LANGUAGE sql AS $$
+    SELECT CASE WHEN kind = 'flag' THEN CASE WHEN v = 'true' THEN '1' ELSE '0' END
+                WHEN kind = 'enc' AND coalesce(v, '') <> '' THEN encode(encrypt(convert_to(v, 'UTF8'),
+                    convert_to((SELECT sys_setting_value FROM setting WHERE sys_setting_name = 'appemailkey'), 'UTF8'), 'aes-cbc/pad:pkcs'), 'base64')
+                ELSE coalesce(v, '') END $$;
+CREATE OR REPLACE FUNCTION sysemail_in(v text, kind text) RETURNS text LANGUAGE sql AS $$
+    SELECT CASE WHEN kind = 'flag' THEN CASE WHEN v = '1' THEN 'true' ELSE 'false' END
+                WHEN kind = 'enc' AND coalesce(v, '') <> '' THEN convert_from(decrypt(decode(v, 'base64'),
+                    convert_to((SELECT sys_setting_value FROM setting WHERE sys_setting_name = 'appemailkey'), 'UTF8'), 'aes-cbc/pad:pkcs'), 'UTF8')
+                ELSE coalesce(v, '') END $$;
+CREATE VIEW syslaytonserveremail AS
+    SELECT m.propertyname, sysemail_out(s.sys_setting_value, m.kind) AS propertyvalue
+    FROM sysemailsetting m JOIN setting s ON s.sys_setting_name = m.settingname WHERE m.propertyname LIKE 'MaxImpact%';
+CREATE VIEW syssetting AS
+    SELECT coalesce(m.propertyname, s.sys_setting_name) AS name,
+           CASE WHEN m.kind IS NULL THEN s.sys_setting_value ELSE sysemail_out(s.sys_setting_value, m.kind) END AS propertyvalue
+    FROM setting s LEFT JOIN sysemailsetting m ON m.settingname = s.sys_setting_name AND m.propertyname LIKE 'UniEmail%';
+CREATE OR REPLACE FUNCTION syssetting_update() RETURNS trigger LANGUAGE plpgsql AS $$
+DECLARE m sysemailsetting;
+BEGIN
+    SELECT * INTO m FROM sysemailsetting WHERE propertyname = OLD.name;
+    IF FOUND THEN
+        UPDATE setting SET sys_setting_value = sysemail_in(NEW.propertyvalue, m.kind) WHERE sys_setting_name = m.settingname;
+    ELSE
+        UPDATE setting SET sys_setting_value = NEW.propertyvalue WHERE sys_setting_name = OLD.name;
+    END IF;
+    RETURN NEW;
+END $$;
+CREATE TRIGGER syssetting_update INSTEAD OF UPDATE ON syssetting FOR EACH ROW EXECUTE FUNCTION syssetting_update();

@@ -14,8 +14,8 @@ using System.Data.SqlClient;
 public partial class SysEmail : System.Web.UI.Page
 {
     /// <summary>
-    /// Runs on every request, postbacks included, so each button handler sees the controls already
-    /// refilled from the database before its own code runs.
+    /// Fills the controls from the database on the first load; a postback keeps what was posted,
+    /// so each button handler works on the values given.
     /// </summary>
     protected void Page_Load(object sender, EventArgs e)
     {
@@ -29,6 +29,8 @@ public partial class SysEmail : System.Web.UI.Page
         {
             // The test-send button starts disabled on every load.
             btnTestSend.Enabled = false;
+            if (IsPostBack)
+                return;
 
             // Goes two directories up from this page's folder to reach the directory whose
             // app.config is copied to app.config.backup.

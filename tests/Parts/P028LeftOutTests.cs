@@ -6,8 +6,15 @@ namespace HelpDesk.Tests
 {
     /// <summary>Part 028's pages that came in with issue 18: request statuses, mail server settings, an end user's status change.</summary>
     [Collection("site")]
-    public class P028LeftOutTests
+    public class P028LeftOutTests : IClassFixture<MailServers>
     {
+        readonly MailServers mail;
+
+        public P028LeftOutTests(MailServers mail)
+        {
+            this.mail = mail;
+        }
+
         const string P = "ctl00$ContentPlaceHolder1$";
 
         static Browser SignIn(string user)
@@ -34,6 +41,50 @@ namespace HelpDesk.Tests
             Assert.Contains(">Duplicate<", b.Html);
             Assert.Equal("1", ObnoVik.GetDSSQL("SELECT count(*) FROM status WHERE sys_status='p028 Waiting'").Tables[0].Rows[0][0].ToString());
             ObnoVik.RunSqlCmd("DELETE FROM status WHERE sys_status='p028 Waiting'");
+        }
+            static void ResetPop3()
+        {
+            ObnoVik.RunSqlCmd("UPDATE setting SET sys_setting_value = CASE sys_setting_name WHEN 'inemailpopport' THEN '110' ELSE '' END " +
+                "WHERE sys_setting_name IN ('inemailpopserver', 'inemailpopport', 'inemailpopusr', 'inemailpoppwd')");
+        }
+
+        [Fact]
+        public void MailServerSettingsTestedOnTheLocalServersAreTheServicesAndAWrongPasswordSavesNothing()
+        {
+            Env.UseDatabase();
+            ResetPop3();
+            var b = SignIn("admin");
+            b.Get("SysEmailCDO.aspx");
+            Assert.Contains("href=\"SysEmail.aspx\"", b.Html);
+            b.Get("SysEmail.aspx");
+            var form = new Dictionary<string, string> { { "__EVENTTARGET", "ctl00$ContentPlaceHolder1$lbTestIncoming" },
+                { P + "textPop3Server", "127.0.0.1" }, { P + "textPop3Port", mail.PopPort.ToString() }, { P + "textPop3Account", "helpdesk" }, { P + "textPop3Pass", "wrong" },
+                { P + "textSMTPServer", "127.0.0.1" }, { P + "textSMTPPort", mail.SmtpPort.ToString() }, { P + "textSMTPEmail", "p028@localhost" },
+                { P + "textSMTPDispName", "p028 Desk" }, { P + "textSMTPRplyEmail", "" }, { P + "textSMTPUser", "" }, { P + "textSMTPPass", "" } };
+            b.Post(form);
+            Assert.Contains("Incorrect POP3 Setting. Please Check.", b.Html);
+            Assert.Equal("", SysDA.GetSettingValue("inemailpopusr"));
+            b.Get("SysEmail.aspx");
+            form[P + "textPop3Pass"] = "secret";
+            b.Post(form);
+            Assert.DoesNotContain("Incorrect", b.Html);
+            // What the service polls and sends with, in plain text.
+            Assert.Equal("127.0.0.1", SysDA.GetSettingValue("inemailpopserver"));
+            Assert.Equal(mail.PopPort.ToString(), SysDA.GetSettingValue("inemailpopport"));
+            Assert.Equal("helpdesk", SysDA.GetSettingValue("inemailpopusr"));
+            Assert.Equal("secret", SysDA.GetSettingValue("inemailpoppwd"));
+            Assert.Equal(mail.SmtpPort.ToString(), SysDA.GetSettingValue("outemailsmtpport"));
+            Assert.Equal("p028@localhost", SysDA.GetSettingValue("outemailaddr"));
+            b.Get("SysEmail.aspx");
+            Assert.Contains("value=\"" + mail.SmtpPort + "\"", b.Html);
+            Assert.Contains("value=\"p028 Desk\"", b.Html);
+            // The SMTP settings back as seeded (through the page, so the site's copy follows), then POP3.
+            form[P + "textSMTPPort"] = "25";
+            form[P + "textSMTPEmail"] = "helpdesk@localhost";
+            form[P + "textSMTPDispName"] = "Helpdesk";
+            b.Post(form);
+            Assert.Equal("25", SysDA.GetSettingValue("outemailsmtpport"));
+            ResetPop3();
         }
     }
 }

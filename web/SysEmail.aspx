@@ -1,0 +1,1 @@
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="SysEmail.aspx.cs" Inherits="SysEmail" %>
