@@ -251,7 +251,7 @@
             </Template>
             </ContentPane>
       </igtab:WebDialogWindow>
-        <igtab:WebDialogWindow ID="dialogSelUserAccess" runat="server" 
+        <igtab:WebDialogWindow ID="dialogSelUserAccess" runat="server" WindowState="Hidden"
             Height="350px" Width="330px" Left="350px" Top="100px" Modal="True">
             <ContentPane>
             <Template>
@@ -294,7 +294,7 @@
             </ContentPane>
       </igtab:WebDialogWindow>
 
-    <igtab:WebDialogWindow ID="dialogDelConfirm" runat="server" 
+    <igtab:WebDialogWindow ID="dialogDelConfirm" runat="server" WindowState="Hidden"
             Height="120px" Width="320px" Modal="True" Left="150px" Top="150px">
             <Header CaptionText="Please Confirm">
                 <MaximizeBox AltText="Maximize">
