@@ -147,7 +147,7 @@ BEGIN
     END LOOP;
 END $$;
 
--- issue 18: the SLA breach detail (StatInsearchSlaMetBreachDetail) shows only with apprsklevel on.
+-- issue 18: the SLA breach detail (StatInsearchSlaMetBreachDetail) shows only with apprsklevel on; appemailkey is
+-- the key that SysEmail's stored mail settings are encrypted with (clsMaxCryption, sysemail_in/out).
 UPDATE setting SET sys_setting_value = 'true' WHERE sys_setting_name = 'apprsklevel';
--- issue 18: the key that SysEmail's stored mail settings are encrypted with (clsMaxCryption, sysemail_in/out).
 INSERT INTO setting (sys_setting_name, sys_setting_value) VALUES ('appemailkey', 'k7Qm2Rv9Xz4Lp8Wd');
