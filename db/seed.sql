@@ -194,3 +194,8 @@ UPDATE "user" SET sys_username = 'Admin' WHERE sys_username = 'admin';
 UPDATE analsite SET sys_username = 'Admin' WHERE sys_username = 'admin';
 UPDATE useranalgroup SET sys_username = 'Admin' WHERE sys_username = 'admin';
 UPDATE userrequestclass SET sys_username = 'Admin' WHERE sys_username = 'admin';
+
+-- issue 18: the SLA breach detail (StatInsearchSlaMetBreachDetail) shows only with apprsklevel on; appemailkey is
+-- the key that SysEmail's stored mail settings are encrypted with (clsMaxCryption, sysemail_in/out).
+UPDATE setting SET sys_setting_value = 'true' WHERE sys_setting_name = 'apprsklevel';
+INSERT INTO setting (sys_setting_name, sys_setting_value) VALUES ('appemailkey', 'k7Qm2Rv9Xz4Lp8Wd');

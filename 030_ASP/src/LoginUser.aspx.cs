@@ -49,6 +49,9 @@ public partial class LoginUser : System.Web.UI.Page
         Session["Role"] = ObnoVik.GetRecFromTbl("user", txtUser.Text, "sys_username", "sys_role");
         // The page-access bits the admin pages check (LayUtil.CheckPageAccess): all for an administrator.
         Session["access"] = Session["Role"].ToString() == "administrator" ? short.MaxValue : (short)0;
+
+        Session["UserName"] = txtUser.Text;
+        Session["Login_Security"] = new Security(Session["Role"].ToString() == "administrator");
         if (strPageCount == "False")
         {
             Response.Redirect("LoginUserTrans.aspx");

@@ -1,0 +1,103 @@
+using System.Collections.Generic;
+using HBBackground;
+using Xunit;
+
+namespace HelpDesk.Tests
+{
+    /// <summary>Part 031's pages that came in with issue 18: mail keywords, priorities, combination lists, linked requests.</summary>
+    [Collection("site")]
+    public class P031LeftOutTests
+    {
+        const string P = "ctl00$ContentPlaceHolder1$";
+
+        static Browser Admin()
+        {
+            var b = new Browser();
+            b.Get("LoginUser.aspx?form=user");
+            b.Post(new Dictionary<string, string> { { "txtUser", "admin" }, { "btnContinue", "Continue" } });
+            return b;
+        }
+
+        [Fact]
+        public void KeywordIsStoredForTheServiceAndABlankOneIsNot()
+        {
+            Env.UseDatabase();
+            var b = Admin();
+            b.Get("LibEmailKeyWords.aspx");
+            var add = new Dictionary<string, string> { { P + "dialogHidden$content$textOP", "Add" }, { P + "dialogInfo$content$textName", " " },
+                { P + "dialogInfo$content$textReqType", "Hardware/Printer" }, { P + "dialogInfo$content$ddReqClass", "(Default);;Default request class" },
+                { P + "dialogInfo$content$btnUpdate.x", "1" }, { P + "dialogInfo$content$btnUpdate.y", "1" } };
+            b.Post(add);
+            Assert.Equal("0", ObnoVik.GetDSSQL("SELECT count(*) FROM emailkeywords WHERE trim(sys_keyword)=''").Tables[0].Rows[0][0].ToString());
+            add[P + "dialogInfo$content$textName"] = "p031 jam";
+            b.Post(add);
+            Assert.Contains("Add:p031 jam Success!", b.Html);
+            Assert.Contains("Hardware/Printer", b.Html);
+            Assert.Equal("Hardware/Printer", ObnoVik.GetRecFromTbl("emailkeywords", "p031 jam", "sys_keyword", "sys_requesttype_id"));
+            ObnoVik.RunSqlCmd("DELETE FROM emailkeywords WHERE sys_keyword='p031 jam'");
+        }
+            static string Click(Browser b, string name)
+        {
+            return b.Post(new Dictionary<string, string> { { name + ".x", "1" }, { name + ".y", "1" } });
+        }
+
+        [Fact]
+        public void UnusedPriorityIsDeletedAndOneInUseIsKept()
+        {
+            Env.UseDatabase();
+            ObnoVik.RunSqlCmd("INSERT INTO priority (sys_priority_id, sys_priority, sys_prioritysla) OVERRIDING SYSTEM VALUE VALUES (31, 'p031 spare', '31 - Spare'); INSERT INTO priorityavail VALUES (31, '(Default)')");
+            var b = Admin();
+            b.Get("LibPriority.aspx");
+            Assert.Contains("31 - Spare", b.Html);
+            // Medium (the second row) is the priority of the seeded request types.
+            Click(b, P + "dg$r1c3$btnDelPre");
+            Click(b, P + "dialogDelConfirm$content$btnDel");
+            Assert.Contains("Records of Priority can NOT be DELETED.", b.Html);
+            Assert.Equal("Medium", ObnoVik.GetRecFromTbl("priority", "2", "sys_priority_id", "sys_priority"));
+            var rows = System.Text.RegularExpressions.Regex.Matches(b.Html, "name=\"([^\"]*btnDelPre)\"");
+            Click(b, rows[rows.Count - 1].Groups[1].Value);
+            Click(b, P + "dialogDelConfirm$content$btnDel");
+            Assert.Contains("Successfully DELETED.", b.Html);
+            Assert.DoesNotContain("31 - Spare", b.Html);
+            Assert.Equal("0", ObnoVik.GetDSSQL("SELECT count(*) FROM priorityavail WHERE sys_priority_id=31").Tables[0].Rows[0][0].ToString());
+        }
+            [Fact]
+        public void ComboListAndItemAreKeptForTheFormFieldsAndATakenNameIsRefused()
+        {
+            Env.UseDatabase();
+            var b = Admin();
+            b.Get("LibCombo.aspx");
+            var add = new Dictionary<string, string> { { P + "dialogHidden$content$textOP", "Add" }, { P + "dialogInfo$content$textName", "p031 Colours" },
+                { P + "dialogInfo$content$btnUpdate.x", "1" }, { P + "dialogInfo$content$btnUpdate.y", "1" } };
+            b.Post(add);
+            Assert.Contains("p031 Colours", b.Html);
+            b.Post(add);
+            Assert.Contains("Failed to add: 'p031 Colours' already exists.", b.Html);
+            b.Post(new Dictionary<string, string> { { P + "dialogHidden$content$textOP", "Add" }, { P + "dialogHidden$content$textNameH", "p031 Colours" },
+                { P + "dialogSubInfo$content$textSubName", "Blue" }, { P + "dialogSubInfo$content$btnAddSub.x", "1" }, { P + "dialogSubInfo$content$btnAddSub.y", "1" } });
+            Assert.Contains("List Items (p031 Colours)", b.Html);
+            Assert.Contains("Blue", b.Html);
+            Assert.Equal("Blue", ObnoVik.GetRecFromTbl("listitem", "p031 Colours", "list", "listitem"));
+            ObnoVik.RunSqlCmd("DELETE FROM listitem WHERE list='p031 Colours'; DELETE FROM combolist WHERE list='p031 Colours'");
+        }
+            [Fact]
+        public void LinkedAndUnlinkedRequestsOfAnEndUserAreListedApart()
+        {
+            Env.UseDatabase();
+            ObnoVik.RunSqlCmd("INSERT INTO request (sys_request_id, sys_requesttype_id, sys_eusername, sys_requestparent_id) OVERRIDING SYSTEM VALUE VALUES " +
+                "(31001, 'p031 Alone', 'p031user', NULL), (31002, 'p031 Linked', 'p031user', 31001)");
+            var b = Admin();
+            b.Get("SelLnkReq.aspx?sys_user_id=p031user&sys_request_id=31001");
+            int linked = b.Html.IndexOf("Linked To Requests"), second = b.Html.IndexOf("lbNLnkReq");
+            Assert.True(linked > 0 && second > linked);
+            Assert.InRange(b.Html.IndexOf("p031 Linked"), linked, second);
+            Assert.True(b.Html.IndexOf("p031 Alone") > second);
+            // A quote in the user id is escaped: no request, the list gives way to the message.
+            b.Get("SelLnkReq.aspx?sys_user_id=p031'user&sys_request_id=31001");
+            Assert.DoesNotContain("p031 Linked", b.Html);
+            Assert.DoesNotContain("Linked To Requests", b.Html);
+            Assert.Matches("_lbMsg\"[^>]*>Request<", b.Html);
+            ObnoVik.RunSqlCmd("DELETE FROM request WHERE sys_request_id IN (31001, 31002)");
+        }
+    }
+}
