@@ -19,6 +19,9 @@ public class Lay : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionS
 {
     protected virtual string SettingsId { get { return "settings_reqlist"; } }
     protected virtual string LayoutPrefix { get { return "reqlist_"; } }
+    /// <summary>The id field of the list's rows; its cell links the row's page (InfoUrl + id).</summary>
+    protected virtual string IdField { get { return "sys_request_id"; } }
+    protected virtual string InfoUrl { get { return "ReqInfo.aspx?sys_request_id="; } }
 
     protected PlaceHolder phCtrls;
     protected WebDropDown ddFilter;
@@ -168,9 +171,12 @@ public class Lay : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionS
             actualcolnames[i] = LayUtil.GetAttribute(N, "fieldname");
             if (!LayUtil.GetBoolAttribute(N, "visible", true))
                 continue;
-            BoundDataField col = new BoundDataField();
+            ControlDataField col;
+            if (actualcolnames[i] == IdField)
+                col = new TemplateDataField { ItemTemplate = new InfoLinkTemplate(IdField, InfoUrl) };
+            else
+                col = new BoundDataField { DataFieldName = actualcolnames[i] };
             col.Key = actualcolnames[i];
-            col.DataFieldName = actualcolnames[i];
             col.Header.Text = LayUtil.GetAttribute(N, "caption") != "" ? LayUtil.GetAttribute(N, "caption") : actualcolnames[i];
             if (LayUtil.IsNumeric(LayUtil.GetAttribute(N, "width")))
                 col.Width = Unit.Pixel(int.Parse(LayUtil.GetAttribute(N, "width")));
@@ -271,5 +277,29 @@ public class Lay : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionS
     public string LookupProcedure(string strName)
     {
         return strName + ".aspx";
+    }
+}
+
+/// <summary>A list's id cell: a link to the row's page (the url followed by the row's id).</summary>
+public class InfoLinkTemplate : ITemplate
+{
+    private readonly string strField, strUrl;
+
+    public InfoLinkTemplate(string strField, string strUrl)
+    {
+        this.strField = strField;
+        this.strUrl = strUrl;
+    }
+
+    public void InstantiateIn(Control container)
+    {
+        HyperLink hl = new HyperLink();
+        hl.DataBinding += delegate
+        {
+            string strId = Convert.ToString(DataBinder.Eval(((IDataItemContainer)hl.NamingContainer).DataItem, strField));
+            hl.Text = HttpUtility.HtmlEncode(strId);
+            hl.NavigateUrl = strUrl + HttpUtility.UrlEncode(strId);
+        };
+        container.Controls.Add(hl);
     }
 }

@@ -17,6 +17,8 @@ public class UserChange : Analyst_UserRequest
 
     protected override string SettingsId { get { return "settings_changelist"; } }
     protected override string LayoutPrefix { get { return "changelist_"; } }
+    protected override string IdField { get { return "sys_change_id"; } }
+    protected override string InfoUrl { get { return "ChangeInfo.aspx?sys_change_id="; } }
 
     protected override bool HandleCookies
     {

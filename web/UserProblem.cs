@@ -18,6 +18,8 @@ public class UserProblem : Analyst_UserRequest
 
     protected override string SettingsId { get { return "settings_problemlist"; } }
     protected override string LayoutPrefix { get { return "problemlist_"; } }
+    protected override string IdField { get { return "sys_problem_id"; } }
+    protected override string InfoUrl { get { return "ProblemInfo.aspx?sys_problem_id="; } }
 
     protected override bool HandleCookies
     {

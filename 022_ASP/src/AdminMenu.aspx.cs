@@ -13,5 +13,6 @@ public partial class Admin_AdminMenu : System.Web.UI.Page
 {
     protected void Page_Load(object sender, EventArgs e)
     {
+        SetItemUrls(WebDataMenu1.Items, "");
     }
 }

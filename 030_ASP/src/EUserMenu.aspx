@@ -24,6 +24,10 @@
             }
         }
 
+        function Logoff() {
+            top.location.href = "Login.aspx";
+        }
+
         function WebDataMenu1_Initialize(sender) {
             // 在此处理对客户端初始化事件的任何脚本
         }

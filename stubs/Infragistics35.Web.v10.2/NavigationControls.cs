@@ -76,7 +76,11 @@ namespace Infragistics.Web.UI.NavigationControls
             RenderItems(writer, Items, GroupSettings.Orientation == Orientation.Horizontal);
         }
 
-        private static void RenderItems(HtmlTextWriter writer, DataMenuItemCollection items, bool horizontal)
+        /// <summary>
+        /// An item without an address calls the menu's client ItemClick handler, when it has one,
+        /// with the item's value (args.get_item().get_value()); an item without text shows its tooltip.
+        /// </summary>
+        private void RenderItems(HtmlTextWriter writer, DataMenuItemCollection items, bool horizontal)
         {
             if (items.Count == 0) return;
             writer.AddStyleAttribute("list-style", "none");
@@ -95,8 +99,14 @@ namespace Infragistics.Web.UI.NavigationControls
                     if (!string.IsNullOrEmpty(item.Target)) writer.AddAttribute(HtmlTextWriterAttribute.Target, item.Target);
                     writer.RenderBeginTag(HtmlTextWriterTag.A);
                 }
+                else if (!string.IsNullOrEmpty(ClientEvents.ItemClick))
+                {
+                    writer.AddAttribute(HtmlTextWriterAttribute.Href, "javascript:" + ClientEvents.ItemClick + "(null, {get_item: function(){ return {get_value: function(){ return '"
+                        + System.Web.HttpUtility.JavaScriptStringEncode(item.Value) + "'; }}; }, set_cancelPostBackButtonAction: function(){}});");
+                    writer.RenderBeginTag(HtmlTextWriterTag.A);
+                }
                 else writer.RenderBeginTag(HtmlTextWriterTag.Span);
-                writer.WriteEncodedText(item.Text ?? "");
+                writer.WriteEncodedText(string.IsNullOrEmpty(item.Text) ? item.ToolTip ?? "" : item.Text);
                 writer.RenderEndTag();
                 RenderItems(writer, item.Items, item.GroupSettings.Orientation == Orientation.Horizontal);
                 writer.RenderEndTag();
