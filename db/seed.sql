@@ -146,3 +146,6 @@ BEGIN
                        quote_ident(r.table_name), r.column_name, r.column_name, r.table_name);
     END LOOP;
 END $$;
+
+-- issue 11: the seeded analysts' Problems and Changes open their assigned open lists (AnalHomeSetting's "My Assigned Open").
+UPDATE "user" SET sys_problemhome = 1, sys_chghome = 1;

@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.HtmlControls;
@@ -7,37 +8,60 @@ using Infragistics.WebUI.UltraWebToolbar;
 /// <summary>
 /// Code-behind of AnalystMenu.aspx (the analyst menu of Analyst.aspx; its controls are declared in
 /// 030's Analyst_AnalystMenu.cs): the toolbar loads the analyst's pages into the inner frame, as
-/// EUserMenu does for the end user.
+/// EUserMenu does for the end user. The home screens the analyst chose on AnalHomeSetting are
+/// opened: the menu's first screen (sys_home, a button key) and the lists that Problems and Changes
+/// open (sys_problemhome, sys_chghome: the filter codes; (Blank) opens Blank.aspx, as UserReqHome does).
 /// </summary>
 public partial class Analyst_AnalystMenu : System.Web.UI.Page
 {
     protected HtmlGenericControl innerFrame;
 
+    private static readonly string[] ListFilters = { "1", "myassignedopen", "3", "unassigned", "4", "all", "5", "allopen" };
+
     protected void Page_Load(object sender, EventArgs e)
     {
         LayUtil.CheckLoginUser(Session, Response);
+        if (!IsPostBack)
+            innerFrame.Attributes["src"] = Screen(UserSetting("sys_home"));
     }
 
     protected void UltraWebToolbar1_GroupButtonClicked(object source, GroupButtonClickedEventArgs e)
     {
+        innerFrame.Attributes["src"] = Screen(e.Button.Key);
+    }
+
+    /// <summary>The page that the toolbar's button strKey opens.</summary>
+    private string Screen(string strKey)
+    {
         // Cases must match the TBarButton Key values in the page markup.
-        switch (e.Button.Key)
+        switch (strKey)
         {
             case "Request":
-                innerFrame.Attributes["src"] = Convert.ToString(Session["ReqList"]);
-                break;
+                return Convert.ToString(Session["ReqList"]);
             case "Problem":
-                innerFrame.Attributes["src"] = "UserProblem.aspx";
-                break;
+                return ListUrl("UserProblem.aspx", UserSetting("sys_problemhome"));
             case "Change":
-                innerFrame.Attributes["src"] = "UserChange.aspx";
-                break;
+                return ListUrl("UserChange.aspx", UserSetting("sys_chghome"));
             case "SrchReq":
-                innerFrame.Attributes["src"] = "SrchReq.aspx";
-                break;
+                return "SrchReq.aspx";
             default:
-                innerFrame.Attributes["src"] = "UserReqHome.aspx";
-                break;
+                return "UserReqHome.aspx";
         }
+    }
+
+    private static string ListUrl(string strPage, string strCode)
+    {
+        if (strCode == "0")
+            return "Blank.aspx";
+        int i = Array.IndexOf(ListFilters, strCode);
+        return i >= 0 && i % 2 == 0 ? strPage + "?filter=" + ListFilters[i + 1] : strPage;
+    }
+
+    private string UserSetting(string strColumn)
+    {
+        DataSet ds = UserDA.GetUserInfo(Session["User"].ToString());
+        if (ds == null || ds.Tables.Count == 0 || ds.Tables[0].Rows.Count == 0)
+            return "";
+        return ds.Tables[0].Rows[0][strColumn].ToString();
     }
 }
