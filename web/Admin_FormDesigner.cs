@@ -11,7 +11,8 @@ using System.Xml;
 /// form's XML (FormDesignerDA, as Admin_FormEditPrv loads it), its tab and tree nodes and its HTML
 /// blocks (the nodes marked htmleditor, at most five, each with its editor in phHtml0..4). A post
 /// brings the dragged positions in the hidden ele_* fields ("top,left" in pixels), which are stored
-/// in the form; the grid switch turns the snapping to the grid (Session["SnapGrid"]) off and on.
+/// in the form, then saveredirect's step opens its property page; the grid switch turns the snapping
+/// to the grid (Session["SnapGrid"]) off and on.
 /// </summary>
 public class Admin_FormDesigner : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionState
 {
@@ -54,6 +55,12 @@ public class Admin_FormDesigner : System.Web.UI.Page, System.Web.SessionState.IR
 
         if (IsPostBack && DesignerLayout.SavePositions(xmlForm, Request))
             FormDesignerDA.SaveFormXML(strForm, strReqClass, xmlForm.OuterXml);
+        string strNext = DesignerLayout.NextStep(Request, "FormEditPrv.aspx");
+        if (strNext != "")
+        {
+            Response.Redirect(strNext);
+            return;
+        }
 
         foreach (XmlNode node in xmlForm.DocumentElement.ChildNodes)
         {

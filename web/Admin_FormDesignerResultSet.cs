@@ -8,7 +8,8 @@ using System.Xml;
 /// designer of a result set's layout (ResultSetLayoutPage), the way Admin_FormDesigner designs the
 /// forms: a post brings the dragged positions in the hidden ele_* fields ("top,left"), the list's
 /// new size from its resizer (textWidthH/textHeightH) and the columns resized or moved; all are
-/// stored. The grid switch turns the snapping to the grid (Session["SnapGrid"]) off and on.
+/// stored, then saveredirect's step opens its property page (DesignerLayout.NextStep). The grid
+/// switch turns the snapping to the grid (Session["SnapGrid"]) off and on.
 /// </summary>
 public class Admin_FormDesignerResultSet : ResultSetLayoutPage
 {
@@ -21,6 +22,12 @@ public class Admin_FormDesignerResultSet : ResultSetLayoutPage
         bool bChanged = LoadLayout();
         if (IsPostBack && (DesignerLayout.SavePositions(xmlForm, Request) | SaveSize() | bChanged))
             SaveLayout();
+        string strNext = DesignerLayout.NextStep(Request, "FormEditRSPrv.aspx");
+        if (strNext != "")
+        {
+            Response.Redirect(strNext);
+            return;
+        }
         imgGridSwitch4.Click += new ImageClickEventHandler(imgGridSwitch_Click);
         DesignerLayout.ShowSnapGrid(Session, imgGridSwitch4);
         BindGrid();

@@ -11,7 +11,8 @@ using System.Xml;
 /// the search form ?searchform= (stored as "srchform_" + name, loaded by FormXMLUtil as its property
 /// pages load it), the way Admin_FormDesigner (020) designs the other forms: the form's XML, its HTML
 /// blocks (at most five, each with its editor in phHtml0..4), which texts are data fields (columns
-/// of [request]); a post brings the dragged positions in the hidden ele_* fields, which are stored;
+/// of [request]); a post brings the dragged positions in the hidden ele_* fields, which are stored,
+/// then saveredirect's step opens its property page (DesignerLayout.NextStep);
 /// the grid switch turns the snapping to the grid (Session["SnapGrid"]) off and on.
 /// </summary>
 public class Admin_FormDesignerSrch : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionState
@@ -38,6 +39,12 @@ public class Admin_FormDesignerSrch : System.Web.UI.Page, System.Web.SessionStat
         xmlForm = FormXMLUtil.LoadXML(Request, Session["User"].ToString());
         if (IsPostBack && DesignerLayout.SavePositions(xmlForm, Request))
             FormDesignerDA.SaveSrchForm(LayUtil.GetQueryString(Request, "searchform"), xmlForm.OuterXml);
+        string strNext = DesignerLayout.NextStep(Request, null);
+        if (strNext != "")
+        {
+            Response.Redirect(strNext);
+            return;
+        }
 
         foreach (XmlNode node in xmlForm.DocumentElement.ChildNodes)
         {

@@ -5,11 +5,37 @@ using System.Xml;
 
 /// <summary>
 /// What the designers (Admin_FormDesigner, Admin_FormDesignerSrch, Admin_FormDesignerResultSet)
-/// share: the dragged positions posted in the hidden ele_* fields ("top,left") and the grid switch
-/// that turns the snapping to the grid (Session["SnapGrid"]) off and on.
+/// share: the dragged positions posted in the hidden ele_* fields ("top,left"), the grid switch
+/// that turns the snapping to the grid (Session["SnapGrid"]) off and on, and the step that
+/// saveredirect posts ("type,element") after the places are saved.
 /// </summary>
 public static class DesignerLayout
 {
+    /// <summary>
+    /// The property page of the posted saveredirect step, opened with the designer's own query and
+    /// the element: page properties, preview (strPreview, the designer's own; null for none), inline
+    /// comments, combo field, list filter; "" when no step was posted or no page of the site edits
+    /// that type (the designer shows again).
+    /// </summary>
+    public static string NextStep(HttpRequest request, string strPreview)
+    {
+        string[] step = (request.Form["saveredirect"] ?? "").Split(new char[] { ',' }, 2);
+        string strPage = null;
+        switch (step[0])
+        {
+            case "page": strPage = "FormEditPage.aspx"; break;
+            case "preview": strPage = strPreview; break;
+            case "sys_button_inlinecomments": strPage = "FormEditInline.aspx"; break;
+            case "fieldcombo": strPage = "FormEditComboField.aspx"; break;
+            case "filter": strPage = "FormEditFilter.aspx"; break;
+        }
+        if (strPage == null)
+            return "";
+        System.Collections.Specialized.NameValueCollection query = HttpUtility.ParseQueryString(request.QueryString.ToString());
+        query["element"] = step.Length > 1 ? step[1] : "";
+        return strPage + "?" + query;
+    }
+
     /// <summary>
     /// Takes the posted "top,left" of each element and of the toolbox into the form; true when any
     /// was posted.
