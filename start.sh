@@ -43,7 +43,7 @@ echo $! > "$RUN/sqlserver.pid"
 wait_port $TDS_PORT "The SQL Server stand-in"
 
 # The folders the program writes into (git keeps no empty folder).
-mkdir -p "$SITE/LogFiles" "$SITE/ChartImages"
+mkdir -p "$SITE/LogFiles" "$SITE/ChartImages" "$SITE/Application_Images"
 for d in Import Export RequestAttach ProblemAttach ChangeAttach MailIn; do mkdir -p "$SITE/Data/$d"; done
 # The site: fastcgi-mono-server4 with nginx before it; its config.xml names the stand-in's port.
 sed -i "s/<appodbc>[^<]*<\/appodbc>/<appodbc>127.0.0.1,$TDS_PORT<\/appodbc>/" "$SITE/Data/ConfigXML/config.xml"

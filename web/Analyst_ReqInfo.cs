@@ -536,7 +536,7 @@ public partial class Analyst_ReqInfo : System.Web.UI.Page, System.Web.SessionSta
 
     protected string GetChangeUrl(object obj) { return "ChangeInfo.aspx?sys_change_id=" + obj; }
     protected string GetProblemUrl(object obj) { return "ProblemInfo.aspx?sys_problem_id=" + obj; }
-    protected string GetCommntUrl(object obj) { return "ReqCommtInfo.aspx?sys_request_id=" + ReqId + "&sys_comment_id=" + obj + "&field=" + ViewState["field"]; }
+    protected string GetCommntUrl(object obj) { return "ReqCommtInfo.aspx?from=req&sys_request_id=" + ReqId + "&sys_comment_id=" + obj + "&field=" + ViewState["field"]; }
     protected string GetCostTransactionUrl(object obj) { return "CostTransaction.aspx?sys_cost_id=" + obj; }
     protected string GetCallbackUrl(object obj) { return "ReqCallbackInfo.aspx?sys_request_id=" + ReqId + "&sys_callback_id=" + obj; }
     protected string GetTaskUrl(object obj) { return "ActionInfo.aspx?sys_request_id=" + ReqId + "&sys_action_id=" + obj; }

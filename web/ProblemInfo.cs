@@ -237,7 +237,7 @@ public partial class ProblemInfo : System.Web.UI.Page, System.Web.SessionState.I
     protected string GetChangeUrl(object obj) { return "ChangeInfo.aspx?sys_change_id=" + obj; }
     protected string GetCommntAuthor(object objUser, object objEUser) { return objUser != null && objUser.ToString() != "" ? objUser.ToString() : Convert.ToString(objEUser); }
     protected bool GetCommntDelete() { return Session["Role"] != null && Session["Role"].ToString() == "admin"; }
-    protected string GetCommntUrl(object obj) { return "ProblemCommtInfo.aspx?sys_problem_id=" + ProblemId + "&sys_comment_id=" + obj; }
+    protected string GetCommntUrl(object obj) { return "ProblemCommtInfo.aspx?from=problem&sys_problem_id=" + ProblemId + "&sys_comment_id=" + obj; }
     protected string GetCostTransactionUrl(object obj) { return "CostTransaction.aspx?sys_cost_id=" + obj; }
     protected string GetNoCommntText() { return "No " + Application["appcommentterm"] + "s"; }
     protected string GetNoReqText() { return "No " + Application["apprequestterm"] + "s"; }
