@@ -136,6 +136,6 @@ public class SelSolu : System.Web.UI.Page, System.Web.SessionState.IRequiresSess
         radProblemDesc.Content = ds.Tables[0].Rows[0]["sys_problemdesc"].ToString();
         radSolDesc.Content = ds.Tables[0].Rows[0]["sys_solutiondesc"].ToString();
         hlSel.NavigateUrl = SelectUrl(e.Node.Value);
-        hlSel.Visible = true;
+        hlSel.Visible = phInfo.Visible = true;
     }
 }

@@ -1,0 +1,150 @@
+using System;
+using System.Collections.Generic;
+using System.Net;
+using System.Text.RegularExpressions;
+using HBBackground;
+using Xunit;
+
+namespace HelpDesk.Tests
+{
+    /// <summary>
+    /// Issue 11: the ways in from Login.aspx: the admin menu's items, the end user's home, the
+    /// analyst's lists and home screens, the designers' property pages and the PDF export.
+    /// </summary>
+    [Collection("site")]
+    public class WaysInTests
+    {
+        /// <summary>
+        /// Pages that the admin menu points at and that other issues (15-19) bring into the build:
+        /// not built on this branch yet. LibUrgency.aspx is the first commit's own URL to a page found
+        /// nowhere (README).
+        /// </summary>
+        static readonly string[] NotBuiltHere = { "Admin_LibChgStatus.aspx", "FormDesignerResultSetCopyToDef.aspx", "LibChgType.aspx", "LibCombo.aspx",
+            "LibEmailBody.aspx", "LibEmailKeyWords.aspx", "LibPriority.aspx", "LibReqStatus.aspx", "SysApplication.aspx", "SysEmail.aspx",
+            "SysGlobalWH.aspx", "UGAnalGroup.aspx", "LibUrgency.aspx" };
+
+        static Browser SignIn(string user)
+        {
+            var b = new Browser();
+            b.Get("LoginUser.aspx?form=user");
+            b.Post(new Dictionary<string, string> { { "txtUser", user }, { "btnContinue", "Continue" } });
+            return b;
+        }
+
+        static Browser SignInEndUser()
+        {
+            var b = new Browser();
+            b.Get("LoginEUser.aspx?form=enduser");
+            b.Post(new Dictionary<string, string> { { "textUser", "enduser" }, { "textPass", "enduser" }, { "btnLogin", "Login" } });
+            return b;
+        }
+
+        static void AssertOpens(Browser b, string url)
+        {
+            string html = b.Get(url);
+            Assert.False(html.Contains("Error 500") || html.Contains("Error 404"), url + " answers an error");
+        }
+
+        static string Id(string sql)
+        {
+            Env.UseDatabase();
+            return ObnoVik.GetDSSQL(sql).Tables[0].Rows[0][0].ToString();
+        }
+
+        [Fact]
+        public void AdminMenuItemsOpenTheirPages()
+        {
+            var b = SignIn("admin");
+            string menu = b.Get("AdminMenu.aspx");
+            Assert.Contains("<a href=\"SysReq.aspx\" target=\"inner\">Request Settings</a>", menu);
+            Assert.Contains("<a href=\"SysEmail.aspx\" target=\"inner\">Email Server Settings</a>", menu);
+            Assert.Contains("<a href=\"FormDesigner.aspx?form=enduserreq&amp;reqclass=(Default)\" target=\"inner\">(Default)</a>", menu);
+            var urls = new List<string>();
+            foreach (Match m in Regex.Matches(menu, "<a href=\"([^\"]+)\" target=\"inner\">"))
+                urls.Add(WebUtility.HtmlDecode(m.Groups[1].Value));
+            Assert.True(urls.Count > 70, urls.Count + " items with a URL");
+            foreach (string url in urls)
+                if (Array.IndexOf(NotBuiltHere, url) < 0)
+                    AssertOpens(b, url);
+        }
+
+        [Fact]
+        public void EndUserHomeLinksTheEndUserPages()
+        {
+            string id = Id("INSERT INTO request (sys_requestdate, sys_requeststatus, sys_eusername, sys_problemsummary, sys_requestclass_id) VALUES (getdate(), 1, 'enduser', 'W11 my printer', '(Default)'); SELECT max(sys_request_id) FROM request");
+            var b = SignInEndUser();
+            string menu = b.Get("EUserMenu.aspx");
+            Assert.Contains("src=\"EUserHome.aspx\"", menu);
+            Assert.Contains("function Logoff()", menu);
+            Assert.Contains("javascript:WebDataMenu1_ItemClick(", menu);
+            string home = b.Get("EUserHome.aspx");
+            Assert.Contains("W11 my printer", home);
+            foreach (string url in new[] { "EReqInfo.aspx", "EUserSurvey.aspx", "EUserPass.aspx", "EReqInfo.aspx?sys_request_id=" + id, "EReqComment.aspx?sys_request_id=" + id })
+            {
+                Assert.Contains("href=\"" + url + "\"", home.Replace('\'', '"'));
+                AssertOpens(b, url);
+                Assert.DoesNotContain("Login", b.Url);
+            }
+            b.Get("EUserHome.aspx?fwd=EUserPass.aspx");
+            Assert.EndsWith("/EUserPass.aspx", b.Url);
+        }
+
+        [Fact]
+        public void ListRowsOpenTheirInfoPages()
+        {
+            string req = Id("INSERT INTO request (sys_requestdate, sys_requeststatus, sys_assignedto, sys_problemsummary, sys_requestclass_id) VALUES (getdate(), 1, 'analyst', 'W11 req', '(Default)'); SELECT max(sys_request_id) FROM request");
+            string problem = Id("INSERT INTO problem (sys_problemdate, sys_problem_status, sys_assignedto, sys_problem_summary) VALUES (getdate(), 1, 'analyst', 'W11 problem'); SELECT max(sys_problem_id) FROM problem");
+            string change = Id("INSERT INTO change (sys_changedate, sys_change_status, sys_assignedto, sys_change_summary) VALUES (getdate(), 1, 'analyst', 'W11 change'); SELECT max(sys_change_id) FROM change");
+            var b = SignIn("analyst");
+            foreach (string[] list in new[] { new[] { "UserRequest.aspx?filter=myassignedopen", "ReqInfo.aspx?sys_request_id=" + req },
+                new[] { "UserProblem.aspx", "ProblemInfo.aspx?sys_problem_id=" + problem }, new[] { "UserChange.aspx", "ChangeInfo.aspx?sys_change_id=" + change } })
+            {
+                Assert.Contains("href=\"" + list[1] + "\"", b.Get(list[0]));
+                AssertOpens(b, list[1]);
+                Assert.DoesNotContain("Login", b.Url);
+            }
+        }
+
+        [Fact]
+        public void AnalystMenuOpensTheChosenHomeScreens()
+        {
+            Env.UseDatabase();
+            ObnoVik.RunSqlCmd("UPDATE [user] SET sys_home='Problem', sys_problemhome=5, sys_chghome=0 WHERE sys_username='admin'");
+            try
+            {
+                var b = SignIn("admin");
+                Assert.Contains("src=\"UserProblem.aspx?filter=allopen\"", b.Get("AnalystMenu.aspx"));
+                b.Post(new Dictionary<string, string> { { "__EVENTTARGET", "UltraWebToolbar1" }, { "__EVENTARGUMENT", "Change" } });
+                Assert.Contains("src=\"Blank.aspx\"", b.Html);
+            }
+            finally
+            {
+                ObnoVik.RunSqlCmd("UPDATE [user] SET sys_home=NULL, sys_problemhome=1, sys_chghome=1 WHERE sys_username='admin'");
+            }
+        }
+
+        [Fact]
+        public void DesignerStepOpensItsPropertyPage()
+        {
+            var b = SignIn("admin");
+            b.Get("FormDesigner.aspx?form=w11form");
+            b.Post(new Dictionary<string, string> { { "saveredirect", "sys_button_inlinecomments,sys_button7" } });
+            Assert.EndsWith("/FormEditInline.aspx?form=w11form&element=sys_button7", b.Url);
+            b.Get("FormDesignerResultSet.aspx?resultset=defaultrequest");
+            b.Post(new Dictionary<string, string> { { "saveredirect", "preview," } });
+            Assert.EndsWith("/FormEditRSPrv.aspx?resultset=defaultrequest&element=", b.Url);
+            // A type that no page of the site edits shows the designer again.
+            b.Get("FormDesigner.aspx?form=w11form");
+            b.Post(new Dictionary<string, string> { { "saveredirect", "label,label1" } });
+            Assert.EndsWith("/FormDesigner.aspx?form=w11form", b.Url);
+        }
+
+        [Fact]
+        public void ReportExportsAsPdf()
+        {
+            Env.UseDatabase();
+            string id = ReportingDA.InsReport("w11 by status", "<report name=\"w11 by status\"><Report Type=\"Column Chart\" MasterTable=\"request\" GroupBy=\"sys_requeststatus\" Summary=\"COUNT\" ShowSummaryGrid=\"true\" /><pdf /></report>", "admin");
+            Assert.StartsWith("%PDF", SignIn("admin").Get("ReportExpPdf.aspx?sys_report_id=" + id));
+        }
+    }
+}
