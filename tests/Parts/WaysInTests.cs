@@ -42,7 +42,8 @@ namespace HelpDesk.Tests
         static void AssertOpens(Browser b, string url)
         {
             string html = b.Get(url);
-            Assert.False(html.Contains("Error 500") || html.Contains("Error 404"), url + " answers an error");
+            Assert.False(Regex.IsMatch(html, "Error 500|Error 404|Parser Error|Server Error"), url + " answers an error");
+            Assert.DoesNotContain("/Login", b.Url);
         }
 
         static string Id(string sql)
@@ -64,8 +65,12 @@ namespace HelpDesk.Tests
                 urls.Add(WebUtility.HtmlDecode(m.Groups[1].Value));
             Assert.True(urls.Count > 70, urls.Count + " items with a URL");
             foreach (string url in urls)
-                if (Array.IndexOf(NotBuiltHere, url) < 0)
+                if (Array.IndexOf(NotBuiltHere, url) < 0 && url != "UtlClearDB.aspx")
                     AssertOpens(b, url);
+            // Clear Down Database lets in only the login id A00000, which no sign-in sets: its
+            // check sends the administrator to Login.aspx, which signs him out.
+            b.Get("UtlClearDB.aspx");
+            Assert.Contains("Login.aspx?ReturnUrl=%2fUtlClearDB.aspx", b.Url);
         }
 
         [Fact]
@@ -83,7 +88,6 @@ namespace HelpDesk.Tests
             {
                 Assert.Contains("href=\"" + url + "\"", home.Replace('\'', '"'));
                 AssertOpens(b, url);
-                Assert.DoesNotContain("Login", b.Url);
             }
             b.Get("EUserHome.aspx?fwd=EUserPass.aspx");
             Assert.EndsWith("/EUserPass.aspx", b.Url);
@@ -101,7 +105,6 @@ namespace HelpDesk.Tests
             {
                 Assert.Contains("href=\"" + list[1] + "\"", b.Get(list[0]));
                 AssertOpens(b, list[1]);
-                Assert.DoesNotContain("Login", b.Url);
             }
         }
 
