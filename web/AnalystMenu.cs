@@ -9,8 +9,9 @@ using Infragistics.WebUI.UltraWebToolbar;
 /// Code-behind of AnalystMenu.aspx (the analyst menu of Analyst.aspx; its controls are declared in
 /// 030's Analyst_AnalystMenu.cs): the toolbar loads the analyst's pages into the inner frame, as
 /// EUserMenu does for the end user. The home screens the analyst chose on AnalHomeSetting are
-/// opened: the menu's first screen (sys_home, a button key) and the lists that Problems and Changes
-/// open (sys_problemhome, sys_chghome: the filter codes; (Blank) opens Blank.aspx, as UserReqHome does).
+/// opened: the menu's first screen and Home's (sys_home, a button key; UserReqHome for Home itself),
+/// and the lists that Problems and Changes open (sys_problemhome, sys_chghome: the filter codes;
+/// (Blank) opens Blank.aspx, as UserReqHome does).
 /// </summary>
 public partial class Analyst_AnalystMenu : System.Web.UI.Page
 {
@@ -27,7 +28,7 @@ public partial class Analyst_AnalystMenu : System.Web.UI.Page
 
     protected void UltraWebToolbar1_GroupButtonClicked(object source, GroupButtonClickedEventArgs e)
     {
-        innerFrame.Attributes["src"] = Screen(e.Button.Key);
+        innerFrame.Attributes["src"] = Screen(e.Button.Key == "Home" ? UserSetting("sys_home") : e.Button.Key);
     }
 
     /// <summary>The page that the toolbar's button strKey opens.</summary>

@@ -294,10 +294,12 @@ public class InfoLinkTemplate : ITemplate
     public void InstantiateIn(Control container)
     {
         HyperLink hl = new HyperLink();
+        Label text = new Label { ID = "v" };
+        hl.Controls.Add(text);
         hl.DataBinding += delegate
         {
             string strId = Convert.ToString(DataBinder.Eval(((IDataItemContainer)hl.NamingContainer).DataItem, strField));
-            hl.Text = HttpUtility.HtmlEncode(strId);
+            text.Text = HttpUtility.HtmlEncode(strId);
             hl.NavigateUrl = strUrl + HttpUtility.UrlEncode(strId);
         };
         container.Controls.Add(hl);

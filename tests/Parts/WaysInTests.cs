@@ -119,6 +119,8 @@ namespace HelpDesk.Tests
                 Assert.Contains("src=\"UserProblem.aspx?filter=allopen\"", b.Get("AnalystMenu.aspx"));
                 b.Post(new Dictionary<string, string> { { "__EVENTTARGET", "UltraWebToolbar1" }, { "__EVENTARGUMENT", "Change" } });
                 Assert.Contains("src=\"Blank.aspx\"", b.Html);
+                b.Post(new Dictionary<string, string> { { "__EVENTTARGET", "UltraWebToolbar1" }, { "__EVENTARGUMENT", "Home" } });
+                Assert.Contains("src=\"UserProblem.aspx?filter=allopen\"", b.Html);
             }
             finally
             {
