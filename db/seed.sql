@@ -199,3 +199,6 @@ UPDATE userrequestclass SET sys_username = 'Admin' WHERE sys_username = 'admin';
 -- the key that SysEmail's stored mail settings are encrypted with (clsMaxCryption, sysemail_in/out).
 UPDATE setting SET sys_setting_value = 'true' WHERE sys_setting_name = 'apprsklevel';
 INSERT INTO setting (sys_setting_name, sys_setting_value) VALUES ('appemailkey', 'k7Qm2Rv9Xz4Lp8Wd');
+
+-- issue 11: the seeded analysts' Problems and Changes open their assigned open lists (AnalHomeSetting's "My Assigned Open").
+UPDATE "user" SET sys_problemhome = 1, sys_chghome = 1;
