@@ -1549,3 +1549,7 @@ CREATE OR REPLACE FUNCTION procupdateusergroupadministration(usergrpid int, mode
 LANGUAGE sql AS $$
     UPDATE tblusergrp SET adminscope = scope, adminsiteid = siteid, adminorgid = orgid, adminsiteids = siteids, admincompids = compids
     WHERE id = usergrpid AND mode = 3 $$;
+
+-- issue 17: the left-out pages of parts 009, 010, 012, 015, 024 joined to this program's tables.
+-- 024 Admin_LibChgStatus's change statuses are this program's changestatus.
+CREATE VIEW scs42 AS SELECT * FROM changestatus;

@@ -37,6 +37,7 @@ public class AppBR
 
         SysDA.LoadConnStr();
         app["connectionstring"] = DataCommon.ConnectionString;
+        app["appcmnfuns"] = new CmnFunctions();
 
         Hashtable htSetting = new Hashtable();
         DataSet ds = SysDA.GetAllSettingValue();

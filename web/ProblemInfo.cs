@@ -166,6 +166,7 @@ public partial class ProblemInfo : System.Web.UI.Page, System.Web.SessionState.I
             }
             else if (strName.StartsWith("sys_button"))
             {
+                if (strName.StartsWith("sys_button7") && LayUtil.GetAttribute(xmlForm.DocumentElement, "commentsinline") == "true") { nodeComment = node; continue; }
                 ImageButton btn = new ImageButton { ID = node.Name, ImageUrl = node.GetAttribute("image"), AlternateText = node.InnerText };
                 btn.Click += new ImageClickEventHandler(btnSave_Click);
                 ctl = btn;

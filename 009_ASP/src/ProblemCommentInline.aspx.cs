@@ -13,7 +13,7 @@ public partial class ProblemCommentInline : System.Web.UI.Page
     protected void Page_Load(object sender, EventArgs e)
     {
         ((Label)Master.FindControl("pagetitle")).Text = "Time Entry & Problem Management>Review & " + Application["appcommentterm"] + "</br></br>";
-        this.Form.DefaultButton = this.btnDel.UniqueID;
+        this.Form.DefaultButton = this.btnDel.UniqueID.Substring(this.Form.NamingContainer.UniqueID.Length + 1);
         if (!IsPostBack)
         {          
             int intTaskID = Convert.ToInt32(Request.QueryString.Get("PRBID"));

@@ -5,6 +5,7 @@ using SecurityProvider.Manager;
 using System;
 using System.Data;
 using System.Data.SqlClient;
+using System.Web.UI;
 using System.Web.UI.WebControls;
 
 public partial class Admin_LibChgStatus : BasePageClass

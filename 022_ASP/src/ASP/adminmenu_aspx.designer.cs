@@ -829,6 +829,8 @@ namespace ASP {
             Infragistics.Web.UI.NavigationControls.DataMenuItem @__ctrl;
             @__ctrl = new Infragistics.Web.UI.NavigationControls.DataMenuItem();
             @__ctrl.Text = "Change Statuses";
+            @__ctrl.NavigateUrl = "Admin_LibChgStatus.aspx";
+            @__ctrl.Target = "inner";
             return @__ctrl;
         }
         

@@ -580,7 +580,7 @@ namespace ASP {
             // found; otherwise no iframe is written and the grids follow directly.
             if (xmlForm.DocumentElement.GetAttribute("commentsinline") == "true" && nodeComment != null) { 
                 __w.Write("\r\n        <iframe scrolling=\"auto\" frameborder=\"0\" src=\"ProblemCommentInline.aspx" +
-                        "?sys_problem_id=");
+                        "?PRBID=");
                 // The problem id is read from view state and written into the query string
                 // unencoded, so the inline comment page sees whatever value was stored there when
                 // the page last saved it.

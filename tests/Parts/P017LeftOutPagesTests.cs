@@ -1,0 +1,83 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Text.RegularExpressions;
+using HBBackground;
+using Xunit;
+
+namespace HelpDesk.Tests
+{
+    /// <summary>Issue 17: the left-out pages of parts 009, 010, 012, 015 and 024, each opened from its caller.</summary>
+    [Collection("site")]
+    public class P017LeftOutPagesTests
+    {
+        const string P = "ctl00$ContentPlaceHolder1$";
+
+        static Browser SignIn(string user)
+        {
+            var b = new Browser();
+            b.Get("LoginUser.aspx?form=user");
+            b.Post(new Dictionary<string, string> { { "txtUser", user }, { "btnContinue", "Continue" } });
+            return b;
+        }
+
+        static string Scalar(string sql)
+        {
+            Env.UseDatabase();
+            var dt = ObnoVik.GetDTSQL(sql);
+            return dt.Rows.Count == 0 ? null : dt.Rows[0][0].ToString();
+        }
+
+        static Dictionary<string, string> Click(string button, params string[] nameValues)
+        {
+            var d = new Dictionary<string, string> { { P + button + ".x", "1" }, { P + button + ".y", "1" } };
+            for (int i = 0; i + 1 < nameValues.Length; i += 2) d[P + nameValues[i]] = nameValues[i + 1];
+            return d;
+        }
+
+        [Fact]
+        public void ProblemCommentFrameListsAndDeletesTheProblemsComments()
+        {
+            Env.UseDatabase();
+            ObnoVik.RunSqlCmd("INSERT INTO problem (sys_problemsummary, sys_problemdate) VALUES ('P017 problem', getdate())");
+            string prb = Scalar("SELECT max(sys_problem_id) FROM problem");
+            ObnoVik.RunSqlCmd("INSERT INTO comments (sys_problem_id, sys_commentdate, sys_comment, sys_comment_user) VALUES (" + prb + ", getdate(), 'P017 kept', 'analyst')");
+            ObnoVik.RunSqlCmd("INSERT INTO comments (sys_problem_id, sys_commentdate, sys_comment, sys_comment_euser) VALUES (" + prb + ", getdate(), 'P017 gone', 'enduser')");
+            string gone = Scalar("SELECT max(sys_comment_id) FROM comments");
+            string old = FormDesignerDA.LoadFormXMLFromDB("problem");
+            FormDesignerDA.SaveFormXML("problem", "", "<form commentsinline=\"true\"><sys_button7 left=\"10\" top=\"300\" width=\"400\" height=\"200\">Comments</sys_button7></form>");
+            try
+            {
+                var b = SignIn("analyst");
+                string src = Regex.Match(b.Get("ProblemInfo.aspx?sys_problem_id=" + prb), "<iframe[^>]*src=\"(ProblemCommentInline.aspx[^\"]*)\"").Groups[1].Value;
+                string html = b.Get(System.Net.WebUtility.HtmlDecode(src));
+                Assert.Contains("enduser wrote:", html);
+                Assert.Contains("analyst wrote:", html);
+                html = b.Post(Click("dialogDelConfirm$content$btnDel", "dialogHidden$content$textNameH", "x" + gone));
+                Assert.Contains("Input string was not in a correct format.", html);
+                html = b.Post(Click("dialogDelConfirm$content$btnDel", "dialogHidden$content$textNameH", gone));
+                Assert.DoesNotContain("enduser wrote:", html);
+                Assert.Equal("1", Scalar("SELECT count(*) FROM comments WHERE sys_problem_id=" + prb));
+            }
+            finally { FormDesignerDA.SaveFormXML("problem", "", old); }
+        }
+
+        [Fact]
+        public void ChangeStatusesFromTheAdminMenuListAndDelete()
+        {
+            Env.UseDatabase();
+            string name = "P017 Parked " + System.Guid.NewGuid().ToString("N").Substring(0, 6);
+            ObnoVik.RunSqlCmd("INSERT INTO changestatus (sys_change_status, sys_change_suspend) VALUES ('" + name + "', 0)");
+            string id = Scalar("SELECT sys_change_status_id FROM changestatus WHERE sys_change_status='" + name + "'");
+            var b = SignIn("admin");
+            Assert.Contains("href=\"Admin_LibChgStatus.aspx\"", b.Get("AdminMenu.aspx"));
+            string html = b.Get("Admin_LibChgStatus.aspx");
+            Assert.Contains(">" + name + "<", html);
+            b.Post(Click("dialogDelConfirm$content$btnDel", "dialogHidden$content$textStatusIDH", "0"));
+            Assert.Equal("1", Scalar("SELECT count(*) FROM changestatus WHERE sys_change_status_id=" + id));
+            b.Get("Admin_LibChgStatus.aspx");
+            b.Post(Click("dialogDelConfirm$content$btnDel", "dialogHidden$content$textStatusIDH", id));
+            Assert.Equal("0", Scalar("SELECT count(*) FROM changestatus WHERE sys_change_status_id=" + id));
+            Assert.DoesNotContain(">" + name + "<", b.Get("Admin_LibChgStatus.aspx"));
+        }
+    }
+}
