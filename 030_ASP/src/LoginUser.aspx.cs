@@ -46,6 +46,9 @@ public partial class LoginUser : System.Web.UI.Page
     {
         Session["User"] = txtUser.Text;
         Session["Login"] = txtUser.Text;
+        // The analyst's name under the keys that 010 UtlPurge reads.
+        Session["user_name"] = txtUser.Text;
+        Session["XST_UserID"] = txtUser.Text;
         Session["Role"] = ObnoVik.GetRecFromTbl("user", txtUser.Text, "sys_username", "sys_role");
         if (strPageCount == "False")
         {

@@ -79,5 +79,20 @@ namespace HelpDesk.Tests
             Assert.Equal("0", Scalar("SELECT count(*) FROM changestatus WHERE sys_change_status_id=" + id));
             Assert.DoesNotContain(">" + name + "<", b.Get("Admin_LibChgStatus.aspx"));
         }
+
+        [Fact]
+        public void PurgeRemovesAClosedProblemByNumber()
+        {
+            Env.UseDatabase();
+            ObnoVik.RunSqlCmd("INSERT INTO problem (sys_problemsummary, sys_problemdate, sys_problem_status) VALUES ('P017 closed', getdate(), (SELECT sys_problem_status_id FROM problemstatus WHERE sys_problem_suspend = 2))");
+            string prb = Scalar("SELECT max(sys_problem_id) FROM problem");
+            var b = SignIn("admin");
+            Assert.Contains("Purging Menu", b.Get("UtlPurge.aspx"));
+            var form = Click("imgSave", "RPCRequest", "radioProblem", "Problem", "radioProblemSpeific", "textProblemSpecific", "");
+            Assert.Contains("Please enter specific problem number", b.Post(form));
+            form[P + "textProblemSpecific"] = prb;
+            Assert.Contains("Number of records purged : 1", b.Post(form));
+            Assert.Equal("0", Scalar("SELECT count(*) FROM problem WHERE sys_problem_id=" + prb));
+        }
     }
 }
