@@ -1553,3 +1553,28 @@ LANGUAGE sql AS $$
 -- issue 17: the left-out pages of parts 009, 010, 012, 015, 024 joined to this program's tables.
 -- 024 Admin_LibChgStatus's change statuses are this program's changestatus.
 CREATE VIEW scs42 AS SELECT * FROM changestatus;
+-- 009 UGSiteMail edits row 0 of tbl_servicedesk_circuit_email/_sys_email, which holds the settings of the
+-- site it shows (sys_siteid); each save goes to that site's columns, which the service polls and sends with.
+ALTER TABLE tbl_servicedesk_circuit_email ADD COLUMN sys_siteid varchar(255);
+ALTER TABLE tbl_servicedesk_sys_email ADD COLUMN sys_siteid varchar(255);
+CREATE OR REPLACE FUNCTION tbl_servicedesk_circuit_email_to_site() RETURNS trigger
+LANGUAGE plpgsql AS $$
+BEGIN
+    UPDATE site SET inemailpopserver = NEW.remote_host, inemailpopport = NEW.port, inemailpopusr = NEW.username, inemailpoppwd = NEW.pwd,
+        inemailpopssl = CASE WHEN NEW.security = '1' THEN 'true' ELSE 'false' END
+    WHERE sys_siteid = NEW.sys_siteid;
+    RETURN NEW;
+END $$;
+CREATE TRIGGER tbl_servicedesk_circuit_email_site AFTER UPDATE ON tbl_servicedesk_circuit_email
+    FOR EACH ROW EXECUTE FUNCTION tbl_servicedesk_circuit_email_to_site();
+CREATE OR REPLACE FUNCTION tbl_servicedesk_sys_email_to_site() RETURNS trigger
+LANGUAGE plpgsql AS $$
+BEGIN
+    UPDATE site SET outemailsmtpserver = NEW.remote_host, outemailsmtpport = NEW.port, outemailsmtpuser = NEW.username, outemailsmtppass = NEW.pwd,
+        outemailaddr = NEW.email_address, outemailrpladdr = NEW.reply_to_email_address, outemaildispname = NEW.display_name,
+        outemailssl = CASE WHEN NEW.security = '1' THEN 'true' ELSE 'false' END
+    WHERE sys_siteid = NEW.sys_siteid;
+    RETURN NEW;
+END $$;
+CREATE TRIGGER tbl_servicedesk_sys_email_site AFTER UPDATE ON tbl_servicedesk_sys_email
+    FOR EACH ROW EXECUTE FUNCTION tbl_servicedesk_sys_email_to_site();

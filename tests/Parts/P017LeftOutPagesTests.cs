@@ -94,5 +94,31 @@ namespace HelpDesk.Tests
             Assert.Contains("Number of records purged : 1", b.Post(form));
             Assert.Equal("0", Scalar("SELECT count(*) FROM problem WHERE sys_problem_id=" + prb));
         }
+
+        [Fact]
+        public void SiteMailSettingsFromTheSitesListGoToThatSite()
+        {
+            Env.UseDatabase();
+            string site = "P017 Site&" + System.Guid.NewGuid().ToString("N").Substring(0, 4);
+            ObnoVik.RunSqlCmd("INSERT INTO site (sys_siteid, sys_site_name) VALUES ('" + site + "', 'P017')");
+            var b = SignIn("admin");
+            Assert.Contains("href=\"UGSite.aspx\"", b.Get("AdminMenu.aspx"));
+            string link = Regex.Match(b.Get("UGSite.aspx"), "href='(UGSiteMail.aspx\\?sys_siteid=" + Regex.Escape(System.Web.HttpUtility.UrlEncode(site)) + ")'").Groups[1].Value;
+            b.Get(link);
+            var form = new Dictionary<string, string> { { P + "textPop3Server", "pop.p017.test" }, { P + "textPop3Port", "x110" }, { P + "textPop3Account", "p017in" },
+                { P + "textPop3Pass", "pw" }, { P + "textSMTPServer", "smtp.p017.test" }, { P + "textSMTPPort", "25" }, { P + "textSMTPEmail", "desk@p017.test" },
+                { P + "textSMTPDispName", "P017 Desk" }, { P + "chkSMTPSSL", "on" }, { P + "tbMinutesToPoll", "7" }, { P + "ddImpEmailReq", "11" },
+                { "__EVENTTARGET", P + "lbTestIncoming" } };
+            Assert.Contains("Please enter a valid POP port.", b.Post(form));
+            form.Remove("__EVENTTARGET");
+            form[P + "textPop3Port"] = "110";
+            form[P + "imgSave.x"] = "1";
+            form[P + "imgSave.y"] = "1";
+            string html = b.Post(form);
+            Assert.Contains("value=\"smtp.p017.test\"", html);
+            Assert.Contains("maximum of 11 messages", html);
+            var row = ObnoVik.GetDTSQL("SELECT inemailpopserver, inemailpopport, outemailsmtpserver, outemailssl, outemaildispname FROM site WHERE sys_siteid='" + site + "'").Rows[0];
+            Assert.Equal(new object[] { "pop.p017.test", "110", "smtp.p017.test", "true", "P017 Desk" }, row.ItemArray);
+        }
     }
 }

@@ -268,7 +268,7 @@ namespace ASP
             LiteralControl link = new LiteralControl();
             link.DataBinding += delegate
             {
-                link.Text = "\r\n<a href='UGSiteMail.aspx?sys_siteid=" + EvalText("sys_siteid")
+                link.Text = "\r\n<a href='UGSiteMail.aspx?sys_siteid=" + System.Web.HttpUtility.UrlEncode(EvalText("sys_siteid"))
                     + "'>\r\n    <img src=\"" + EditIcon + "\" border=\"0\" title=\"Edit\"/>\r\n</a>\r\n";
             };
             container.Controls.Add(link);

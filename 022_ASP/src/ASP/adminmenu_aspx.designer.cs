@@ -1237,6 +1237,8 @@ namespace ASP {
             Infragistics.Web.UI.NavigationControls.DataMenuItem @__ctrl;
             @__ctrl = new Infragistics.Web.UI.NavigationControls.DataMenuItem();
             @__ctrl.Text = "Sites";
+            @__ctrl.NavigateUrl = "UGSite.aspx";
+            @__ctrl.Target = "inner";
             return @__ctrl;
         }
         
