@@ -1578,3 +1578,22 @@ BEGIN
 END $$;
 CREATE TRIGGER tbl_servicedesk_sys_email_site AFTER UPDATE ON tbl_servicedesk_sys_email
     FOR EACH ROW EXECUTE FUNCTION tbl_servicedesk_sys_email_to_site();
+-- 015 ChangeComment's table comment is this program's [comments] of changes (type 'ch', key sys_change_id);
+-- its soft delete (sys_comment_deleted = 'Y') deletes the comment.
+DROP TABLE comment;
+CREATE VIEW comment AS
+    SELECT sys_comment_id, 1 AS sys_comment_seq, 'ch'::varchar AS sys_comment_type, sys_change_id AS sys_comment_key,
+        sys_comment_user, sys_comment_euser, sys_commentdate AS sys_comment_date, sys_commentdate, sys_commentsubject, sys_comment,
+        'N'::varchar AS sys_comment_deleted, sys_visible_euser
+    FROM comments WHERE sys_change_id IS NOT NULL;
+CREATE OR REPLACE FUNCTION comment_update() RETURNS trigger
+LANGUAGE plpgsql AS $$
+BEGIN
+    IF NEW.sys_comment_deleted = 'Y' THEN
+        DELETE FROM commentsviewed WHERE sys_comment_id = OLD.sys_comment_id;
+        DELETE FROM commentsviewedenduser WHERE sys_comment_id = OLD.sys_comment_id;
+        DELETE FROM comments WHERE sys_comment_id = OLD.sys_comment_id;
+    END IF;
+    RETURN NEW;
+END $$;
+CREATE TRIGGER comment_update INSTEAD OF UPDATE ON comment FOR EACH ROW EXECUTE FUNCTION comment_update();

@@ -38,6 +38,7 @@ public class AppBR
         SysDA.LoadConnStr();
         app["connectionstring"] = DataCommon.ConnectionString;
         app["appcmnfuns"] = new CmnFunctions();
+        app["DBConn"] = DataCommon.ConnectionString;
 
         Hashtable htSetting = new Hashtable();
         DataSet ds = SysDA.GetAllSettingValue();

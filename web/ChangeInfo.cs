@@ -92,6 +92,9 @@ public partial class ChangeInfo
         LoadCtrl();
         if (!IsPostBack && ChangeId != "")
         {
+            // The change whose comments ChangeComment.aspx (the comment frame) lists, and whether it is closed.
+            Session["KeyValue"] = ChangeId;
+            Session["Jobstatus"] = ObnoVik.GetRecFromTbl("changestatus", GetValue("sys_change_status"), "sys_change_status_id", "sys_change_suspend") == "2" ? "Completed" : "Open";
             BindGrids();
         }
     }

@@ -1,4 +1,4 @@
-<%@ Page Language="C#" MasterPageFile="~/Analyst.master" AutoEventWireup="true" CodeFile="ChangeComment.aspx.cs" Inherits="ChangeComment" %>
+<%@ Page Language="C#" MasterPageFile="~/Analyst.master" AutoEventWireup="true" CodeBehind="ChangeComment.aspx.cs" Inherits="ChangeComment" %>
 <%@ Register Assembly="Infragistics35.Web.v10.2" Namespace="Infragistics.Web.UI.GridControls" TagPrefix="ig" %>
 <%@ Register Assembly="Infragistics35.Web.v10.2" Namespace="Infragistics.Web.UI.DataSourceControls" TagPrefix="ig" %>
 

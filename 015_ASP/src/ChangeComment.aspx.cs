@@ -72,7 +72,8 @@ public partial class ChangeComment : System.Web.UI.Page
                 }
             }
         }
-
+        hdgData.DataSource = hds;
+        hdgData.DataBind();
     }
 
     public string GetText(string strTTL)

@@ -50,6 +50,8 @@ public partial class LoginUser : System.Web.UI.Page
         Session["user_name"] = txtUser.Text;
         Session["XST_UserID"] = txtUser.Text;
         Session["Role"] = ObnoVik.GetRecFromTbl("user", txtUser.Text, "sys_username", "sys_role");
+        // The role as 015 ChangeComment reads it: "Admin" for an administrator.
+        Session["Security"] = Session["Role"].ToString() == "administrator" ? "Admin" : Session["Role"];
         if (strPageCount == "False")
         {
             Response.Redirect("LoginUserTrans.aspx");

@@ -692,7 +692,11 @@ namespace Infragistics.Web.UI.GridControls
         public GridFieldCollection Columns { get; } = new GridFieldCollection();
     }
 
-    public class BandCollection : Collection<Band> { }
+    public class BandCollection : Collection<Band>
+    {
+        /// <summary>The band with this key, or null.</summary>
+        public Band this[string key] { get { foreach (Band b in this) if (b.Key == key) return b; return null; } }
+    }
 
     /// <summary>Grid settings some pages set in markup: the page size turns paging on; row style applies to rows.</summary>
     public class GridSettingsPager

@@ -120,5 +120,35 @@ namespace HelpDesk.Tests
             var row = ObnoVik.GetDTSQL("SELECT inemailpopserver, inemailpopport, outemailsmtpserver, outemailssl, outemaildispname FROM site WHERE sys_siteid='" + site + "'").Rows[0];
             Assert.Equal(new object[] { "pop.p017.test", "110", "smtp.p017.test", "true", "P017 Desk" }, row.ItemArray);
         }
+
+        [Fact]
+        public void ChangeCommentFrameListsAndDeletesTheChangesComments()
+        {
+            Env.UseDatabase();
+            ObnoVik.RunSqlCmd("INSERT INTO change (sys_changedate, sys_change_status) VALUES (getdate(), (SELECT min(sys_change_status_id) FROM changestatus WHERE sys_change_suspend = 0))");
+            string open = Scalar("SELECT max(sys_change_id) FROM change");
+            ObnoVik.RunSqlCmd("INSERT INTO change (sys_changedate, sys_change_status) VALUES (getdate(), (SELECT min(sys_change_status_id) FROM changestatus WHERE sys_change_suspend = 2))");
+            string closed = Scalar("SELECT max(sys_change_id) FROM change");
+            foreach (string chg in new[] { open, closed })
+                ObnoVik.RunSqlCmd("INSERT INTO comments (sys_change_id, sys_commentdate, sys_commentsubject, sys_comment, sys_comment_user) VALUES (" + chg + ", getdate(), 'P017 change note', 'text', 'analyst')");
+            string old = FormDesignerDA.LoadFormXMLFromDB("change");
+            FormDesignerDA.SaveFormXML("change", "", "<form commentsinline=\"true\"><sys_button7 left=\"10\" top=\"300\" width=\"400\" height=\"200\">Comments</sys_button7></form>");
+            try
+            {
+                var b = SignIn("admin");
+                string src = Regex.Match(b.Get("ChangeInfo.aspx?sys_change_id=" + closed), "<iframe[^>]*src=\"(ChangeComment.aspx[^\"]*)\"").Groups[1].Value;
+                string html = b.Get(System.Net.WebUtility.HtmlDecode(src));
+                Assert.Contains(">P017 change note<", html);
+                Assert.DoesNotContain("btnDel", html);
+                b.Get("ChangeInfo.aspx?sys_change_id=" + open);
+                html = b.Get(System.Net.WebUtility.HtmlDecode(src));
+                Assert.Contains(">First Analyst<", html);
+                html = b.Post(new Dictionary<string, string> { { P + "hdgData$r0c4$btnDel.x", "1" }, { P + "hdgData$r0c4$btnDel.y", "1" } });
+                Assert.DoesNotContain(">P017 change note<", html);
+                Assert.Equal("0", Scalar("SELECT count(*) FROM comments WHERE sys_change_id=" + open));
+                Assert.Equal("1", Scalar("SELECT count(*) FROM comments WHERE sys_change_id=" + closed));
+            }
+            finally { FormDesignerDA.SaveFormXML("change", "", old); }
+        }
     }
 }

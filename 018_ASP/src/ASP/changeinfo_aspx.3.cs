@@ -67,7 +67,7 @@ namespace ASP {
             if (xmlForm.DocumentElement.GetAttribute("commentsinline") == "true" && nodeComment != null)
             {
                 
-            @__w.Write("\r\n        <iframe frameborder=\"0\" src=\"ChangeCommentInline.aspx?sys_change_id" +
+            @__w.Write("\r\n        <iframe frameborder=\"0\" src=\"ChangeComment.aspx?sys_change_id" +
                 "=");
             
                 // The change id is written into the src URL exactly as it is stored in ViewState,
