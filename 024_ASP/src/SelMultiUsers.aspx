@@ -1,4 +1,4 @@
-<%@ Page Language="C#" MasterPageFile="Analyst.master" AutoEventWireup="true" CodeFile="SelMultiUsers.aspx.cs"
+<%@ Page Language="C#" MasterPageFile="Analyst.master" AutoEventWireup="true" CodeBehind="SelMultiUsers.aspx.cs"
     Inherits="SelMultiUsers" Title="Untitled Page" %>
 
 <%@ Register Assembly="Infragistics35.WebUI.UltraWebGrid.v10.2" Namespace="Infragistics.WebUI.UltraWebGrid"

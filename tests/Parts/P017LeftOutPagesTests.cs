@@ -150,5 +150,24 @@ namespace HelpDesk.Tests
             }
             finally { FormDesignerDA.SaveFormXML("change", "", old); }
         }
+
+        [Fact]
+        public void MultiUserPickerListsTheSitesEndUsersWhenItsSettingIsElection()
+        {
+            Env.UseDatabase();
+            ObnoVik.RunSqlCmd("DELETE FROM setting WHERE sys_setting_name='p017multi'");
+            ObnoVik.RunSqlCmd("INSERT INTO setting (sys_setting_name, sys_setting_value) VALUES ('p017multi', 'Election')");
+            ObnoVik.RunSqlCmd("INSERT INTO site (sys_siteid) SELECT 'P017 Vote' WHERE NOT EXISTS (SELECT 1 FROM site WHERE sys_siteid='P017 Vote')");
+            ObnoVik.RunSqlCmd("DELETE FROM euser WHERE sys_eusername='p017voter'");
+            ObnoVik.RunSqlCmd("INSERT INTO euser (sys_eusername, sys_forename, sys_surname, sys_siteid) VALUES ('p017voter', 'Vera', 'Voter', 'P017 Vote')");
+            var b = SignIn("admin");
+            // An administrator's save of the terms, as they stand, reloads the settings the site keeps.
+            var terms = new Dictionary<string, string> { { P + "imgSave.x", "1" }, { P + "imgSave.y", "1" } };
+            foreach (Match m in Regex.Matches(b.Get("SysTerms.aspx"), "name=\"(ctl00\\$ContentPlaceHolder1\\$text\\w+)\"[^>]*value=\"([^\"]*)\"|value=\"([^\"]*)\"[^>]*name=\"(ctl00\\$ContentPlaceHolder1\\$text\\w+)\""))
+                terms[m.Groups[1].Success ? m.Groups[1].Value : m.Groups[4].Value] = System.Net.WebUtility.HtmlDecode(m.Groups[1].Success ? m.Groups[2].Value : m.Groups[3].Value);
+            b.Post(terms);
+            Assert.DoesNotContain("Vera Voter", b.Get("SelMultiUsers.aspx?multitype=apptitle&element=x&selsiteid=P017+Vote"));
+            Assert.Contains("Vera Voter", b.Get("SelMultiUsers.aspx?multitype=p017multi&element=x&selsiteid=P017+Vote"));
+        }
     }
 }
