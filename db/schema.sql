@@ -1597,3 +1597,5 @@ BEGIN
     RETURN NEW;
 END $$;
 CREATE TRIGGER comment_update INSTEAD OF UPDATE ON comment FOR EACH ROW EXECUTE FUNCTION comment_update();
+-- 009 ReqAttach records a request's uploads in prj_attachment (prj_id: the request) and lists them by date.
+ALTER TABLE prj_attachment ALTER COLUMN attachdate SET DEFAULT now();

@@ -652,6 +652,6 @@ public partial class Analyst_ReqInfo : System.Web.UI.Page, System.Web.SessionSta
 
     protected string GetAttachUrl(object obj)
     {
-        return "ReqAttach.aspx?sys_request_id=" + ReqId + "&file=" + HttpUtility.UrlEncode(Convert.ToString(obj));
+        return "ReqAttach.aspx?PRJ_ID=" + ReqId + "&POS=0&ATT_ID=0&ITEM=" + ReqId;
     }
 }

@@ -94,7 +94,9 @@ public partial class Analyst_ReqAttach : System.Web.UI.Page
             return;
         }
 
-        fuMain.SaveAs(Server.MapPath("PRJ_Attachment/") + strName);
+        // The request's own attachment folder, which ReqInfo lists.
+        System.IO.Directory.CreateDirectory(Server.MapPath(DataCommon.AttachFolder + SqlNumber(Request.QueryString["PRJ_ID"]) + "/"));
+        fuMain.SaveAs(Server.MapPath(DataCommon.AttachFolder + SqlNumber(Request.QueryString["PRJ_ID"]) + "/") + strName);
         System.Data.DataSet dsTemp = new System.Data.DataSet();
         WebAdmin.SQL("DELETE FROM PRJ_Attachment WHERE PRJ_ID='" + SqlText(Request.QueryString["PRJ_ID"]) + "' AND POS = " + SqlNumber(Request.QueryString["POS"].Trim()) +
                     "  AND ATT_ID = " + SqlNumber(Request.QueryString["ATT_ID"].Trim()) + "", dsTemp);

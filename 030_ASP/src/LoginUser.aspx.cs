@@ -49,6 +49,8 @@ public partial class LoginUser : System.Web.UI.Page
         // The analyst's name under the keys that 010 UtlPurge reads.
         Session["user_name"] = txtUser.Text;
         Session["XST_UserID"] = txtUser.Text;
+        // The database the analyst works on, which 009 ReqAttach checks for.
+        Session["DBConnection"] = DataCommon.ConnectionString;
         Session["Role"] = ObnoVik.GetRecFromTbl("user", txtUser.Text, "sys_username", "sys_role");
         // The role as 015 ChangeComment reads it: "Admin" for an administrator.
         Session["Security"] = Session["Role"].ToString() == "administrator" ? "Admin" : Session["Role"];

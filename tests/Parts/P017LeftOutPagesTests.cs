@@ -169,5 +169,47 @@ namespace HelpDesk.Tests
             Assert.DoesNotContain("Vera Voter", b.Get("SelMultiUsers.aspx?multitype=apptitle&element=x&selsiteid=P017+Vote"));
             Assert.Contains("Vera Voter", b.Get("SelMultiUsers.aspx?multitype=p017multi&element=x&selsiteid=P017+Vote"));
         }
+
+        /// <summary>Posts the page's form back as multipart, with its hidden fields, the given fields and one file.</summary>
+        static string PostFile(System.Net.Http.HttpClient http, string url, string html, Dictionary<string, string> fields, string fileField, string fileName, string text)
+        {
+            var form = new System.Net.Http.MultipartFormDataContent();
+            foreach (Match m in Regex.Matches(html, "<input[^>]*type=\"hidden\"[^>]*>"))
+            {
+                string name = Regex.Match(m.Value, "name=\"([^\"]*)\"").Groups[1].Value;
+                if (!fields.ContainsKey(name)) form.Add(new System.Net.Http.StringContent(System.Net.WebUtility.HtmlDecode(Regex.Match(m.Value, "value=\"([^\"]*)\"").Groups[1].Value)), name);
+            }
+            foreach (var kv in fields) form.Add(new System.Net.Http.StringContent(kv.Value), kv.Key);
+            form.Add(new System.Net.Http.ByteArrayContent(System.Text.Encoding.UTF8.GetBytes(text)), fileField, fileName);
+            return http.PostAsync(url, form).Result.Content.ReadAsStringAsync().Result;
+        }
+
+        [Fact]
+        public void RequestAttachmentPageFromReqInfoUploadsIntoTheRequestsFolder()
+        {
+            Env.UseDatabase();
+            ObnoVik.RunSqlCmd("INSERT INTO request (sys_requestdate, sys_eusername, sys_problemsummary, sys_requeststatus) VALUES (getdate(), 'enduser', 'P017 attach', 1)");
+            string req = RequestDA.GetMaxReqId();
+            string root = "http://127.0.0.1:" + Env.Setting("HTTP_PORT") + "/";
+            var http = new System.Net.Http.HttpClient(new System.Net.Http.HttpClientHandler { CookieContainer = new System.Net.CookieContainer() });
+            string html = http.GetStringAsync(root + "LoginUser.aspx?form=user").Result;
+            var signIn = new Dictionary<string, string> { { "txtUser", "analyst" }, { "btnContinue", "Continue" } };
+            foreach (Match m in Regex.Matches(html, "<input[^>]*type=\"hidden\"[^>]*name=\"([^\"]*)\"[^>]*value=\"([^\"]*)\""))
+                signIn[m.Groups[1].Value] = System.Net.WebUtility.HtmlDecode(m.Groups[2].Value);
+            http.PostAsync(root + "LoginUser.aspx?form=user", new System.Net.Http.FormUrlEncodedContent(signIn)).Wait();
+            string dir = System.IO.Path.Combine(Env.Setting("ROOT"), Env.Setting("SITE_DIR"), "Data", "RequestAttach", req);
+            System.IO.Directory.CreateDirectory(dir);
+            System.IO.File.WriteAllText(System.IO.Path.Combine(dir, "first.txt"), "x");
+            string link = System.Net.WebUtility.HtmlDecode(Regex.Match(http.GetStringAsync(root + "ReqInfo.aspx?sys_request_id=" + req).Result, "href=\"(ReqAttach.aspx[^\"]*)\"").Groups[1].Value);
+            html = http.GetStringAsync(root + link).Result;
+            Assert.Contains("Attachments of Requirement '" + req + "'", html);
+            var upload = new Dictionary<string, string> { { P + "dialogInfo$content$btnUpload.x", "1" }, { P + "dialogInfo$content$btnUpload.y", "1" } };
+            html = PostFile(http, root + link, html, upload, P + "dialogInfo$content$fuMain", "tool.exe", "x");
+            Assert.Contains("Attachment file format is not supported!", html);
+            html = PostFile(http, root + link, html, upload, P + "dialogInfo$content$fuMain", "notes.txt", "P017 notes");
+            Assert.Contains("alt=\"" + req + "_0_notes.txt\"", html);
+            Assert.Equal("P017 notes", System.IO.File.ReadAllText(System.IO.Path.Combine(dir, req + "_0_notes.txt")));
+            Assert.Contains(">" + req + "_0_notes.txt<", http.GetStringAsync(root + "ReqInfo.aspx?sys_request_id=" + req).Result);
+        }
     }
 }
