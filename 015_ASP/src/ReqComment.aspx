@@ -1,4 +1,4 @@
-<%@ Page Language="C#" MasterPageFile="~/Analyst.master" AutoEventWireup="true" CodeFile="ReqComment.aspx.cs" Inherits="Analyst_ReqComment" %>
+<%@ Page Language="C#" MasterPageFile="~/Analyst.master" AutoEventWireup="true" CodeBehind="ReqComment.aspx.cs" Inherits="Analyst_ReqComment" %>
 
 <%@ Register assembly="Infragistics35.Web.v10.2, Version=10.2.20102.1002, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb" namespace="Infragistics.Web.UI.GridControls" tagprefix="ig" %>
 

@@ -51,6 +51,11 @@ public partial class LoginUser : System.Web.UI.Page
         Session["XST_UserID"] = txtUser.Text;
         // The database the analyst works on, which 009 ReqAttach checks for.
         Session["DBConnection"] = DataCommon.ConnectionString;
+        // 015 ReqComment's signed-in state, its delete right (the analyst's comment edit right) and
+        // the user cookie it hands to a delete (analysts have no end-user key: 0).
+        Session["State"] = "ON";
+        Session["allowcommentdel"] = ObnoVik.GetRecFromTbl("user", txtUser.Text, "sys_username", "sys_comment_edit") == "0" ? "0" : "1";
+        Response.Cookies["user"]["euserkey"] = "0";
         Session["Role"] = ObnoVik.GetRecFromTbl("user", txtUser.Text, "sys_username", "sys_role");
         // The role as 015 ChangeComment reads it: "Admin" for an administrator.
         Session["Security"] = Session["Role"].ToString() == "administrator" ? "Admin" : Session["Role"];

@@ -211,5 +211,24 @@ namespace HelpDesk.Tests
             Assert.Equal("P017 notes", System.IO.File.ReadAllText(System.IO.Path.Combine(dir, req + "_0_notes.txt")));
             Assert.Contains(">" + req + "_0_notes.txt<", http.GetStringAsync(root + "ReqInfo.aspx?sys_request_id=" + req).Result);
         }
+
+        [Fact]
+        public void RequestCommentListIsWhereASavedCommentReturnsAndDeletesIt()
+        {
+            Env.UseDatabase();
+            ObnoVik.RunSqlCmd("INSERT INTO request (sys_requestdate, sys_eusername, sys_problemsummary, sys_requeststatus) VALUES (getdate(), 'enduser', 'P017 comments', 1)");
+            string req = RequestDA.GetMaxReqId();
+            var visitor = new Browser();
+            visitor.Get("ReqComment.aspx?sys_request_id=" + req);
+            Assert.EndsWith("/Login.aspx", visitor.Url);
+            var b = SignIn("analyst");
+            b.Get("ReqCommtInfo.aspx?sys_request_id=" + req + "&CommentHTML=false");
+            string html = b.Post(new Dictionary<string, string> { { P + "textSubject", "P017 subject" }, { P + "textComments", "P017 body" }, { P + "ddPublic", "1" }, { P + "imgSave.x", "1" }, { P + "imgSave.y", "1" } });
+            Assert.Contains("ReqComment.aspx?sys_request_id=" + req, b.Url);
+            Assert.Contains(">P017 subject<", html);
+            html = b.Post(new Dictionary<string, string> { { P + "hdgData$r0c4$btnDel.x", "1" }, { P + "hdgData$r0c4$btnDel.y", "1" } });
+            Assert.DoesNotContain(">P017 subject<", html);
+            Assert.Equal("0", Scalar("SELECT count(*) FROM comments WHERE sys_request_id=" + req));
+        }
     }
 }
