@@ -1599,3 +1599,8 @@ END $$;
 CREATE TRIGGER comment_update INSTEAD OF UPDATE ON comment FOR EACH ROW EXECUTE FUNCTION comment_update();
 -- 009 ReqAttach records a request's uploads in prj_attachment (prj_id: the request) and lists them by date.
 ALTER TABLE prj_attachment ALTER COLUMN attachdate SET DEFAULT now();
+-- 012 CostTransn's analysts' hourly rates (by user name), read when an analyst is picked for a labour line.
+CREATE TABLE usr_labour_rate (
+    usr_login varchar(255) PRIMARY KEY,
+    usr_labour_rate_hour numeric(18,2)
+);

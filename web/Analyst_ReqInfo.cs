@@ -517,6 +517,7 @@ public partial class Analyst_ReqInfo : System.Web.UI.Page, System.Web.SessionSta
         }
         Bind(dgAttach, RequestDA.GetReqAttachment(ReqId));
         Bind(dgCallback, RequestDA.GetReqCallback(ReqId));
+        Bind(dgCost, CostDA.LoadRequestCost(ReqId));
         Bind(dgHistory, RequestDA.GetReqHistory(ReqId, ""));
         Bind(dgProblem, RequestDA.GetLinkedProblem(ReqId));
         Bind(dgChange, RequestDA.GetLinkedChange(ReqId));

@@ -56,6 +56,10 @@ public partial class LoginUser : System.Web.UI.Page
         Session["State"] = "ON";
         Session["allowcommentdel"] = ObnoVik.GetRecFromTbl("user", txtUser.Text, "sys_username", "sys_comment_edit") == "0" ? "0" : "1";
         Response.Cookies["user"]["euserkey"] = "0";
+        // The analyst as 012 CostTransn reads it.
+        Session["usr_login"] = txtUser.Text;
+        Session["usr_first_name"] = ObnoVik.GetRecFromTbl("user", txtUser.Text, "sys_username", "sys_forename");
+        Session["usr_last_name"] = ObnoVik.GetRecFromTbl("user", txtUser.Text, "sys_username", "sys_surname");
         Session["Role"] = ObnoVik.GetRecFromTbl("user", txtUser.Text, "sys_username", "sys_role");
         // The role as 015 ChangeComment reads it: "Admin" for an administrator.
         Session["Security"] = Session["Role"].ToString() == "administrator" ? "Admin" : Session["Role"];

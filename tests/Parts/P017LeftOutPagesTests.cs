@@ -230,5 +230,24 @@ namespace HelpDesk.Tests
             Assert.DoesNotContain(">P017 subject<", html);
             Assert.Equal("0", Scalar("SELECT count(*) FROM comments WHERE sys_request_id=" + req));
         }
+
+        [Fact]
+        public void CostLineFromReqInfoListsItsLabourAndTheLicenceRefusesAnAdd()
+        {
+            Env.UseDatabase();
+            ObnoVik.RunSqlCmd("INSERT INTO request (sys_requestdate, sys_eusername, sys_problemsummary, sys_requeststatus) VALUES (getdate(), 'enduser', 'P017 cost', 1)");
+            string req = RequestDA.GetMaxReqId();
+            ObnoVik.RunSqlCmd("INSERT INTO costsummary (sys_request_id, sys_cost_date, sys_cost_description, sys_cost_value) VALUES (" + req + ", getdate(), 'P017 line', 50)");
+            string cost = Scalar("SELECT max(sys_cost_id) FROM costsummary");
+            ObnoVik.RunSqlCmd("INSERT INTO costtransaction (sys_cost_id, sys_costitem, sys_costtransaction, sys_costtransaction_description, sys_costtransaction_value, sys_costtransaction_total, " +
+                "sys_costtransaction_starttime, sys_costtransaction_finishtime) VALUES (" + cost + ", 'sys_0000000', 'analyst', 'P017 fixing', 50, 50, getdate(), getdate())");
+            var b = SignIn("analyst");
+            string link = System.Net.WebUtility.HtmlDecode(Regex.Match(b.Get("ReqInfo.aspx?sys_request_id=" + req), "href=\"(CostTransaction.aspx\\?sys_cost_id=" + cost + ")\"").Groups[1].Value);
+            string html = b.Get(link);
+            Assert.Contains(">P017 fixing<", html);
+            Assert.Contains("First Analyst", html);
+            b.Post(Click("btnAddLabour", "ddLabourUser", "analyst", "dpLabourStart", "2026-12-01 09:00", "dpLabourFinish", "2026-12-01 10:00", "textLabourCost", "20", "textLabourDesc", "P017 more"));
+            Assert.Equal("1", Scalar("SELECT count(*) FROM costtransaction WHERE sys_cost_id=" + cost));
+        }
     }
 }

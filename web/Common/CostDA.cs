@@ -8,7 +8,7 @@ using System.Text.RegularExpressions;
 /// Costs: a ticket's cost lines (costsummary, with their transactions in costtransaction) and the
 /// cost item list (costitem: sys_costitem the name, sys_costitem_description, sys_costitem_value).
 /// </summary>
-public class CostDA
+public partial class CostDA
 {
     public CostDA()
     {
@@ -53,6 +53,14 @@ public class CostDA
     public static DataSet LoadProbelmCost(int? nProblemId)
     {
         return ObnoVik.GetDSCMD(NewCmd("SELECT * FROM costsummary WHERE sys_problem_id=@nProblemId ORDER BY sys_cost_date", "@nProblemId", nProblemId));
+    }
+
+    /// <summary>
+    /// The request's cost lines, oldest first (ReqInfo's cost grid, each linking its transactions).
+    /// </summary>
+    public static DataSet LoadRequestCost(string strReqId)
+    {
+        return ObnoVik.GetDSCMD(NewCmd("SELECT * FROM costsummary WHERE sys_request_id=@strReqId ORDER BY sys_cost_date", "@strReqId", Convert.ToInt32(strReqId)));
     }
 
     /// <summary>
