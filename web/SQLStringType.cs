@@ -1,28 +1,9 @@
 using System;
 using System.Collections.Generic;
-using System.Data;
 using System.Data.SqlClient;
 
-// The data layer that 024 Admin_LibChgStatus names (Quetzal.Data): a SqlCommand read into a table,
-// and a transaction of keyed row changes, run on the program's database (DataCommon.ConnectionString).
-namespace Quetzal.Data.Application
-{
-    public static class SqlCommandExtensions
-    {
-        /// <summary>The command's rows, run on the program's database.</summary>
-        public static DataTable GetDataTable(this SqlCommand cmd)
-        {
-            DataTable dt = new DataTable();
-            using (SqlConnection conn = new SqlConnection(DataCommon.ConnectionString))
-            {
-                cmd.Connection = conn;
-                new SqlDataAdapter(cmd).Fill(dt);
-            }
-            return dt;
-        }
-    }
-}
-
+// The data layer that 024 Admin_LibChgStatus names (Quetzal.Data), run on the program's database
+// (DataCommon.ConnectionString).
 namespace Quetzal.Data.Transaction
 {
     /// <summary>
@@ -71,42 +52,6 @@ namespace Quetzal.Data.Transaction
                 throw new InvalidOperationException("No key field for " + table);
             cmd.CommandText = "DELETE FROM [" + table + "] WHERE " + string.Join(" AND ", where.ToArray());
             return cmd;
-        }
-    }
-
-    /// <summary>Runs the row changes attached since NewTransaction in one database transaction on Commit.</summary>
-    public class TransactionManager
-    {
-        private readonly List<SQLStringType> changes = new List<SQLStringType>();
-
-        public void NewTransaction()
-        {
-            changes.Clear();
-        }
-
-        public void Attach(SQLStringType change)
-        {
-            changes.Add(change);
-        }
-
-        public void Commit()
-        {
-            using (SqlConnection conn = new SqlConnection(DataCommon.ConnectionString))
-            {
-                conn.Open();
-                using (SqlTransaction tr = conn.BeginTransaction())
-                {
-                    foreach (SQLStringType change in changes)
-                    {
-                        SqlCommand cmd = change.ToCommand();
-                        cmd.Connection = conn;
-                        cmd.Transaction = tr;
-                        cmd.ExecuteNonQuery();
-                    }
-                    tr.Commit();
-                }
-            }
-            changes.Clear();
         }
     }
 }
