@@ -1673,3 +1673,58 @@ BEGIN
     RETURN NEW;
 END $$;
 CREATE TRIGGER syssetting_update INSTEAD OF UPDATE ON syssetting FOR EACH ROW EXECUTE FUNCTION syssetting_update();
+
+-- issue 17: the left-out pages of parts 009, 010, 012, 015, 024 joined to this program's tables.
+-- 024 Admin_LibChgStatus's change statuses are this program's changestatus.
+CREATE VIEW scs42 AS SELECT * FROM changestatus;
+-- 009 UGSiteMail edits row 0 of tbl_servicedesk_circuit_email/_sys_email, which holds the settings of the
+-- site it shows (sys_siteid); each save goes to that site's columns, which the service polls and sends with.
+ALTER TABLE tbl_servicedesk_circuit_email ADD COLUMN sys_siteid varchar(255);
+ALTER TABLE tbl_servicedesk_sys_email ADD COLUMN sys_siteid varchar(255);
+CREATE OR REPLACE FUNCTION tbl_servicedesk_circuit_email_to_site() RETURNS trigger
+LANGUAGE plpgsql AS $$
+BEGIN
+    UPDATE site SET inemailpopserver = NEW.remote_host, inemailpopport = NEW.port, inemailpopusr = NEW.username, inemailpoppwd = NEW.pwd,
+        inemailpopssl = CASE WHEN NEW.security = '1' THEN 'true' ELSE 'false' END
+    WHERE sys_siteid = NEW.sys_siteid;
+    RETURN NEW;
+END $$;
+CREATE TRIGGER tbl_servicedesk_circuit_email_site AFTER UPDATE ON tbl_servicedesk_circuit_email
+    FOR EACH ROW EXECUTE FUNCTION tbl_servicedesk_circuit_email_to_site();
+CREATE OR REPLACE FUNCTION tbl_servicedesk_sys_email_to_site() RETURNS trigger
+LANGUAGE plpgsql AS $$
+BEGIN
+    UPDATE site SET outemailsmtpserver = NEW.remote_host, outemailsmtpport = NEW.port, outemailsmtpuser = NEW.username, outemailsmtppass = NEW.pwd,
+        outemailaddr = NEW.email_address, outemailrpladdr = NEW.reply_to_email_address, outemaildispname = NEW.display_name,
+        outemailssl = CASE WHEN NEW.security = '1' THEN 'true' ELSE 'false' END
+    WHERE sys_siteid = NEW.sys_siteid;
+    RETURN NEW;
+END $$;
+CREATE TRIGGER tbl_servicedesk_sys_email_site AFTER UPDATE ON tbl_servicedesk_sys_email
+    FOR EACH ROW EXECUTE FUNCTION tbl_servicedesk_sys_email_to_site();
+-- 015 ChangeComment's table comment is this program's [comments] of changes (type 'ch', key sys_change_id);
+-- its soft delete (sys_comment_deleted = 'Y') deletes the comment.
+DROP TABLE comment;
+CREATE VIEW comment AS
+    SELECT sys_comment_id, 1 AS sys_comment_seq, 'ch'::varchar AS sys_comment_type, sys_change_id AS sys_comment_key,
+        sys_comment_user, sys_comment_euser, sys_commentdate AS sys_comment_date, sys_commentdate, sys_commentsubject, sys_comment,
+        'N'::varchar AS sys_comment_deleted, sys_visible_euser
+    FROM comments WHERE sys_change_id IS NOT NULL;
+CREATE OR REPLACE FUNCTION comment_update() RETURNS trigger
+LANGUAGE plpgsql AS $$
+BEGIN
+    IF NEW.sys_comment_deleted = 'Y' THEN
+        DELETE FROM commentsviewed WHERE sys_comment_id = OLD.sys_comment_id;
+        DELETE FROM commentsviewedenduser WHERE sys_comment_id = OLD.sys_comment_id;
+        DELETE FROM comments WHERE sys_comment_id = OLD.sys_comment_id;
+    END IF;
+    RETURN NEW;
+END $$;
+CREATE TRIGGER comment_update INSTEAD OF UPDATE ON comment FOR EACH ROW EXECUTE FUNCTION comment_update();
+-- 009 ReqAttach records a request's uploads in prj_attachment (prj_id: the request) and lists them by date.
+ALTER TABLE prj_attachment ALTER COLUMN attachdate SET DEFAULT now();
+-- 012 CostTransn's analysts' hourly rates (by user name), read when an analyst is picked for a labour line.
+CREATE TABLE usr_labour_rate (
+    usr_login varchar(255) PRIMARY KEY,
+    usr_labour_rate_hour numeric(18,2)
+);

@@ -563,6 +563,7 @@ public partial class Analyst_ReqInfo : System.Web.UI.Page, System.Web.SessionSta
         }
         Bind(dgAttach, RequestDA.GetReqAttachment(ReqId));
         Bind(dgCallback, RequestDA.GetReqCallback(ReqId));
+        Bind(dgCost, CostDA.LoadRequestCost(ReqId));
         Bind(dgHistory, RequestDA.GetReqHistory(ReqId, ""));
         Bind(dgProblem, RequestDA.GetLinkedProblem(ReqId));
         Bind(dgChange, RequestDA.GetLinkedChange(ReqId));
@@ -731,6 +732,6 @@ public partial class Analyst_ReqInfo : System.Web.UI.Page, System.Web.SessionSta
 
     protected string GetAttachUrl(object obj)
     {
-        return "ReqAttach.aspx?sys_request_id=" + ReqId + "&file=" + HttpUtility.UrlEncode(Convert.ToString(obj));
+        return "ReqAttach.aspx?PRJ_ID=" + ReqId + "&POS=0&ATT_ID=0&ITEM=" + ReqId;
     }
 }

@@ -46,11 +46,27 @@ public partial class LoginUser : System.Web.UI.Page
     {
         Session["User"] = txtUser.Text;
         Session["Login"] = txtUser.Text;
+        // The analyst's name under the keys that 010 UtlPurge reads.
+        Session["user_name"] = txtUser.Text;
+        Session["XST_UserID"] = txtUser.Text;
+        // The database the analyst works on, which 009 ReqAttach checks for.
+        Session["DBConnection"] = DataCommon.ConnectionString;
+        // 015 ReqComment's signed-in state, its delete right (the analyst's comment edit right) and
+        // the user cookie it hands to a delete (analysts have no end-user key: 0).
+        Session["State"] = "ON";
+        Session["allowcommentdel"] = ObnoVik.GetRecFromTbl("user", txtUser.Text, "sys_username", "sys_comment_edit") == "0" ? "0" : "1";
+        Response.Cookies["user"]["euserkey"] = "0";
+        // The analyst as 012 CostTransn reads it.
+        Session["usr_login"] = txtUser.Text;
+        Session["usr_first_name"] = ObnoVik.GetRecFromTbl("user", txtUser.Text, "sys_username", "sys_forename");
+        Session["usr_last_name"] = ObnoVik.GetRecFromTbl("user", txtUser.Text, "sys_username", "sys_surname");
         Session["Role"] = ObnoVik.GetRecFromTbl("user", txtUser.Text, "sys_username", "sys_role");
         // The page-access bits the admin pages check (LayUtil.CheckPageAccess): all for an administrator.
         Session["access"] = Session["Role"].ToString() == "administrator" ? short.MaxValue : (short)0;
         Session["UserName"] = txtUser.Text;
         Session["Login_Security"] = new Security(Session["Role"].ToString() == "administrator");
+        // The role as 015 ChangeComment reads it: "Admin" for an administrator.
+        Session["Security"] = Session["Role"].ToString() == "administrator" ? "Admin" : Session["Role"];
         if (strPageCount == "False")
         {
             Response.Redirect("LoginUserTrans.aspx");
