@@ -103,6 +103,7 @@ public partial class Analyst_ReqInfo : System.Web.UI.Page, System.Web.SessionSta
             ViewState["field"] = LayUtil.GetQueryString(Request, "field");
             ViewState["reqclass"] = LayUtil.GetQueryString(Request, "reqclass");
             ViewState["sys_mail_id"] = LayUtil.GetQueryString(Request, "sys_mail_id");
+            Session["CallbackBack"] = "ReqInfo.aspx?sys_request_id=" + ReqId;
         }
         MyInit();
         if (!IsPostBack)

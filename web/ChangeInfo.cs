@@ -78,6 +78,7 @@ public partial class ChangeInfo
             ViewState["sys_change_id"] = LayUtil.GetQueryString(Request, "sys_change_id");
             ViewState["sys_asset_id"] = LayUtil.GetQueryString(Request, "sys_asset_id");
             ViewState["sys_mail_id"] = LayUtil.GetQueryString(Request, "sys_mail_id");
+            Session["CallbackBack"] = "ChangeInfo.aspx?sys_change_id=" + ChangeId;
         }
         if (ChangeId != "")
         {

@@ -68,7 +68,7 @@ namespace HelpDesk.Tests
             string name = "P017 Parked " + System.Guid.NewGuid().ToString("N").Substring(0, 6);
             ObnoVik.RunSqlCmd("INSERT INTO changestatus (sys_change_status, sys_change_suspend) VALUES ('" + name + "', 0)");
             string id = Scalar("SELECT sys_change_status_id FROM changestatus WHERE sys_change_status='" + name + "'");
-            var b = SignIn("admin");
+            var b = SignIn("Admin");
             Assert.Contains("href=\"Admin_LibChgStatus.aspx\"", b.Get("AdminMenu.aspx"));
             string html = b.Get("Admin_LibChgStatus.aspx");
             Assert.Contains(">" + name + "<", html);
@@ -86,7 +86,7 @@ namespace HelpDesk.Tests
             Env.UseDatabase();
             ObnoVik.RunSqlCmd("INSERT INTO problem (sys_problemsummary, sys_problemdate, sys_problem_status) VALUES ('P017 closed', getdate(), (SELECT sys_problem_status_id FROM problemstatus WHERE sys_problem_suspend = 2))");
             string prb = Scalar("SELECT max(sys_problem_id) FROM problem");
-            var b = SignIn("admin");
+            var b = SignIn("Admin");
             Assert.Contains("Purging Menu", b.Get("UtlPurge.aspx"));
             var form = Click("imgSave", "RPCRequest", "radioProblem", "Problem", "radioProblemSpeific", "textProblemSpecific", "");
             Assert.Contains("Please enter specific problem number", b.Post(form));
@@ -101,7 +101,7 @@ namespace HelpDesk.Tests
             Env.UseDatabase();
             string site = "P017 Site&" + System.Guid.NewGuid().ToString("N").Substring(0, 4);
             ObnoVik.RunSqlCmd("INSERT INTO site (sys_siteid, sys_site_name) VALUES ('" + site + "', 'P017')");
-            var b = SignIn("admin");
+            var b = SignIn("Admin");
             Assert.Contains("href=\"UGSite.aspx\"", b.Get("AdminMenu.aspx"));
             string link = Regex.Match(b.Get("UGSite.aspx"), "href='(UGSiteMail.aspx\\?sys_siteid=" + Regex.Escape(System.Web.HttpUtility.UrlEncode(site)) + ")'").Groups[1].Value;
             b.Get(link);
@@ -135,7 +135,7 @@ namespace HelpDesk.Tests
             FormDesignerDA.SaveFormXML("change", "", "<form commentsinline=\"true\"><sys_button7 left=\"10\" top=\"300\" width=\"400\" height=\"200\">Comments</sys_button7></form>");
             try
             {
-                var b = SignIn("admin");
+                var b = SignIn("Admin");
                 string src = Regex.Match(b.Get("ChangeInfo.aspx?sys_change_id=" + closed), "<iframe[^>]*src=\"(ChangeComment.aspx[^\"]*)\"").Groups[1].Value;
                 string html = b.Get(System.Net.WebUtility.HtmlDecode(src));
                 Assert.Contains(">P017 change note<", html);
@@ -160,7 +160,7 @@ namespace HelpDesk.Tests
             ObnoVik.RunSqlCmd("INSERT INTO site (sys_siteid) SELECT 'P017 Vote' WHERE NOT EXISTS (SELECT 1 FROM site WHERE sys_siteid='P017 Vote')");
             ObnoVik.RunSqlCmd("DELETE FROM euser WHERE sys_eusername='p017voter'");
             ObnoVik.RunSqlCmd("INSERT INTO euser (sys_eusername, sys_forename, sys_surname, sys_siteid) VALUES ('p017voter', 'Vera', 'Voter', 'P017 Vote')");
-            var b = SignIn("admin");
+            var b = SignIn("Admin");
             // An administrator's save of the terms, as they stand, reloads the settings the site keeps.
             var terms = new Dictionary<string, string> { { P + "imgSave.x", "1" }, { P + "imgSave.y", "1" } };
             foreach (Match m in Regex.Matches(b.Get("SysTerms.aspx"), "name=\"(ctl00\\$ContentPlaceHolder1\\$text\\w+)\"[^>]*value=\"([^\"]*)\"|value=\"([^\"]*)\"[^>]*name=\"(ctl00\\$ContentPlaceHolder1\\$text\\w+)\""))

@@ -29,7 +29,7 @@ namespace HelpDesk.Tests
         public void StatusIsAddedToTheProgramsListAndADuplicateIsRefused()
         {
             Env.UseDatabase();
-            var b = SignIn("admin");
+            var b = SignIn("Admin");
             b.Get("LibReqStatus.aspx");
             var add = new Dictionary<string, string> { { P + "dialogHidden$content$textOP", "Add" }, { P + "dialogInfo$content$textStatus", "p028 Waiting" },
                 { P + "dialogInfo$content$textFieldColor", "Red" }, { P + "dialogInfo$content$btnUpdate.x", "1" }, { P + "dialogInfo$content$btnUpdate.y", "1" } };
@@ -53,7 +53,7 @@ namespace HelpDesk.Tests
         {
             Env.UseDatabase();
             ResetPop3();
-            var b = SignIn("admin");
+            var b = SignIn("Admin");
             b.Get("SysEmailCDO.aspx");
             Assert.Contains("href=\"SysEmail.aspx\"", b.Html);
             b.Get("SysEmail.aspx");

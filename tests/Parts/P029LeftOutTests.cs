@@ -20,7 +20,7 @@ namespace HelpDesk.Tests
             const string P = "ctl00$ContentPlaceHolder1$";
             var b = new Browser();
             b.Get("LoginUser.aspx?form=user");
-            b.Post(new Dictionary<string, string> { { "txtUser", "admin" }, { "btnContinue", "Continue" } });
+            b.Post(new Dictionary<string, string> { { "txtUser", "Admin" }, { "btnContinue", "Continue" } });
             b.Get("StatInsearchSlaMetBreachDetail.aspx");
             b.Post(new Dictionary<string, string> { { P + "dpFrom", DateTime.Today.AddDays(-5).ToString("MM/dd/yyyy") }, { P + "dpTo", DateTime.Today.ToString("MM/dd/yyyy") },
                 { P + "dialogHidden$content$sys_siteidH", "p029" }, { P + "imgRun.x", "1" }, { P + "imgRun.y", "1" } });

@@ -19,9 +19,7 @@ namespace HelpDesk.Tests
         /// not built on this branch yet. LibUrgency.aspx is the first commit's own URL to a page found
         /// nowhere (README).
         /// </summary>
-        static readonly string[] NotBuiltHere = { "Admin_LibChgStatus.aspx", "FormDesignerResultSetCopyToDef.aspx", "LibChgType.aspx", "LibCombo.aspx",
-            "LibEmailBody.aspx", "LibEmailKeyWords.aspx", "LibPriority.aspx", "LibReqStatus.aspx", "SysApplication.aspx", "SysEmail.aspx",
-            "SysGlobalWH.aspx", "UGAnalGroup.aspx", "LibUrgency.aspx" };
+        static readonly string[] NotBuiltHere = { "FormDesignerResultSetCopyToDef.aspx", "LibChgType.aspx", "LibEmailBody.aspx", "SysGlobalWH.aspx", "LibUrgency.aspx" };
 
         static Browser SignIn(string user)
         {
@@ -55,7 +53,7 @@ namespace HelpDesk.Tests
         [Fact]
         public void AdminMenuItemsOpenTheirPages()
         {
-            var b = SignIn("admin");
+            var b = SignIn("Admin");
             string menu = b.Get("AdminMenu.aspx");
             Assert.Contains("<a href=\"SysReq.aspx\" target=\"inner\">Request Settings</a>", menu);
             Assert.Contains("<a href=\"SysEmail.aspx\" target=\"inner\">Email Server Settings</a>", menu);
@@ -112,10 +110,10 @@ namespace HelpDesk.Tests
         public void AnalystMenuOpensTheChosenHomeScreens()
         {
             Env.UseDatabase();
-            ObnoVik.RunSqlCmd("UPDATE [user] SET sys_home='Problem', sys_problemhome=5, sys_chghome=0 WHERE sys_username='admin'");
+            ObnoVik.RunSqlCmd("UPDATE [user] SET sys_home='Problem', sys_problemhome=5, sys_chghome=0 WHERE sys_username='Admin'");
             try
             {
-                var b = SignIn("admin");
+                var b = SignIn("Admin");
                 Assert.Contains("src=\"UserProblem.aspx?filter=allopen\"", b.Get("AnalystMenu.aspx"));
                 b.Post(new Dictionary<string, string> { { "__EVENTTARGET", "UltraWebToolbar1" }, { "__EVENTARGUMENT", "Change" } });
                 Assert.Contains("src=\"Blank.aspx\"", b.Html);
@@ -124,14 +122,14 @@ namespace HelpDesk.Tests
             }
             finally
             {
-                ObnoVik.RunSqlCmd("UPDATE [user] SET sys_home=NULL, sys_problemhome=1, sys_chghome=1 WHERE sys_username='admin'");
+                ObnoVik.RunSqlCmd("UPDATE [user] SET sys_home=NULL, sys_problemhome=1, sys_chghome=1 WHERE sys_username='Admin'");
             }
         }
 
         [Fact]
         public void DesignerStepOpensItsPropertyPage()
         {
-            var b = SignIn("admin");
+            var b = SignIn("Admin");
             b.Get("FormDesigner.aspx?form=w11form");
             b.Post(new Dictionary<string, string> { { "saveredirect", "sys_button_inlinecomments,sys_button7" } });
             Assert.EndsWith("/FormEditInline.aspx?form=w11form&element=sys_button7", b.Url);
@@ -148,8 +146,8 @@ namespace HelpDesk.Tests
         public void ReportExportsAsPdf()
         {
             Env.UseDatabase();
-            string id = ReportingDA.InsReport("w11 by status", "<report name=\"w11 by status\"><Report Type=\"Column Chart\" MasterTable=\"request\" GroupBy=\"sys_requeststatus\" Summary=\"COUNT\" ShowSummaryGrid=\"true\" /><pdf /></report>", "admin");
-            Assert.StartsWith("%PDF", SignIn("admin").Get("ReportExpPdf.aspx?sys_report_id=" + id));
+            string id = ReportingDA.InsReport("w11 by status", "<report name=\"w11 by status\"><Report Type=\"Column Chart\" MasterTable=\"request\" GroupBy=\"sys_requeststatus\" Summary=\"COUNT\" ShowSummaryGrid=\"true\" /><pdf /></report>", "Admin");
+            Assert.StartsWith("%PDF", SignIn("Admin").Get("ReportExpPdf.aspx?sys_report_id=" + id));
         }
     }
 }
