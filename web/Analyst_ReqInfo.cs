@@ -414,7 +414,8 @@ public partial class Analyst_ReqInfo : System.Web.UI.Page, System.Web.SessionSta
     {
         switch (strField)
         {
-            case "sys_problemsummary": return drMail["sys_mail_subject"].ToString();
+            case "sys_problemsummary":
+            case "sys_problem_summary": return drMail["sys_mail_subject"].ToString();
             case "sys_problemdesc": return drMail["sys_mail_body"].ToString();
             case "sys_requestdate":
             case "sys_problemdate": return drMail["sys_mail_date"].ToString();

@@ -223,7 +223,7 @@ namespace HelpDesk.Tests
                 Assert.Contains("i13 toner", html);
                 b.Post(SaveFields(html, xml));
                 Assert.Contains("sys_problem_id=", b.Url);
-                var ds = ObnoVik.GetDSCMD(new SqlCommand("SELECT sys_problemdate, sys_problemdesc FROM problem WHERE sys_problemsummary='i13 toner'"));
+                var ds = ObnoVik.GetDSCMD(new SqlCommand("SELECT sys_problemdate, sys_problemdesc FROM problem WHERE 'i13 toner' IN (sys_problemsummary, sys_problem_summary)"));
                 Assert.Single(ds.Tables[0].Rows);
                 Assert.NotEqual("", ds.Tables[0].Rows[0][0].ToString());
                 if (xml.Contains(">sys_problemdesc<")) Assert.Equal("i13 the toner is empty", ds.Tables[0].Rows[0][1].ToString());
@@ -231,7 +231,7 @@ namespace HelpDesk.Tests
             }
             finally
             {
-                ObnoVik.RunSqlCmd("DELETE FROM mailin WHERE sys_mail_id=" + mail + "; DELETE FROM problem WHERE sys_problemsummary='i13 toner'");
+                ObnoVik.RunSqlCmd("DELETE FROM mailin WHERE sys_mail_id=" + mail + "; DELETE FROM problem WHERE 'i13 toner' IN (sys_problemsummary, sys_problem_summary)");
                 if (own) ObnoVik.RunSqlCmd("DELETE FROM form WHERE sys_form_id='problem'");
             }
         }
