@@ -71,6 +71,7 @@ public class EReqCommtInfo : Page, System.Web.SessionState.IRequiresSessionState
             textEUserAuthor.Text = rowComment["sys_comment_euser"].ToString();
             sys_userH.Text = rowComment["sys_comment_user"].ToString();
             sys_usergroupH.Text = rowComment["sys_analgroup"].ToString();
+            ViewState["sys_visible_euser"] = rowComment["sys_visible_euser"].ToString();
             RequestDA.SetCommentEUserRead(strCommentId, Session["User"].ToString());
         }
         else
@@ -111,7 +112,7 @@ public class EReqCommtInfo : Page, System.Web.SessionState.IRequiresSessionState
         string strCommentId = ViewState["sys_comment_id"].ToString();
         if (strCommentId != "")
         {
-            RequestDA.UpdComment(strCommentId, strReqId, DateTime.Now, textSubject.Text, strComment, sys_userH.Text, sys_eusernameH.Text, "1", sys_usergroupH.Text);
+            RequestDA.UpdComment(strCommentId, strReqId, DateTime.Now, textSubject.Text, strComment, sys_userH.Text, sys_eusernameH.Text, ViewState["sys_visible_euser"].ToString(), sys_usergroupH.Text);
         }
         else
         {

@@ -132,9 +132,9 @@ public partial class SysEmailCDO : System.Web.UI.Page
         }
         else
         {
-            // Only the incoming method is reset here; the stored outgoing method and the CDO or
-            // WebDAV fields keep their previous values.
+            // Both methods are reset here; the CDO or WebDAV fields keep their previous values.
             SysDA.SaveSettingValue("inemailmethod", "default", Application);
+            SysDA.SaveSettingValue("outemailmethod", "default", Application);
         }
         lbMsg.Text = "Saved.";
         return true;

@@ -23,7 +23,7 @@ public static class ReportDef
     {
         XmlDocument doc = new XmlDocument();
         doc.LoadXml("<report name=\"\" category=\"Custom\" window_height=\"0\" window_width=\"0\" cell_height=\"0\" cell_width=\"0\" toolboxleft=\"0\" toolboxtop=\"0\" sys_key_id=\"0\" pagecolor=\"\" backimg=\"\">"
-            + "<Report Type=\"Grid\" ShowSummaryGrid=\"false\" MasterTable=\"request\" SortDir=\"ASC\" Summary=\"COUNT\" TimePeriod=\"Month\" ChartType=\"Line\" ChartOrientation=\"Vertical\" />"
+            + "<Report Type=\"Grid\" ShowSummaryGrid=\"false\" MasterTable=\"request\" SortDir=\"ASC\" TimePeriod=\"Month\" ChartType=\"Line\" ChartOrientation=\"Vertical\" />"
             + "<resultset1><result1 top=\"100\" left=\"50\" charttop=\"100\" chartleft=\"50\" width=\"600\" height=\"400\" /></resultset1></report>");
         doc.DocumentElement.SetAttribute("name", strName);
         return doc;
