@@ -29,6 +29,8 @@ public class Lay : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionS
     protected DataSet dsForm;
     protected string[] actualcolnames = new string[0];
     protected string layoutname = "Default";
+    /// <summary>The layout that xmlForm was loaded from.</summary>
+    string formlayout;
 
     /// <summary>The seconds of the page's meta refresh (the analyst's sys_autorefresh), "" for none.</summary>
     public string AutoRefresh = "";
@@ -76,6 +78,7 @@ public class Lay : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionS
         xmlForm = new XmlDocument();
         strXml = FormDesignerDA.LoadUserRessetForm(LayoutPrefix + layoutname, strUser);
         xmlForm.LoadXml(strXml != "" ? strXml : DefaultLayout());
+        formlayout = layoutname;
 
         DataSet dsUser = UserDA.GetUserInfo(strUser);
         if (dsUser != null && dsUser.Tables.Count > 0 && dsUser.Tables[0].Rows.Count > 0)
@@ -162,6 +165,8 @@ public class Lay : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionS
         XmlNodeList gridnodes = xmlForm.DocumentElement.SelectNodes("*[(@grid='Y')]");
         actualcolnames = new string[gridnodes.Count];
         dgResult.Columns.Clear();
+        XmlDocument xmlDefault = new XmlDocument();
+        xmlDefault.LoadXml(DefaultLayout());
         for (int i = 0; i < gridnodes.Count; i++)
         {
             XmlNode N = gridnodes[i];
@@ -171,7 +176,9 @@ public class Lay : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionS
             BoundDataField col = new BoundDataField();
             col.Key = actualcolnames[i];
             col.DataFieldName = actualcolnames[i];
-            col.Header.Text = LayUtil.GetAttribute(N, "caption") != "" ? LayUtil.GetAttribute(N, "caption") : actualcolnames[i];
+            // A column's caption goes with its field, which a column move carries to another node.
+            XmlNode C = xmlDefault.DocumentElement.SelectSingleNode("*[@fieldname='" + actualcolnames[i] + "']");
+            col.Header.Text = C != null ? LayUtil.GetAttribute(C, "caption") : actualcolnames[i];
             if (LayUtil.IsNumeric(LayUtil.GetAttribute(N, "width")))
                 col.Width = Unit.Pixel(int.Parse(LayUtil.GetAttribute(N, "width")));
             dgResult.Columns.Add(col);
@@ -208,7 +215,8 @@ public class Lay : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionS
     {
         string strUser = Session["User"].ToString();
         LayUtil.SetAttribute(xmlSettings.DocumentElement, "layoutname", layoutname);
-        FormDesignerDA.SaveUserRessetForm(LayoutPrefix + layoutname, strUser, xmlForm.OuterXml);
+        if (layoutname == formlayout)
+            FormDesignerDA.SaveUserRessetForm(LayoutPrefix + layoutname, strUser, xmlForm.OuterXml);
         FormDesignerDA.SaveUserRessetForm(SettingsId, strUser, xmlSettings.OuterXml);
     }
 
