@@ -4,7 +4,7 @@
 <%@ Register Assembly="Infragistics35.Web.v10.2" Namespace="Infragistics.Web.UI.LayoutControls" TagPrefix="ig" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="head" runat="Server">
     <script type="text/javascript" language="javascript">
-        var pickers = { selectenduser: 'SelEUser', selectrequesttype: 'SelReqType', selectcom: 'SelCompany', selectsite: 'SelSite',
+        var pickers = { selectenduser: 'SelEUser', selectrequesttype: 'SelReqType', selectcom: 'SelCom', selectsite: 'SelSite',
             selectdept: 'SelDept', selectpriority: 'SelPriority', selecturgency: 'SelUrgency', selectreqitservice: 'SelITService',
             selectimpact: 'SelImpact', selectawasset: 'SelAsset', selectuser: 'SelUser', selectanalgroup: 'SelAnalGrp',
             selectrequestclass: 'SelReqClass', selectrequeststatus: 'SelReqStatus' };
