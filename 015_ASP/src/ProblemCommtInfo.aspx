@@ -22,6 +22,12 @@
         document.getElementById('<%=sys_problem_idH.ClientID%>').value=value;
     }
     
+    function selectproblem() { window.open("SelProblem.aspx?element=problem", "SelProblem", "width=500,height=500,scrollbars=yes"); }
+    function effect_problem(value, element) {
+        document.getElementById('<%=textProblemId.ClientID%>').value = value;
+        document.getElementById('<%=sys_problem_idH.ClientID%>').value = value;
+    }
+
     function OnClientLoad (editor)
 {
     
