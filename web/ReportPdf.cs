@@ -9,8 +9,8 @@ using Infragistics.UltraChart.Shared.Styles;
 /// Code-behind of ReportPdf.aspx (011's precompiled reportpdf_aspx): the report engine. It runs the
 /// report ?sys_report_id= (ReportDef builds its SQL from the report XML) and shows its rows in a
 /// grid, or in the chart its type names (column, pie, trend line/bar) with the grid beside it when
-/// ShowSummaryGrid is on. ReportExpPdf converts this page to PDF, fetching it without the user's
-/// session, so the access check is ReportExpPdf's, and here only for a signed-in analyst.
+/// ShowSummaryGrid is on, to a signed-in analyst with access to the report. ReportExpPdf converts this
+/// page to PDF.
 /// </summary>
 public class ReportPdf : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionState
 {
@@ -41,6 +41,7 @@ public class ReportPdf : System.Web.UI.Page, System.Web.SessionState.IRequiresSe
 
     protected void Page_Load(object sender, EventArgs e)
     {
+        LayUtil.CheckLoginUser(Session, Response);
         string strId = LayUtil.GetQueryString(Request, "sys_report_id");
         if (LayUtil.IsNumeric(strId) && ReportingDA.ExistReport(strId))
             xmlForm = ReportingDA.LoadReportXml(strId);
@@ -50,7 +51,7 @@ public class ReportPdf : System.Web.UI.Page, System.Web.SessionState.IRequiresSe
             AddText("The report is not defined.");
             return;
         }
-        if (Session["User"] != null && Session["User"].ToString() != "Admin")
+        if (Session["User"].ToString() != "Admin")
         {
             DataRow dr = ReportingDA.GetReportInfo(strId).Tables[0].Rows[0];
             if (dr["sys_report_resaccess"].ToString() == "true" && !ReportingDA.UserAllowed(strId, Session["User"].ToString()))
