@@ -118,13 +118,15 @@ namespace Winnovative.WnvHtmlConvert
         public PdfFooterOptions PdfFooterOptions { get; } = new PdfFooterOptions();
         public PdfSecurityOptions PdfSecurityOptions { get; } = new PdfSecurityOptions();
 
-        /// <summary>Fetches the page and returns a PDF of its text.</summary>
+        /// <summary>Fetches the page, in the session of the request converting it, and returns a PDF of its text.</summary>
         public byte[] GetPdfBytesFromUrl(string strUrl)
         {
             string strHtml;
             using (WebClient client = new WebClient())
             {
                 client.Encoding = Encoding.UTF8;
+                if (System.Web.HttpContext.Current != null && System.Web.HttpContext.Current.Request.Headers["Cookie"] != null)
+                    client.Headers[HttpRequestHeader.Cookie] = System.Web.HttpContext.Current.Request.Headers["Cookie"];
                 strHtml = client.DownloadString(strUrl);
             }
             return GetPdfBytesFromHtmlString(strHtml);
