@@ -13,7 +13,8 @@ using Infragistics.Web.UI.ListControls;
 /// Analyst.master): the approvals of one change (?sys_change_id=), rows of [changeapproval]:
 /// an approver (an analyst) or a CAB group (an analyst group) is added, its state (one of the
 /// system codes 'approvalstate') and notes are set, it is deleted with its dependencies
-/// ([changeapprovaldepend]), and the approvals it depends on are listed.
+/// ([changeapprovaldepend]), and the change's other approvals are listed with those it depends on
+/// ticked; the ticks are saved with the next postback (the dialog's close posts back).
 /// </summary>
 public class ChangeApproval : Page, System.Web.SessionState.IRequiresSessionState
 {
@@ -68,9 +69,27 @@ public class ChangeApproval : Page, System.Web.SessionState.IRequiresSessionStat
         get { return LayUtil.GetInt(Convert.ToString(ViewState["sys_change_id"]), 0); }
     }
 
+    protected override void OnInit(EventArgs e)
+    {
+        base.OnInit(e);
+        dgApprvalDepd.DataKeyFields = "sys_changeapproval_id";
+        dgApprvalDepd.Behaviors.Selection.Enabled = true;
+        dialogSelDepend.EnablePostBackOnClose = true;
+    }
+
     protected void Page_Load(object sender, EventArgs e)
     {
         LayUtil.CheckLoginUser(Session, Response);
+        if (IsPostBack && dgApprvalDepd.Rows.Count > 0)
+        {
+            int nId = LayUtil.GetInt(textIDH.Text, 0);
+            ObnoVik.RunSqlCmd(Cmd("DELETE FROM changeapprovaldepend WHERE sys_changeapproval_id=@nId", "@nId", nId));
+            foreach (GridRecord row in dgApprvalDepd.Behaviors.Selection.SelectedRows)
+                ObnoVik.RunSqlCmd(Cmd("INSERT INTO changeapprovaldepend (sys_changeapproval_id, sys_changeapprovaldependson_id) VALUES (@nId, @nDependsOn)",
+                    "@nId", nId, "@nDependsOn", LayUtil.GetInt(Convert.ToString(row.DataKey[0]), 0)));
+            dgApprvalDepd.ClearDataSource();
+            dialogSelDepend.WindowState = DialogWindowState.Hidden;
+        }
         if (!IsPostBack)
         {
             ViewState["sys_change_id"] = LayUtil.GetQueryString(Request, "sys_change_id");
@@ -131,9 +150,14 @@ public class ChangeApproval : Page, System.Web.SessionState.IRequiresSessionStat
 
     protected void btnDependencyClick(object sender, EventArgs e)
     {
-        dgApprvalDepd.DataSource = ObnoVik.GetDSCMD(Cmd("SELECT a.sys_changeapproval_id, a.sys_username FROM changeapproval a JOIN changeapprovaldepend d ON d.sys_changeapprovaldependson_id=a.sys_changeapproval_id WHERE d.sys_changeapproval_id=@nId ORDER BY 1",
-            "@nId", LayUtil.GetInt(RowId(sender), 0)));
+        int nId = LayUtil.GetInt(RowId(sender), 0);
+        dgApprvalDepd.DataSource = ObnoVik.GetDSCMD(Cmd("SELECT sys_changeapproval_id, sys_username FROM changeapproval WHERE sys_change_id=@nChange AND sys_changeapproval_id<>@nId ORDER BY 1",
+            "@nChange", ChangeId, "@nId", nId));
         dgApprvalDepd.DataBind();
+        string strDepend = ", " + GetDependency(nId) + ",";
+        foreach (GridRecord row in dgApprvalDepd.Rows)
+            if (strDepend.Contains(", " + row.DataKey[0] + ","))
+                dgApprvalDepd.Behaviors.Selection.SelectedRows.Add(row);
         dialogSelDepend.WindowState = DialogWindowState.Normal;
     }
 

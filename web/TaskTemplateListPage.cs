@@ -7,8 +7,9 @@ using Infragistics.Web.UI.LayoutControls;
 
 /// <summary>
 /// What LibReqTypeTaskTemplate.aspx and SchedulingTaskList.aspx share: the task templates of one
-/// owner (?IdKey=), each opening in InfoPage; its Dependency link shows the owner's templates in
-/// dialogSelDepend; delete (btnDel_Click) takes the template whose id the confirm put in textIDH.
+/// owner (?IdKey=), each opening in InfoPage; its Dependency link shows the owner's other templates in
+/// dialogSelDepend, those it depends on ticked, and the ticks are saved with the next postback (the
+/// dialog's close posts back); delete (btnDel_Click) takes the template whose id the confirm put in textIDH.
 /// </summary>
 public abstract class TaskTemplateListPage : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionState
 {
@@ -42,9 +43,26 @@ public abstract class TaskTemplateListPage : System.Web.UI.Page, System.Web.Sess
         return null;
     }
 
+    protected override void OnInit(EventArgs e)
+    {
+        base.OnInit(e);
+        dgTaskTemplateList.DataKeyFields = "sys_action_id";
+        dgTaskTemplateList.Behaviors.Selection.Enabled = true;
+        dialogSelDepend.EnablePostBackOnClose = true;
+    }
+
     protected void Page_Load(object sender, EventArgs e)
     {
         CheckLogin();
+        if (IsPostBack && dgTaskTemplateList.Rows.Count > 0)
+        {
+            System.Collections.Generic.List<string> depends = new System.Collections.Generic.List<string>();
+            foreach (GridRecord row in dgTaskTemplateList.Behaviors.Selection.SelectedRows)
+                depends.Add(Convert.ToString(row.DataKey[0]));
+            TaskDA.SetTaskTemplateDepend(textIDH.Text, depends);
+            dgTaskTemplateList.ClearDataSource();
+            dialogSelDepend.WindowState = DialogWindowState.Hidden;
+        }
         if (!IsPostBack)
         {
             ViewState[IdKey] = LayUtil.GetQueryString(Request, IdKey);
@@ -85,6 +103,14 @@ public abstract class TaskTemplateListPage : System.Web.UI.Page, System.Web.Sess
         dgTaskTemplateList.ClearDataSource();
         dgTaskTemplateList.DataSource = GetTemplates(ViewState[IdKey].ToString());
         dgTaskTemplateList.DataBind();
+        string strDepend = "," + GetDependency(textIDH.Text).Replace(" ", "") + ",";
+        foreach (GridRecord row in new System.Collections.Generic.List<GridRecord>(dgTaskTemplateList.Rows))
+        {
+            if (Convert.ToString(row.DataKey[0]) == textIDH.Text)
+                dgTaskTemplateList.Rows.Remove(row);
+            else if (strDepend.Contains("," + row.DataKey[0] + ","))
+                dgTaskTemplateList.Behaviors.Selection.SelectedRows.Add(row);
+        }
         dialogSelDepend.WindowState = DialogWindowState.Normal;
     }
 

@@ -111,6 +111,23 @@ public class TaskDA
         return ObnoVik.RunSqlCmd(cmd) ? RequestDA.GetMaxActionId() : "";
     }
 
+    /// <summary>
+    /// The templates the template strActionId waits on become those of dependsOn.
+    /// </summary>
+    public static void SetTaskTemplateDepend(string strActionId, System.Collections.Generic.IEnumerable<string> dependsOn)
+    {
+        SqlCommand cmd = new SqlCommand("DELETE FROM actiontemplatedepend WHERE sys_action_id=@nId");
+        cmd.Parameters.AddWithValue("@nId", LayUtil.GetInt(strActionId, 0));
+        ObnoVik.RunSqlCmd(cmd);
+        foreach (string strDependsOn in dependsOn)
+        {
+            cmd = new SqlCommand("INSERT INTO actiontemplatedepend (sys_action_id, sys_actiondependson_id) VALUES (@nId, @nDependsOn)");
+            cmd.Parameters.AddWithValue("@nId", LayUtil.GetInt(strActionId, 0));
+            cmd.Parameters.AddWithValue("@nDependsOn", LayUtil.GetInt(strDependsOn, 0));
+            ObnoVik.RunSqlCmd(cmd);
+        }
+    }
+
     public static bool InsTaskDepend(string strActionId, string strDependsOnId)
     {
         SqlCommand cmd = new SqlCommand("INSERT INTO actiondepend (sys_action_id, sys_actiondependson_id) VALUES (@nId, @nDependsOn)");
