@@ -127,7 +127,7 @@ public class SelSolu : System.Web.UI.Page, System.Web.SessionState.IRequiresSess
     {
         if (e.Node == null || e.Node.Key != "solution")
         {
-            hlSel.Visible = false;
+            phInfo.Visible = hlSel.Visible = false;
             return;
         }
         DataSet ds = RequestDA.GetSolutionById(e.Node.Value);
@@ -136,6 +136,6 @@ public class SelSolu : System.Web.UI.Page, System.Web.SessionState.IRequiresSess
         radProblemDesc.Content = ds.Tables[0].Rows[0]["sys_problemdesc"].ToString();
         radSolDesc.Content = ds.Tables[0].Rows[0]["sys_solutiondesc"].ToString();
         hlSel.NavigateUrl = SelectUrl(e.Node.Value);
-        hlSel.Visible = true;
+        phInfo.Visible = hlSel.Visible = true;
     }
 }
