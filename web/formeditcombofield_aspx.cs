@@ -23,6 +23,11 @@ namespace ASP
             LayUtil.CheckLoginAdmin(Session, Response);
             xmlForm = FormXMLUtil.LoadXML(Request, Session["User"].ToString());
             imgBack.Click += new ImageClickEventHandler(imgBack_Click);
+            // The user dialog's grid declares no column, so its one column is added here.
+            Infragistics.Web.UI.GridControls.BoundDataField col = new Infragistics.Web.UI.GridControls.BoundDataField();
+            col.Key = col.DataFieldName = "sys_username";
+            col.Header.Text = Convert.ToString(Application["appuserterm"]);
+            dgUserList.Columns.Add(col);
             if (!IsPostBack)
             {
                 textSrchFormH.Text = LayUtil.GetQueryString(Request, "searchform");
@@ -57,6 +62,8 @@ namespace ASP
 
         private void InitCtrl()
         {
+            dgUserList.DataSource = UserDA.GetUsers();
+            dgUserList.DataBind();
             string strFont = Convert.ToString(Application["appfont"]);
             string strFontSize = Convert.ToString(Application["appdeffontpx"]);
             string strList = "", strRange = "";
