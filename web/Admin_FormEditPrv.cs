@@ -65,6 +65,13 @@ public partial class Admin_FormEditPrv : System.Web.UI.Page, System.Web.SessionS
                 htmlNodes[htmlNodes.Count.ToString()] = node;
         }
         bTab = tabNode != null;
+        System.Web.UI.WebControls.PlaceHolder[] phHtml = { phHtml0, phHtml1, phHtml2, phHtml3, phHtml4 };
+        for (int i = 0; i < htmlNodes.Count; i++)
+        {
+            Telerik.Web.UI.RadEditor editor = LayUtil.CreateHTMLEditor(this, (XmlElement)htmlNodes[i.ToString()]);
+            editor.EditModes = Telerik.Web.UI.EditModes.Preview;
+            phHtml[i].Controls.Add(editor);
+        }
         strBackImg = LayUtil.GetAttribute(xmlForm.DocumentElement, "backimg");
         LayUtil.SetFont(aspnetForm, Application);
     }
