@@ -46,6 +46,9 @@ public class Admin_FormEditPage : System.Web.UI.Page, System.Web.SessionState.IR
         LayUtil.CheckLoginAdmin(Session, Response);
         xmlForm = FormXMLUtil.LoadXML(Request, Session["User"].ToString());
         imgBack.Click += new ImageClickEventHandler(imgBack_Click);
+        // The whiteboard's left margin, scroll delay and scroll step are the banner's.
+        foreach (Control c in new Control[] { lbLeftMargin, tbLeftMargin, lbLeftMarginPx, lbScrollDelay, tbScrollDelay, lbScrollDelayMS, lbScrollStep, tbScrollStep, lbScrollStepPx })
+            c.Visible = LayUtil.GetQueryString(Request, "form") == "banner";
         if (!IsPostBack)
         {
             textSrchFormH.Text = LayUtil.GetQueryString(Request, "searchform");
