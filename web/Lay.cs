@@ -185,7 +185,8 @@ public class Lay : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionS
         }
         ViewState["actualcolnames"] = actualcolnames;
 
-        dsForm = GetList(strFilter, Session["User"].ToString());
+        // A group queue's list (UserGrpQue) is that of the group ?grp=.
+        dsForm = GetList(strFilter, strFilter.StartsWith("grp") ? LayUtil.GetQueryString(Request, "grp") : Session["User"].ToString());
         dgResult.ClearDataSource();
         if (dsForm != null && dsForm.Tables.Count > 0)
             dgResult.DataSource = dsForm.Tables[0];

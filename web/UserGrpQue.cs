@@ -7,8 +7,8 @@ using Infragistics.Web.UI.GridControls;
 /// Code-behind of UserGrpQue.aspx (028's precompiled usergrpque_aspx): the analyst groups' queues,
 /// open requests (and, with problems and changes on, problems and changes) per group split into
 /// unassigned and assigned, from RequestDA.GetGrpQue / GetReqGrpQue (001). Each count links to the
-/// analyst's list of that kind: the lists (UserRequest, UserProblem, UserChange) take a filter of
-/// the analyst's own groups, not of one group.
+/// group's list of that kind (UserRequest, UserProblem, UserChange with ?grp=; the "No Group" row
+/// is that of no group).
 /// </summary>
 public class UserGrpQue : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionState
 {
@@ -51,31 +51,37 @@ public class UserGrpQue : System.Web.UI.Page, System.Web.SessionState.IRequiresS
 
     public string GetUnAssgnReqUrl(object objGrp)
     {
-        return "UserRequest.aspx?filter=mygroupunassginedopen";
+        return GrpUrl("UserRequest", "grpunassignedopen", objGrp);
     }
 
     public string GetAssgnReqUrl(object objGrp)
     {
-        return "UserRequest.aspx?filter=mygroupassginedopen";
+        return GrpUrl("UserRequest", "grpassignedopen", objGrp);
     }
 
     public string GetUnAssgnProblemUrl(object objGrp)
     {
-        return "UserProblem.aspx?filter=unassigned";
+        return GrpUrl("UserProblem", "grpunassignedopen", objGrp);
     }
 
     public string GetAssgnProblemUrl(object objGrp)
     {
-        return "UserProblem.aspx?filter=allopen";
+        return GrpUrl("UserProblem", "grpassignedopen", objGrp);
     }
 
     public string GetUnAssgnChgUrl(object objGrp)
     {
-        return "UserChange.aspx?filter=unassigned";
+        return GrpUrl("UserChange", "grpunassignedopen", objGrp);
     }
 
     public string GetAssgnChgUrl(object objGrp)
     {
-        return "UserChange.aspx?filter=allopen";
+        return GrpUrl("UserChange", "grpassignedopen", objGrp);
+    }
+
+    private string GrpUrl(string strPage, string strFilter, object objGrp)
+    {
+        string strGrp = Convert.ToString(objGrp);
+        return strPage + ".aspx?filter=" + strFilter + "&grp=" + Server.UrlEncode(strGrp == "No Group" ? "" : strGrp);
     }
 }

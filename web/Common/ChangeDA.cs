@@ -14,7 +14,8 @@ public class ChangeDA
     }
 
     /// <summary>
-    /// The changes of the analyst's list strFilter (myassignedopen, the default; allopen; unassigned; all),
+    /// The changes of the analyst's list strFilter (myassignedopen, the default; allopen; unassigned; all;
+    /// grpassignedopen and grpunassignedopen, of the analyst group strUser),
     /// with the status's name as status, newest first.
     /// </summary>
     public static DataSet GetChangeList(string strFilter, string strUser)
@@ -26,6 +27,8 @@ public class ChangeDA
             case "allopen": strWhere = strOpen; break;
             case "unassigned": strWhere = "(sys_assignedto IS NULL OR sys_assignedto='') AND " + strOpen; break;
             case "all": strWhere = "1=1"; break;
+            case "grpassignedopen": strWhere = "isnull(sys_assignedtoanalgroup,'')=@strUser AND sys_assignedto<>'' AND " + strOpen; break;
+            case "grpunassignedopen": strWhere = "isnull(sys_assignedtoanalgroup,'')=@strUser AND (sys_assignedto IS NULL OR sys_assignedto='') AND " + strOpen; break;
             default: strWhere = "sys_assignedto=@strUser AND " + strOpen; break;
         }
         return ObnoVik.GetDSCMD(NewCmd("SELECT [change].*, (SELECT sys_change_status FROM changestatus WHERE sys_change_status_id=[change].sys_change_status) AS status FROM [change] WHERE " + strWhere + " ORDER BY sys_change_id desc", "@strUser", strUser));

@@ -16,7 +16,8 @@ public class ProblemDA
     }
 
     /// <summary>
-    /// The problems of the analyst's list strFilter (myassignedopen, the default; allopen; unassigned; all),
+    /// The problems of the analyst's list strFilter (myassignedopen, the default; allopen; unassigned; all;
+    /// grpassignedopen and grpunassignedopen, of the analyst group strUser),
     /// with the status's name as status, newest first.
     /// </summary>
     public static DataSet GetProblemList(string strFilter, string strUser)
@@ -28,6 +29,8 @@ public class ProblemDA
             case "allopen": strWhere = strOpen; break;
             case "unassigned": strWhere = "(sys_assignedto IS NULL OR sys_assignedto='') AND " + strOpen; break;
             case "all": strWhere = "1=1"; break;
+            case "grpassignedopen": strWhere = "isnull(sys_assignedtoanalgroup,'')=@strUser AND sys_assignedto<>'' AND " + strOpen; break;
+            case "grpunassignedopen": strWhere = "isnull(sys_assignedtoanalgroup,'')=@strUser AND (sys_assignedto IS NULL OR sys_assignedto='') AND " + strOpen; break;
             default: strWhere = "sys_assignedto=@strUser AND " + strOpen; break;
         }
         return ObnoVik.GetDSCMD(NewCmd("SELECT problem.*, (SELECT sys_problem_status FROM problemstatus WHERE sys_problem_status_id=problem.sys_problem_status) AS status FROM problem WHERE " + strWhere + " ORDER BY sys_problem_id desc", "@strUser", strUser));

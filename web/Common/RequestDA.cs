@@ -14,8 +14,9 @@ public partial class RequestDA
         return SysUtlDA.ClearDB();
     }
     /// <summary>
-    /// The requests of the analyst's request list strFilter (UserReqHome's filters), with the
-    /// status's name as Status, newest first.
+    /// The requests of the analyst's request list strFilter (UserReqHome's filters; for
+    /// grpassignedopen and grpunassignedopen strUser is the analyst group), with the status's name
+    /// as Status, newest first.
     /// </summary>
     public static DataSet GetReqList(string strFilter, string strUser)
     {
@@ -36,6 +37,8 @@ public partial class RequestDA
             case "mygroupunassginedall": strWhere = strGroup + " AND " + strUnassigned; break;
             case "mygroupassginedopen": strWhere = strGroup + " AND NOT " + strUnassigned + " AND " + strOpen; break;
             case "mygroupunassginedopen": strWhere = strGroup + " AND " + strUnassigned + " AND " + strOpen; break;
+            case "grpassignedopen": strWhere = "isnull(sys_assignedtoanalgroup,'')=@strUser AND NOT " + strUnassigned + " AND " + strOpen; break;
+            case "grpunassignedopen": strWhere = "isnull(sys_assignedtoanalgroup,'')=@strUser AND " + strUnassigned + " AND " + strOpen; break;
             case "outsla": strWhere = "sys_resolve < getdate() AND " + strOpen; break;
             case "escl1": strWhere = "sys_escalate1 < getdate() AND " + strOpen; break;
             case "escl2": strWhere = "sys_escalate2 < getdate() AND " + strOpen; break;
