@@ -185,8 +185,9 @@ public class Lay : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionS
         }
         ViewState["actualcolnames"] = actualcolnames;
 
-        // A group queue's list (UserGrpQue) is that of the group ?grp=.
-        dsForm = GetList(strFilter, strFilter.StartsWith("grp") ? LayUtil.GetQueryString(Request, "grp") : Session["User"].ToString());
+        // A group queue's list (UserGrpQue's filter "grp...:group") is that group's.
+        int nGrp = strFilter.StartsWith("grp") ? strFilter.IndexOf(':') : -1;
+        dsForm = GetList(nGrp < 0 ? strFilter : strFilter.Substring(0, nGrp), nGrp < 0 ? Session["User"].ToString() : strFilter.Substring(nGrp + 1));
         dgResult.ClearDataSource();
         if (dsForm != null && dsForm.Tables.Count > 0)
             dgResult.DataSource = dsForm.Tables[0];

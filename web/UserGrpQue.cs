@@ -7,8 +7,8 @@ using Infragistics.Web.UI.GridControls;
 /// Code-behind of UserGrpQue.aspx (028's precompiled usergrpque_aspx): the analyst groups' queues,
 /// open requests (and, with problems and changes on, problems and changes) per group split into
 /// unassigned and assigned, from RequestDA.GetGrpQue / GetReqGrpQue (001). Each count links to the
-/// group's list of that kind (UserRequest, UserProblem, UserChange with ?grp=; the "No Group" row
-/// is that of no group).
+/// group's list of that kind (UserRequest, UserProblem, UserChange, filter "grp...:group"; the
+/// "No Group" row is that of no group).
 /// </summary>
 public class UserGrpQue : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionState
 {
@@ -82,6 +82,6 @@ public class UserGrpQue : System.Web.UI.Page, System.Web.SessionState.IRequiresS
     private string GrpUrl(string strPage, string strFilter, object objGrp)
     {
         string strGrp = Convert.ToString(objGrp);
-        return strPage + ".aspx?filter=" + strFilter + "&grp=" + Server.UrlEncode(strGrp == "No Group" ? "" : strGrp);
+        return strPage + ".aspx?filter=" + Server.UrlEncode(strFilter + ":" + (strGrp == "No Group" ? "" : strGrp));
     }
 }

@@ -245,10 +245,11 @@ namespace HelpDesk.Tests
             ObnoVik.RunSqlCmd("INSERT INTO request (sys_requestdate, sys_requeststatus, sys_eusername, sys_assignedtoanalgroup) VALUES (getdate(), 1, 'p020g1req', 'P020G1'), (getdate(), 1, 'p020g2req', 'P020G2')");
             var b = SignIn("analyst");
             string html = b.Get("UserGrpQue.aspx");
-            Assert.Contains("UserRequest.aspx?filter=grpunassignedopen&amp;grp=P020G1", html);
-            html = b.Get("UserRequest.aspx?filter=grpunassignedopen&grp=P020G1");
+            Assert.Contains("UserRequest.aspx?filter=grpunassignedopen%3aP020G1", html);
+            html = b.Get("UserRequest.aspx?filter=grpunassignedopen%3aP020G1");
             Assert.Contains("p020g1req", html);
             Assert.DoesNotContain("p020g2req", html);
+            Assert.Contains("p020g1req", b.Get("UserRequest.aspx"));
         }
     }
 }
