@@ -127,7 +127,7 @@ public class SelSolu : System.Web.UI.Page, System.Web.SessionState.IRequiresSess
     {
         if (e.Node == null || e.Node.Key != "solution")
         {
-            hlSel.Visible = false;
+            phInfo.Visible = hlSel.Visible = false;
             return;
         }
         DataSet ds = RequestDA.GetSolutionById(e.Node.Value);
