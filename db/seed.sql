@@ -146,3 +146,6 @@ BEGIN
                        quote_ident(r.table_name), r.column_name, r.column_name, r.table_name);
     END LOOP;
 END $$;
+
+-- issue 15: the id of the default list-view profile (008 FormDesignerResultSetCopyToDef, the sys_profile view)
+INSERT INTO setting (sys_setting_name, sys_setting_value) VALUES ('DefaultProfileID', '0');

@@ -68,6 +68,9 @@ public static class ReportLayoutPositions
         string strId = HttpUtility.UrlEncode(LayUtil.GetQueryString(request, "sys_report_id"));
         if (step[0] == "returnreport")
             return "ReportMngProperty.aspx?sys_report_id=" + strId;
+        // The chart editor (ReportLayoutChart) works on the chart that it finds in Session["Property"].
+        if (step[0] == "chart")
+            HttpContext.Current.Session["Property"] = new ReportLayoutWChart(LayUtil.GetQueryString(request, "resultset"), step.Length > 1 ? step[1] : "", LayUtil.GetQueryString(request, "sys_report_id"));
         return "ReportMngLayoutSave.aspx?toelementtype=" + HttpUtility.UrlEncode(step[0]) + "&toelement=" + HttpUtility.UrlEncode(step.Length > 1 ? step[1] : "")
             + "&sys_report_id=" + strId + "&view=" + HttpUtility.UrlEncode(LayUtil.GetQueryString(request, "resultset"));
     }

@@ -1,4 +1,4 @@
-<%@ Page Language="C#" MasterPageFile="~/Analyst.master" CodeFile="Calendar.aspx.cs" Inherits="Calendar" %>
+<%@ Page Language="C#" MasterPageFile="~/Analyst.master" CodeBehind="Calendar.aspx.cs" Inherits="Calendar" %>
 <%@ Register Assembly="Infragistics35.WebUI.WebSchedule.v10.2" Namespace="Infragistics.WebUI.WebSchedule" TagPrefix="igsch" %>
 <%@ Register Assembly="Infragistics35.WebUI.WebScheduleDataProvider.v10.2" Namespace="Infragistics.WebUI.Data" TagPrefix="igdata" %>
 <%@ Register Assembly="Infragistics35.Web.v10.2" Namespace="Infragistics.Web.UI.ListControls" TagPrefix="ig" %>

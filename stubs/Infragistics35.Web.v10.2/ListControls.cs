@@ -161,10 +161,10 @@ namespace Infragistics.Web.UI.ListControls
 
         public DropDownItem SelectedItem { get { int i = SelectedItemIndex; return i < 0 ? null : Items[i]; } }
 
-        /// <summary>The selected item's value ("" when none); setting it selects the item with that value.</summary>
+        /// <summary>The selected item's value ("" when none, null when the list is empty); setting it selects the item with that value.</summary>
         public string SelectedValue
         {
-            get { DropDownItem i = SelectedItem; return i == null ? "" : i.Value; }
+            get { DropDownItem i = SelectedItem; return i == null ? (Items.Count == 0 ? null : "") : i.Value; }
             set
             {
                 int index = -1;

@@ -31,6 +31,30 @@ public partial class DataCommon
 	}
 
 	/// <summary>
+	/// Where the pages' generated client data lies (Resources/Scripts/Data/...): the data folder.
+	/// </summary>
+	public static string DefScreenPath
+	{
+		get { return DataFolder; }
+	}
+
+	/// <summary>
+	/// Fills the drop-down with the query's rows (strValue, strText), the first one chosen; on a
+	/// failed query or none the list stays empty. bAddBlank puts an empty item first.
+	/// </summary>
+	public static void prepSQLDropDownItems(ref Infragistics.Web.UI.ListControls.WebDropDown dd, string strSql, bool bAddBlank, string strValue, string strText)
+	{
+		DataTable dt = ObnoVik.GetDTSQL(strSql);
+		if (bAddBlank)
+			dd.Items.Add(new Infragistics.Web.UI.ListControls.DropDownItem("", ""));
+		if (dt != null)
+			foreach (DataRow dr in dt.Rows)
+				dd.Items.Add(new Infragistics.Web.UI.ListControls.DropDownItem(dr[strText].ToString(), dr[strValue].ToString()));
+		if (dd.Items.Count > 0)
+			dd.SelectedItemIndex = 0;
+	}
+
+	/// <summary>
 	/// Whether the program lets its pages' settings (such as the form designer's snap grid) be
 	/// changed: true unless the setting apppagepersonalization is "false".
 	/// </summary>

@@ -591,4 +591,58 @@ public partial class LayUtil : ObnoVik
         return n.ToString("N0", CultureInfo.CurrentCulture);
     }
     #endregion
+
+    #region List-view profiles
+    /// <summary>
+    /// The default list view ([form] row) that a list-view form of the sys_forms view (its SD:
+    /// D_Request, D_Task, ...) is copied to; null for another SD.
+    /// </summary>
+    private static string DefaultListView(string strSD)
+    {
+        switch (strSD)
+        {
+            case "D_Request": return "defaultrequest";
+            case "D_Task": case "D_Event_Task": case "D_Meeting_Task": return "defaultaction";
+            case "D_Customer": return "defaultsurvey";
+            case "D_EUser": return "defaultselectenduser";
+            case "D_Problem": return "defaultproblem";
+            case "D_Change": return "defaultchange";
+        }
+        return null;
+    }
+
+    /// <summary>
+    /// Copies the list view nFormId (an analyst's own layout, sys_forms.formid) into the profile
+    /// nProfileId as its list view for strSD. The program keeps one profile, the default one (the
+    /// [form] rows default*), so another profile id, an unknown form or SD copies nothing; nUserId
+    /// 0 is the profile's own layout. False when nothing was copied.
+    /// </summary>
+    public static bool CopyResultSet(ProfileCommon profile, long nProfileId, string strSD, long nFormId, int nUserId)
+    {
+        string strTarget = DefaultListView(strSD);
+        if (strTarget == null || nUserId != 0 || profile.TextValue("DefaultProfileID") != nProfileId.ToString())
+            return false;
+        SqlCommand cmd = new SqlCommand("SELECT sys_form_xml FROM sys_forms WHERE formid=@nFormId");
+        cmd.Parameters.AddWithValue("@nFormId", nFormId);
+        DataTable dt = GetDTCMD(cmd);
+        if (dt == null || dt.Rows.Count == 0)
+            return false;
+        return FormDesignerDA.SaveFormXML(strTarget, "", dt.Rows[0][0].ToString());
+    }
+
+    /// <summary>
+    /// The default profile's list views as a script for the pages' client side:
+    /// "var DefaultProfile = {...};", each default list view's XML under its form id.
+    /// </summary>
+    public static string DefProfileToJasonStr(HttpApplicationState app, ProfileCommon profile)
+    {
+        System.Collections.Generic.Dictionary<string, string> views = new System.Collections.Generic.Dictionary<string, string>();
+        foreach (string strSD in new string[] { "D_Request", "D_Task", "D_Customer", "D_EUser", "D_Problem", "D_Change" })
+        {
+            string strForm = DefaultListView(strSD);
+            views[strForm] = FormDesignerDA.LoadRessetFormFromProfile(strForm);
+        }
+        return "var DefaultProfile = " + new System.Web.Script.Serialization.JavaScriptSerializer().Serialize(views) + ";\r\n";
+    }
+    #endregion
 }
