@@ -128,7 +128,7 @@ public class ResultSetLayoutPage : System.Web.UI.Page, System.Web.SessionState.I
     }
 
     /// <summary>The table a result set lists: request, action, survey, problem, change, or euser for selectenduser.</summary>
-    private static string ResultTable(string strResset)
+    internal static string ResultTable(string strResset)
     {
         string strName = strResset.ToLower();
         if (strName.StartsWith("default"))
