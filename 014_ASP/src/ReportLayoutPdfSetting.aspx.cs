@@ -11,7 +11,7 @@ using Telerik.Web.UI;
 using System.Drawing;
 using System.Reflection;
 
-public partial class ReportLayoutPdfSetting : CBasePage
+public partial class ReportLayoutPdfSetting : BasePage
 {
     protected void Page_Load(object sender, EventArgs e)
     {

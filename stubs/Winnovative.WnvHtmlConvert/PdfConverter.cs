@@ -12,7 +12,7 @@ using System.Text.RegularExpressions;
 
 namespace Winnovative.WnvHtmlConvert
 {
-    public enum PdfPageSize { Letter, Legal, A0, A1, A2, A3, A4, A5, B4, B5 }
+    public enum PdfPageSize { Letter, Legal, A0, A1, A2, A3, A4, A5, A6, A7, A8, B4, B5 }
     public enum PdfCompressionLevel { NoCompression, Normal, Best }
     public enum PDFPageOrientation { Portrait, Landscape }
     public enum PdfStandardSubset { Full, Pdf_A, Pdf_X, Pdf_SiqQA, Pdf_SiqQB }
