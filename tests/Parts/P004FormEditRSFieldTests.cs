@@ -1,0 +1,37 @@
+using System.Collections.Generic;
+using System.Net;
+using System.Text.RegularExpressions;
+using HBBackground;
+using Xunit;
+
+namespace HelpDesk.Tests
+{
+    /// <summary>Part 004: the column editor (FormEditRSField.aspx), the result-set designer's Add Column.</summary>
+    [Collection("site")]
+    public class P004FormEditRSFieldTests
+    {
+        [Fact]
+        public void AddColumnStoresTheColumnInTheLayout()
+        {
+            Env.UseDatabase();
+            ObnoVik.RunSqlCmd("DELETE FROM [userform] WHERE sys_form_id='defaultchange'");
+            ObnoVik.RunSqlCmd("DELETE FROM [form] WHERE sys_form_id='defaultchange'");
+            ObnoVik.RunSqlCmd("INSERT INTO [form] (sys_form_id, sys_form_xml) VALUES ('defaultchange', '<form><result1 top=\"100\" left=\"50\"><col1 fieldname=\"sys_change_id\" caption=\"ID\" /></result1></form>')");
+            var b = new Browser();
+            b.Get("LoginUser.aspx?form=user");
+            b.Post(new Dictionary<string, string> { { "txtUser", "admin" }, { "btnContinue", "Continue" } });
+            string link = Regex.Match(b.Get("FormDesignerResultSet.aspx?resultset=defaultchange"), "href=\"(FormEditRSField[^\"]*)\"").Groups[1].Value;
+            Assert.Contains("sys_change_status", b.Get(WebUtility.HtmlDecode(link)));
+            const string P = "ctl00$ContentPlaceHolder1$";
+            var fields = new Dictionary<string, string> { { P + "ddFieldName", "sys_change_status" }, { P + "textHeading", "" }, { P + "textWidth", "80" }, { P + "imgSave.x", "1" }, { P + "imgSave.y", "1" } };
+            Assert.Contains("Please key in heading", b.Post(fields));
+            fields[P + "textHeading"] = "P004 Status";
+            b.Post(fields);
+            string xml = FormDesignerDA.LoadUserRessetForm("defaultchange", "admin");
+            Assert.Contains("P004 Status", b.Get("FormDesignerResultSet.aspx?resultset=defaultchange"));
+            ObnoVik.RunSqlCmd("DELETE FROM [userform] WHERE sys_form_id='defaultchange'");
+            ObnoVik.RunSqlCmd("DELETE FROM [form] WHERE sys_form_id='defaultchange'");
+            Assert.Contains("<col2 fieldname=\"sys_change_status\" caption=\"P004 Status\" />", xml);
+        }
+    }
+}
