@@ -314,12 +314,38 @@ namespace Telerik.Web.UI
         }
     }
 
-    /// <summary>A site map: the nodes of the site's SiteMap provider as nested lists of links.</summary>
+    public class RadSiteMapNode
+    {
+        public RadSiteMapNode() { }
+        public RadSiteMapNode(string text, string navigateUrl) { Text = text; NavigateUrl = navigateUrl; }
+        public string Text { get; set; } = "";
+        public string NavigateUrl { get; set; } = "";
+        public List<RadSiteMapNode> Nodes { get; } = new List<RadSiteMapNode>();
+    }
+
+    /// <summary>A site map: its own nodes, else those of the site's SiteMap provider, as nested lists of links.</summary>
     public class RadSiteMap : WebControl
     {
         public RadSiteMap() : base(HtmlTextWriterTag.Div) { }
         public bool ShowNodeLines { get; set; }
         public string DataSourceID { get; set; }
+        public List<RadSiteMapNode> Nodes { get; } = new List<RadSiteMapNode>();
+
+        private void RenderNodes(HtmlTextWriter writer, List<RadSiteMapNode> list)
+        {
+            writer.RenderBeginTag(HtmlTextWriterTag.Ul);
+            foreach (RadSiteMapNode n in list)
+            {
+                writer.RenderBeginTag(HtmlTextWriterTag.Li);
+                if (!string.IsNullOrEmpty(n.NavigateUrl)) writer.AddAttribute(HtmlTextWriterAttribute.Href, ResolveClientUrl(n.NavigateUrl));
+                writer.RenderBeginTag(HtmlTextWriterTag.A);
+                writer.WriteEncodedText(n.Text);
+                writer.RenderEndTag();
+                if (n.Nodes.Count > 0) RenderNodes(writer, n.Nodes);
+                writer.RenderEndTag();
+            }
+            writer.RenderEndTag();
+        }
 
         private void RenderNodes(HtmlTextWriter writer, SiteMapNodeCollection list)
         {
@@ -339,6 +365,7 @@ namespace Telerik.Web.UI
 
         protected override void RenderContents(HtmlTextWriter writer)
         {
+            if (Nodes.Count > 0) { RenderNodes(writer, Nodes); return; }
             SiteMapDataSource source = string.IsNullOrEmpty(DataSourceID) ? null : NamingContainer.FindControl(DataSourceID) as SiteMapDataSource;
             SiteMapProvider provider = source != null ? source.Provider : SiteMap.Enabled ? SiteMap.Provider : null;
             if (provider != null && provider.RootNode != null) RenderNodes(writer, provider.RootNode.ChildNodes);

@@ -1,4 +1,4 @@
-<%@ page language="C#" masterpagefile="~/Admin.master" autoeventwireup="true" inherits="SiteMapAdmin, App_Web_defcffms" %>
+<%@ page language="C#" masterpagefile="~/Admin.master" autoeventwireup="true" inherits="SiteMapAdmin" %>
 
 <%@ Register
 	Assembly="Telerik.Web.UI"
