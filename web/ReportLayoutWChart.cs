@@ -3,7 +3,7 @@ using System.Xml;
 
 /// <summary>
 /// The chart of a report layout's result set, as ReportLayoutChart.aspx (021) edits it through
-/// Session["Property"]: the grid/chart node (element, e.g. "result1") of the result set (view) in
+/// Session["Property"]: the grid/chart node (element, e.g. "result1", else the first result...) of the result set (view) in
 /// the report XML that the layout designer keeps in Session["xFileForm"]. Each value set goes into
 /// the node (size: width/height, place: chartleft/charttop, captions: grpbycaption/totalcaption)
 /// and the report is stored (ReportLayoutPositions.Store: the session and [report]). A size or
@@ -45,6 +45,11 @@ public class ReportLayoutWChart
         doc.LoadXml(strXml);
         XmlNode view = LayUtil.GetNode(doc.DocumentElement, strView);
         XmlNode node = view == null ? null : LayUtil.GetNode(view, strElement);
+        // The designer's chart link names no element: the chart is the result set's grid node.
+        if (view != null && strElement == "")
+            foreach (XmlNode child in view.ChildNodes)
+                if (node == null && child.Name.ToLower().StartsWith("result"))
+                    node = child;
         if (node == null)
             return;
         LayUtil.SetAttribute(node, strAttr, bNumber ? strValue.Trim() : strValue);

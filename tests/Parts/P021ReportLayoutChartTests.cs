@@ -19,8 +19,8 @@ namespace HelpDesk.Tests
             b.Post(new Dictionary<string, string> { { "txtUser", "admin" }, { "btnContinue", "Continue" } });
             b.Get("ReportMngProperty.aspx?sys_report_id=" + id);
             b.Get("ReportMngLayout.aspx?resultset=resultset1&sys_report_id=" + id);
-            b.Post(new Dictionary<string, string> { { "saveredirect", "chart,result1" } });
-            Assert.Contains("ReportLayoutChart.aspx?view=resultset1&sys_report_id=" + id + "&element=result1", b.Url);
+            b.Post(new Dictionary<string, string> { { "saveredirect", "chart," } });
+            Assert.Contains("ReportLayoutChart.aspx?view=resultset1&sys_report_id=" + id + "&element=", b.Url);
             const string P = "ctl00$ContentPlaceHolder1$";
             // A place that is no number is not taken.
             Assert.Contains("Results format has been updated", b.Post(new Dictionary<string, string> { { P + "textWidth", "500" }, { P + "textHeight", "300" },
