@@ -202,3 +202,6 @@ INSERT INTO setting (sys_setting_name, sys_setting_value) VALUES ('appemailkey',
 
 -- issue 11: the seeded analysts' Problems and Changes open their assigned open lists (AnalHomeSetting's "My Assigned Open").
 UPDATE "user" SET sys_problemhome = 1, sys_chghome = 1;
+
+-- issue 15: the id of the default list-view profile (008 FormDesignerResultSetCopyToDef, the sys_profile view)
+INSERT INTO setting (sys_setting_name, sys_setting_value) VALUES ('DefaultProfileID', '0');
