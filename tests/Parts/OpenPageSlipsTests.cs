@@ -47,7 +47,7 @@ namespace HelpDesk.Tests
         [Fact]
         public void SwitchingBackToSmtpResetsTheOutgoingMethod()
         {
-            var b = SignIn("admin");
+            var b = SignIn("Admin");
             b.Get("SysEmailCDO.aspx");
             b.Post(Click("imgSave", new Dictionary<string, string> { { P + "EmailMethod", "rbWebDAV" }, { P + "tbExchangeURL", "http://127.0.0.1/exchange" },
                 { P + "tbUserName", "p020" }, { P + "tbFromEmailWebDAV", "p020@localhost" } }));
@@ -97,7 +97,7 @@ namespace HelpDesk.Tests
         [Fact]
         public void BusinessRuleCompanyPickerIsSelCom()
         {
-            var b = SignIn("admin");
+            var b = SignIn("Admin");
             Assert.Contains("selectcom: 'SelCom'", b.Get("SysBRInfo.aspx"));
             Assert.Contains("effect_company(", b.Get("SelCom.aspx?element=sel"));
         }
@@ -115,7 +115,7 @@ namespace HelpDesk.Tests
         {
             Env.UseDatabase();
             ObnoVik.RunSqlCmd("INSERT INTO analgroup (sys_analgroup) VALUES ('P020Export')");
-            var b = SignIn("admin");
+            var b = SignIn("Admin");
             Assert.Contains("UtlGetExpFile.aspx?tbl=analgroup", b.Get("UtlExportTbl.aspx"));
             string text = b.Get("UtlGetExpFile.aspx?tbl=analgroup");
             Assert.StartsWith("sys_analgroup\t", text);
@@ -132,7 +132,7 @@ namespace HelpDesk.Tests
         {
             Env.UseDatabase();
             ObnoVik.RunSqlCmd("INSERT INTO request (sys_requestdate, sys_requeststatus, sys_eusername) VALUES (getdate(), 1, 'p020secret')");
-            string id = ReportingDA.InsReport("p020 restricted", "<report name=\"p020 restricted\"><Report Type=\"Grid\" MasterTable=\"request\" /><resultset1><field1>sys_eusername</field1></resultset1></report>", "admin");
+            string id = ReportingDA.InsReport("p020 restricted", "<report name=\"p020 restricted\"><Report Type=\"Grid\" MasterTable=\"request\" /><resultset1><field1>sys_eusername</field1></resultset1></report>", "Admin");
             ObnoVik.RunSqlCmd("UPDATE report SET sys_report_resaccess='true' WHERE sys_report_id=" + int.Parse(id));
             var b = new Browser();
             string html = b.Get("ReportPdf.aspx?sys_report_id=" + id);
@@ -166,8 +166,8 @@ namespace HelpDesk.Tests
         public void TaskTemplateDependencyIsPickedAndSaved()
         {
             Env.UseDatabase();
-            ObnoVik.RunSqlCmd("INSERT INTO actiontemplate (sys_action_id, sys_requesttype_id, sys_actiontype_id, sys_username) VALUES (9201, 'P020Type', 'Call', 'analyst'), (9202, 'P020Type', 'Visit', 'admin')");
-            var b = SignIn("admin");
+            ObnoVik.RunSqlCmd("INSERT INTO actiontemplate (sys_action_id, sys_requesttype_id, sys_actiontype_id, sys_username) VALUES (9201, 'P020Type', 'Call', 'analyst'), (9202, 'P020Type', 'Visit', 'Admin')");
+            var b = SignIn("Admin");
             b.Get("LibReqTypeTaskTemplate.aspx?sys_requesttype_id=P020Type");
             PickFirstDependency(b, 1);
             Assert.Equal("9201", ObnoVik.GetRecFromTbl("actiontemplatedepend", "9202", "sys_action_id", "sys_actiondependson_id"));
@@ -177,7 +177,7 @@ namespace HelpDesk.Tests
         public void ChangeApprovalDependencyIsPickedAndSaved()
         {
             Env.UseDatabase();
-            ObnoVik.RunSqlCmd("INSERT INTO changeapproval (sys_change_id, sys_username) VALUES (9020, 'admin'), (9020, 'analyst')");
+            ObnoVik.RunSqlCmd("INSERT INTO changeapproval (sys_change_id, sys_username) VALUES (9020, 'Admin'), (9020, 'analyst')");
             var ids = ObnoVik.GetDSSQL("SELECT sys_changeapproval_id FROM changeapproval WHERE sys_change_id=9020 ORDER BY 1").Tables[0].Rows;
             var b = SignIn("analyst");
             b.Get("ChangeApproval.aspx?sys_change_id=9020");
@@ -205,7 +205,7 @@ namespace HelpDesk.Tests
         {
             Env.UseDatabase();
             ObnoVik.RunSqlCmd("INSERT INTO [user] (sys_username, sys_role) VALUES ('p020to', 'analyst'), ('p020not', 'analyst')");
-            var b = SignIn("admin");
+            var b = SignIn("Admin");
             string html = b.Get("UGAnalCpySetting.aspx?sys_username=analyst");
             Match m = Regex.Match(html, "name=\"([^\"]+\\$sel)\" value=\"(\\d+)\"[^>]*>(?:(?!</tr>)[\\s\\S])*?>p020to<");
             Assert.True(m.Success);
@@ -217,7 +217,7 @@ namespace HelpDesk.Tests
         [Fact]
         public void ComboFieldUserDialogListsTheAnalysts()
         {
-            string html = SignIn("admin").Get("FormEditComboField.aspx?searchform=p020combo");
+            string html = SignIn("Admin").Get("FormEditComboField.aspx?searchform=p020combo");
             Assert.Matches("dgUserList[\\s\\S]*>analyst<", html);
         }
 
@@ -226,13 +226,13 @@ namespace HelpDesk.Tests
         {
             Env.UseDatabase();
             FormDesignerDA.SaveFormXML("p020prv", "", "<form><html1 htmleditor=\"true\" left=\"10\" top=\"20\" width=\"300\" height=\"100\" /></form>");
-            Assert.Contains("texthtml1", SignIn("admin").Get("FormEditPrv.aspx?form=p020prv"));
+            Assert.Contains("texthtml1", SignIn("Admin").Get("FormEditPrv.aspx?form=p020prv"));
         }
 
         [Fact]
         public void BannerPagePropertiesShowTheWhiteboardBoxes()
         {
-            var b = SignIn("admin");
+            var b = SignIn("Admin");
             Assert.Contains("tbScrollStep", b.Get("FormEditPage.aspx?form=banner"));
             Assert.DoesNotContain("tbScrollStep", b.Get("FormEditPage.aspx?form=p020page"));
         }

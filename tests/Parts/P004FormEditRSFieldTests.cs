@@ -19,7 +19,7 @@ namespace HelpDesk.Tests
             ObnoVik.RunSqlCmd("INSERT INTO [form] (sys_form_id, sys_form_xml) VALUES ('defaultchange', '<form><result1 top=\"100\" left=\"50\"><col1 fieldname=\"sys_change_id\" caption=\"ID\" /></result1></form>')");
             var b = new Browser();
             b.Get("LoginUser.aspx?form=user");
-            b.Post(new Dictionary<string, string> { { "txtUser", "admin" }, { "btnContinue", "Continue" } });
+            b.Post(new Dictionary<string, string> { { "txtUser", "Admin" }, { "btnContinue", "Continue" } });
             string link = Regex.Match(b.Get("FormDesignerResultSet.aspx?resultset=defaultchange"), "href=\"(FormEditRSField[^\"]*)\"").Groups[1].Value;
             Assert.Contains("sys_change_status", b.Get(WebUtility.HtmlDecode(link)));
             const string P = "ctl00$ContentPlaceHolder1$";
@@ -27,7 +27,7 @@ namespace HelpDesk.Tests
             Assert.Contains("Please key in heading", b.Post(fields));
             fields[P + "textHeading"] = "P004 Status";
             b.Post(fields);
-            string xml = FormDesignerDA.LoadUserRessetForm("defaultchange", "admin");
+            string xml = FormDesignerDA.LoadUserRessetForm("defaultchange", "Admin");
             Assert.Contains("P004 Status", b.Get("FormDesignerResultSet.aspx?resultset=defaultchange"));
             ObnoVik.RunSqlCmd("DELETE FROM [userform] WHERE sys_form_id='defaultchange'");
             ObnoVik.RunSqlCmd("DELETE FROM [form] WHERE sys_form_id='defaultchange'");

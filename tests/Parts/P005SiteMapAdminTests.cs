@@ -12,7 +12,7 @@ namespace HelpDesk.Tests
         {
             var b = new Browser();
             b.Get("LoginUser.aspx?form=user");
-            b.Post(new Dictionary<string, string> { { "txtUser", "admin" }, { "btnContinue", "Continue" } });
+            b.Post(new Dictionary<string, string> { { "txtUser", "Admin" }, { "btnContinue", "Continue" } });
             string html = b.Get("SiteMapAdmin.aspx");
             Assert.Matches("id=\"ctl00_ContentPlaceHolder1_treeData\"[^>]*>\\s*<ul>\\s*<li><a>Data Design</a><ul>\\s*<li><a href=\"DataDesign.aspx\\?table=action\">Task Data</a>", html);
             Assert.Contains("<a href=\"FormDesigner.aspx?form=site\">Site</a>", html);

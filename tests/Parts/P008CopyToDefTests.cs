@@ -18,7 +18,7 @@ namespace HelpDesk.Tests
             ObnoVik.RunSqlCmd("INSERT INTO [userform] (sys_username, sys_form_id, sys_form_xml) VALUES ('analyst', 'request', '<p008rq/>')");
             var b = new Browser();
             b.Get("LoginUser.aspx?form=user");
-            b.Post(new Dictionary<string, string> { { "txtUser", "admin" }, { "btnContinue", "Continue" } });
+            b.Post(new Dictionary<string, string> { { "txtUser", "Admin" }, { "btnContinue", "Continue" } });
             string html = b.Get("FormDesignerResultSetCopyToDef.aspx");
             Assert.Matches("<option value=\"\\d+\" selected=\"selected\">\\s*analyst", Regex.Match(html, "<select name=\"[^\"]*ddReq\".*?</select>", RegexOptions.Singleline).Value);
             const string P = "ctl00$ContentPlaceHolder1$";

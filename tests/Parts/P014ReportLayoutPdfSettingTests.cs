@@ -14,10 +14,10 @@ namespace HelpDesk.Tests
         {
             Env.UseDatabase();
             string id = ReportingDA.InsReport("p014 pdf", "<report name=\"p014 pdf\" window_height=\"0\" window_width=\"0\" cell_height=\"0\" cell_width=\"0\" toolboxleft=\"0\" toolboxtop=\"0\" sys_key_id=\"0\">"
-                + "<Report Type=\"Grid\" MasterTable=\"request\" /><resultset1><result1 top=\"100\" left=\"50\" /></resultset1></report>", "admin");
+                + "<Report Type=\"Grid\" MasterTable=\"request\" /><resultset1><result1 top=\"100\" left=\"50\" /></resultset1></report>", "Admin");
             var b = new Browser();
             b.Get("LoginUser.aspx?form=user");
-            b.Post(new Dictionary<string, string> { { "txtUser", "admin" }, { "btnContinue", "Continue" } });
+            b.Post(new Dictionary<string, string> { { "txtUser", "Admin" }, { "btnContinue", "Continue" } });
             b.Get("ReportMngProperty.aspx?sys_report_id=" + id);
             b.Get("ReportMngLayout.aspx?resultset=resultset1&sys_report_id=" + id);
             b.Post(new Dictionary<string, string> { { "saveredirect", "pdfsettings," } });

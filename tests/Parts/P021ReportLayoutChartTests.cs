@@ -13,10 +13,10 @@ namespace HelpDesk.Tests
         {
             Env.UseDatabase();
             string id = ReportingDA.InsReport("p021 chart", "<report name=\"p021 chart\" window_height=\"0\" window_width=\"0\" cell_height=\"0\" cell_width=\"0\" toolboxleft=\"0\" toolboxtop=\"0\" sys_key_id=\"0\">"
-                + "<Report Type=\"Column Chart\" MasterTable=\"request\" /><resultset1><result1 top=\"100\" left=\"50\" charttop=\"100\" chartleft=\"50\" width=\"600\" height=\"400\" /></resultset1></report>", "admin");
+                + "<Report Type=\"Column Chart\" MasterTable=\"request\" /><resultset1><result1 top=\"100\" left=\"50\" charttop=\"100\" chartleft=\"50\" width=\"600\" height=\"400\" /></resultset1></report>", "Admin");
             var b = new Browser();
             b.Get("LoginUser.aspx?form=user");
-            b.Post(new Dictionary<string, string> { { "txtUser", "admin" }, { "btnContinue", "Continue" } });
+            b.Post(new Dictionary<string, string> { { "txtUser", "Admin" }, { "btnContinue", "Continue" } });
             b.Get("ReportMngProperty.aspx?sys_report_id=" + id);
             b.Get("ReportMngLayout.aspx?resultset=resultset1&sys_report_id=" + id);
             b.Post(new Dictionary<string, string> { { "saveredirect", "chart," } });
