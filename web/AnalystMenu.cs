@@ -24,6 +24,10 @@ public partial class Analyst_AnalystMenu : System.Web.UI.Page
         LayUtil.CheckLoginUser(Session, Response);
         if (!IsPostBack)
             innerFrame.Attributes["src"] = Screen(UserSetting("sys_home"));
+        // The secondary menu opens a new request, problem or change (their Info pages without an id).
+        if (WebDataMenu2.Items.Count == 0)
+            foreach (string[] item in new[] { new[] { "apprequestterm", "ReqInfo.aspx" }, new[] { "appendproblemtermsing", "ProblemInfo.aspx" }, new[] { "appendchangetermsing", "ChangeInfo.aspx" } })
+                WebDataMenu2.Items.Add(new Infragistics.Web.UI.NavigationControls.DataMenuItem { Text = "New " + Application[item[0]], NavigateUrl = item[1], Target = "innerFrame" });
     }
 
     protected void UltraWebToolbar1_GroupButtonClicked(object source, GroupButtonClickedEventArgs e)
