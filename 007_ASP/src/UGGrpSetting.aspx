@@ -1,4 +1,4 @@
-<%@ Page Language="C#" MasterPageFile="~/Admin.master" AutoEventWireup="true" CodeFile="UGGrpSetting.aspx.cs" Inherits="Admin_UGGrpSetting" %>
+<%@ Page Language="C#" MasterPageFile="~/Admin.master" AutoEventWireup="true" CodeBehind="UGGrpSetting.aspx.cs" Inherits="Admin_UGGrpSetting" %>
 <%@ Register Assembly="Infragistics35.Web.v10.2" Namespace="Infragistics.Web.UI.ListControls" TagPrefix="ig" %>
 <%@ Register Assembly="Infragistics35.Web.v10.2" Namespace="Infragistics.Web.UI.LayoutControls" TagPrefix="ig" %>
 <%@ Register Assembly="Telerik.Web.UI" Namespace="Telerik.Web.UI" TagPrefix="telerik" %>
@@ -380,6 +380,7 @@
                                 <ig:WebDropDown ID="ddUserPriorityAccess" runat="server" Width="160px" DisplayMode="DropDown" EnableDropDownAsChild="false" DropDownContainerHeight="0px">
                                     <ClientEvents Initialize="initDropDown" />
                                 </ig:WebDropDown>
+                                <asp:TextBox ID="txtUserPriority" runat="server" Width="40px"></asp:TextBox>
                             </td>
                             <td class="style10">
                                 <asp:Label ID="lbUserWBAccess" runat="server"></asp:Label>
@@ -520,12 +521,12 @@
         </tr>
         <tr>
             <td colspan="2" align="center">
-                <asp:Label ID="lbMsg" runat="server"></asp:Label>
+                <asp:Label ID="lbMsg" runat="server" Visible="false"></asp:Label>
             </td>
         </tr>
         <tr>
             <td align="left">
-                <asp:HyperLink ID="hlBack" runat="server"><img src="Application_Images/24x24/back_icon_24px.png" border="0" title='Back' /></asp:HyperLink>
+                <asp:HyperLink ID="hlBack" runat="server" NavigateUrl="UGAnalyst.aspx"><img src="Application_Images/24x24/back_icon_24px.png" border="0" title='Back' /></asp:HyperLink>
             </td>
             <td align="right">
                 <asp:ImageButton ID="imgSave" runat="server" ImageUrl="Application_Images/24x24/Save_icon_24px.png" OnClick="imgSave_Click" />

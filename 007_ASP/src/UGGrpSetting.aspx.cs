@@ -399,10 +399,11 @@ public partial class Admin_UGGrpSetting : System.Web.UI.Page
     protected void Page_Load(object sender, EventArgs e)
     {
         if (!Page.IsPostBack)
+        {
             FillData();
-        // Runs on every request, after FillData on the first load. On postbacks it reselects the
-        // stored values during Load, before the click handler reads them.
-        FillGeneralSettings();
+            // Shows the stored values on the first load only, so a postback keeps what was chosen.
+            FillGeneralSettings();
+        }
     }
   
     private void FillGeneralSettings()

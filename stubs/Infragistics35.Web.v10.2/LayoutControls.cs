@@ -232,6 +232,9 @@ namespace Infragistics.Web.UI.LayoutControls
         [PersistenceMode(PersistenceMode.InnerProperty), TemplateContainer(typeof(ControlObject)), TemplateInstance(TemplateInstance.Single), Browsable(false)]
         public ITemplate ContentTemplate { get { return Template; } set { Template = value; } }
         public DefaultableBoolean AutoSize { get; set; }
+
+        /// <summary>The pane holding the tab's controls.</summary>
+        public Control Control { get { BuildTemplate(); return this; } }
     }
 
     public class TabItemCollection : List<ContentTabItem>
@@ -267,6 +270,22 @@ namespace Infragistics.Web.UI.LayoutControls
         public TabCssClasses CssClasses { get; } = new TabCssClasses();
 
         public bool EnableOverlappingTabs { get; set; }
+
+        /// <summary>A control of the tabs' panes too, as the real WebTab finds them.</summary>
+        public override Control FindControl(string id)
+        {
+            return base.FindControl(id) ?? FindIn(this, id);
+        }
+
+        private static Control FindIn(Control parent, string id)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                Control found = c.ID == id ? c : FindIn(c, id);
+                if (found != null) return found;
+            }
+            return null;
+        }
 
         public int SelectedIndex
         {

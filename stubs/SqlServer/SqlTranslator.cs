@@ -60,6 +60,7 @@ namespace SqlServerStandIn
                 if (t.IsP(")")) depth--;
                 if (t.IsP(";") && depth <= 0) { Add(result, cur); cur = new List<Tok>(); continue; }
                 if (t.Is("set") && depth <= 0 && IsSetOption(all, i)) { Add(result, cur); cur = new List<Tok>(); }
+                if (t.Is("select") && depth <= 0 && EndsInsertValues(cur)) { Add(result, cur); cur = new List<Tok>(); }
                 cur.Add(t);
             }
             Add(result, cur);
@@ -96,6 +97,24 @@ namespace SqlServerStandIn
                 toks = call;
             }
             result.Add(Rewrite(RewriteConvert(toks)));
+        }
+
+        /// <summary>
+        /// INSERT ... VALUES (...) so far: a SELECT after it (LINQ to SQL's SCOPE_IDENTITY query) starts
+        /// a statement of its own even without a semicolon before it.
+        /// </summary>
+        static bool EndsInsertValues(List<Tok> cur)
+        {
+            var sig = cur.Where(t => t.Kind != K.Space).ToList();
+            int depth = 0;
+            bool values = false;
+            foreach (Tok t in sig)
+            {
+                if (t.IsP("(")) depth++;
+                else if (t.IsP(")")) depth--;
+                else if (depth == 0 && t.Is("values")) values = true;
+            }
+            return sig.Count > 0 && sig[0].Is("insert") && values && sig.Last().IsP(")");
         }
 
         /// <summary>SET NAME ON|OFF: a statement of its own even without a semicolon before it.</summary>

@@ -1,0 +1,64 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Net;
+using System.Text.RegularExpressions;
+using HBBackground;
+using Xunit;
+
+namespace HelpDesk.Tests
+{
+    /// <summary>Part 007: an analyst's settings (UGGrpSetting.aspx), opened from UGAnalyst's links.</summary>
+    [Collection("site")]
+    public class P007UGGrpSettingTests
+    {
+        const string P = "ctl00$ContentPlaceHolder1$";
+        const string T = P + "wtSetting$";
+
+        static Browser SignIn(string strUser)
+        {
+            var b = new Browser();
+            b.Get("LoginUser.aspx?form=user");
+            b.Post(new Dictionary<string, string> { { "txtUser", strUser }, { "btnContinue", "Continue" } });
+            return b;
+        }
+
+        [Fact]
+        public void AdministratorSavesAnalystSettingsFromHisLink()
+        {
+            Env.UseDatabase();
+            var b = SignIn("admin");
+            Match link = Regex.Match(b.Get("UGAnalyst.aspx"), "UGGrpSetting\\.aspx\\?type=user(&amp;|&)+sys_analgroup=analyst'");
+            Assert.True(link.Success);
+            b.Get(WebUtility.HtmlDecode(link.Value.TrimEnd('\'')));
+            Assert.Matches("ID=\\d+$", b.Url);
+            try
+            {
+                b.Post(new Dictionary<string, string> { { T + "tab0$ddRFIntvl", "300" }, { T + "tab3$ddComEdit", "0" }, { T + "tab4$ddMailUserGrp", "Service Desk" },
+                    { T + "tab4$textEsc1", "45" }, { P + "imgSave.x", "3" }, { P + "imgSave.y", "3" } });
+                Assert.Equal("300", ObnoVik.GetRecFromTbl("user", "analyst", "sys_username", "sys_autorefresh"));
+                string strId = Regex.Match(b.Url, "ID=(\\d+)").Groups[1].Value;
+                var ds = ObnoVik.GetDSSQL("SELECT param, val FROM tblstconfig WHERE objid=" + strId + " AND param IN ('CommEdit', 'MailUserGr', 'EscalationN1') ORDER BY param");
+                Assert.Equal("CommEdit=0 EscalationN1=45 MailUserGr=Service Desk", string.Join(" ", new[] { 0, 1, 2 }.Select(i => ds.Tables[0].Rows[i][0] + "=" + ds.Tables[0].Rows[i][1])));
+                // Shown back on reload.
+                Assert.Matches("<option value=\"300\" selected=\"selected\">\\s*5 Minutes", b.Get(b.Url));
+            }
+            finally
+            {
+                ObnoVik.RunSqlCmd("UPDATE [user] SET sys_autorefresh=0 WHERE sys_username='analyst'");
+            }
+        }
+
+        [Fact]
+        public void LinkToUnknownAnalystOpensWithNothingStored()
+        {
+            Env.UseDatabase();
+            var b = SignIn("admin");
+            string html = b.Get("UGGrpSetting.aspx?type=user&&sys_analgroup=nosuchanalyst");
+            Assert.Contains("General Settings", html);
+            Assert.DoesNotContain("ID=", b.Url);
+            // With no stored settings the page leaves its "assign request" label shown.
+            Assert.Contains("lbAsnReqAccess", html);
+            Assert.Equal("0", ObnoVik.GetDSSQL("SELECT count(*) FROM tblusergrp WHERE name='nosuchanalyst'").Tables[0].Rows[0][0].ToString());
+        }
+    }
+}

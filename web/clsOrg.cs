@@ -1,0 +1,2 @@
+/// <summary>An organization, as UGGrpSetting.aspx (007) holds one; the page calls none of its members.</summary>
+public class clsOrg { }
