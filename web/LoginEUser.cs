@@ -75,6 +75,11 @@ public partial class LoginEUser : System.Web.UI.Page, System.Web.SessionState.IR
         Session["User"] = textUser.Text;
         Session["Login"] = textUser.Text;
         Session["Role"] = "enduser";
+        // The keys 028 EReqChgStatus (on base SubPage) reads: the end user, his role in its workflow and his mail address.
+        Session["uid"] = textUser.Text;
+        Session["emode"] = "End User";
+        System.Data.DataSet dsEUser = UserDA.GetEUserInfo(textUser.Text);
+        Session["uemail"] = dsEUser != null && dsEUser.Tables.Count > 0 && dsEUser.Tables[0].Rows.Count > 0 ? dsEUser.Tables[0].Rows[0]["sys_email"].ToString() : "";
         Response.Redirect("LoginEUserTrans.aspx?form=" + HttpUtility.UrlEncode(LayUtil.GetQueryString(Request, "form"))
             + "&brand=" + HttpUtility.UrlEncode(LayUtil.GetQueryString(Request, "brand")));
     }

@@ -1,4 +1,4 @@
-<%@ Page Language="C#" MasterPageFile="~/EUser.master" AutoEventWireup="true" CodeFile="EReqChgStatus.aspx.cs" Inherits="EReqChgStatus" %>
+<%@ Page Language="C#" MasterPageFile="~/EUser.master" AutoEventWireup="true" CodeBehind="EReqChgStatus.aspx.cs" Inherits="EReqChgStatus" %>
 <%@ Register Assembly="Infragistics35.Web.v10.2" Namespace="Infragistics.Web.UI.ListControls" TagPrefix="ig" %>
 <%@ Register Assembly="Infragistics35.Web.v10.2" Namespace="Infragistics.Web.UI.LayoutControls" TagPrefix="ig" %>
 <%@ Register Assembly="Infragistics35.Web.v10.2" Namespace="Infragistics.Web.UI.EditorControls" TagPrefix="ig" %>
@@ -73,16 +73,16 @@
         </tr>
         <tr>
             <td align="left">
-                <a href='<%= Session["ButtonBack"].ToString() %>'><img title="Cancel" src="Application_Images/24x24/cancel_icon_24px.png" border="0" /></a>
+                <a href='<%= Session["ButtonBack"] ?? "EReqInfo.aspx?sys_request_id=" + Server.UrlEncode(Request.QueryString["sys_request_id"]) %>'><img title="Cancel" src="Application_Images/24x24/cancel_icon_24px.png" border="0" /></a>
             </td>
             <td align="right">
-                <asp:ImageButton ID="imgSaveStatus" runat="server" ImageUrl="Application_Images/24x24/ok_icon_24px.png" OnClick="imgSaveStatus_Click" />
+                <asp:ImageButton ID="imgSaveStatus" runat="server" ImageUrl="Application_Images/24x24/ok_icon_24px.png" OnClick="imgChgStatus_Click" />
             </td>
         </tr>
     </table>
 
 
-    <ig:WebDialogWindow ID="dialogMsg" runat="server" Height="120px" Width="360px" Modal="true" Left="150px" Top="150px">
+    <ig:WebDialogWindow ID="dialogMsg" runat="server" WindowState="Hidden" Height="120px" Width="360px" Modal="true" Left="150px" Top="150px">
         <Header CaptionText="Information">
         </Header>
         <ContentPane>
@@ -168,7 +168,7 @@
             </Template>
         </ContentPane>
     </ig:WebDialogWindow>
-    <ig:WebDialogWindow ID="dialogSurvey" runat="server" Height="120px" Width="320px" Modal="true" Left="150px" Top="150px">
+    <ig:WebDialogWindow ID="dialogSurvey" runat="server" WindowState="Hidden" Height="120px" Width="320px" Modal="true" Left="150px" Top="150px">
         <Header CaptionText="Information">
         </Header>
         <ContentPane>
