@@ -1787,6 +1787,7 @@ CREATE TABLE tblstwrkflwrkstn (
     stadash int NOT NULL DEFAULT 0, newfrmrq int NOT NULL DEFAULT 0, newfrmtkt int NOT NULL DEFAULT 0, newfrmast int NOT NULL DEFAULT 0,
     newfrmprb int NOT NULL DEFAULT 0, newfrmchg int NOT NULL DEFAULT 0, newfrmqt int NOT NULL DEFAULT 0, newfrmvendor int NOT NULL DEFAULT 0,
     newsurvey int NOT NULL DEFAULT 0
+);
 
 -- issue 18b: 028 EReqChgStatus, an end user's status change of his request, on its tsys_* workflow names.
 -- tsys_request is [request]: its action type and category are the request class, its status the

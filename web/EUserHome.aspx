@@ -10,7 +10,7 @@
             <tr>
                 <td><a href='EReqInfo.aspx?sys_request_id=<%# Eval("sys_request_id") %>'><%# Eval("sys_request_id") %></a></td>
                 <td><%# HttpUtility.HtmlEncode(Eval("sys_problemsummary").ToString()) %></td>
-                <td><%# HttpUtility.HtmlEncode(Eval("Status").ToString()) %></td>
+                <td><a href='EReqChgStatus.aspx?sys_request_id=<%# Eval("sys_request_id") %>&amp;sts=<%# Eval("sys_requeststatus") %>&amp;actiontype_id=<%# HttpUtility.UrlEncode(Eval("sys_requestclass_id").ToString()) %>'><%# HttpUtility.HtmlEncode(Eval("Status").ToString()) %></a></td>
                 <td><a href='EReqComment.aspx?sys_request_id=<%# Eval("sys_request_id") %>'><%# Application["appcommentterm"] %>s (<%# Eval("CommentCount") %>)</a></td>
             </tr>
         </ItemTemplate>

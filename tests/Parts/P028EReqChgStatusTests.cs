@@ -21,14 +21,16 @@ namespace HelpDesk.Tests
                 var b = new Browser();
                 b.Get("LoginEUser.aspx?form=enduser");
                 b.Post(new Dictionary<string, string> { { "textUser", "enduser" }, { "textPass", "enduser" }, { "btnLogin", "Login" } });
-                b.Get("EReqChgStatus.aspx?sys_request_id=" + id + "&sts=1&actiontype_id=(Default)");
+                // The end user's home lists the request, its status linking to the status change.
+                b.Get("EUserHome.aspx");
+                b.Get(System.Net.WebUtility.HtmlDecode(System.Text.RegularExpressions.Regex.Match(b.Html, "EReqChgStatus.aspx\\?sys_request_id=" + id + "&[^']*").Value));
                 Assert.Contains("End User Request (Default) " + id, b.Html);
                 b.Post(new Dictionary<string, string> { { P + "ddStatus", "2" }, { P + "imgSaveStatus.x", "1" }, { P + "imgSaveStatus.y", "1" } });
                 Assert.Contains("Successfully sent!", b.Html);
                 Assert.Equal("2", ObnoVik.GetRecFromTbl("request", id, "sys_request_id", "sys_requeststatus"));
                 Assert.Contains("status changed from Open to On Hold", ObnoVik.GetRecFromTbl("auditrequest", id, "sys_request_id", "sys_changesummary"));
                 b.Get("EUserHome.aspx");
-                Assert.Matches("sys_request_id=" + id + "'>" + id + "</a></td>\\s*<td>p028 chg status</td>\\s*<td>On Hold</td>", b.Html);
+                Assert.Matches("sys_request_id=" + id + "'>" + id + "</a></td>\\s*<td>p028 chg status</td>\\s*<td><a [^>]*>On Hold</a></td>", b.Html);
 
                 // On hold, a change asks the date the suspension ends: an empty one changes nothing.
                 b.Get("EReqChgStatus.aspx?sys_request_id=" + id + "&sts=2&actiontype_id=(Default)");
