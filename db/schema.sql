@@ -1102,11 +1102,6 @@ CREATE TABLE compworkinghours (
     sunday_close timestamp
 );
 
-CREATE TABLE sys_changetype (
-    sys_changetype varchar(255) PRIMARY KEY,
-    sys_changetype_description text
-);
-
 CREATE TABLE sys_brand (
     sys_brand_id int PRIMARY KEY,
     sys_brand varchar(255),
@@ -1549,3 +1544,7 @@ CREATE OR REPLACE FUNCTION procupdateusergroupadministration(usergrpid int, mode
 LANGUAGE sql AS $$
     UPDATE tblusergrp SET adminscope = scope, adminsiteid = siteid, adminorgid = orgid, adminsiteids = siteids, admincompids = compids
     WHERE id = usergrpid AND mode = 3 $$;
+
+-- issue 19: the left-out pages of parts 033-035 joined to this program's tables
+-- 034 LibChgType edits [SYS_CHANGETYPE]: the change types the rest of the program reads (changetype).
+CREATE VIEW sys_changetype AS SELECT sys_changetype, sys_changetype_description FROM changetype;

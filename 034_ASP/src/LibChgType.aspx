@@ -1,4 +1,6 @@
-<%@ Page Title="" Language="C#" MasterPageFile="~/Admin.master" AutoEventWireup="true" CodeFile="LibChgType.aspx.cs" Inherits="Admin_LibChgType" %>
+<%@ Page Title="" Language="C#" MasterPageFile="~/Admin.master" AutoEventWireup="true" CodeBehind="LibChgType.aspx.cs" Inherits="Admin_LibChgType" %>
+<%@ Register Assembly="Infragistics35.Web.v10.2" Namespace="Infragistics.Web.UI.GridControls" TagPrefix="igtbl" %>
+<%@ Register Assembly="Infragistics35.Web.v10.2" Namespace="Infragistics.Web.UI.LayoutControls" TagPrefix="igmisc" %>
 
 
 <asp:Content ID="Content1" ContentPlaceHolderID="head" runat="Server">
@@ -25,6 +27,7 @@
         function btnDelPre_Clicked(sender) {
 
             document.getElementById('<%=textTypeH.ClientID  %>').value = sender.alt;
+            document.getElementById('<%=textOP.ClientID %>').value = "Delete";
             
             var msg = document.getElementById('<%=lbDelMSG.ClientID %>');
             msg.innerHTML ="";

@@ -1,4 +1,5 @@
 using System;
+using System.Data.SqlClient;
 using System.Web;
 using System.Web.UI.WebControls;
 using Infragistics.Web.UI.LayoutControls;
@@ -61,7 +62,7 @@ public partial class Admin_LibChgType : System.Web.UI.Page
         // The link text is HtmlEncoded in the markup, so it is decoded here to get back the raw
         // type code.
         textType.Text = HttpUtility.HtmlDecode(ib.Text);
-        textDesc.Text = ((LinkButton)sender).Parent.Parent.FindControl("lbsys_changetype_description").ToString();
+        textDesc.Text = HttpUtility.HtmlDecode(((LinkButton)((LinkButton)sender).Parent.Parent.FindControl("lbsys_changetype_description")).Text);
         
 
         lbMSG.Text = "";
@@ -141,7 +142,10 @@ public partial class Admin_LibChgType : System.Web.UI.Page
         if (textOP.Text == "Add")
         {
             utility.tmpValidate = "true";
-
+            SqlCommand cmd = new SqlCommand("INSERT INTO [SYS_CHANGETYPE] ([sys_changetype], [sys_changetype_description]) VALUES (@type, @desc)");
+            cmd.Parameters.AddWithValue("@type", textType.Text);
+            cmd.Parameters.AddWithValue("@desc", textDesc.Text);
+            Status = IsValid && clsData.BD_Execute2(cmd);
         }
         else
         {
@@ -150,6 +154,7 @@ public partial class Admin_LibChgType : System.Web.UI.Page
 
 
             Status = clsData.BD_Execute2(strSQL);
+        }
             if (Status == true)
             {
                 lbMSG.Text = "Operation is completed successfully";
@@ -167,7 +172,6 @@ public partial class Admin_LibChgType : System.Web.UI.Page
                 lbMSG.ForeColor = System.Drawing.Color.Red;
                 lbMSG.Text = "The operation has not been successfully completed";
             }
-        }
     }
     #endregion Option Function
 }

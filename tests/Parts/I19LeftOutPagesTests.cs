@@ -1,0 +1,35 @@
+using System.Collections.Generic;
+using Xunit;
+
+namespace HelpDesk.Tests
+{
+    /// <summary>Issue 19: the pages of parts 033-035 that were left out of the build.</summary>
+    [Collection("site")]
+    public class I19LeftOutPagesTests
+    {
+        const string P = "ctl00$ContentPlaceHolder1$";
+
+        static Browser SignInAdmin()
+        {
+            var b = new Browser();
+            b.Get("LoginUser.aspx?form=user");
+            b.Post(new Dictionary<string, string> { { "txtUser", "admin" }, { "btnContinue", "Continue" } });
+            return b;
+        }
+
+        [Fact]
+        public void ChangeTypeIsAddedAndAnEmptyOneRefused()
+        {
+            var b = SignInAdmin();
+            b.Get("LibChgType.aspx");
+            const string D = P + "dialogInfo$content$";
+            b.Post(new Dictionary<string, string> { { P + "dialogHidden$content$textOP", "Add" }, { D + "textType", "" }, { D + "textDesc", "nothing" }, { D + "btnUpdate.x", "1" }, { D + "btnUpdate.y", "1" } });
+            Assert.Contains("The operation has not been successfully completed", b.Html);
+            b.Post(new Dictionary<string, string> { { P + "dialogHidden$content$textOP", "Add" }, { D + "textType", "I19 Urgent" }, { D + "textDesc", "Out of hours fix" }, { D + "btnUpdate.x", "1" }, { D + "btnUpdate.y", "1" } });
+            Assert.Contains(">I19 Urgent</a>", b.Html);
+            Assert.Contains(">Out of hours fix</a>", b.Html);
+            Env.UseDatabase();
+            Assert.Contains("I19 Urgent", LibChgTypeDA.GetList("I19").Tables[0].Rows[0]["sys_changetype"].ToString());
+        }
+    }
+}
