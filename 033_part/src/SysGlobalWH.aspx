@@ -1,4 +1,4 @@
-<%@ Page Language="C#" MasterPageFile="~/Admin.master" AutoEventWireup="true" CodeFile="SysGlobalWH.aspx.cs" Inherits="Admin_SysGlobalWH" %>
+<%@ Page Language="C#" MasterPageFile="~/Admin.master" AutoEventWireup="true" CodeBehind="SysGlobalWH.aspx.cs" Inherits="Admin_SysGlobalWH" %>
 <%@ Register Assembly="Infragistics35.WebUI.WebDataInput.v10.2" Namespace="Infragistics.WebUI.WebDataInput" TagPrefix="igtxt" %>
 
 <asp:Content ID="Content1" ContentPlaceHolderID="head" runat="server">

@@ -31,5 +31,29 @@ namespace HelpDesk.Tests
             Env.UseDatabase();
             Assert.Contains("I19 Urgent", LibChgTypeDA.GetList("I19").Tables[0].Rows[0]["sys_changetype"].ToString());
         }
+
+        [Fact]
+        public void GlobalWorkingHoursAreSavedWhereDeadlinesAreCounted()
+        {
+            string file = System.IO.Path.Combine(Env.Setting("ROOT"), "site/Data/ConfigXML/config_hours.xml");
+            string before = System.IO.File.ReadAllText(file);
+            try
+            {
+                var b = SignInAdmin();
+                Assert.Contains("9:00", b.Get("SysGlobalWH.aspx"));
+                // Friday's close time left blank: the day is stored as closed, not as a bad time.
+                b.Post(new Dictionary<string, string> { { P + "tMonOpen", "07:30" }, { P + "tMonClose", "15:00" }, { P + "tFriClose", "" }, { P + "ImageButton2.x", "1" }, { P + "ImageButton2.y", "1" } });
+                Assert.Contains("Default hours successfully saved!", b.Html);
+                string xml = System.IO.File.ReadAllText(file);
+                Assert.Contains("<open1>07:30</open1>", xml);
+                Assert.Contains("<close1>15:00</close1>", xml);
+                Assert.Matches("<close5( />|></close5>)", xml);
+                Assert.Contains("7:30", b.Get("SysGlobalWH.aspx"));
+            }
+            finally
+            {
+                System.IO.File.WriteAllText(file, before);
+            }
+        }
     }
 }
