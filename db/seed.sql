@@ -146,3 +146,6 @@ BEGIN
                        quote_ident(r.table_name), r.column_name, r.column_name, r.table_name);
     END LOOP;
 END $$;
+
+-- issue 19: the default HTML mail body that 035 LibEmailBody edits (read by emailbodyid, saved by htmlemailbodyid)
+INSERT INTO htmlemailbody (htmlemailbodyid, emailbodyid, subject, body) VALUES ('default', 'default', '', '<p></p>');

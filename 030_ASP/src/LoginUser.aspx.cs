@@ -46,6 +46,7 @@ public partial class LoginUser : System.Web.UI.Page
     {
         Session["User"] = txtUser.Text;
         Session["Login"] = txtUser.Text;
+        Session["ServerID"] = SysDA.GetSettingValue("appodbc", Application);
         Session["Role"] = ObnoVik.GetRecFromTbl("user", txtUser.Text, "sys_username", "sys_role");
         if (strPageCount == "False")
         {

@@ -47,7 +47,7 @@ public partial class Admin_LibEmailBody : System.Web.UI.Page
         else
         { // end of if-not-post-back, else is post back
 
-            if (sender is Button && ((Button)sender).ClientID == "btnSaveBody")
+            if (Request.Form[btnSaveBody.UniqueID + ".x"] != null)
             {
                 // save email body
                 string txtBody = htmlBody.Content.Replace("'", "''");
@@ -145,6 +145,7 @@ public partial class Admin_LibEmailBody : System.Web.UI.Page
           new StreamWriter(logFolderPath + "\\showMessage.html");
         objWriterCRLocale.WriteLine(htmlOutput);  // write html output to a file
         objWriterCRLocale.Close();          // close the file after writing it
+        myAppUtils.VBMsgBox(Message);
 
     }
 }

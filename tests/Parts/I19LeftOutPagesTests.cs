@@ -55,5 +55,19 @@ namespace HelpDesk.Tests
                 System.IO.File.WriteAllText(file, before);
             }
         }
+
+        [Fact]
+        public void DefaultMailBodyIsSavedAndAFieldIsAskedFor()
+        {
+            var b = SignInAdmin();
+            Assert.Contains("htmlemailbody", b.Get("LibEmailBody.aspx"));
+            const string D = P + "dialogMailBody$content$";
+            // Saved with no field picked: the body is stored and the page asks for a field.
+            b.Post(new Dictionary<string, string> { { D + "textSubject", "I19 notice" }, { D + "htmlBody", "<p>I19 body for {{sys_request_id}}</p>" }, { D + "btnSaveBody.x", "1" }, { D + "btnSaveBody.y", "1" } });
+            Assert.Contains("Select a field first", b.Html);
+            Assert.Contains("I19 body for {{sys_request_id}}", System.Net.WebUtility.HtmlDecode(b.Get("LibEmailBody.aspx")));
+            Env.UseDatabase();
+            Assert.Equal("I19 notice", HBBackground.ObnoVik.GetRecFromTbl("htmlemailbody", "default", "htmlemailbodyid", "subject"));
+        }
     }
 }
