@@ -1548,3 +1548,12 @@ LANGUAGE sql AS $$
 -- issue 19: the left-out pages of parts 033-035 joined to this program's tables
 -- 034 LibChgType edits [SYS_CHANGETYPE]: the change types the rest of the program reads (changetype).
 CREATE VIEW sys_changetype AS SELECT sys_changetype, sys_changetype_description FROM changetype;
+-- 033 LibChgReqTypeCabTemplate lists CAB groups as sys_cab: the analyst groups of the approver picked, or every group when none is.
+DROP FUNCTION ccsp_uiu_getcabmem(text, text);
+CREATE FUNCTION ccsp_uiu_getcabmem(dbname text, username text) RETURNS TABLE(sys_cab varchar)
+LANGUAGE sql AS $$ SELECT DISTINCT g.sys_analgroup FROM useranalgroup g WHERE coalesce(username, '') = '' OR g.sys_username = username ORDER BY 1 $$;
+-- Its check for an approval already set up with the state reads rows: the matching approvals, not their count.
+DROP FUNCTION ccsp_getapprovalexists(text, text, text);
+CREATE FUNCTION ccsp_getapprovalexists(dbname text, sys_change_requesttype_id text, sys_approval_state text) RETURNS SETOF changeapproval
+LANGUAGE sql AS $$ SELECT * FROM changeapproval a WHERE a.sys_change_requesttype_id = ccsp_getapprovalexists.sys_change_requesttype_id
+    AND a.sys_approval_state = ccsp_getapprovalexists.sys_approval_state AND a.sys_change_id IS NULL $$;

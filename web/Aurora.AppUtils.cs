@@ -3,7 +3,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Web;
 using System.Web.UI;
-using HBBackground;
 using Infragistics.Web.UI.ListControls;
 
 namespace Aurora

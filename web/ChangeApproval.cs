@@ -15,7 +15,7 @@ using Infragistics.Web.UI.ListControls;
 /// system codes 'approvalstate') and notes are set, it is deleted with its dependencies
 /// ([changeapprovaldepend]), and the approvals it depends on are listed.
 /// </summary>
-public class ChangeApproval : Page, System.Web.SessionState.IRequiresSessionState
+public class ChangeApproval : LibBaseMiscPage
 {
     protected ScriptManager ScriptManager1;
     protected Label lbTTL;
@@ -89,23 +89,6 @@ public class ChangeApproval : Page, System.Web.SessionState.IRequiresSessionStat
     {
         dg.DataSource = ObnoVik.GetDSCMD(Cmd("SELECT * FROM changeapproval WHERE sys_change_id=@nChange ORDER BY sys_changeapproval_id", "@nChange", ChangeId));
         dg.DataBind();
-    }
-
-    protected string GetStateName(object objState)
-    {
-        string strState = Convert.ToString(objState);
-        return strState == "" ? "(Not Set)" : strState;
-    }
-
-    /// <summary>The ids of the approvals this one depends on, or "(None)".</summary>
-    protected string GetDependency(object objId)
-    {
-        DataSet ds = ObnoVik.GetDSCMD(Cmd("SELECT sys_changeapprovaldependson_id FROM changeapprovaldepend WHERE sys_changeapproval_id=@nId ORDER BY 1",
-            "@nId", LayUtil.GetInt(Convert.ToString(objId), 0)));
-        string strDep = "";
-        foreach (DataRow row in ds.Tables[0].Rows)
-            strDep += (strDep == "" ? "" : ", ") + row[0];
-        return strDep == "" ? "(None)" : strDep;
     }
 
     protected string GetCmmt(object objCmmt)

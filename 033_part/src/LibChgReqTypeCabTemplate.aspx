@@ -1,4 +1,4 @@
-<%@ Page MasterPageFile="~/Admin.master" Language="C#" AutoEventWireup="true" CodeFile="LibChgReqTypeCabTemplate.aspx.cs" 
+<%@ Page MasterPageFile="~/Admin.master" Language="C#" AutoEventWireup="true" CodeBehind="LibChgReqTypeCabTemplate.aspx.cs" 
 Inherits="LibChgReqTypeCabTemplate"  validateRequest="false" Title="Untitled Page" %>
 <%@ Register Assembly="Infragistics35.WebUI.Shared.v10.2, Version=10.2.20102.2004, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb"     Namespace="Infragistics.WebUI.Shared" TagPrefix="igshared" %>
 <%@ Register Assembly="Infragistics35.WebUI.UltraWebChart.v10.2, Version=10.2.20102.2004, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb"  Namespace="Infragistics.WebUI.UltraWebChart" TagPrefix="igchart" %>
@@ -6,7 +6,6 @@ Inherits="LibChgReqTypeCabTemplate"  validateRequest="false" Title="Untitled Pag
 <%@ Register Assembly="Infragistics35.Web.v10.2, Version=10.2.20102.2004, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb"  Namespace="Infragistics.Web.UI.ListControls" TagPrefix="igtlbl" %>
 <%@ Register Assembly="Infragistics35.Web.v10.2, Version=10.2.20102.2004, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb"  Namespace="Infragistics.Web.UI.NavigationControls" TagPrefix="igtbar" %>
 <%@ Register Assembly="Infragistics35.Web.v10.2, Version=10.2.20102.2004, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb"  Namespace="Infragistics.Web.UI.GridControls" TagPrefix="igtbl" %>
-<%@ Register Assembly="Infragistics35.Web.v10.2, Version=10.2.20102.2004, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb"  Namespace="Infragistics.Web.UI.TreeControls" TagPrefix="igtbl" %>
 <%@ Register Assembly="Infragistics35.Web.v10.2, Version=10.2.20102.2004, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb"  Namespace="Infragistics.Web.UI.LayoutControls" TagPrefix="igtbl" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="head" Runat="Server">
     <script type="text/javascript" language="javascript">
@@ -56,7 +55,7 @@ Inherits="LibChgReqTypeCabTemplate"  validateRequest="false" Title="Untitled Pag
     <asp:ScriptManager ID="ScriptManager1" runat="server">
     </asp:ScriptManager>
     
-    <asp:UpdatePanel ID="UpdatePanel1" runat="server">
+    <asp:UpdatePanel ID="UpdatePanel1" runat="server" UpdateMode="Conditional">
        <ContentTemplate>
       <table>
         <tr>
@@ -172,12 +171,14 @@ Inherits="LibChgReqTypeCabTemplate"  validateRequest="false" Title="Untitled Pag
             </Template>
             </ContentPane>
         </igtbl:WebDialogWindow>
+    <asp:UpdatePanel ID="UpdatePanel3" runat="server" UpdateMode="Conditional"><ContentTemplate>
     <igtbl:WebDialogWindow ID="dialogSelDepend" runat="server" Height="350px" Width="320px" Left="150px" Top="100px"
             Modal="True">
             <Header CaptionText="Select Approval Dependence">
             </Header>
             <ContentPane>
                 <Template>
+                <asp:Label ID="Label4" runat="server" />
                 <igtbl:WebDataGrid ID="dgApprvalDepd" runat="server" 
                     AutoGenerateColumns="false" Width="300px">
                     <EmptyRowsTemplate>
@@ -206,6 +207,8 @@ Inherits="LibChgReqTypeCabTemplate"  validateRequest="false" Title="Untitled Pag
             </Template>
             </ContentPane>
         </igtbl:WebDialogWindow>
+    </ContentTemplate></asp:UpdatePanel>
+    <asp:UpdatePanel ID="UpdatePanel2" runat="server" UpdateMode="Conditional"><ContentTemplate>
       <igtbl:WebDialogWindow ID="dialogSelUser" runat="server" Height="375px" Width="315px" Left="150px" Top="100px"
             Modal="True">                     
             <ContentPane>
@@ -246,6 +249,7 @@ Inherits="LibChgReqTypeCabTemplate"  validateRequest="false" Title="Untitled Pag
             </Template>                      
             </ContentPane>
         </igtbl:WebDialogWindow>
+    </ContentTemplate></asp:UpdatePanel>
     <igtbl:WebDialogWindow ID="dialogMsg" runat="server" Height="120px" Width="450px" Modal="True" Left="150px" Top="150px">
             <Header CaptionText="Information">
                 <MaximizeBox AltText="Maximize">
@@ -318,6 +322,9 @@ Inherits="LibChgReqTypeCabTemplate"  validateRequest="false" Title="Untitled Pag
                 <Template>
                 <asp:TextBox ID="textOP" runat="server" Text="Add" />
                 <asp:TextBox ID="textIDH" runat="server" Text="0" />
+                <asp:HiddenField ID="hidUserName" runat="server" />
+                <asp:HiddenField ID="hidCab" runat="server" />
+                <asp:HiddenField ID="hidChangeApprovalId" runat="server" />
             </Template>
             </ContentPane>
         </igtbl:WebDialogWindow>

@@ -89,14 +89,7 @@ public partial class LibChgReqTypeCabTemplate : LibBaseMiscPage
 
                 dt.Columns.Add(dcdp); //将新字段添加到datatable里   
 
-                if (dt.Rows.Count == 1)
-                {
-                    dt.Rows.Clear();
-
-                    viewState_gdView(false);
-                }
-                else
-                    viewState_gdView(true);
+                viewState_gdView(true);
 
                 //连接数据库之后，清除数据库自动增加的cell值，将默认值填入。
                 foreach (DataRow dr in dt.Rows)
@@ -209,11 +202,8 @@ public partial class LibChgReqTypeCabTemplate : LibBaseMiscPage
             else
             {
                 DataRow dr = dt.NewRow();
-                dr.Table.Columns.Add("_sys_code_id");
-                dr.Table.Columns.Add("_sys_code_name");
-                dr.Table.Columns.Add("_sys_code_text");
-                dr.Table.Columns.Add("value");
-                dr.Table.Columns.Add("index");
+                foreach (string strCol in new string[] { "_sys_code_id", "_sys_code_name", "_sys_code_text", "value", "index" })
+                    if (!dr.Table.Columns.Contains(strCol)) dr.Table.Columns.Add(strCol);
 
                 dr["value"] = "--Please Select--";
                 dr["index"] = 0;
@@ -541,6 +531,7 @@ public partial class LibChgReqTypeCabTemplate : LibBaseMiscPage
             {
                 if (GetStateDependExists() == true)
                 {
+                    AddApproval(sys_approval_state);
                     lbStateMsg.Text = "Save succeeded.";
 
                     btnDel.Visible = false;

@@ -69,5 +69,30 @@ namespace HelpDesk.Tests
             Env.UseDatabase();
             Assert.Equal("I19 notice", HBBackground.ObnoVik.GetRecFromTbl("htmlemailbody", "default", "htmlemailbodyid", "subject"));
         }
+
+        [Fact]
+        public void ChangeTypeApprovalIsSetUpWithItsCabAndState()
+        {
+            Env.UseDatabase();
+            // Approval states, the first of them before 'Initial' (the page lets a state be set up only after one before it).
+            foreach (string st in new[] { "I19 Draft", "Initial" })
+                HBBackground.ObnoVik.RunSqlCmd("INSERT INTO sys_code (_sys_code_name, _sys_code_text) SELECT 'approvalstate', '" + st + "' WHERE NOT EXISTS (SELECT 1 FROM sys_code WHERE _sys_code_text = 'Initial')");
+            var b = SignInAdmin();
+            b.Get("LibChgReqTypeCabTemplate.aspx?sys_change_requesttype_id=I19RT");
+            b.Post(new Dictionary<string, string> { { P + "btnAddGrpPre.x", "1" }, { P + "btnAddGrpPre.y", "1" } });
+            b.Post(new Dictionary<string, string> { { "__EVENTTARGET", P + "dialogSelCab$content$dgCabList$r0c0$lbAddsys_cab" } });
+            b.Post(new Dictionary<string, string> { { P + "btnAddUserPre.x", "1" }, { P + "btnAddUserPre.y", "1" } });
+            const string D = P + "dialogState$content$";
+            // Saved with no state picked: nothing is stored and a state is asked for.
+            b.Post(new Dictionary<string, string> { { D + "ddState", "--Please Select--" }, { D + "btnUpdState.x", "1" }, { D + "btnUpdState.y", "1" } });
+            Assert.Contains("Please select approval state at first.", b.Html);
+            b.Post(new Dictionary<string, string> { { D + "ddState", "Initial" }, { D + "btnUpdState.x", "1" }, { D + "btnUpdState.y", "1" } });
+            Assert.Contains("Save succeeded.", b.Html);
+            Assert.Contains(">Initial</a>", b.Html);
+            var rows = HBBackground.ObnoVik.GetDSSQL("SELECT sys_cab, sys_approval_state FROM changeapproval WHERE sys_change_requesttype_id = 'I19RT'").Tables[0].Rows;
+            Assert.Equal(1, rows.Count);
+            Assert.Equal("Service Desk", rows[0]["sys_cab"].ToString());
+            Assert.Equal("Initial", rows[0]["sys_approval_state"].ToString());
+        }
     }
 }
