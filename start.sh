@@ -47,7 +47,7 @@ mkdir -p "$SITE/LogFiles" "$SITE/ChartImages"
 for d in Import Export RequestAttach ProblemAttach ChangeAttach MailIn; do mkdir -p "$SITE/Data/$d"; done
 # The site: fastcgi-mono-server4 with nginx before it; its config.xml names the stand-in's port.
 sed -i "s/<appodbc>[^<]*<\/appodbc>/<appodbc>127.0.0.1,$TDS_PORT<\/appodbc>/" "$SITE/Data/ConfigXML/config.xml"
-sed -i "s/Data Source=127.0.0.1,[0-9]*;/Data Source=127.0.0.1,$TDS_PORT;/" "$SITE/web.config"
+sed -i "s/Data Source=127.0.0.1,[0-9]*;/Data Source=127.0.0.1,$TDS_PORT;/" "$SITE/Data/ConfigXML/connectionstrings.config"
 nohup fastcgi-mono-server4 /applications=/:"$SITE/" /socket=tcp:127.0.0.1:$FCGI_PORT /printlog=False > "$RUN/fcgi.log" 2>&1 &
 echo $! > "$RUN/fcgi.pid"
 mkdir -p "$RUN/nginx"
