@@ -31,6 +31,9 @@ public partial class SelAssetAffected : System.Web.UI.Page
     /// <param name="e"></param>
     protected void Page_Load(object sender, EventArgs e)
     {
+		// Read on every request; a missing or empty query value converts to 0, which skips the
+		// affected-asset lookup.
+		SelectedProjectID = Convert.ToInt64(Request.QueryString[QueryString.KeyName.CMFPROJECTID]);
         if (!IsPostBack)
         {
 			//default is null
@@ -42,9 +45,6 @@ public partial class SelAssetAffected : System.Web.UI.Page
 
         Page.Title = "Select Assets Affected by Project";
 		ApplyConvention();
-		// Read on every request; a missing or empty query value converts to 0, which skips the
-		// affected-asset lookup.
-		SelectedProjectID = Convert.ToInt64(Request.QueryString[QueryString.KeyName.CMFPROJECTID]);
     }
 
     /// <summary>

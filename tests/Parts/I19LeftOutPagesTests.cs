@@ -78,7 +78,8 @@ namespace HelpDesk.Tests
             foreach (string st in new[] { "I19 Draft", "Initial" })
                 HBBackground.ObnoVik.RunSqlCmd("INSERT INTO sys_code (_sys_code_name, _sys_code_text) SELECT 'approvalstate', '" + st + "' WHERE NOT EXISTS (SELECT 1 FROM sys_code WHERE _sys_code_text = 'Initial')");
             var b = SignInAdmin();
-            b.Get("LibChgReqTypeCabTemplate.aspx?sys_change_requesttype_id=I19RT");
+            string rt = "I19RT" + System.DateTime.Now.Ticks;
+            b.Get("LibChgReqTypeCabTemplate.aspx?sys_change_requesttype_id=" + rt);
             b.Post(new Dictionary<string, string> { { P + "btnAddGrpPre.x", "1" }, { P + "btnAddGrpPre.y", "1" } });
             b.Post(new Dictionary<string, string> { { "__EVENTTARGET", P + "dialogSelCab$content$dgCabList$r0c0$lbAddsys_cab" } });
             b.Post(new Dictionary<string, string> { { P + "btnAddUserPre.x", "1" }, { P + "btnAddUserPre.y", "1" } });
@@ -89,10 +90,20 @@ namespace HelpDesk.Tests
             b.Post(new Dictionary<string, string> { { D + "ddState", "Initial" }, { D + "btnUpdState.x", "1" }, { D + "btnUpdState.y", "1" } });
             Assert.Contains("Save succeeded.", b.Html);
             Assert.Contains(">Initial</a>", b.Html);
-            var rows = HBBackground.ObnoVik.GetDSSQL("SELECT sys_cab, sys_approval_state FROM changeapproval WHERE sys_change_requesttype_id = 'I19RT'").Tables[0].Rows;
+            var rows = HBBackground.ObnoVik.GetDSSQL("SELECT sys_cab, sys_approval_state FROM changeapproval WHERE sys_change_requesttype_id = '" + rt + "'").Tables[0].Rows;
             Assert.Equal(1, rows.Count);
             Assert.Equal("Service Desk", rows[0]["sys_cab"].ToString());
             Assert.Equal("Initial", rows[0]["sys_approval_state"].ToString());
+        }
+
+        [Fact]
+        public void AffectedAssetPickerOpensForAChangeAndWithoutOne()
+        {
+            var b = SignInAdmin();
+            Assert.Contains("Select Assets Affected by Project", b.Get("SelAssetAffected.aspx?CMFPROJECTID=1&element=x"));
+            Assert.Contains("RadListBoxDestination", b.Html);
+            // No project named: the lookup is skipped and the picker still opens.
+            Assert.Contains("Select Assets Affected by Project", b.Get("SelAssetAffected.aspx?element=x"));
         }
     }
 }
