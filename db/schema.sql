@@ -1557,3 +1557,10 @@ DROP FUNCTION ccsp_getapprovalexists(text, text, text);
 CREATE FUNCTION ccsp_getapprovalexists(dbname text, sys_change_requesttype_id text, sys_approval_state text) RETURNS SETOF changeapproval
 LANGUAGE sql AS $$ SELECT * FROM changeapproval a WHERE a.sys_change_requesttype_id = ccsp_getapprovalexists.sys_change_requesttype_id
     AND a.sys_approval_state = ccsp_getapprovalexists.sys_approval_state AND a.sys_change_id IS NULL $$;
+-- 033 assets.aspx: the AuditWizard asset tree (assetid, name, parentid) is this program's inventory:
+-- its locations, with their assets under them (asset ids offset by 1000000000); the import's list of
+-- AuditWizard databases keeps its SQL Server name, which the page looks for to know the import is set up.
+CREATE VIEW awassets AS
+    SELECT _locationid AS assetid, _name AS name, _parentid AS parentid FROM locations
+    UNION ALL SELECT 1000000000 + _assetid, _name, coalesce(_locationid, 0) FROM assets;
+CREATE TABLE "_AuditWizardDatabases" (databaseid int);

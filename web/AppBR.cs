@@ -37,6 +37,8 @@ public class AppBR
 
         SysDA.LoadConnStr();
         app["connectionstring"] = DataCommon.ConnectionString;
+        app["DBConn"] = DataCommon.ConnectionString;
+        app["DBName"] = app["appdb"];
 
         Hashtable htSetting = new Hashtable();
         DataSet ds = SysDA.GetAllSettingValue();

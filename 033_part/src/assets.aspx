@@ -1,4 +1,4 @@
-<%@ Page Language="C#" MasterPageFile="~/Analyst.master" AutoEventWireup="true" CodeFile="assets.aspx.cs" Inherits="AWAssets" %>
+<%@ Page Language="C#" MasterPageFile="~/Analyst.master" AutoEventWireup="true" CodeBehind="assets.aspx.cs" Inherits="AWAssets" %>
 <%@ Register Assembly="Infragistics35.Web.v10.2" Namespace="Infragistics.Web.UI.LayoutControls" TagPrefix="ig" %>
 <%@ Register Assembly="Telerik.Web.UI" Namespace="Telerik.Web.UI" TagPrefix="telerik" %>
 
@@ -20,6 +20,7 @@
 </script>
     <form id="form1" runat="server">
     <asp:ScriptManager ID="ScriptManager1" runat="server" />
+    <asp:HiddenField ID="hfNodeId" runat="server" />
             <ig:WebSplitter ID="wsMain" runat="server" Height="99.8%" Width="100%">
                 <Panes>
                     <ig:SplitterPane runat="server" CollapsedDirection="PreviousPane" Size="250px" ScrollBars="Hidden">
@@ -63,7 +64,7 @@
                                     </tr>
                                 </table>
                             </asp:PlaceHolder>
-                            <iframe style="width: 100%; height:100%;" name="AssetInfo" id="AssetInfo" scrolling="auto" frameborder="0" src=""></iframe>
+                            <iframe style="width: 100%; height:100%;" name="AssetInfo" id="AssetInfo" runat="server" scrolling="auto" frameborder="0" src=""></iframe>
                         </Template>
                     </ig:SplitterPane>
                 </Panes>

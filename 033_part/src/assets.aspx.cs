@@ -141,7 +141,7 @@ public partial class AWAssets : System.Web.UI.Page
 
     protected void Page_Init(object sender, EventArgs e)
     {
-        if (!_init)
+        if (!IsPostBack)
         {
             _init = true;
             VerifyAWImportTable();
@@ -231,7 +231,11 @@ public partial class AWAssets : System.Web.UI.Page
             if (child.Tables[0].Rows.Count == 0)
                 newnode.ImageUrl = "green16x16.gif";
             else
+            {
                 newnode.ImageUrl = "www/Images/folder_dtp16x16.png";
+                newnode.Nodes.Add(new RadTreeNode("Loading...", "1"));
+                newnode.ExpandMode = TreeNodeExpandMode.ServerSideCallBack;
+            }
             
             e.Node.Nodes.Add(newnode);
         }
@@ -416,6 +420,7 @@ public partial class AWAssets : System.Web.UI.Page
                     node.Selected = false;
                     node.Enabled = false;
                     newnode.Nodes.Add(node);
+                    newnode.ExpandMode = TreeNodeExpandMode.ServerSideCallBack;
                 }
                 else
                 {

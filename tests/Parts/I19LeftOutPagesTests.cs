@@ -105,5 +105,21 @@ namespace HelpDesk.Tests
             // No project named: the lookup is skipped and the picker still opens.
             Assert.Contains("Select Assets Affected by Project", b.Get("SelAssetAffected.aspx?element=x"));
         }
+
+        [Fact]
+        public void AssetTreeShowsTheInventoryAndTheImportAsksForItsServer()
+        {
+            AssetWizard.NewAsset("I19Asset");
+            var b = AssetWizard.Admin(true);
+            b.Get("assets.aspx");
+            var m = System.Text.RegularExpressions.Regex.Match(b.Html, "expand:(0_\\d+)&#39;\\)\">\\[\\+\\]</a> <img[^>]*/><a[^>]*>I19AssetLoc</a>");
+            Assert.True(m.Success);
+            b.Post(new Dictionary<string, string> { { "__EVENTTARGET", P + "wsMain$pane0$treeAsset" }, { "__EVENTARGUMENT", "expand:" + m.Groups[1].Value } });
+            Assert.Contains(">I19Asset</a>", b.Html);
+            // The import started with no SQL Server named: it asks for one.
+            const string D = P + "dialogInfo$content$";
+            b.Post(new Dictionary<string, string> { { D + "tbDBServer", "" }, { D + "btnImpAWDB.x", "1" }, { D + "btnImpAWDB.y", "1" } });
+            Assert.Contains("SQL Server is a required field.", b.Html);
+        }
     }
 }
