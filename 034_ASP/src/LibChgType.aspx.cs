@@ -61,8 +61,8 @@ public partial class Admin_LibChgType : System.Web.UI.Page
         LinkButton ib = (LinkButton)sender;
         // The link text is HtmlEncoded in the markup, so it is decoded here to get back the raw
         // type code.
-        textType.Text = HttpUtility.HtmlDecode(ib.Text);
-        textDesc.Text = HttpUtility.HtmlDecode(((LinkButton)((LinkButton)sender).Parent.Parent.FindControl("lbsys_changetype_description")).Text);
+        textType.Text = HttpUtility.HtmlDecode(LinkText(RowLink(ib, "lbsys_changetype")));
+        textDesc.Text = HttpUtility.HtmlDecode(LinkText(RowLink(ib, "lbsys_changetype_description")));
         
 
         lbMSG.Text = "";
