@@ -1102,11 +1102,6 @@ CREATE TABLE compworkinghours (
     sunday_close timestamp
 );
 
-CREATE TABLE sys_changetype (
-    sys_changetype varchar(255) PRIMARY KEY,
-    sys_changetype_description text
-);
-
 CREATE TABLE sys_brand (
     sys_brand_id int PRIMARY KEY,
     sys_brand varchar(255),
@@ -1871,3 +1866,23 @@ CREATE TABLE tsys_log (
     tablename varchar(255), fieldname varchar(255), recordid varchar(255), message text,
     username varchar(255), note text, logtype varchar(255), logdate timestamp
 );
+
+-- issue 19: the left-out pages of parts 033-035 joined to this program's tables
+-- 034 LibChgType edits [SYS_CHANGETYPE]: the change types the rest of the program reads (changetype).
+CREATE VIEW sys_changetype AS SELECT sys_changetype, sys_changetype_description FROM changetype;
+-- 033 LibChgReqTypeCabTemplate lists CAB groups as sys_cab: the analyst groups of the approver picked, or every group when none is.
+DROP FUNCTION ccsp_uiu_getcabmem(text, text);
+CREATE FUNCTION ccsp_uiu_getcabmem(dbname text, username text) RETURNS TABLE(sys_cab varchar)
+LANGUAGE sql AS $$ SELECT DISTINCT g.sys_analgroup FROM useranalgroup g WHERE coalesce(username, '') = '' OR g.sys_username = username ORDER BY 1 $$;
+-- Its check for an approval already set up with the state reads rows: the matching approvals, not their count.
+DROP FUNCTION ccsp_getapprovalexists(text, text, text);
+CREATE FUNCTION ccsp_getapprovalexists(dbname text, sys_change_requesttype_id text, sys_approval_state text) RETURNS SETOF changeapproval
+LANGUAGE sql AS $$ SELECT * FROM changeapproval a WHERE a.sys_change_requesttype_id = ccsp_getapprovalexists.sys_change_requesttype_id
+    AND a.sys_approval_state = ccsp_getapprovalexists.sys_approval_state AND a.sys_change_id IS NULL $$;
+-- 033 assets.aspx: the AuditWizard asset tree (assetid, name, parentid) is this program's inventory:
+-- its locations, with their assets under them (asset ids offset by 1000000000); the import's list of
+-- AuditWizard databases keeps its SQL Server name, which the page looks for to know the import is set up.
+CREATE VIEW awassets AS
+    SELECT _locationid AS assetid, _name AS name, _parentid AS parentid FROM locations
+    UNION ALL SELECT 1000000000 + _assetid, _name, coalesce(_locationid, 0) FROM assets;
+CREATE TABLE "_AuditWizardDatabases" (databaseid int);

@@ -205,3 +205,6 @@ UPDATE "user" SET sys_problemhome = 1, sys_chghome = 1;
 
 -- issue 15: the id of the default list-view profile (008 FormDesignerResultSetCopyToDef, the sys_profile view)
 INSERT INTO setting (sys_setting_name, sys_setting_value) VALUES ('DefaultProfileID', '0');
+
+-- issue 19: the default HTML mail body that 035 LibEmailBody edits (read by emailbodyid, saved by htmlemailbodyid)
+INSERT INTO htmlemailbody (htmlemailbodyid, emailbodyid, subject, body) VALUES ('default', 'default', '', '<p></p>');

@@ -189,7 +189,7 @@ namespace HelpDesk.Tests
             // Sunday 15:52:22; Medium: respond 4 h, resolve 8 h; the site's hours Mon-Fri 09:00-17:00.
             string hours = Value("SELECT sys_workinghours_xml FROM site WHERE sys_siteid='Main/Head Office'");
             var cmd = new SqlCommand("UPDATE site SET sys_workinghours_xml=@xml WHERE sys_siteid='Main/Head Office'");
-            cmd.Parameters.AddWithValue("@xml", File.ReadAllText(Path.Combine(worker.strAppRoot, "Data/ConfigXML/config_hours.xml")));
+            cmd.Parameters.AddWithValue("@xml", "<hours>" + string.Concat(Enumerable.Range(1, 7).Select(d => d < 6 ? "<open" + d + ">09:00</open" + d + "><close" + d + ">17:00</close" + d + ">" : "<open" + d + "></open" + d + "><close" + d + "></close" + d + ">")) + "</hours>");
             ObnoVik.RunSqlCmd(cmd);
             Receive("Deadlines " + mail.PopPort, "Sun, 06 Dec 2026 15:52:22 +0000");
             cmd.Parameters["@xml"].Value = hours == "" ? (object)DBNull.Value : hours;

@@ -39,6 +39,7 @@ public class AppBR
         app["connectionstring"] = DataCommon.ConnectionString;
         app["appcmnfuns"] = new CmnFunctions();
         app["DBConn"] = DataCommon.ConnectionString;
+        app["DBName"] = app["appdb"];
 
         Hashtable htSetting = new Hashtable();
         DataSet ds = SysDA.GetAllSettingValue();

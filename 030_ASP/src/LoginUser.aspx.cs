@@ -60,6 +60,7 @@ public partial class LoginUser : System.Web.UI.Page
         Session["usr_login"] = txtUser.Text;
         Session["usr_first_name"] = ObnoVik.GetRecFromTbl("user", txtUser.Text, "sys_username", "sys_forename");
         Session["usr_last_name"] = ObnoVik.GetRecFromTbl("user", txtUser.Text, "sys_username", "sys_surname");
+        Session["ServerID"] = SysDA.GetSettingValue("appodbc", Application);
         Session["Role"] = ObnoVik.GetRecFromTbl("user", txtUser.Text, "sys_username", "sys_role");
         // The page-access bits the admin pages check (LayUtil.CheckPageAccess): all for an administrator.
         Session["access"] = Session["Role"].ToString() == "administrator" ? short.MaxValue : (short)0;

@@ -19,7 +19,7 @@ namespace HelpDesk.Tests
         /// not built on this branch yet. LibUrgency.aspx is the first commit's own URL to a page found
         /// nowhere (README).
         /// </summary>
-        static readonly string[] NotBuiltHere = { "LibChgType.aspx", "LibEmailBody.aspx", "SysGlobalWH.aspx", "LibUrgency.aspx" };
+        static readonly string[] NotBuiltHere = { "LibUrgency.aspx" };
 
         static Browser SignIn(string user)
         {
