@@ -10,7 +10,7 @@
 <body>
     <form id="form1" runat="server">
         <telerik:RadTreeView ID="treeAsset" runat="server" EnableDragAndDrop="true"></telerik:RadTreeView>
-        <telerik:RadListBox ID="RadListBoxDestination" runat="server" Width="300px"></telerik:RadListBox>
+        <telerik:RadListBox ID="RadListBoxDestination" runat="server" Width="300px" EnableDragAndDrop="true" OnItemDropped="RadListBoxDestination_ItemDropped"></telerik:RadListBox>
     </form>
 </body>
 </html>

@@ -1,6 +1,7 @@
 // Stand-in for Telerik's RadListBox: a multi-line select whose items are kept across postbacks;
 // transfer (to the list named by TransferToID), reorder and delete are buttons that post back and
-// raise the list's events.
+// raise the list's events. With drag and drop on, a tree node dropped on the list is a callback that
+// raises ItemDropped, and the items are also posted in a hidden field, which the callback's result renews.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -67,7 +68,7 @@ namespace Telerik.Web.UI
     public delegate void RadListBoxDroppedEventHandler(object sender, RadListBoxDroppedEventArgs e);
 
     [ParseChildren(true), PersistChildren(false)]
-    public class RadListBox : WebControl, IPostBackDataHandler, IPostBackEventHandler
+    public class RadListBox : WebControl, IPostBackDataHandler, IPostBackEventHandler, ICallbackEventHandler
     {
         private readonly RadListBoxItemCollection items = new RadListBoxItemCollection();
         private readonly ListBoxButtonSettings buttonSettings = new ListBoxButtonSettings();
@@ -139,6 +140,7 @@ namespace Telerik.Web.UI
         {
             base.OnPreRender(e);
             if (Enabled && Page != null) Page.RegisterRequiresPostBack(this);
+            if (EnableDragAndDrop && Page != null) ClientObjects.Create(this, "list", Page.ClientScript.GetCallbackEventReference(this, "arg", "telerikStandIn.listDropped", "'" + ClientID + "'"));
         }
 
         private RadListBox TransferTarget
@@ -178,6 +180,16 @@ namespace Telerik.Web.UI
                 writer.RenderEndTag();
             }
             writer.RenderEndTag();
+            if (EnableDragAndDrop)
+            {
+                var list = new List<string[]>();
+                foreach (RadListBoxItem i in items) list.Add(new[] { i.Text, i.Value });
+                writer.AddAttribute(HtmlTextWriterAttribute.Type, "hidden");
+                writer.AddAttribute(HtmlTextWriterAttribute.Name, UniqueID + "$items");
+                writer.AddAttribute(HtmlTextWriterAttribute.Value, new System.Web.Script.Serialization.JavaScriptSerializer().Serialize(list));
+                writer.RenderBeginTag(HtmlTextWriterTag.Input);
+                writer.RenderEndTag();
+            }
             if (Enabled)
             {
                 if (AllowTransfer && TransferTarget != null)
@@ -196,6 +208,11 @@ namespace Telerik.Web.UI
         public bool LoadPostData(string postDataKey, NameValueCollection postCollection)
         {
             string[] posted = postCollection.GetValues(postDataKey) ?? new string[0];
+            if (postCollection[postDataKey + "$items"] != null)
+            {
+                items.Clear();
+                foreach (string[] i in new System.Web.Script.Serialization.JavaScriptSerializer().Deserialize<string[][]>(postCollection[postDataKey + "$items"])) items.Add(new RadListBoxItem(i[0], i[1]));
+            }
             var chosen = new HashSet<string>(posted);
             bool changed = false;
             foreach (RadListBoxItem i in items)
@@ -216,6 +233,20 @@ namespace Telerik.Web.UI
             if (args.Cancel) return;
             foreach (RadListBoxItem i in moving) { from.Items.Remove(i); i.Selected = false; to.Items.Add(i); }
             if (Transferred != null) Transferred(this, new RadListBoxTransferredEventArgs(moving, from, to));
+        }
+
+        /// <summary>A drop is a callback: its argument (the form's __CALLBACKPARAM) is {"Command":..., "Value": the dropped node's value}; the result is the list anew.</summary>
+        public void RaiseCallbackEvent(string eventArgument)
+        {
+            var arg = new System.Web.Script.Serialization.JavaScriptSerializer().Deserialize<Dictionary<string, object>>(eventArgument);
+            if (ItemDropped != null) ItemDropped(this, new RadListBoxDroppedEventArgs(new[] { new RadListBoxItem(Convert.ToString(arg["Value"])) }, ClientID));
+        }
+
+        public string GetCallbackResult()
+        {
+            var sw = new System.IO.StringWriter();
+            RenderControl(new HtmlTextWriter(sw));
+            return sw.ToString();
         }
 
         public void RaisePostBackEvent(string eventArgument)

@@ -217,7 +217,7 @@ namespace Telerik.Web.UI
             if (command == "drop")
             {
                 string[] pair = eventArgument.Substring(colon + 1).Split('|');
-                if (pair.Length == 2 && NodeDrop != null) NodeDrop(this, new RadTreeNodeDragDropEventArgs(FindByPath(pair[0]), FindByPath(pair[1])));
+                if (pair.Length == 2 && NodeDrop != null) NodeDrop(this, new RadTreeViewDragDropEventArgs(FindByPath(pair[0]), FindByPath(pair[1]), null));
                 return;
             }
             RadTreeNode node = FindByPath(eventArgument.Substring(colon + 1));

@@ -2,7 +2,7 @@
 // objects that $find(id) returns with the members the program's scripts call.
 var $telerik = { isIE7: false };
 var telerikStandIn = (function () {
-    var own = {};
+    var own = {}, dragged = null;
     if (typeof $find == "undefined") window.$find = function (id) { return own[id] || null; };
     function add(id, members) {
         if (!(window.Sys && Sys.Component)) { members.get_id = function () { return id; }; own[id] = members; return; }
@@ -21,7 +21,7 @@ var telerikStandIn = (function () {
             function at(e) { return e.target.closest ? e.target.closest("a[data-path]") : null; }
             function node(a) { return { get_value: function () { return a.getAttribute("data-value"); }, get_text: function () { return a.textContent; } }; }
             add(id, {});
-            t.addEventListener("dragstart", function (e) { src = at(e); if (src) e.dataTransfer.setData("text", src.getAttribute("data-path")); });
+            t.addEventListener("dragstart", function (e) { src = dragged = at(e); if (src) e.dataTransfer.setData("text", src.getAttribute("data-path")); });
             t.addEventListener("dragover", function (e) { if (src && at(e)) e.preventDefault(); });
             t.addEventListener("drop", function (e) {
                 var dest = at(e);
@@ -32,6 +32,24 @@ var telerikStandIn = (function () {
                 if (!args.cancel) __doPostBack(uniqueId, "drop:" + src.getAttribute("data-path") + "|" + dest.getAttribute("data-path"));
                 src = null;
             });
+        },
+        // A tree node dropped on the list is a callback (call: its script, of arg); its result is the list anew.
+        list: function (id, call) {
+            var l = document.getElementById(id);
+            if (!l) return;
+            l.addEventListener("dragover", function (e) { if (dragged) e.preventDefault(); });
+            l.addEventListener("drop", function (e) {
+                if (!dragged) return;
+                e.preventDefault();
+                var arg = JSON.stringify({ Command: "AddItem", Value: dragged.getAttribute("data-value") });
+                dragged = null;
+                eval(call);
+            });
+        },
+        listDropped: function (html, id) {
+            var l = document.getElementById(id), p = document.createElement("div");
+            p.innerHTML = html;
+            l.innerHTML = p.firstChild.innerHTML;
         },
         // The editor is a plain text area: its one toolbar has no buttons.
         editor: function (id) {

@@ -97,13 +97,44 @@ namespace HelpDesk.Tests
         }
 
         [Fact]
-        public void AffectedAssetPickerOpensForAChangeAndWithoutOne()
+        public void AffectedAssetIsPickedForAChangeStoredAndShownBack()
         {
+            string run = (System.Environment.TickCount & 0xffff).ToString(), pick = "I19bPick" + run, otherName = "I19bOther" + run;
+            int id = AssetWizard.NewAsset(pick), other = AssetWizard.NewAsset(otherName), change = 90000 + int.Parse(run);
             var b = SignInAdmin();
-            Assert.Contains("Select Assets Affected by Project", b.Get("SelAssetAffected.aspx?CMFPROJECTID=1&element=x"));
-            Assert.Contains("RadListBoxDestination", b.Html);
-            // No project named: the lookup is skipped and the picker still opens.
+            b.Get("SelAssetAffected.aspx?CMFPROJECTID=" + change + "&element=x");
+            Assert.Contains(">" + pick + "</a>", b.Html);
+            // Two tree nodes dropped on the list, as the page's script does it: each drop is a callback
+            // whose result (the list with its items' field) replaces the list on the page.
+            string page = b.Html;
+            b.Post(new Dictionary<string, string> { { "__CALLBACKID", "RadListBoxDestination" }, { "__CALLBACKPARAM", "{\"Command\":\"AddItem\",\"Value\":\"" + id + "\"}" } });
+            Assert.Matches(">\\s*" + pick + "\\s*</option>", b.Html);
+            string items = System.Net.WebUtility.HtmlDecode(System.Text.RegularExpressions.Regex.Match(b.Html, "name=\"RadListBoxDestination\\$items\" value=\"([^\"]*)\"").Groups[1].Value);
+            b.Html = page;
+            b.Post(new Dictionary<string, string> { { "RadListBoxDestination$items", items }, { "__CALLBACKID", "RadListBoxDestination" }, { "__CALLBACKPARAM", "{\"Command\":\"AddItem\",\"Value\":\"" + other + "\"}" } });
+            // Both are stored as the change's affected assets and listed again on opening.
+            Assert.Matches("<option value=\"" + id + "\">\\s*" + pick + "\\s*</option>", b.Get("SelAssetAffected.aspx?CMFPROJECTID=" + change + "&element=x"));
+            Assert.Equal(otherName + "," + pick, Affected(change));
+            // The other node dropped back on the tree (with no list item selected): taken off the list and the change.
+            b.Post(new Dictionary<string, string> { { "__EVENTTARGET", "treeAsset" }, { "__EVENTARGUMENT", "drop:" + NodePath(b.Html, other) + "|" + NodePath(b.Html, id) } });
+            Assert.DoesNotMatch(">\\s*" + otherName + "\\s*</option>", b.Html);
+            Assert.Equal(pick, Affected(change));
+            // No change named: the lookup is skipped and the picker still opens.
             Assert.Contains("Select Assets Affected by Project", b.Get("SelAssetAffected.aspx?element=x"));
+        }
+
+        static string NodePath(string html, int assetId)
+        {
+            return System.Text.RegularExpressions.Regex.Match(html, "data-value=\"" + assetId + "\" draggable=\"true\" data-path=\"(\\d+)\"").Groups[1].Value;
+        }
+
+        static string Affected(int change)
+        {
+            Env.UseDatabase();
+            var names = new List<string>();
+            foreach (System.Data.DataRow r in HBBackground.ObnoVik.GetDSCMD(new System.Data.SqlClient.SqlCommand("SELECT sys_asset_id FROM assetsaffected WHERE sys_change_id=" + change + " ORDER BY sys_asset_id")).Tables[0].Rows)
+                names.Add(r[0].ToString());
+            return string.Join(",", names);
         }
 
         [Fact]
