@@ -43,6 +43,8 @@ var telerikStandIn = (function () {
                 e.preventDefault();
                 var arg = JSON.stringify({ Command: "AddItem", Value: dragged.getAttribute("data-value") });
                 dragged = null;
+                // The callback posts the form as it was when last read: read it anew (the list's items may have changed).
+                window.__theFormPostData = ""; window.__theFormPostCollection = []; WebForm_InitCallback();
                 eval(call);
             });
         },
