@@ -26,7 +26,7 @@ public partial class Admin_UGEUser : System.Web.UI.Page
     }
     public string GetEUserSettingUrl(object obj)
     {
-        return "UGEUserSetting.aspx?UserName=" + obj.ToString();
+        return "EUserSetting.aspx?sys_eusername=" + obj.ToString();
     }
     protected void PreLoadID()
     {
