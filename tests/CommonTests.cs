@@ -12,18 +12,7 @@ namespace HelpDesk.Tests
     {
         static Browser SignIn(bool bEndUser, string user)
         {
-            var b = new Browser();
-            if (bEndUser)
-            {
-                b.Get("LoginEUser.aspx?form=enduser");
-                b.Post(new Dictionary<string, string> { { "textUser", user }, { "textPass", user }, { "btnLogin", "Login" } });
-            }
-            else
-            {
-                b.Get("LoginUser.aspx?form=user");
-                b.Post(new Dictionary<string, string> { { "txtUser", user }, { "btnContinue", "Continue" } });
-            }
-            return b;
+            return bEndUser ? Browser.SignInEndUser(user, user) : Browser.SignIn(user);
         }
 
         [Fact]

@@ -60,6 +60,24 @@ namespace HelpDesk.Tests
         public string Url;
         public string Html;
 
+        /// <summary>Signs an analyst or administrator in as Login's analyst form does (LoginUser.aspx).</summary>
+        public static Browser SignIn(string user)
+        {
+            var b = new Browser();
+            b.Get("LoginUser.aspx?form=user");
+            b.Post(new Dictionary<string, string> { { "txtUser", user }, { "btnContinue", "Continue" } });
+            return b;
+        }
+
+        /// <summary>Signs an end user in as Login's end-user form does (LoginEUser.aspx).</summary>
+        public static Browser SignInEndUser(string user, string password)
+        {
+            var b = new Browser();
+            b.Get("LoginEUser.aspx?form=enduser");
+            b.Post(new Dictionary<string, string> { { "textUser", user }, { "textPass", password }, { "btnLogin", "Login" } });
+            return b;
+        }
+
         public string Get(string page)
         {
             return Send(page, null);

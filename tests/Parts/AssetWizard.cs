@@ -25,9 +25,7 @@ namespace HelpDesk.Tests
         /// <summary>The administrator signed in, with the asset tab set as given (SysAuditWizd.aspx).</summary>
         public static Browser Admin(bool assetTab)
         {
-            var b = new Browser();
-            b.Get("LoginUser.aspx?form=user");
-            b.Post(new Dictionary<string, string> { { "txtUser", "Admin" }, { "btnContinue", "Continue" } });
+            var b = Browser.SignIn("Admin");
             SetAssetTab(b, assetTab);
             return b;
         }

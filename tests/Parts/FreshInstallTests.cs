@@ -19,14 +19,6 @@ namespace HelpDesk.Tests
     {
         const string P = "ctl00$ContentPlaceHolder1$";
 
-        internal static Browser Analyst(string user = "analyst")
-        {
-            var b = new Browser();
-            b.Get("LoginUser.aspx?form=user");
-            b.Post(new Dictionary<string, string> { { "txtUser", user }, { "btnContinue", "Continue" } });
-            return b;
-        }
-
         internal static string Value(string sql, params object[] nameValues)
         {
             Env.UseDatabase();
@@ -56,7 +48,7 @@ namespace HelpDesk.Tests
         [Fact]
         public void AnalystLogsAndUpdatesRequestOnTheDefaultClassForm()
         {
-            var b = Analyst();
+            var b = Browser.SignIn("analyst");
             string html = b.Get("ReqInfo.aspx");
             Assert.Contains("ReqCommentInline.aspx?sys_request_id=", html);
             Assert.Contains(P + "ddsys_field3", html);
@@ -74,14 +66,14 @@ namespace HelpDesk.Tests
         [Fact]
         public void NewProblemTakesSysProblemDefaultsAndItsSavesAreItsHistory()
         {
-            var admin = Analyst("Admin");
+            var admin = Browser.SignIn("Admin");
             admin.Get("SysProblem.aspx");
             var restore = new Dictionary<string, string> { { P + "ddAssgnDef", Value("SELECT sys_setting_value FROM setting WHERE sys_setting_name='appautopopulateassignedtoproblem'") },
                 { P + "ddDefPriority", Value("SELECT sys_setting_value FROM setting WHERE sys_setting_name='appdefaultpriorityproblem'") }, { P + "imgSave.x", "1" }, { P + "imgSave.y", "1" } };
             admin.Post(new Dictionary<string, string> { { P + "ddAssgnDef", "true" }, { P + "ddDefPriority", "3" }, { P + "imgSave.x", "1" }, { P + "imgSave.y", "1" } });
             try
             {
-                var b = Analyst();
+                var b = Browser.SignIn("analyst");
                 Assert.Contains(P + "textsys_field3", b.Get("ProblemInfo.aspx"));
                 b.Post(Save(new Dictionary<string, string> { { P + "textsys_field3", "i12 new problem" } }));
                 string id = Value("SELECT max(sys_problem_id) FROM problem WHERE sys_problem_summary='i12 new problem'");
@@ -102,7 +94,7 @@ namespace HelpDesk.Tests
         [Fact]
         public void AnalystLogsChangeOnTheShippedForm()
         {
-            var b = Analyst();
+            var b = Browser.SignIn("analyst");
             Assert.Contains(P + "textsys_field3", b.Get("ChangeInfo.aspx"));
             b.Post(Save(new Dictionary<string, string> { { P + "textsys_field1", "enduser" }, { P + "textsys_field3", "i12 new change" } }));
             Assert.Contains("sys_change_id=", b.Url);
@@ -126,7 +118,7 @@ namespace HelpDesk.Tests
         {
             Run("INSERT INTO callback (sys_request_id, sys_callback_datetime, sys_callback_note, sys_username, sys_enablereminder, sys_reminderinterval) VALUES (1, '2030-01-02 10:30', 'i12 ring', 'analyst', '1', 600)");
             string id = Value("SELECT max(sys_callback_id) FROM callback WHERE sys_callback_note='i12 ring'");
-            var b = Analyst();
+            var b = Browser.SignIn("analyst");
             string html = b.Get("ReqCallbackInfo.aspx?sys_request_id=1&sys_callback_id=" + id);
             Assert.Matches("name=\"" + System.Text.RegularExpressions.Regex.Escape(P + "chkReminder") + "\"[^>]*checked=\"checked\"", html);
             b.Post(new Dictionary<string, string> { { P + "dateCallback", "2030-01-02 11:00" }, { P + "textNote", "i12 ring later" }, { P + "ddIntvl", "600" }, { P + "chkReminder", "on" },
@@ -138,7 +130,7 @@ namespace HelpDesk.Tests
         [Fact]
         public void SeededAdministratorSeesTheMailIconAndATickedTheme()
         {
-            var b = Analyst("Admin");
+            var b = Browser.SignIn("Admin");
             b.Get("GetEmailIcon.aspx");
             Assert.Contains("Application_Images/Email/", b.Url);
             Assert.Matches("LTTheme\" value=\"radio\\w+\" checked=\"checked\"", b.Get("SysAppearance.aspx"));
@@ -151,7 +143,7 @@ namespace HelpDesk.Tests
             string form = FormDesignerDA.LoadFormXML("enduserreq", "");
             try
             {
-                var b = Analyst("Admin");
+                var b = Browser.SignIn("Admin");
                 Assert.Contains("sys_problemdesc", b.Get("FormDesigner.aspx?form=enduserreq"));
                 b.Post(new Dictionary<string, string> { { "ele_label2", "45px,15px" }, { P + "imgGridSwitch4.x", "1" }, { P + "imgGridSwitch4.y", "1" } });
                 string xml = FormDesignerDA.LoadClassFormXML("sys_requestclass_xmlenduserform", "(Default)");
@@ -173,7 +165,7 @@ namespace HelpDesk.Tests
             FormDesignerDA.SaveFormXML("userreq", "", form.Replace("</form>", "<fieldc1 left=\"10\" top=\"600\" values=\"I12List\">sys_requesttype_id</fieldc1></form>"));
             try
             {
-                string html = Analyst().Get("ReqInfo.aspx");
+                string html = Browser.SignIn("analyst").Get("ReqInfo.aspx");
                 Assert.Contains("i12 second", html);
                 Assert.DoesNotContain(">I12List<", html);
             }
@@ -200,7 +192,7 @@ namespace HelpDesk.Tests
         {
             FreshInstallTests.Run("DELETE FROM [user] WHERE sys_username='i12an'");
             FreshInstallTests.Run("INSERT INTO [user] (sys_username, sys_role, sys_disabled, sys_email) VALUES ('i12an', 'standard', 0, 'i12an@localhost')");
-            var b = FreshInstallTests.Analyst("i12an");
+            var b = Browser.SignIn("i12an");
             b.Get("EmailSignature.aspx");
             Assert.Contains("saved successfully", b.Post(new Dictionary<string, string> { { "ctl00$ContentPlaceHolder1$edtSignature", "<p>i12 Kind regards</p>" },
                 { "ctl00$ContentPlaceHolder1$imgSave.x", "1" }, { "ctl00$ContentPlaceHolder1$imgSave.y", "1" } }));

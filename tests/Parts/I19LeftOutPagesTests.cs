@@ -9,18 +9,10 @@ namespace HelpDesk.Tests
     {
         const string P = "ctl00$ContentPlaceHolder1$";
 
-        static Browser SignInAdmin()
-        {
-            var b = new Browser();
-            b.Get("LoginUser.aspx?form=user");
-            b.Post(new Dictionary<string, string> { { "txtUser", "Admin" }, { "btnContinue", "Continue" } });
-            return b;
-        }
-
         [Fact]
         public void ChangeTypeIsAddedAndAnEmptyOneRefused()
         {
-            var b = SignInAdmin();
+            var b = Browser.SignIn("Admin");
             b.Get("LibChgType.aspx");
             const string D = P + "dialogInfo$content$";
             b.Post(new Dictionary<string, string> { { P + "dialogHidden$content$textOP", "Add" }, { D + "textType", "" }, { D + "textDesc", "nothing" }, { D + "btnUpdate.x", "1" }, { D + "btnUpdate.y", "1" } });
@@ -39,7 +31,7 @@ namespace HelpDesk.Tests
             string before = System.IO.File.ReadAllText(file);
             try
             {
-                var b = SignInAdmin();
+                var b = Browser.SignIn("Admin");
                 Assert.Contains("9:00", b.Get("SysGlobalWH.aspx"));
                 // Friday's close time left blank: the day is stored as closed, not as a bad time.
                 b.Post(new Dictionary<string, string> { { P + "tMonOpen", "07:30" }, { P + "tMonClose", "15:00" }, { P + "tFriClose", "" }, { P + "ImageButton2.x", "1" }, { P + "ImageButton2.y", "1" } });
@@ -59,7 +51,7 @@ namespace HelpDesk.Tests
         [Fact]
         public void DefaultMailBodyIsSavedAndAFieldIsAskedFor()
         {
-            var b = SignInAdmin();
+            var b = Browser.SignIn("Admin");
             Assert.Contains("htmlemailbody", b.Get("LibEmailBody.aspx"));
             const string D = P + "dialogMailBody$content$";
             // Saved with no field picked: the body is stored and the page asks for a field.
@@ -77,7 +69,7 @@ namespace HelpDesk.Tests
             // Approval states, the first of them before 'Initial' (the page lets a state be set up only after one before it).
             foreach (string st in new[] { "I19 Draft", "Initial" })
                 HBBackground.ObnoVik.RunSqlCmd("INSERT INTO sys_code (_sys_code_name, _sys_code_text) SELECT 'approvalstate', '" + st + "' WHERE NOT EXISTS (SELECT 1 FROM sys_code WHERE _sys_code_text = 'Initial')");
-            var b = SignInAdmin();
+            var b = Browser.SignIn("Admin");
             string rt = "I19RT" + System.DateTime.Now.Ticks;
             b.Get("LibChgReqTypeCabTemplate.aspx?sys_change_requesttype_id=" + rt);
             b.Post(new Dictionary<string, string> { { P + "btnAddGrpPre.x", "1" }, { P + "btnAddGrpPre.y", "1" } });
@@ -101,7 +93,7 @@ namespace HelpDesk.Tests
         {
             string run = (System.Environment.TickCount & 0xffff).ToString(), pick = "I19bPick" + run, otherName = "I19bOther" + run;
             int id = AssetWizard.NewAsset(pick), other = AssetWizard.NewAsset(otherName), change = 90000 + int.Parse(run);
-            var b = SignInAdmin();
+            var b = Browser.SignIn("Admin");
             b.Get("SelAssetAffected.aspx?CMFPROJECTID=" + change + "&element=x");
             Assert.Contains(">" + pick + "</a>", b.Html);
             // Two tree nodes dropped on the list, as the page's script does it: each drop is a callback

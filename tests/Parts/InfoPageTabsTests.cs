@@ -17,14 +17,6 @@ namespace HelpDesk.Tests
     {
         const string P = "ctl00$ContentPlaceHolder1$";
 
-        static Browser Analyst()
-        {
-            var b = new Browser();
-            b.Get("LoginUser.aspx?form=user");
-            b.Post(new Dictionary<string, string> { { "txtUser", "analyst" }, { "btnContinue", "Continue" } });
-            return b;
-        }
-
         static string Insert(string sql, SqlParameter[] ps = null)
         {
             var cmd = new SqlCommand(sql + "; SELECT SCOPE_IDENTITY()");
@@ -60,7 +52,7 @@ namespace HelpDesk.Tests
             {
                 string task = AddItems("sys_request_id", req, "i13r");
                 RequestDA.LinkReq2Problem(req, problem);
-                var b = Analyst();
+                var b = Browser.SignIn("analyst");
                 string html = b.Get("ReqInfo.aspx?sys_request_id=" + req);
                 Assert.Contains("i13rtask", html);
                 Assert.Contains("i13r comment", html);
@@ -85,7 +77,7 @@ namespace HelpDesk.Tests
             ObnoVik.RunSqlCmd("INSERT INTO actiontemplatedepend (sys_action_id, sys_actiondependson_id) VALUES (" + second + ", " + first + ")");
             try
             {
-                var b = Analyst();
+                var b = Browser.SignIn("analyst");
                 Assert.Contains("templates of i13type?", b.Get("ReqInfo.aspx?sys_request_id=" + req));
                 b.Post(new Dictionary<string, string> { { P + "dialogTaskTemplate$content$btnApplyTaskTemplate.x", "1" }, { P + "dialogTaskTemplate$content$btnApplyTaskTemplate.y", "1" } });
                 Assert.Contains("i13install", b.Html);
@@ -110,7 +102,7 @@ namespace HelpDesk.Tests
             {
                 string task = AddItems("sys_problem_id", problem, "i13p");
                 RequestDA.LinkReq2Problem(req, problem);
-                var b = Analyst();
+                var b = Browser.SignIn("analyst");
                 string html = b.Get("ProblemInfo.aspx?sys_problem_id=" + problem);
                 Assert.Contains("i13ptask", html);
                 Assert.Contains("i13p comment", html);
@@ -136,7 +128,7 @@ namespace HelpDesk.Tests
                 string task = AddItems("sys_change_id", change, "i13c");
                 ObnoVik.RunSqlCmd("INSERT INTO costsummary (sys_change_id, sys_cost_date, sys_cost_description, sys_cost_value) VALUES (" + change + ", getdate(), 'i13c cost', 7)");
                 RequestDA.LinkReq2Change(req, change);
-                var b = Analyst();
+                var b = Browser.SignIn("analyst");
                 string html = b.Get("ChangeInfo.aspx?sys_change_id=" + change);
                 Assert.Contains("i13ctask", html);
                 Assert.Contains("i13c comment", html);
@@ -188,7 +180,7 @@ namespace HelpDesk.Tests
             string mail = NewMail("i13 toner");
             try
             {
-                var b = Analyst();
+                var b = Browser.SignIn("analyst");
                 string html = b.Get("ReqInfo.aspx?sys_mail_id=" + mail + "&reqclass=i13");
                 Assert.Contains("i13 toner", html);
                 Assert.Contains("i13 the toner is empty", html);
@@ -218,7 +210,7 @@ namespace HelpDesk.Tests
             string mail = NewMail("i13 toner");
             try
             {
-                var b = Analyst();
+                var b = Browser.SignIn("analyst");
                 string html = b.Get("ProblemInfo.aspx?sys_mail_id=" + mail);
                 Assert.Contains("i13 toner", html);
                 b.Post(SaveFields(html, xml));
@@ -245,7 +237,7 @@ namespace HelpDesk.Tests
             string c = Insert("INSERT INTO problem (sys_problemsummary, sys_problem_status) VALUES ('i13 problem B', 1)");
             try
             {
-                var b = Analyst();
+                var b = Browser.SignIn("analyst");
                 b.Get("UserRequest.aspx");
                 string html = b.Get("ReqLink.aspx?sys_request_id=" + req);
                 // A's box, then (on the page that comes back, A now ticked) B's box; the browser posts every ticked box.

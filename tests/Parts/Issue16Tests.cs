@@ -11,19 +11,11 @@ namespace HelpDesk.Tests
     {
         const string P = "ctl00$ContentPlaceHolder1$";
 
-        static Browser SignIn(string strUser)
-        {
-            var b = new Browser();
-            b.Get("LoginUser.aspx?form=user");
-            b.Post(new Dictionary<string, string> { { "txtUser", strUser }, { "btnContinue", "Continue" } });
-            return b;
-        }
-
         [Fact]
         public void AdministratorSavesApplicationTitleAndBackgroundImage()
         {
             Env.UseDatabase();
-            var b = SignIn("Admin");
+            var b = Browser.SignIn("Admin");
             b.Get("SysApplication.aspx");
             // A path typed where the image's file name belongs: the page keeps the file name only.
             string html = b.Post(new Dictionary<string, string> { { P + "textAppTitle", "P016 Desk" }, { P + "textAppBackColor", "#EEEEEE" },
@@ -52,7 +44,7 @@ namespace HelpDesk.Tests
             string strChangeId = ObnoVik.GetDSSQL("SELECT max(sys_change_id) FROM [change]").Tables[0].Rows[0][0].ToString();
             ObnoVik.RunSqlCmd("INSERT INTO mailin (sys_mail_subject, sys_mail_body, sys_mail_date, sys_mail_fromemail) VALUES ('P016 mail', 'body', getdate(), 'p016@localhost')");
             string strMailId = ObnoVik.GetDSSQL("SELECT max(sys_mail_id) FROM mailin").Tables[0].Rows[0][0].ToString();
-            var b = SignIn("analyst");
+            var b = Browser.SignIn("analyst");
             Assert.Contains("ChangeCommtInfo.aspx?sys_mail_id=" + strMailId, b.Get("InMailInfo.aspx?sys_mail_id=" + strMailId));
             const string H = P + "dialogHidden$content$";
             // A change that does not exist: nothing is saved and the error page opens.
@@ -77,7 +69,7 @@ namespace HelpDesk.Tests
         public void AdministratorResetsEndUserPasswordAfterSettings()
         {
             Env.UseDatabase();
-            var b = SignIn("Admin");
+            var b = Browser.SignIn("Admin");
             var settings = new Dictionary<string, string> { { P + "imgSave.x", "1" }, { P + "imgSave.y", "1" } };
             foreach (Match m in Regex.Matches(b.Get("EUserSetting.aspx?sys_eusername=enduser"), "<input[^>]*type=\"checkbox\"[^>]*>"))
                 if (m.Value.Contains("checked")) settings[Regex.Match(m.Value, "name=\"([^\"]*)\"").Groups[1].Value] = "on";
@@ -107,7 +99,7 @@ namespace HelpDesk.Tests
         public void AdministratorAddsAnalystGroupWithMember()
         {
             Env.UseDatabase();
-            var b = SignIn("Admin");
+            var b = Browser.SignIn("Admin");
             Assert.Contains("href=\"UGAnalGroup.aspx\"", b.Get("UGAnalGrpCpySetting.aspx?sys_analgroup=Service%20Desk"));
             b.Get("UGAnalGroup.aspx");
             const string I = P + "dialogInfo$content$", H = P + "dialogHidden$content$";

@@ -12,14 +12,6 @@ namespace HelpDesk.Tests
     {
         const string P = "ctl00$ContentPlaceHolder1$";
 
-        static Browser SignIn(string user)
-        {
-            var b = new Browser();
-            b.Get("LoginUser.aspx?form=user");
-            b.Post(new Dictionary<string, string> { { "txtUser", user }, { "btnContinue", "Continue" } });
-            return b;
-        }
-
         static Dictionary<string, string> Click(string button, Dictionary<string, string> fields)
         {
             fields[P + button + ".x"] = "3";
@@ -47,7 +39,7 @@ namespace HelpDesk.Tests
         [Fact]
         public void SwitchingBackToSmtpResetsTheOutgoingMethod()
         {
-            var b = SignIn("Admin");
+            var b = Browser.SignIn("Admin");
             b.Get("SysEmailCDO.aspx");
             b.Post(Click("imgSave", new Dictionary<string, string> { { P + "EmailMethod", "rbWebDAV" }, { P + "tbExchangeURL", "http://127.0.0.1/exchange" },
                 { P + "tbUserName", "p020" }, { P + "tbFromEmailWebDAV", "p020@localhost" } }));
@@ -61,7 +53,7 @@ namespace HelpDesk.Tests
         [Fact]
         public void NewReportHasNoSummaryCount()
         {
-            var b = SignIn("analyst");
+            var b = Browser.SignIn("analyst");
             b.Get("ReportMngProperty.aspx");
             Assert.Contains("Report saved.", b.Post(Click("btnSaveReport", new Dictionary<string, string> { { P + "tbReportName", "p020 report" } })));
             Env.UseDatabase();
@@ -83,7 +75,7 @@ namespace HelpDesk.Tests
             string alt = "<form><field fieldname=\"sys_request_id\" caption=\"ID\" grid=\"Y\" gridcolumn=\"1\" width=\"80\" visible=\"true\" />"
                 + "<field fieldname=\"sys_eusername\" caption=\"End User\" grid=\"Y\" gridcolumn=\"2\" width=\"120\" visible=\"true\" /></form>";
             FormDesignerDA.SaveUserRessetForm("reqlist_p020alt", "p020lay", alt);
-            var b = SignIn("p020lay");
+            var b = Browser.SignIn("p020lay");
             Assert.Contains(">Status<", b.Get("UserRequest.aspx"));
             string html = b.Post(new Dictionary<string, string> { { P + "ddFilter", "p020alt" } });
             Assert.Contains("p020who", html);
@@ -97,7 +89,7 @@ namespace HelpDesk.Tests
         [Fact]
         public void BusinessRuleCompanyPickerIsSelCom()
         {
-            var b = SignIn("Admin");
+            var b = Browser.SignIn("Admin");
             Assert.Contains("selectcom: 'SelCom'", b.Get("SysBRInfo.aspx"));
             Assert.Contains("effect_company(", b.Get("SelCom.aspx?element=sel"));
         }
@@ -105,7 +97,7 @@ namespace HelpDesk.Tests
         [Fact]
         public void ProblemCommentOpensTheProblemPicker()
         {
-            string html = SignIn("analyst").Get("ProblemCommtInfo.aspx?sys_problem_id=1");
+            string html = Browser.SignIn("analyst").Get("ProblemCommtInfo.aspx?sys_problem_id=1");
             Assert.Contains("function selectproblem() { window.open(\"SelProblem.aspx?element=", html);
             Assert.Contains("function effect_problem(value, element)", html);
         }
@@ -115,7 +107,7 @@ namespace HelpDesk.Tests
         {
             Env.UseDatabase();
             ObnoVik.RunSqlCmd("INSERT INTO analgroup (sys_analgroup) VALUES ('P020Export')");
-            var b = SignIn("Admin");
+            var b = Browser.SignIn("Admin");
             Assert.Contains("UtlGetExpFile.aspx?tbl=analgroup", b.Get("UtlExportTbl.aspx"));
             string text = b.Get("UtlGetExpFile.aspx?tbl=analgroup");
             Assert.StartsWith("sys_analgroup\t", text);
@@ -146,7 +138,7 @@ namespace HelpDesk.Tests
         {
             Env.UseDatabase();
             string id = ReportingDA.InsReport("p020 pdf", "<report name=\"p020 pdf\"><Report Type=\"Grid\" MasterTable=\"request\" /><pdf /></report>", "analyst");
-            var b = SignIn("analyst");
+            var b = Browser.SignIn("analyst");
             string pdf = b.Get("ReportPagePdf.aspx?sys_report_id=" + id);
             ObnoVik.RunSqlCmd("DELETE FROM report WHERE sys_report_id=" + int.Parse(id));
             Assert.StartsWith("%PDF", pdf);
@@ -167,7 +159,7 @@ namespace HelpDesk.Tests
         {
             Env.UseDatabase();
             ObnoVik.RunSqlCmd("INSERT INTO actiontemplate (sys_action_id, sys_requesttype_id, sys_actiontype_id, sys_username) VALUES (9201, 'P020Type', 'Call', 'analyst'), (9202, 'P020Type', 'Visit', 'Admin')");
-            var b = SignIn("Admin");
+            var b = Browser.SignIn("Admin");
             b.Get("LibReqTypeTaskTemplate.aspx?sys_requesttype_id=P020Type");
             PickFirstDependency(b, 1);
             Assert.Equal("9201", ObnoVik.GetRecFromTbl("actiontemplatedepend", "9202", "sys_action_id", "sys_actiondependson_id"));
@@ -179,7 +171,7 @@ namespace HelpDesk.Tests
             Env.UseDatabase();
             ObnoVik.RunSqlCmd("INSERT INTO changeapproval (sys_change_id, sys_username) VALUES (9020, 'Admin'), (9020, 'analyst')");
             var ids = ObnoVik.GetDSSQL("SELECT sys_changeapproval_id FROM changeapproval WHERE sys_change_id=9020 ORDER BY 1").Tables[0].Rows;
-            var b = SignIn("analyst");
+            var b = Browser.SignIn("analyst");
             b.Get("ChangeApproval.aspx?sys_change_id=9020");
             PickFirstDependency(b, 1);
             Assert.Equal(ids[0][0].ToString(), ObnoVik.GetRecFromTbl("changeapprovaldepend", ids[1][0].ToString(), "sys_changeapproval_id", "sys_changeapprovaldependson_id"));
@@ -190,7 +182,7 @@ namespace HelpDesk.Tests
         {
             Env.UseDatabase();
             ObnoVik.RunSqlCmd("INSERT INTO solution (sys_requesttype_id, sys_problemdesc, sys_solutiondesc) VALUES ('Software', 'P020 printer jams', 'P020 open the tray')");
-            var b = SignIn("analyst");
+            var b = Browser.SignIn("analyst");
             b.Get("SelSolu.aspx?element=x");
             string html = b.Post(Click("imgSearch", new Dictionary<string, string> { { P + "textKeyWord", "P020 printer" } }));
             Match m = Regex.Match(html, "__doPostBack\\((?:'|&#39;)([^'&]+)(?:'|&#39;),(?:'|&#39;)(\\d+)(?:'|&#39;)\\)\"[^>]*>P020 printer jams<");
@@ -205,7 +197,7 @@ namespace HelpDesk.Tests
         {
             Env.UseDatabase();
             ObnoVik.RunSqlCmd("INSERT INTO [user] (sys_username, sys_role) VALUES ('p020to', 'analyst'), ('p020not', 'analyst')");
-            var b = SignIn("Admin");
+            var b = Browser.SignIn("Admin");
             string html = b.Get("UGAnalCpySetting.aspx?sys_username=analyst");
             Match m = Regex.Match(html, "name=\"([^\"]+\\$sel)\" value=\"(\\d+)\"[^>]*>(?:(?!</tr>)[\\s\\S])*?>p020to<");
             Assert.True(m.Success);
@@ -217,7 +209,7 @@ namespace HelpDesk.Tests
         [Fact]
         public void ComboFieldUserDialogListsTheAnalysts()
         {
-            string html = SignIn("Admin").Get("FormEditComboField.aspx?searchform=p020combo");
+            string html = Browser.SignIn("Admin").Get("FormEditComboField.aspx?searchform=p020combo");
             Assert.Matches("dgUserList[\\s\\S]*>analyst<", html);
         }
 
@@ -226,13 +218,13 @@ namespace HelpDesk.Tests
         {
             Env.UseDatabase();
             FormDesignerDA.SaveFormXML("p020prv", "", "<form><html1 htmleditor=\"true\" left=\"10\" top=\"20\" width=\"300\" height=\"100\" /></form>");
-            Assert.Contains("texthtml1", SignIn("Admin").Get("FormEditPrv.aspx?form=p020prv"));
+            Assert.Contains("texthtml1", Browser.SignIn("Admin").Get("FormEditPrv.aspx?form=p020prv"));
         }
 
         [Fact]
         public void BannerPagePropertiesShowTheWhiteboardBoxes()
         {
-            var b = SignIn("Admin");
+            var b = Browser.SignIn("Admin");
             Assert.Contains("tbScrollStep", b.Get("FormEditPage.aspx?form=banner"));
             Assert.DoesNotContain("tbScrollStep", b.Get("FormEditPage.aspx?form=p020page"));
         }
@@ -243,7 +235,7 @@ namespace HelpDesk.Tests
             Env.UseDatabase();
             ObnoVik.RunSqlCmd("INSERT INTO analgroup (sys_analgroup) VALUES ('P020G1'), ('P020G2')");
             ObnoVik.RunSqlCmd("INSERT INTO request (sys_requestdate, sys_requeststatus, sys_eusername, sys_assignedtoanalgroup) VALUES (getdate(), 1, 'p020g1req', 'P020G1'), (getdate(), 1, 'p020g2req', 'P020G2')");
-            var b = SignIn("analyst");
+            var b = Browser.SignIn("analyst");
             string html = b.Get("UserGrpQue.aspx");
             Assert.Contains("UserRequest.aspx?filter=grpunassignedopen%3aP020G1", html);
             html = b.Get("UserRequest.aspx?filter=grpunassignedopen%3aP020G1");

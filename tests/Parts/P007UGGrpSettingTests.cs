@@ -14,19 +14,11 @@ namespace HelpDesk.Tests
         const string P = "ctl00$ContentPlaceHolder1$";
         const string T = P + "wtSetting$";
 
-        static Browser SignIn(string strUser)
-        {
-            var b = new Browser();
-            b.Get("LoginUser.aspx?form=user");
-            b.Post(new Dictionary<string, string> { { "txtUser", strUser }, { "btnContinue", "Continue" } });
-            return b;
-        }
-
         [Fact]
         public void AdministratorSavesAnalystSettingsFromHisLink()
         {
             Env.UseDatabase();
-            var b = SignIn("Admin");
+            var b = Browser.SignIn("Admin");
             Match link = Regex.Match(b.Get("UGAnalyst.aspx"), "UGGrpSetting\\.aspx\\?type=user(&amp;|&)+sys_analgroup=analyst'");
             Assert.True(link.Success);
             b.Get(WebUtility.HtmlDecode(link.Value.TrimEnd('\'')));
@@ -52,7 +44,7 @@ namespace HelpDesk.Tests
         public void LinkToUnknownAnalystOpensWithNothingStored()
         {
             Env.UseDatabase();
-            var b = SignIn("Admin");
+            var b = Browser.SignIn("Admin");
             string html = b.Get("UGGrpSetting.aspx?type=user&&sys_analgroup=nosuchanalyst");
             Assert.Contains("General Settings", html);
             Assert.DoesNotContain("ID=", b.Url);

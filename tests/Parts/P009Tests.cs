@@ -12,25 +12,17 @@ namespace HelpDesk.Tests
     {
         const string P = "ctl00$ContentPlaceHolder1$";
 
-        static Browser SignIn(string user)
-        {
-            var b = new Browser();
-            b.Get("LoginUser.aspx?form=user");
-            b.Post(new Dictionary<string, string> { { "txtUser", user }, { "btnContinue", "Continue" } });
-            return b;
-        }
-
         [Fact]
         public void PickedRequestTypeHandsItsPriorityToTheOpener()
         {
-            string html = SignIn("analyst").Get("SelReqTypeEffect.aspx?requesttype_id=Hardware&element=p009");
+            string html = Browser.SignIn("analyst").Get("SelReqTypeEffect.aspx?requesttype_id=Hardware&element=p009");
             Assert.Contains("window.opener.effect_requesttype('Hardware', '2', 'p009', '', '')", html);
         }
 
         [Fact]
         public void AdministratorSavesASecuritySetting()
         {
-            var b = SignIn("Admin");
+            var b = Browser.SignIn("Admin");
             Assert.Contains("Allow Request Date Edit", b.Get("SysSecurity.aspx"));
             b.Post(new Dictionary<string, string> { { P + "wtSetting$tab0$ddAllowReqDateEdit", "true" }, { P + "imgSave.x", "1" }, { P + "imgSave.y", "1" } });
             Assert.Contains("Saved.", b.Html);
@@ -44,7 +36,7 @@ namespace HelpDesk.Tests
         {
             Env.UseDatabase();
             FormDesignerDA.SaveFormXML("p009form", "", "<form><filter1 left=\"10\" top=\"10\" width=\"100\" font-family=\"Arial\" font-size=\"12\">f</filter1></form>");
-            var b = SignIn("Admin");
+            var b = Browser.SignIn("Admin");
             Assert.Contains("value=\"100\"", b.Get("FormEditFilter.aspx?form=p009form&element=filter1"));
             b.Post(new Dictionary<string, string> { { P + "textLeft", "40" }, { P + "textTop", "30" }, { P + "textWidth", "150" }, { P + "imgSave.x", "1" }, { P + "imgSave.y", "1" } });
             Assert.Contains("left=\"40\" top=\"30\" width=\"150\"", FormDesignerDA.LoadFormXMLFromDB("p009form"));
@@ -57,7 +49,7 @@ namespace HelpDesk.Tests
             ObnoVik.RunSqlCmd("INSERT INTO request (sys_requestdate, sys_eusername, sys_problemsummary, sys_requeststatus) VALUES (getdate(), 'enduser', 'P009 Search Printer', 1)");
             string id = RequestDA.GetMaxReqId();
             ObnoVik.RunSqlCmd("INSERT INTO request (sys_requestdate, sys_eusername, sys_problemsummary, sys_requeststatus) VALUES (getdate(), 'enduser', 'P009 Other', 1)");
-            var b = SignIn("analyst");
+            var b = Browser.SignIn("analyst");
             Assert.Contains("textsys_field5", b.Get("SrchReq.aspx"));
             string html = b.Post(new Dictionary<string, string> { { P + "textsys_field5", "p009 search" }, { P + "imgSearch.x", "1" }, { P + "imgSearch.y", "1" } });
             Assert.Contains("UserRequest.aspx?filter=search", b.Url);

@@ -9,25 +9,17 @@ namespace HelpDesk.Tests
     {
         const string P = "ctl00$ContentPlaceHolder1$";
 
-        static Browser SignIn()
-        {
-            var b = new Browser();
-            b.Get("LoginUser.aspx?form=user");
-            b.Post(new Dictionary<string, string> { { "txtUser", "analyst" }, { "btnContinue", "Continue" } });
-            return b;
-        }
-
         [Fact]
         public void TaskTypePickerListsTypesForTheOpener()
         {
-            string html = SignIn().Get("SelActionType.aspx?element=type1");
+            string html = Browser.SignIn("analyst").Get("SelActionType.aspx?element=type1");
             Assert.Contains("window.opener.effect_actiontype(&#39;Call&#39;,&#39;type1&#39;)", html);
         }
 
         [Fact]
         public void GroupPickerOffersTheAnalystsGroups()
         {
-            string html = SignIn().Get("SelAnalGrp.aspx?element=grp1&user=analyst");
+            string html = Browser.SignIn("analyst").Get("SelAnalGrp.aspx?element=grp1&user=analyst");
             Assert.Contains("window.opener.effect_analgroup(&#39;Service\\u0020Desk&#39;,&#39;grp1&#39;)", html);
         }
 
@@ -36,7 +28,7 @@ namespace HelpDesk.Tests
         {
             Env.UseDatabase();
             HBBackground.ObnoVik.RunSqlCmd("INSERT INTO report (sys_report_name) VALUES ('P011 Report')");
-            string html = SignIn().Get("ReportMngFrm.aspx");
+            string html = Browser.SignIn("analyst").Get("ReportMngFrm.aspx");
             Assert.Contains("P011 Report", html);
             Assert.Contains("ReportMngProperty.aspx?sys_report_id=", html);
         }
@@ -46,7 +38,7 @@ namespace HelpDesk.Tests
         [InlineData("ChangeCallbackInfo.aspx?sys_change_id=1&sys_callback_id=", "sys_change_id", "Change window P011")]
         public void AnalystAddsCallback(string page, string keyCol, string note)
         {
-            var b = SignIn();
+            var b = Browser.SignIn("analyst");
             Assert.Contains("Add New Callback", b.Get(page));
             b.Post(new Dictionary<string, string> { { P + "dateCallback", "2030-01-02 10:30" }, { P + "textNote", note }, { P + "ddIntvl", "600" },
                 { P + "dialogHidden$content$sys_usernameH", "analyst" }, { P + "imgSave.x", "1" }, { P + "imgSave.y", "1" } });
@@ -59,7 +51,7 @@ namespace HelpDesk.Tests
         {
             Env.UseDatabase();
             string id = ReportingDA.InsReport("p011 by status", "<report name=\"p011 by status\"><Report Type=\"Column Chart\" MasterTable=\"request\" GroupBy=\"sys_requeststatus\" Summary=\"COUNT\" ShowSummaryGrid=\"true\" /></report>", "analyst");
-            string html = SignIn().Get("ReportPdf.aspx?sys_report_id=" + id);
+            string html = Browser.SignIn("analyst").Get("ReportPdf.aspx?sys_report_id=" + id);
             HBBackground.ObnoVik.RunSqlCmd("DELETE FROM report WHERE sys_report_id=" + int.Parse(id));
             Assert.Contains("p011 by status", html);
             Assert.Contains("ChartImages/", html);

@@ -10,18 +10,10 @@ namespace HelpDesk.Tests
     {
         const string P = "ctl00$ContentPlaceHolder1$";
 
-        static Browser SignIn(string user)
-        {
-            var b = new Browser();
-            b.Get("LoginUser.aspx?form=user");
-            b.Post(new Dictionary<string, string> { { "txtUser", user }, { "btnContinue", "Continue" } });
-            return b;
-        }
-
         [Fact]
         public void CompanyPickerHandsTheCompanyToTheOpener()
         {
-            Assert.Contains("window.opener.effect_company(&#39;Main&#39;,&#39;com1&#39;)", SignIn("analyst").Get("SelCom.aspx?element=com1"));
+            Assert.Contains("window.opener.effect_company(&#39;Main&#39;,&#39;com1&#39;)", Browser.SignIn("analyst").Get("SelCom.aspx?element=com1"));
         }
 
         [Fact]
@@ -29,7 +21,7 @@ namespace HelpDesk.Tests
         {
             Env.UseDatabase();
             ObnoVik.RunSqlCmd("INSERT INTO requesttemplate (sys_request_id, sys_requesttemplate, sys_requestclass_id) VALUES (9120, 'P012 Template', '(Default)')");
-            var b = SignIn("Admin");
+            var b = Browser.SignIn("Admin");
             Assert.Contains("9120 - P012 Template", b.Get("LibReqTemplate.aspx"));
             b.Post(new Dictionary<string, string> { { P + "dialogHidden$content$textNameH", "9120" }, { P + "dialogInfo$content$textName", "P012 Renamed" }, { P + "dialogInfo$content$btnUpdate.x", "1" }, { P + "dialogInfo$content$btnUpdate.y", "1" } });
             Assert.Contains("9120 - P012 Renamed", b.Html);
@@ -43,7 +35,7 @@ namespace HelpDesk.Tests
             Env.UseDatabase();
             ObnoVik.RunSqlCmd("INSERT INTO actiontemplate (sys_action_id, sys_requesttype_id, sys_actiontype_id, sys_username) VALUES (9121, 'P012Type', 'Call', 'analyst'), (9122, 'P012Type', 'Visit', 'Admin')");
             ObnoVik.RunSqlCmd("INSERT INTO actiontemplatedepend (sys_action_id, sys_actiondependson_id) VALUES (9122, 9121)");
-            var b = SignIn("Admin");
+            var b = Browser.SignIn("Admin");
             string html = b.Get("LibReqTypeTaskTemplate.aspx?sys_requesttype_id=P012Type");
             Assert.Contains("LibReqTypeTaskTemplateInfo.aspx?sys_requesttype_id=P012Type&amp;sys_action_id=9122", html);
             b.Post(new Dictionary<string, string> { { P + "dialogHidden$content$textIDH", "9121" }, { P + "dialogDelConfirm$content$btnDel.x", "1" }, { P + "dialogDelConfirm$content$btnDel.y", "1" } });
@@ -56,7 +48,7 @@ namespace HelpDesk.Tests
         {
             Env.UseDatabase();
             ObnoVik.RunSqlCmd("INSERT INTO reportlib (sys_report_id, sys_report_name, sys_report_xml) VALUES (9123, 'P012 Library Report', '<report/>')");
-            var b = SignIn("Admin");
+            var b = Browser.SignIn("Admin");
             string html = b.Get("ReportMngRestore.aspx");
             Assert.Contains("P012 Library Report", html);
             string chk = System.Text.RegularExpressions.Regex.Match(html, "name=\"([^\"]*chk9123)\"").Groups[1].Value;

@@ -11,21 +11,13 @@ namespace HelpDesk.Tests
     {
         const string P = "ctl00$ContentPlaceHolder1$";
 
-        static Browser Admin()
-        {
-            var b = new Browser();
-            b.Get("LoginUser.aspx?form=user");
-            b.Post(new Dictionary<string, string> { { "txtUser", "Admin" }, { "btnContinue", "Continue" } });
-            return b;
-        }
-
         [Fact]
         public void AnalystAddsProblemComment()
         {
             Env.UseDatabase();
             ObnoVik.RunSqlCmd("INSERT INTO problem (sys_problemdate, sys_problem_summary) VALUES (getdate(), 'P015 printer fault')");
             string id = ObnoVik.GetDSSQL("SELECT max(sys_problem_id) FROM problem").Tables[0].Rows[0][0].ToString();
-            var b = Admin();
+            var b = Browser.SignIn("Admin");
             Assert.Contains("Problem ID", b.Get("ProblemCommtInfo.aspx?from=problem&sys_problem_id=" + id));
             b.Post(new Dictionary<string, string> { { P + "textSubject", "P015 vendor called" }, { P + "htmlComment", "<p>A part is on its way</p>" },
                 { P + "imgSave.x", "1" }, { P + "imgSave.y", "1" } });
@@ -35,7 +27,7 @@ namespace HelpDesk.Tests
         [Fact]
         public void AdministratorSetsSnapGrid()
         {
-            var b = Admin();
+            var b = Browser.SignIn("Admin");
             Assert.Contains("Snap to Grid", b.Get("FormDesignerSetting.aspx"));
             Assert.Contains("Saved.", b.Post(new Dictionary<string, string> { { P + "textPixels", "12" }, { P + "imgSave.x", "1" }, { P + "imgSave.y", "1" } }));
             Assert.Contains("Failed to save.", b.Post(new Dictionary<string, string> { { P + "textPixels", "none" }, { P + "imgSave.x", "1" }, { P + "imgSave.y", "1" } }));
@@ -46,7 +38,7 @@ namespace HelpDesk.Tests
         [Fact]
         public void AdministratorPicksGridStyleSet()
         {
-            var b = Admin();
+            var b = Browser.SignIn("Admin");
             Assert.Contains("Office2007Silver", b.Get("SysAppearance.aspx"));
             b.Post(new Dictionary<string, string> { { P + "wtSetting$tab0$LTTheme", "radioPear" }, { P + "wtSetting$tab1$ddFont", "Arial" },
                 { P + "wtSetting$tab1$ddFontSize", "12" }, { P + "wtSetting$tab1$ddTTLFontSize", "20" }, { P + "imgSave.x", "1" }, { P + "imgSave.y", "1" } });
@@ -61,7 +53,7 @@ namespace HelpDesk.Tests
             string dir = Path.Combine(Env.Setting("ROOT"), Env.Setting("SITE_DIR"), "Data", "Import");
             Directory.CreateDirectory(dir);
             File.WriteAllText(Path.Combine(dir, "p015.txt"), "Login\tMail\nenduser\tp015@example.org\n\tnobody@example.org\n");
-            var b = Admin();
+            var b = Browser.SignIn("Admin");
             Assert.Contains("'Mail'", b.Get("UtlImportEUserMapping.aspx?filename=p015.txt"));
             string html = b.Post(new Dictionary<string, string> { { P + "ddLogin", "sys_eusername" }, { P + "ddMail", "sys_email" },
                 { P + "imgSave.x", "1" }, { P + "imgSave.y", "1" } });
@@ -78,7 +70,7 @@ namespace HelpDesk.Tests
             Env.UseDatabase();
             FormDesignerDA.SaveSrchForm("p015combo", "<form/>");
             ObnoVik.RunSqlCmd("INSERT INTO listitem (list, listitem) VALUES ('P015List', 'P015Item')");
-            var b = Admin();
+            var b = Browser.SignIn("Admin");
             Assert.Contains("P015List", b.Get("FormEditComboField.aspx?searchform=p015combo"));
             b.Post(new Dictionary<string, string> { { P + "ddFieldName", "sys_requesttype_id" }, { P + "ddCombo", "P015List" }, { P + "textLeft", "10" },
                 { P + "textTop", "20" }, { P + "textWidth", "150" }, { P + "Layer", "radioMTLayer" }, { P + "imgSave.x", "1" }, { P + "imgSave.y", "1" } });

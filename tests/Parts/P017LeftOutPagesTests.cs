@@ -12,14 +12,6 @@ namespace HelpDesk.Tests
     {
         const string P = "ctl00$ContentPlaceHolder1$";
 
-        static Browser SignIn(string user)
-        {
-            var b = new Browser();
-            b.Get("LoginUser.aspx?form=user");
-            b.Post(new Dictionary<string, string> { { "txtUser", user }, { "btnContinue", "Continue" } });
-            return b;
-        }
-
         static string Scalar(string sql)
         {
             Env.UseDatabase();
@@ -47,7 +39,7 @@ namespace HelpDesk.Tests
             FormDesignerDA.SaveFormXML("problem", "", "<form commentsinline=\"true\"><sys_button7 left=\"10\" top=\"300\" width=\"400\" height=\"200\">Comments</sys_button7></form>");
             try
             {
-                var b = SignIn("analyst");
+                var b = Browser.SignIn("analyst");
                 string src = Regex.Match(b.Get("ProblemInfo.aspx?sys_problem_id=" + prb), "<iframe[^>]*src=\"(ProblemCommentInline.aspx[^\"]*)\"").Groups[1].Value;
                 string html = b.Get(System.Net.WebUtility.HtmlDecode(src));
                 Assert.Contains("enduser wrote:", html);
@@ -68,7 +60,7 @@ namespace HelpDesk.Tests
             string name = "P017 Parked " + System.Guid.NewGuid().ToString("N").Substring(0, 6);
             ObnoVik.RunSqlCmd("INSERT INTO changestatus (sys_change_status, sys_change_suspend) VALUES ('" + name + "', 0)");
             string id = Scalar("SELECT sys_change_status_id FROM changestatus WHERE sys_change_status='" + name + "'");
-            var b = SignIn("Admin");
+            var b = Browser.SignIn("Admin");
             Assert.Contains("href=\"Admin_LibChgStatus.aspx\"", b.Get("AdminMenu.aspx"));
             string html = b.Get("Admin_LibChgStatus.aspx");
             Assert.Contains(">" + name + "<", html);
@@ -86,7 +78,7 @@ namespace HelpDesk.Tests
             Env.UseDatabase();
             ObnoVik.RunSqlCmd("INSERT INTO problem (sys_problemsummary, sys_problemdate, sys_problem_status) VALUES ('P017 closed', getdate(), (SELECT sys_problem_status_id FROM problemstatus WHERE sys_problem_suspend = 2))");
             string prb = Scalar("SELECT max(sys_problem_id) FROM problem");
-            var b = SignIn("Admin");
+            var b = Browser.SignIn("Admin");
             Assert.Contains("Purging Menu", b.Get("UtlPurge.aspx"));
             var form = Click("imgSave", "RPCRequest", "radioProblem", "Problem", "radioProblemSpeific", "textProblemSpecific", "");
             Assert.Contains("Please enter specific problem number", b.Post(form));
@@ -101,7 +93,7 @@ namespace HelpDesk.Tests
             Env.UseDatabase();
             string site = "P017 Site&" + System.Guid.NewGuid().ToString("N").Substring(0, 4);
             ObnoVik.RunSqlCmd("INSERT INTO site (sys_siteid, sys_site_name) VALUES ('" + site + "', 'P017')");
-            var b = SignIn("Admin");
+            var b = Browser.SignIn("Admin");
             Assert.Contains("href=\"UGSite.aspx\"", b.Get("AdminMenu.aspx"));
             string link = Regex.Match(b.Get("UGSite.aspx"), "href='(UGSiteMail.aspx\\?sys_siteid=" + Regex.Escape(System.Web.HttpUtility.UrlEncode(site)) + ")'").Groups[1].Value;
             b.Get(link);
@@ -135,7 +127,7 @@ namespace HelpDesk.Tests
             FormDesignerDA.SaveFormXML("change", "", "<form commentsinline=\"true\"><sys_button7 left=\"10\" top=\"300\" width=\"400\" height=\"200\">Comments</sys_button7></form>");
             try
             {
-                var b = SignIn("Admin");
+                var b = Browser.SignIn("Admin");
                 string src = Regex.Match(b.Get("ChangeInfo.aspx?sys_change_id=" + closed), "<iframe[^>]*src=\"(ChangeComment.aspx[^\"]*)\"").Groups[1].Value;
                 string html = b.Get(System.Net.WebUtility.HtmlDecode(src));
                 Assert.Contains(">P017 change note<", html);
@@ -160,7 +152,7 @@ namespace HelpDesk.Tests
             ObnoVik.RunSqlCmd("INSERT INTO site (sys_siteid) SELECT 'P017 Vote' WHERE NOT EXISTS (SELECT 1 FROM site WHERE sys_siteid='P017 Vote')");
             ObnoVik.RunSqlCmd("DELETE FROM euser WHERE sys_eusername='p017voter'");
             ObnoVik.RunSqlCmd("INSERT INTO euser (sys_eusername, sys_forename, sys_surname, sys_siteid) VALUES ('p017voter', 'Vera', 'Voter', 'P017 Vote')");
-            var b = SignIn("Admin");
+            var b = Browser.SignIn("Admin");
             // An administrator's save of the terms, as they stand, reloads the settings the site keeps.
             var terms = new Dictionary<string, string> { { P + "imgSave.x", "1" }, { P + "imgSave.y", "1" } };
             foreach (Match m in Regex.Matches(b.Get("SysTerms.aspx"), "name=\"(ctl00\\$ContentPlaceHolder1\\$text\\w+)\"[^>]*value=\"([^\"]*)\"|value=\"([^\"]*)\"[^>]*name=\"(ctl00\\$ContentPlaceHolder1\\$text\\w+)\""))
@@ -221,7 +213,7 @@ namespace HelpDesk.Tests
             var visitor = new Browser();
             visitor.Get("ReqComment.aspx?sys_request_id=" + req);
             Assert.EndsWith("/Login.aspx", visitor.Url);
-            var b = SignIn("analyst");
+            var b = Browser.SignIn("analyst");
             b.Get("ReqCommtInfo.aspx?sys_request_id=" + req + "&CommentHTML=false");
             string html = b.Post(new Dictionary<string, string> { { P + "textSubject", "P017 subject" }, { P + "textComments", "P017 body" }, { P + "ddPublic", "1" }, { P + "imgSave.x", "1" }, { P + "imgSave.y", "1" } });
             Assert.Contains("ReqComment.aspx?sys_request_id=" + req, b.Url);
@@ -241,7 +233,7 @@ namespace HelpDesk.Tests
             string cost = Scalar("SELECT max(sys_cost_id) FROM costsummary");
             ObnoVik.RunSqlCmd("INSERT INTO costtransaction (sys_cost_id, sys_costitem, sys_costtransaction, sys_costtransaction_description, sys_costtransaction_value, sys_costtransaction_total, " +
                 "sys_costtransaction_starttime, sys_costtransaction_finishtime) VALUES (" + cost + ", 'sys_0000000', 'analyst', 'P017 fixing', 50, 50, getdate(), getdate())");
-            var b = SignIn("analyst");
+            var b = Browser.SignIn("analyst");
             string link = System.Net.WebUtility.HtmlDecode(Regex.Match(b.Get("ReqInfo.aspx?sys_request_id=" + req), "href=\"(CostTransaction.aspx\\?sys_cost_id=" + cost + ")\"").Groups[1].Value);
             string html = b.Get(link);
             Assert.Contains(">P017 fixing<", html);

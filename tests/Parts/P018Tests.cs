@@ -10,14 +10,6 @@ namespace HelpDesk.Tests
     [Collection("site")]
     public class P018Tests
     {
-        static Browser Admin()
-        {
-            var b = new Browser();
-            b.Get("LoginUser.aspx?form=user");
-            b.Post(new Dictionary<string, string> { { "txtUser", "Admin" }, { "btnContinue", "Continue" } });
-            return b;
-        }
-
         [Fact]
         public void AdministratorListsAndDeletesImportFile()
         {
@@ -25,7 +17,7 @@ namespace HelpDesk.Tests
             Directory.CreateDirectory(dir);
             foreach (string f in Directory.GetFiles(dir)) File.Delete(f);
             File.WriteAllText(Path.Combine(dir, "p018.csv"), "Login\nsomeone\n");
-            var b = Admin();
+            var b = Browser.SignIn("Admin");
             Assert.Contains("UtlImportEUserMapping.aspx?filename=p018.csv", b.Get("UtlImportEUserMenu.aspx"));
             b.Post(new Dictionary<string, string> { { "ctl00$ContentPlaceHolder1$dg$r0c1$btnDel.x", "1" }, { "ctl00$ContentPlaceHolder1$dg$r0c1$btnDel.y", "1" } });
             Assert.False(File.Exists(Path.Combine(dir, "p018.csv")));
@@ -34,7 +26,7 @@ namespace HelpDesk.Tests
         [Fact]
         public void AnalystPicksUrgency()
         {
-            var b = Admin();
+            var b = Browser.SignIn("Admin");
             string html = b.Get("SelUrgency.aspx?element=urg1");
             Assert.Contains("effect_urgency(&#39;High&#39;,&#39;urg1&#39;)", html);
         }
@@ -48,7 +40,7 @@ namespace HelpDesk.Tests
             FormDesignerDA.SaveFormXML("change", "", "<form><field1 top=\"10\" left=\"10\">sys_changesummary</field1><field2 top=\"40\" left=\"10\">sys_assignedto</field2><sys_button1 top=\"70\" left=\"10\">Save</sys_button1></form>");
             try
             {
-                var b = Admin();
+                var b = Browser.SignIn("Admin");
                 b.Get("ChangeInfo.aspx");
                 b.Post(new Dictionary<string, string> { { P + "textfield1", "p018 new server" }, { P + "textfield2", "analyst" }, { P + "sys_button1.x", "1" }, { P + "sys_button1.y", "1" } });
                 Assert.Contains("sys_change_id=", b.Url);

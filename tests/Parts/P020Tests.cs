@@ -8,20 +8,12 @@ namespace HelpDesk.Tests
     [Collection("site")]
     public class P020Tests
     {
-        static Browser SignIn(string user)
-        {
-            var b = new Browser();
-            b.Get("LoginUser.aspx?form=user");
-            b.Post(new Dictionary<string, string> { { "txtUser", user }, { "btnContinue", "Continue" } });
-            return b;
-        }
-
         [Fact]
         public void AnalystSeesOwnOpenProblems()
         {
             Env.UseDatabase();
             ObnoVik.RunSqlCmd("INSERT INTO problem (sys_problemdate, sys_problem_status, sys_assignedto, sys_problem_summary) VALUES (getdate(), 1, 'analyst', 'P020 printer jam')");
-            Assert.Contains("P020 printer jam", SignIn("analyst").Get("UserProblem.aspx"));
+            Assert.Contains("P020 printer jam", Browser.SignIn("analyst").Get("UserProblem.aspx"));
         }
 
         [Fact]
@@ -29,7 +21,7 @@ namespace HelpDesk.Tests
         {
             Env.UseDatabase();
             FormDesignerDA.SaveFormXML("p020form", "", "<form><label1 left=\"10\" top=\"20\">P020 Label</label1></form>");
-            var b = SignIn("Admin");
+            var b = Browser.SignIn("Admin");
             Assert.Contains("P020 Label", b.Get("FormDesigner.aspx?form=p020form"));
             b.Post(new Dictionary<string, string> { { "ele_label1", "55px,77px" }, { "ctl00$ContentPlaceHolder1$imgGridSwitch4.x", "1" }, { "ctl00$ContentPlaceHolder1$imgGridSwitch4.y", "1" } });
             Assert.Contains("left=\"77\" top=\"55\"", FormDesignerDA.LoadFormXMLFromDB("p020form"));

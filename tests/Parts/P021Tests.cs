@@ -9,18 +9,10 @@ namespace HelpDesk.Tests
     {
         const string P = "ctl00$ContentPlaceHolder1$";
 
-        static Browser Admin()
-        {
-            var b = new Browser();
-            b.Get("LoginUser.aspx?form=user");
-            b.Post(new Dictionary<string, string> { { "txtUser", "Admin" }, { "btnContinue", "Continue" } });
-            return b;
-        }
-
         [Fact]
         public void AdministratorAddsItService()
         {
-            var b = Admin();
+            var b = Browser.SignIn("Admin");
             Assert.Contains("Manage Service", b.Get("LibITService.aspx"));
             string html = b.Post(new Dictionary<string, string> { { P + "dialogHidden$content$textOP", "Add" }, { P + "dialogInfo$content$textName", "Printing" },
                 { P + "dialogInfo$content$textDesc", "Printers and scanners" }, { P + "dialogInfo$content$btnUpdate.x", "1" }, { P + "dialogInfo$content$btnUpdate.y", "1" } });
@@ -32,7 +24,7 @@ namespace HelpDesk.Tests
         [Fact]
         public void AdministratorSavesFonts()
         {
-            var b = Admin();
+            var b = Browser.SignIn("Admin");
             b.Get("SysFont.aspx");
             Assert.Contains("Saved.", b.Post(new Dictionary<string, string> { { P + "ddFont", "Verdana" }, { P + "textFontColor", "#333333" }, { P + "ddFontSize", "13" },
                 { P + "textTTLFontColor", "#000080" }, { P + "ddTTLFontSize", "20" }, { P + "imgSave.x", "1" }, { P + "imgSave.y", "1" } }));
@@ -44,7 +36,7 @@ namespace HelpDesk.Tests
         [Fact]
         public void AdministratorChoosesCdoDropFolder()
         {
-            var b = Admin();
+            var b = Browser.SignIn("Admin");
             Assert.Contains("WebDAV", b.Get("SysEmailCDO.aspx"));
             b.Post(new Dictionary<string, string> { { P + "EmailMethod", "rbCDO" }, { P + "tbDropFolder", "/tmp" }, { P + "tbFromAddress", "helpdesk@localhost" },
                 { P + "imgSave.x", "1" }, { P + "imgSave.y", "1" } });

@@ -14,21 +14,13 @@ namespace HelpDesk.Tests
             return ObnoVik.GetDTSQL(sql).Rows[0][0].ToString();
         }
 
-        static Browser Analyst()
-        {
-            var b = new Browser();
-            b.Get("LoginUser.aspx?form=user");
-            b.Post(new Dictionary<string, string> { { "txtUser", "analyst" }, { "btnContinue", "Continue" } });
-            return b;
-        }
-
         [Fact]
         public void AnalystReadsIncomingMailFromKnownEndUser()
         {
             Env.UseDatabase();
             ObnoVik.RunSqlCmd("INSERT INTO mailin (sys_mail_fromemail, sys_mail_fromname, sys_mail_subject, sys_mail_body, sys_mail_date, sys_mail_html) VALUES ('enduser@localhost', 'End User', 'P023 printer', 'The printer is jammed', getdate(), 'false')");
             string id = One("SELECT max(sys_mail_id) FROM mailin");
-            string html = Analyst().Get("InMailInfo.aspx?sys_mail_id=" + id);
+            string html = Browser.SignIn("analyst").Get("InMailInfo.aspx?sys_mail_id=" + id);
             Assert.Contains("The printer is jammed", html);
             Assert.Contains("EUserInfoUser.aspx?sys_eusername=enduser", html);
             Assert.Contains("ReqCommtInfo.aspx?sys_mail_id=" + id, html);
@@ -42,7 +34,7 @@ namespace HelpDesk.Tests
             string req = RequestDA.GetMaxReqId();
             ObnoVik.RunSqlCmd("INSERT INTO problem (sys_problemdate, sys_problem_status, sys_problem_summary) VALUES (getdate(), 1, 'P023 problem')");
             string prob = One("SELECT max(sys_problem_id) FROM problem");
-            var b = Analyst();
+            var b = Browser.SignIn("analyst");
             string html = b.Get("ReqLink.aspx?sys_request_id=" + req);
             string box = Regex.Match(html, "name=\"([^\"]*\\$" + req + "_P" + prob + ")\"").Groups[1].Value;
             Assert.NotEqual("", box);

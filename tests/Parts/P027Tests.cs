@@ -9,18 +9,10 @@ namespace HelpDesk.Tests
     {
         const string P = "ctl00$ContentPlaceHolder1$";
 
-        static Browser SignInAdmin()
-        {
-            var b = new Browser();
-            b.Get("LoginUser.aspx?form=user");
-            b.Post(new Dictionary<string, string> { { "txtUser", "Admin" }, { "btnContinue", "Continue" } });
-            return b;
-        }
-
         [Fact]
         public void AdministratorAddsAndDeletesARequestClass()
         {
-            var b = SignInAdmin();
+            var b = Browser.SignIn("Admin");
             b.Get("LibReqClass.aspx");
             string D = P + "dialogInfo$content$", H = P + "dialogHidden$content$textCurrClassH";
             b.Post(new Dictionary<string, string> { { D + "textClass", "P027" }, { D + "textDesc", "Class of P027" }, { H, "" }, { D + "btnUpdate.x", "1" }, { D + "btnUpdate.y", "1" } });
@@ -39,7 +31,7 @@ namespace HelpDesk.Tests
         [Fact]
         public void AdministratorAddsADefaultClosedPeriod()
         {
-            var b = SignInAdmin();
+            var b = Browser.SignIn("Admin");
             b.Get("SysGlobalCP.aspx");
             string D = P + "dialogCPInfo$content$";
             b.Post(new Dictionary<string, string> { { D + "dateStart", "2030-12-24 00:00" }, { D + "dateEnd", "2030-12-26 23:59" }, { P + "dialogHidden$content$textOP", "Add" }, { D + "ImageButton3.x", "1" }, { D + "ImageButton3.y", "1" } });

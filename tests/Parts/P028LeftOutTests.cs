@@ -17,19 +17,11 @@ namespace HelpDesk.Tests
 
         const string P = "ctl00$ContentPlaceHolder1$";
 
-        static Browser SignIn(string user)
-        {
-            var b = new Browser();
-            b.Get("LoginUser.aspx?form=user");
-            b.Post(new Dictionary<string, string> { { "txtUser", user }, { "btnContinue", "Continue" } });
-            return b;
-        }
-
         [Fact]
         public void StatusIsAddedToTheProgramsListAndADuplicateIsRefused()
         {
             Env.UseDatabase();
-            var b = SignIn("Admin");
+            var b = Browser.SignIn("Admin");
             b.Get("LibReqStatus.aspx");
             var add = new Dictionary<string, string> { { P + "dialogHidden$content$textOP", "Add" }, { P + "dialogInfo$content$textStatus", "p028 Waiting" },
                 { P + "dialogInfo$content$textFieldColor", "Red" }, { P + "dialogInfo$content$btnUpdate.x", "1" }, { P + "dialogInfo$content$btnUpdate.y", "1" } };
@@ -53,7 +45,7 @@ namespace HelpDesk.Tests
         {
             Env.UseDatabase();
             ResetPop3();
-            var b = SignIn("Admin");
+            var b = Browser.SignIn("Admin");
             b.Get("SysEmailCDO.aspx");
             Assert.Contains("href=\"SysEmail.aspx\"", b.Html);
             b.Get("SysEmail.aspx");

@@ -10,18 +10,10 @@ namespace HelpDesk.Tests
     {
         const string P = "ctl00$ContentPlaceHolder1$";
 
-        static Browser SignInAdmin()
-        {
-            var b = new Browser();
-            b.Get("LoginUser.aspx?form=user");
-            b.Post(new Dictionary<string, string> { { "txtUser", "Admin" }, { "btnContinue", "Continue" } });
-            return b;
-        }
-
         [Fact]
         public void AdministratorAddsABrand()
         {
-            var b = SignInAdmin();
+            var b = Browser.SignIn("Admin");
             b.Get("LibBrands.aspx");
             b.Post(new Dictionary<string, string> { { P + "dialogInfo$content$textName", "P028" }, { P + "dialogInfo$content$textDesc", "Brand of P028" }, { P + "dialogHidden$content$textOP", "Add" }, { P + "dialogInfo$content$btnUpdate.x", "1" }, { P + "dialogInfo$content$btnUpdate.y", "1" } });
             Assert.Contains("Brand of P028", b.Html);
@@ -35,7 +27,7 @@ namespace HelpDesk.Tests
             Env.UseDatabase();
             HBBackground.ObnoVik.RunSqlCmd("INSERT INTO mail (sys_mail_to, sys_mail_subject, sys_mail_tried) VALUES ('p028@example.com', 'P028 pending', 0)");
             string strId = HBBackground.ObnoVik.GetRecFromTbl("mail", "P028 pending", "sys_mail_subject", "sys_mail_id");
-            var b = SignInAdmin();
+            var b = Browser.SignIn("Admin");
             Assert.Contains("P028 pending", b.Get("SysPendingOutEmails.aspx"));
             b.Post(new Dictionary<string, string> { { P + "dialogHidden$content$textNameH", strId }, { P + "dialogDelConfirm$content$btnDel.x", "1" }, { P + "dialogDelConfirm$content$btnDel.y", "1" } });
             Assert.DoesNotContain("P028 pending", b.Html);
@@ -47,7 +39,7 @@ namespace HelpDesk.Tests
             Env.UseDatabase();
             HBBackground.ObnoVik.RunSqlCmd("INSERT INTO analgroup (sys_analgroup) VALUES ('P028Grp')");
             HBBackground.ObnoVik.RunSqlCmd("INSERT INTO request (sys_requestdate, sys_eusername, sys_assignedtoanalgroup, sys_problemsummary, sys_requeststatus) VALUES (dateadd(day, -60, getdate()), 'enduser', 'P028Grp', 'P028 old one', 1)");
-            var b = SignInAdmin();
+            var b = Browser.SignIn("Admin");
             b.Get("StatReqAgeingOlder50.aspx");
             string html = b.Post(new Dictionary<string, string> { { P + "dialogHidden$content$sys_assignedtoanalgroupH", "P028Grp" }, { P + "imgRun.x", "1" }, { P + "imgRun.y", "1" } });
             Assert.Contains("P028 old one", html);

@@ -11,14 +11,6 @@ namespace HelpDesk.Tests
     {
         const string P = "ctl00$ContentPlaceHolder1$";
 
-        static Browser SignIn(string user)
-        {
-            var b = new Browser();
-            b.Get("LoginUser.aspx?form=user");
-            b.Post(new Dictionary<string, string> { { "txtUser", user }, { "btnContinue", "Continue" } });
-            return b;
-        }
-
         static Dictionary<string, string> Click(string button, Dictionary<string, string> fields)
         {
             fields[P + button + ".x"] = "3";
@@ -30,7 +22,7 @@ namespace HelpDesk.Tests
         public void AnalystSavesHisHomeSettings()
         {
             Env.UseDatabase();
-            var b = SignIn("Admin");
+            var b = Browser.SignIn("Admin");
             b.Get("AnalHomeSetting.aspx");
             try
             {
@@ -49,7 +41,7 @@ namespace HelpDesk.Tests
         {
             Env.UseDatabase();
             ObnoVik.RunSqlCmd("INSERT INTO problem (sys_problemdate, sys_requesttype_id) VALUES (getdate(), 'p029type')");
-            string html = SignIn("analyst").Get("SelProblem.aspx?element=x");
+            string html = Browser.SignIn("analyst").Get("SelProblem.aspx?element=x");
             Assert.Contains("p029type", html);
             Assert.Contains("effect_problem(", html);
         }
@@ -60,7 +52,7 @@ namespace HelpDesk.Tests
             Env.UseDatabase();
             string strOld = ObnoVik.GetRecFromTbl("setting", "appautopopulateloggededbyspecproblem", "sys_setting_name", "sys_setting_value");
             string strOldDef = ObnoVik.GetRecFromTbl("setting", "appautopopulateloggedbyproblem", "sys_setting_name", "sys_setting_value");
-            var b = SignIn("Admin");
+            var b = Browser.SignIn("Admin");
             b.Get("SysProblem.aspx");
             try
             {
@@ -77,7 +69,7 @@ namespace HelpDesk.Tests
         public void AdministratorRenamesATerm()
         {
             Env.UseDatabase();
-            var b = SignIn("Admin");
+            var b = Browser.SignIn("Admin");
             b.Get("SysTerms.aspx");
             var fields = new Dictionary<string, string>();
             foreach (var kv in new Dictionary<string, string> { { "textUserTerm", "Analyst" }, { "textEUserTerm", "End User" }, { "textDeptTerm", "Department" },
@@ -99,7 +91,7 @@ namespace HelpDesk.Tests
         [Fact]
         public void SitePickerListsSites()
         {
-            string html = SignIn("analyst").Get("SelSite.aspx?element=x");
+            string html = Browser.SignIn("analyst").Get("SelSite.aspx?element=x");
             Assert.Contains("Main/Head Office", html);
             Assert.Contains("effect_site(", html);
         }
@@ -127,7 +119,7 @@ namespace HelpDesk.Tests
             ObnoVik.RunSqlCmd("INSERT INTO analgroupsite (sys_analgroup, sys_siteid) VALUES ('P029Grp', 'Main/P029')");
             ObnoVik.RunSqlCmd("INSERT INTO [user] (sys_username, sys_forename, sys_surname) VALUES ('p029user', 'Pia', 'Nine')");
             ObnoVik.RunSqlCmd("INSERT INTO useranalgroup (sys_username, sys_analgroup) VALUES ('p029user', 'P029Grp')");
-            var b = SignIn("Admin");
+            var b = Browser.SignIn("Admin");
             Assert.Contains("Pia Nine", b.Get("UGAnalGrpCpySetting.aspx?sys_analgroup=P029Grp"));
             Assert.Contains("Settings copied to 1", b.Post(Click("imgSave", new Dictionary<string, string>())));
             Assert.Equal("7", ObnoVik.GetRecFromTbl("user", "p029user", "sys_username", "sys_requestsover"));

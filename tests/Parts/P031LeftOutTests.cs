@@ -10,19 +10,11 @@ namespace HelpDesk.Tests
     {
         const string P = "ctl00$ContentPlaceHolder1$";
 
-        static Browser Admin()
-        {
-            var b = new Browser();
-            b.Get("LoginUser.aspx?form=user");
-            b.Post(new Dictionary<string, string> { { "txtUser", "Admin" }, { "btnContinue", "Continue" } });
-            return b;
-        }
-
         [Fact]
         public void KeywordIsStoredForTheServiceAndABlankOneIsNot()
         {
             Env.UseDatabase();
-            var b = Admin();
+            var b = Browser.SignIn("Admin");
             b.Get("LibEmailKeyWords.aspx");
             var add = new Dictionary<string, string> { { P + "dialogHidden$content$textOP", "Add" }, { P + "dialogInfo$content$textName", " " },
                 { P + "dialogInfo$content$textReqType", "Hardware/Printer" }, { P + "dialogInfo$content$ddReqClass", "(Default);;Default request class" },
@@ -46,7 +38,7 @@ namespace HelpDesk.Tests
         {
             Env.UseDatabase();
             ObnoVik.RunSqlCmd("INSERT INTO priority (sys_priority_id, sys_priority, sys_prioritysla) OVERRIDING SYSTEM VALUE VALUES (31, 'p031 spare', '31 - Spare'); INSERT INTO priorityavail VALUES (31, '(Default)')");
-            var b = Admin();
+            var b = Browser.SignIn("Admin");
             b.Get("LibPriority.aspx");
             Assert.Contains("31 - Spare", b.Html);
             // Medium (the second row) is the priority of the seeded request types.
@@ -65,7 +57,7 @@ namespace HelpDesk.Tests
         public void ComboListAndItemAreKeptForTheFormFieldsAndATakenNameIsRefused()
         {
             Env.UseDatabase();
-            var b = Admin();
+            var b = Browser.SignIn("Admin");
             b.Get("LibCombo.aspx");
             var add = new Dictionary<string, string> { { P + "dialogHidden$content$textOP", "Add" }, { P + "dialogInfo$content$textName", "p031 Colours" },
                 { P + "dialogInfo$content$btnUpdate.x", "1" }, { P + "dialogInfo$content$btnUpdate.y", "1" } };
@@ -86,7 +78,7 @@ namespace HelpDesk.Tests
             Env.UseDatabase();
             ObnoVik.RunSqlCmd("INSERT INTO request (sys_request_id, sys_requesttype_id, sys_eusername, sys_requestparent_id) OVERRIDING SYSTEM VALUE VALUES " +
                 "(31001, 'p031 Alone', 'p031user', NULL), (31002, 'p031 Linked', 'p031user', 31001)");
-            var b = Admin();
+            var b = Browser.SignIn("Admin");
             b.Get("SelLnkReq.aspx?sys_user_id=p031user&sys_request_id=31001");
             int linked = b.Html.IndexOf("Linked To Requests"), second = b.Html.IndexOf("lbNLnkReq");
             Assert.True(linked > 0 && second > linked);

@@ -9,18 +9,10 @@ namespace HelpDesk.Tests
     {
         const string P = "ctl00$ContentPlaceHolder1$";
 
-        static Browser SignInAdmin()
-        {
-            var b = new Browser();
-            b.Get("LoginUser.aspx?form=user");
-            b.Post(new Dictionary<string, string> { { "txtUser", "Admin" }, { "btnContinue", "Continue" } });
-            return b;
-        }
-
         [Fact]
         public void AdministratorAddsACriterionToANewRule()
         {
-            var b = SignInAdmin();
+            var b = Browser.SignIn("Admin");
             b.Get("SysBRInfo.aspx?sys_businessrule_id=");
             b.Post(new Dictionary<string, string> { { P + "textName", "P032 rule" }, { P + "ddField", "sys_problemsummary" }, { "__EVENTTARGET", P + "ddField" } });
             Assert.Contains("does not contain", b.Html);

@@ -9,18 +9,10 @@ namespace HelpDesk.Tests
     {
         const string P = "ctl00$ContentPlaceHolder1$";
 
-        static Browser SignInAdmin()
-        {
-            var b = new Browser();
-            b.Get("LoginUser.aspx?form=user");
-            b.Post(new Dictionary<string, string> { { "txtUser", "Admin" }, { "btnContinue", "Continue" } });
-            return b;
-        }
-
         [Fact]
         public void AdministratorAddsAnAbsenceType()
         {
-            var b = SignInAdmin();
+            var b = Browser.SignIn("Admin");
             b.Get("UGAbsType.aspx");
             b.Post(new Dictionary<string, string> { { P + "dialogHidden$content$textOP", "Add" }, { P + "dialogInfo$content$textName", "P034 Jury" }, { P + "dialogInfo$content$textFieldColor", "#FF0000" }, { P + "dialogInfo$content$btnUpdate.x", "1" }, { P + "dialogInfo$content$btnUpdate.y", "1" } });
             Assert.Contains(">P034 Jury</a>", b.Html);
@@ -29,7 +21,7 @@ namespace HelpDesk.Tests
         [Fact]
         public void AdministratorAddsATaskType()
         {
-            var b = SignInAdmin();
+            var b = Browser.SignIn("Admin");
             b.Get("LibTaskType.aspx");
             b.Post(new Dictionary<string, string> { { P + "dialogInfo$content$textTypeName", "P034 Type" }, { P + "dialogInfo$content$btnUpdate.x", "1" }, { P + "dialogInfo$content$btnUpdate.y", "1" } });
             Assert.Contains(">P034 Type</a>", b.Html);
@@ -38,7 +30,7 @@ namespace HelpDesk.Tests
         [Fact]
         public void AnalystPickerListsTheAnalysts()
         {
-            var b = SignInAdmin();
+            var b = Browser.SignIn("Admin");
             string html = b.Get("SelUser.aspx?element=x");
             Assert.Contains("effect_user", html);
             Assert.Contains(">analyst</a>", html);
@@ -47,7 +39,7 @@ namespace HelpDesk.Tests
         [Fact]
         public void AdministratorSetsACompanysWorkingHours()
         {
-            var b = SignInAdmin();
+            var b = Browser.SignIn("Admin");
             b.Get("UGCompany.aspx");
             b.Post(new Dictionary<string, string> { { P + "dg$r0c2$btnEditWHPre.x", "1" }, { P + "dg$r0c2$btnEditWHPre.y", "1" } });
             const string D = P + "dialogHours$content$";

@@ -9,18 +9,10 @@ namespace HelpDesk.Tests
     {
         const string P = "ctl00$ContentPlaceHolder1$";
 
-        static Browser SignInAdmin()
-        {
-            var b = new Browser();
-            b.Get("LoginUser.aspx?form=user");
-            b.Post(new Dictionary<string, string> { { "txtUser", "Admin" }, { "btnContinue", "Continue" } });
-            return b;
-        }
-
         [Fact]
         public void AdministratorAddsAProblemStatus()
         {
-            var b = SignInAdmin();
+            var b = Browser.SignIn("Admin");
             b.Get("LibProblemStatus.aspx");
             b.Post(new Dictionary<string, string> { { P + "dialogHidden$content$textOP", "Add" }, { P + "dialogInfo$content$textStatus", "P035 Vendor" }, { P + "dialogInfo$content$ddOnStatus", "1" }, { P + "dialogInfo$content$btnUpdate.x", "1" }, { P + "dialogInfo$content$btnUpdate.y", "1" } });
             Assert.Contains(">P035 Vendor</a>", b.Html);

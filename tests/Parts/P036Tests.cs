@@ -9,18 +9,10 @@ namespace HelpDesk.Tests
     {
         const string P = "ctl00$ContentPlaceHolder1$";
 
-        static Browser SignInAdmin()
-        {
-            var b = new Browser();
-            b.Get("LoginUser.aspx?form=user");
-            b.Post(new Dictionary<string, string> { { "txtUser", "Admin" }, { "btnContinue", "Continue" } });
-            return b;
-        }
-
         [Fact]
         public void MadeUpLicenceKeyIsRefused()
         {
-            var b = SignInAdmin();
+            var b = Browser.SignIn("Admin");
             b.Get("SysLics.aspx");
             b.Post(new Dictionary<string, string> { { P + "textCustomerID", "P036" }, { P + "textLicenceKey", "P036-KEY" }, { P + "imgSave.x", "1" }, { P + "imgSave.y", "1" } });
             Assert.Contains("The license key is not valid.", b.Html);
@@ -32,7 +24,7 @@ namespace HelpDesk.Tests
             Env.UseDatabase();
             HBBackground.ObnoVik.RunSqlCmd("INSERT INTO request (sys_requestdate, sys_eusername, sys_problemsummary) VALUES (getdate(), 'enduser', 'P036 request')");
             string id = RequestDA.GetMaxReqId();
-            var b = SignInAdmin();
+            var b = Browser.SignIn("Admin");
             b.Get("ReqCommtInfo.aspx?from=req&sys_request_id=" + id + "&CommentHTML=false");
             b.Post(new Dictionary<string, string> { { P + "textSubject", "P036 subject" }, { P + "textComments", "P036 comment" }, { P + "ddPublic", "1" }, { P + "imgSave.x", "1" }, { P + "imgSave.y", "1" } });
             var rows = RequestDA.GetCommentByReqId(id).Tables[0].Rows;
@@ -44,7 +36,7 @@ namespace HelpDesk.Tests
         [Fact]
         public void AdministratorAddsACostItem()
         {
-            var b = SignInAdmin();
+            var b = Browser.SignIn("Admin");
             b.Get("costitem.aspx");
             const string D = P + "dialogInfo$content$";
             b.Post(new Dictionary<string, string> { { P + "dialogHidden$content$textOP", "Add" }, { D + "textName", "P036 hour" }, { D + "textDesc", "On-site work" }, { D + "textVal", "75.00" }, { D + "btnUpdate.x", "1" }, { D + "btnUpdate.y", "1" } });

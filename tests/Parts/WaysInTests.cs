@@ -21,22 +21,6 @@ namespace HelpDesk.Tests
         /// </summary>
         static readonly string[] NotBuiltHere = { "LibUrgency.aspx" };
 
-        static Browser SignIn(string user)
-        {
-            var b = new Browser();
-            b.Get("LoginUser.aspx?form=user");
-            b.Post(new Dictionary<string, string> { { "txtUser", user }, { "btnContinue", "Continue" } });
-            return b;
-        }
-
-        static Browser SignInEndUser()
-        {
-            var b = new Browser();
-            b.Get("LoginEUser.aspx?form=enduser");
-            b.Post(new Dictionary<string, string> { { "textUser", "enduser" }, { "textPass", "enduser" }, { "btnLogin", "Login" } });
-            return b;
-        }
-
         static void AssertOpens(Browser b, string url)
         {
             string html = b.Get(url);
@@ -53,7 +37,7 @@ namespace HelpDesk.Tests
         [Fact]
         public void AdminMenuItemsOpenTheirPages()
         {
-            var b = SignIn("Admin");
+            var b = Browser.SignIn("Admin");
             string menu = b.Get("AdminMenu.aspx");
             Assert.Contains("<a href=\"SysReq.aspx\" target=\"inner\">Request Settings</a>", menu);
             Assert.Contains("<a href=\"SysEmail.aspx\" target=\"inner\">Email Server Settings</a>", menu);
@@ -75,7 +59,7 @@ namespace HelpDesk.Tests
         public void EndUserHomeLinksTheEndUserPages()
         {
             string id = Id("INSERT INTO request (sys_requestdate, sys_requeststatus, sys_eusername, sys_problemsummary, sys_requestclass_id) VALUES (getdate(), 1, 'enduser', 'W11 my printer', '(Default)'); SELECT max(sys_request_id) FROM request");
-            var b = SignInEndUser();
+            var b = Browser.SignInEndUser("enduser", "enduser");
             string menu = b.Get("EUserMenu.aspx");
             Assert.Contains("src=\"EUserHome.aspx\"", menu);
             Assert.Contains("function Logoff()", menu);
@@ -97,7 +81,7 @@ namespace HelpDesk.Tests
             string req = Id("INSERT INTO request (sys_requestdate, sys_requeststatus, sys_assignedto, sys_problemsummary, sys_requestclass_id) VALUES (getdate(), 1, 'analyst', 'W11 req', '(Default)'); SELECT max(sys_request_id) FROM request");
             string problem = Id("INSERT INTO problem (sys_problemdate, sys_problem_status, sys_assignedto, sys_problem_summary) VALUES (getdate(), 1, 'analyst', 'W11 problem'); SELECT max(sys_problem_id) FROM problem");
             string change = Id("INSERT INTO change (sys_changedate, sys_change_status, sys_assignedto, sys_change_summary) VALUES (getdate(), 1, 'analyst', 'W11 change'); SELECT max(sys_change_id) FROM change");
-            var b = SignIn("analyst");
+            var b = Browser.SignIn("analyst");
             foreach (string[] list in new[] { new[] { "UserRequest.aspx?filter=myassignedopen", "ReqInfo.aspx?sys_request_id=" + req },
                 new[] { "UserProblem.aspx", "ProblemInfo.aspx?sys_problem_id=" + problem }, new[] { "UserChange.aspx", "ChangeInfo.aspx?sys_change_id=" + change } })
             {
@@ -113,7 +97,7 @@ namespace HelpDesk.Tests
             ObnoVik.RunSqlCmd("UPDATE [user] SET sys_home='Problem', sys_problemhome=5, sys_chghome=0 WHERE sys_username='Admin'");
             try
             {
-                var b = SignIn("Admin");
+                var b = Browser.SignIn("Admin");
                 Assert.Contains("src=\"UserProblem.aspx?filter=allopen\"", b.Get("AnalystMenu.aspx"));
                 b.Post(new Dictionary<string, string> { { "__EVENTTARGET", "UltraWebToolbar1" }, { "__EVENTARGUMENT", "Change" } });
                 Assert.Contains("src=\"Blank.aspx\"", b.Html);
@@ -129,7 +113,7 @@ namespace HelpDesk.Tests
         [Fact]
         public void DesignerStepOpensItsPropertyPage()
         {
-            var b = SignIn("Admin");
+            var b = Browser.SignIn("Admin");
             b.Get("FormDesigner.aspx?form=w11form");
             b.Post(new Dictionary<string, string> { { "saveredirect", "sys_button_inlinecomments,sys_button7" } });
             Assert.EndsWith("/FormEditInline.aspx?form=w11form&element=sys_button7", b.Url);
@@ -147,7 +131,7 @@ namespace HelpDesk.Tests
         {
             Env.UseDatabase();
             string id = ReportingDA.InsReport("w11 by status", "<report name=\"w11 by status\"><Report Type=\"Column Chart\" MasterTable=\"request\" GroupBy=\"sys_requeststatus\" Summary=\"COUNT\" ShowSummaryGrid=\"true\" /><pdf /></report>", "Admin");
-            Assert.StartsWith("%PDF", SignIn("Admin").Get("ReportExpPdf.aspx?sys_report_id=" + id));
+            Assert.StartsWith("%PDF", Browser.SignIn("Admin").Get("ReportExpPdf.aspx?sys_report_id=" + id));
         }
     }
 }
