@@ -46,6 +46,10 @@ public partial class LoginUser : System.Web.UI.Page
     {
         Session["User"] = txtUser.Text;
         Session["Login"] = txtUser.Text;
+        // The analyst's [user] row, read once for the session keys below ("" where there is none).
+        DataSet dsUser = ObnoVik.GetRecFromTbl("user", txtUser.Text, "sys_username");
+        DataRow drUser = dsUser != null && dsUser.Tables.Count > 0 && dsUser.Tables[0].Rows.Count > 0 ? dsUser.Tables[0].Rows[0] : null;
+        Func<string, string> UserCol = strCol => drUser == null ? "" : drUser[strCol].ToString();
         // The analyst's name under the keys that 010 UtlPurge reads.
         Session["user_name"] = txtUser.Text;
         Session["XST_UserID"] = txtUser.Text;
@@ -54,20 +58,21 @@ public partial class LoginUser : System.Web.UI.Page
         // 015 ReqComment's signed-in state, its delete right (the analyst's comment edit right) and
         // the user cookie it hands to a delete (analysts have no end-user key: 0).
         Session["State"] = "ON";
-        Session["allowcommentdel"] = ObnoVik.GetRecFromTbl("user", txtUser.Text, "sys_username", "sys_comment_edit") == "0" ? "0" : "1";
+        Session["allowcommentdel"] = UserCol("sys_comment_edit") == "0" ? "0" : "1";
         Response.Cookies["user"]["euserkey"] = "0";
         // The analyst as 012 CostTransn reads it.
         Session["usr_login"] = txtUser.Text;
-        Session["usr_first_name"] = ObnoVik.GetRecFromTbl("user", txtUser.Text, "sys_username", "sys_forename");
-        Session["usr_last_name"] = ObnoVik.GetRecFromTbl("user", txtUser.Text, "sys_username", "sys_surname");
+        Session["usr_first_name"] = UserCol("sys_forename");
+        Session["usr_last_name"] = UserCol("sys_surname");
         Session["ServerID"] = SysDA.GetSettingValue("appodbc", Application);
-        Session["Role"] = ObnoVik.GetRecFromTbl("user", txtUser.Text, "sys_username", "sys_role");
+        Session["Role"] = UserCol("sys_role");
+        bool bAdmin = Session["Role"].ToString() == "administrator";
         // The page-access bits the admin pages check (LayUtil.CheckPageAccess): all for an administrator.
-        Session["access"] = Session["Role"].ToString() == "administrator" ? short.MaxValue : (short)0;
+        Session["access"] = bAdmin ? short.MaxValue : (short)0;
         Session["UserName"] = txtUser.Text;
-        Session["Login_Security"] = new Security(Session["Role"].ToString() == "administrator");
+        Session["Login_Security"] = new Security(bAdmin);
         // The role as 015 ChangeComment reads it: "Admin" for an administrator.
-        Session["Security"] = Session["Role"].ToString() == "administrator" ? "Admin" : Session["Role"];
+        Session["Security"] = bAdmin ? "Admin" : Session["Role"];
         if (strPageCount == "False")
         {
             Response.Redirect("LoginUserTrans.aspx");
