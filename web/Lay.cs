@@ -34,6 +34,9 @@ public class Lay : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionS
     protected string layoutname = "Default";
     /// <summary>The layout that xmlForm was loaded from.</summary>
     string formlayout;
+    /// <summary>Each field's caption in the layout as loaded: a column's caption goes with its field,
+    /// which a column move carries to another node.</summary>
+    readonly System.Collections.Hashtable captions = new System.Collections.Hashtable();
 
     /// <summary>The seconds of the page's meta refresh (the analyst's sys_autorefresh), "" for none.</summary>
     public string AutoRefresh = "";
@@ -82,6 +85,8 @@ public class Lay : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionS
         strXml = FormDesignerDA.LoadUserRessetForm(LayoutPrefix + layoutname, strUser);
         xmlForm.LoadXml(strXml != "" ? strXml : DefaultLayout());
         formlayout = layoutname;
+        foreach (XmlNode N in xmlForm.DocumentElement.SelectNodes("*[(@grid='Y')]"))
+            captions[LayUtil.GetAttribute(N, "fieldname")] = LayUtil.GetAttribute(N, "caption");
 
         DataSet dsUser = UserDA.GetUserInfo(strUser);
         if (dsUser != null && dsUser.Tables.Count > 0 && dsUser.Tables[0].Rows.Count > 0)
@@ -168,8 +173,6 @@ public class Lay : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionS
         XmlNodeList gridnodes = xmlForm.DocumentElement.SelectNodes("*[(@grid='Y')]");
         actualcolnames = new string[gridnodes.Count];
         dgResult.Columns.Clear();
-        XmlDocument xmlDefault = new XmlDocument();
-        xmlDefault.LoadXml(DefaultLayout());
         for (int i = 0; i < gridnodes.Count; i++)
         {
             XmlNode N = gridnodes[i];
@@ -182,9 +185,7 @@ public class Lay : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionS
             else
                 col = new BoundDataField { DataFieldName = actualcolnames[i] };
             col.Key = actualcolnames[i];
-            // A column's caption goes with its field, which a column move carries to another node.
-            XmlNode C = xmlDefault.DocumentElement.SelectSingleNode("*[@fieldname='" + actualcolnames[i] + "']");
-            col.Header.Text = C != null ? LayUtil.GetAttribute(C, "caption") : actualcolnames[i];
+            col.Header.Text = LayUtil.GetAttribute(N, "caption") != "" ? LayUtil.GetAttribute(N, "caption") : actualcolnames[i];
             if (LayUtil.IsNumeric(LayUtil.GetAttribute(N, "width")))
                 col.Width = Unit.Pixel(int.Parse(LayUtil.GetAttribute(N, "width")));
             dgResult.Columns.Add(col);
@@ -223,6 +224,8 @@ public class Lay : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionS
     {
         string strUser = Session["User"].ToString();
         LayUtil.SetAttribute(xmlSettings.DocumentElement, "layoutname", layoutname);
+        foreach (XmlNode N in xmlForm.DocumentElement.SelectNodes("*[(@grid='Y')]"))
+            LayUtil.SetAttribute(N, "caption", (string)captions[LayUtil.GetAttribute(N, "fieldname")]);
         if (layoutname == formlayout)
             FormDesignerDA.SaveUserRessetForm(LayoutPrefix + layoutname, strUser, xmlForm.OuterXml);
         FormDesignerDA.SaveUserRessetForm(SettingsId, strUser, xmlSettings.OuterXml);
