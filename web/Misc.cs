@@ -70,10 +70,13 @@ public static class Misc
             dt.Rows.Add(textValues[i], textValues[i + 1]);
     }
 
-    /// <summary>The analyst groups that overflow mail may go to (Name, ID: the group's name).</summary>
+    /// <summary>
+    /// The analyst groups that overflow mail may go to (Name, ID: the group's name), after a blank one
+    /// for none, as the site and company pages offer them (UGMailOverPage).
+    /// </summary>
     public static DataSet GetSiteMailUserGrp()
     {
-        return ObnoVik.GetDSSQL("SELECT sys_analgroup AS Name, sys_analgroup AS ID FROM [analgroup] ORDER BY sys_analgroup");
+        return ObnoVik.GetDSSQL("SELECT '' AS Name, '' AS ID UNION ALL SELECT sys_analgroup, sys_analgroup FROM [analgroup] ORDER BY 1");
     }
 
     /// <summary>Chooses the item at index, when there is one.</summary>

@@ -403,6 +403,7 @@ public partial class Admin_UGGrpSetting : System.Web.UI.Page
             FillData();
             // Shows the stored values on the first load only, so a postback keeps what was chosen.
             FillGeneralSettings();
+            FillOtherSettings();
         }
     }
   
