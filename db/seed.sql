@@ -185,7 +185,11 @@ INSERT INTO form (sys_form_id, sys_form_xml) VALUES
 '<label5 left="10" top="70">Summary</label5><sys_field3 left="130" top="70" width="420" tabindex="3">sys_change_summary</sys_field3>'
 '<sys_button1 left="130" top="110" image="Application_Images/24x24/Save_icon_24px.png">Save</sys_button1></form>'),
 ('banner', '<form><label1 left="10" top="10">Helpdesk</label1></form>'),
-('adminbanner', '<form><label1 left="10" top="10">Helpdesk Administration</label1></form>');
+('adminbanner', '<form><label1 left="10" top="10">Helpdesk Administration</label1></form>'),
+-- the Global List Views, each with the list node (result...) that the designer and the column editor look for
+('defaultrequest', '<form><result1 top="100" left="50" /></form>'), ('defaultaction', '<form><result1 top="100" left="50" /></form>'),
+('defaultproblem', '<form><result1 top="100" left="50" /></form>'), ('defaultchange', '<form><result1 top="100" left="50" /></form>'),
+('defaultselectenduser', '<form><result1 top="100" left="50" /></form>');
 -- A theme of SysAppearance's own list; the analysts see the mail of their sites and of none
 -- (GetEmailIcon's option 2); the administrator is "Admin", as ReportUsers and ReportPdf compare.
 UPDATE setting SET sys_setting_value = 'Appletini' WHERE sys_setting_name = 'apptheme';

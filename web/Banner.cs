@@ -5,6 +5,7 @@ using System.Web;
 using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
+using System.Xml;
 using Infragistics.Web.UI.LayoutControls;
 
 /// <summary>
@@ -47,6 +48,15 @@ public partial class Banner : System.Web.UI.Page
         if (Convert.ToString(Application["apptitlefontpx"]) != "")
             lbTitle.Style["font-size"] = Application["apptitlefontpx"].ToString() + "px";
         phCtrls.Controls.Add(lbTitle);
+
+        // The whiteboard's left margin, scroll delay and scroll step, as FormEditPage.aspx?form=banner stores them.
+        string strXml = FormDesignerDA.LoadFormXMLFromDB("banner");
+        XmlDocument xmlForm = new XmlDocument();
+        xmlForm.LoadXml(strXml != "" ? strXml : "<form/>");
+        XmlElement root = xmlForm.DocumentElement;
+        if (LayUtil.GetAttribute(root, "leftmargin") != "") strWBLeftMargin = LayUtil.GetAttribute(root, "leftmargin");
+        if (LayUtil.GetAttribute(root, "scrolldelay") != "") strWBScrollDelay = LayUtil.GetAttribute(root, "scrolldelay");
+        if (LayUtil.GetAttribute(root, "scrollstep") != "") strWBScrollStep = LayUtil.GetAttribute(root, "scrollstep");
 
         DataSet ds = SysDA.GetWhiteBoard("");
         if (ds != null && ds.Tables.Count > 0)

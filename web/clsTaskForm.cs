@@ -19,6 +19,8 @@ namespace SqlDao
         public string clstaskHeading { get; set; }
         public string ffnPrefix { get; set; }
         public string clsTaskID { get; set; }
+        /// <summary>The column to make as the page sets it (its width).</summary>
+        public OperationClass.clsCreateTaskField createTaskField { get; set; }
 
         /// <summary>How many columns of the layout strForm have the heading strHeading.</summary>
         public int checkTaskHeadCount(string strForm, string strHeading)
@@ -45,13 +47,15 @@ namespace SqlDao
             }
         }
 
-        /// <summary>Puts the column strFieldId made by clsFormField.createNewFormField at the end of the list.</summary>
+        /// <summary>Puts the column strFieldId made by clsFormField.createNewFormField at the end of the list, with createTaskField's width.</summary>
         public void createNewTasField(bool bGlobal, string strFieldId)
         {
             XmlElement col;
             XmlNode list = gb.List(clsFormID);
             if (list != null && gb.NewColumns.TryGetValue(strFieldId, out col))
             {
+                if (createTaskField != null)
+                    col.SetAttribute("width", createTaskField.fieldColWidth);
                 list.AppendChild(col);
                 gb.NewColumns.Remove(strFieldId);
             }

@@ -147,6 +147,7 @@ public partial class Admin_FormEditRSField : System.Web.UI.Page
         oCreat.fieldColWidth = textWidth.Text.Trim();
         oCreat.fieldIndex = "";
         oCreat.ffnPrefix = "FH_";
+        oTF.createTaskField = oCreat;
 
         clsFormField oFF = new clsFormField(ref gb);
         oFF.clsFormID = textFormH.Text;

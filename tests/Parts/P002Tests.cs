@@ -38,6 +38,23 @@ namespace HelpDesk.Tests
         }
 
         [Fact]
+        public void BannerScrollsTheWhiteboardAsThePagePropertiesSetIt()
+        {
+            Env.UseDatabase();
+            string strXml = FormDesignerDA.LoadFormXMLFromDB("banner");
+            ObnoVik.RunSqlCmd("INSERT INTO whiteboard (sys_whiteboarddate, sys_whiteboard_subject) VALUES (getdate(), 'p002 note')");
+            var b = Browser.SignIn("Admin");
+            b.Get("FormEditPage.aspx?form=banner");
+            const string P = "ctl00$ContentPlaceHolder1$";
+            b.Post(new Dictionary<string, string> { { P + "tbLeftMargin", "12" }, { P + "tbScrollDelay", "80" }, { P + "tbScrollStep", "3" }, { P + "imgSave.x", "1" }, { P + "imgSave.y", "1" } });
+            string html = b.Get("Banner.aspx");
+            FormDesignerDA.SaveFormXML("banner", "", strXml);
+            ObnoVik.RunSqlCmd("DELETE FROM whiteboard WHERE sys_whiteboard_subject='p002 note'");
+            Assert.Contains("<td style=\"width:12px;\">", html);
+            Assert.Contains("scrolldelay=\"80\" scrollamount=\"3\"", html);
+        }
+
+        [Fact]
         public void AnalystDashboardCountsProblemsAndRequests()
         {
             Env.UseDatabase();

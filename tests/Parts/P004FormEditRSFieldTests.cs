@@ -6,7 +6,7 @@ using Xunit;
 
 namespace HelpDesk.Tests
 {
-    /// <summary>Part 004: the column editor (FormEditRSField.aspx), the result-set designer's Add Column.</summary>
+    /// <summary>Part 004: the column editor (FormEditRSField.aspx), the Add Column of the shipped Global List View's designer.</summary>
     [Collection("site")]
     public class P004FormEditRSFieldTests
     {
@@ -15,8 +15,6 @@ namespace HelpDesk.Tests
         {
             Env.UseDatabase();
             ObnoVik.RunSqlCmd("DELETE FROM [userform] WHERE sys_form_id='defaultchange'");
-            ObnoVik.RunSqlCmd("DELETE FROM [form] WHERE sys_form_id='defaultchange'");
-            ObnoVik.RunSqlCmd("INSERT INTO [form] (sys_form_id, sys_form_xml) VALUES ('defaultchange', '<form><result1 top=\"100\" left=\"50\"><col1 fieldname=\"sys_change_id\" caption=\"ID\" /></result1></form>')");
             var b = new Browser();
             b.Get("LoginUser.aspx?form=user");
             b.Post(new Dictionary<string, string> { { "txtUser", "Admin" }, { "btnContinue", "Continue" } });
@@ -30,8 +28,7 @@ namespace HelpDesk.Tests
             string xml = FormDesignerDA.LoadUserRessetForm("defaultchange", "Admin");
             Assert.Contains("P004 Status", b.Get("FormDesignerResultSet.aspx?resultset=defaultchange"));
             ObnoVik.RunSqlCmd("DELETE FROM [userform] WHERE sys_form_id='defaultchange'");
-            ObnoVik.RunSqlCmd("DELETE FROM [form] WHERE sys_form_id='defaultchange'");
-            Assert.Contains("<col2 fieldname=\"sys_change_status\" caption=\"P004 Status\" />", xml);
+            Assert.Contains("<col1 fieldname=\"sys_change_status\" caption=\"P004 Status\" width=\"80\" />", xml);
         }
     }
 }
