@@ -16,7 +16,7 @@ namespace HelpDesk.Tests
     public class DialogInChromiumTests
     {
         /// <summary>Headless Chromium driven over its DevTools socket: navigate, and evaluate script in the page.</summary>
-        sealed class Chromium : IDisposable
+        internal sealed class Chromium : IDisposable
         {
             readonly Process proc;
             readonly ClientWebSocket ws = new ClientWebSocket();
