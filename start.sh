@@ -58,8 +58,10 @@ wait_port $HTTP_PORT "nginx"
 echo "http://127.0.0.1:$HTTP_PORT/Login.aspx"
 
 if [ "$1" = "service" ] || [ "$2" = "service" ]; then
-  # The service reads <base>/Data (config.xml, mail templates) and shares MailIn/ and Export/ with the site.
+  # The service reads <base>/Data (config.xml, mail templates) and shares MailIn/ and Export/ with the site;
+  # it purges <base>/ChartImages, where the site draws its charts (an older start's empty folder goes).
   ln -sfn ../../site/Data out/service/Data
-  mkdir -p out/service/ChartImages out/service/LogFiles
+  rmdir out/service/ChartImages 2>/dev/null || true; ln -sfn ../../site/ChartImages out/service/ChartImages
+  mkdir -p out/service/LogFiles
   cd out/service && exec mono ../stubs/ServiceHost.exe HBBackground.exe
 fi

@@ -30,7 +30,7 @@ CREATE TABLE "user" (
     sys_chghome int,
     sys_emailsignature text,
     sys_usecalendar int,
-    sys_emailaccesssite int,
+    sys_emailaccesssite int DEFAULT 2,
     sys_reqaccesssite int,
     sys_resolveemail varchar(255),
     sys_respondemail varchar(255),

@@ -79,6 +79,29 @@ public partial class ChangeCommtInfo : System.Web.UI.Page
                     sys_userH.Text = "";
                     sys_change_idH.Text = "";
                     htmlComment.Content = "";
+
+                    // From InMailInfo's "Change Comment": the mail's change, date, subject, body
+                    // and sender, taken as the request and problem comment pages take them.
+                    string strMailId = Request.QueryString["sys_mail_id"] ?? "";
+                    DataSet dsMail = LayUtil.IsNumeric(strMailId) ? MailDA.LoadMailInById(strMailId) : null;
+                    if (dsMail != null && dsMail.Tables.Count > 0 && dsMail.Tables[0].Rows.Count > 0)
+                    {
+                        DataRow dr = dsMail.Tables[0].Rows[0];
+                        textChangeId.Text = MailDA.GetIdFrmText(dr["sys_mail_subject"].ToString(), "Change", "c");
+                        sys_change_idH.Text = textChangeId.Text;
+                        textDate.Text = dr["sys_mail_date"].ToString();
+                        textSubject.Text = dr["sys_mail_subject"].ToString();
+                        if (dr["sys_mail_html"].ToString() == "false")
+                            htmlComment.Content = dr["sys_mail_body"].ToString().Replace("\r\n", "<br />");
+                        else
+                            htmlComment.Content = dr["sys_mail_body"].ToString();
+                        DataSet dsAuthor = UserDA.GetUserInfoByEmail(dr["sys_mail_fromemail"].ToString());
+                        if (dsAuthor != null && dsAuthor.Tables.Count > 0 && dsAuthor.Tables[0].Rows.Count > 0)
+                        {
+                            textAuthor.Text = dsAuthor.Tables[0].Rows[0]["sys_username"].ToString();
+                            sys_userH.Text = textAuthor.Text;
+                        }
+                    }
                 }
             }
         }

@@ -23,6 +23,23 @@ namespace HelpDesk.Tests
         }
 
         [Fact]
+        public void MailIconShowsForAnAnalystAddedWithoutMailAccess()
+        {
+            Env.UseDatabase();
+            ObnoVik.RunSqlCmd("INSERT INTO [user] (sys_username, sys_role) VALUES ('p007new', 'standard')");
+            try
+            {
+                var b = Browser.SignIn("p007new");
+                b.Get("GetEmailIcon.aspx");
+                Assert.Contains("/Application_Images/Email/", b.Url);
+            }
+            finally
+            {
+                ObnoVik.RunSqlCmd("DELETE FROM [user] WHERE sys_username='p007new'");
+            }
+        }
+
+        [Fact]
         public void CalendarAddsAndShowsAnAppointment()
         {
             Env.UseDatabase();

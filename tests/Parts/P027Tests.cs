@@ -1,9 +1,11 @@
 using System.Collections.Generic;
+using System.Text.RegularExpressions;
+using HBBackground;
 using Xunit;
 
 namespace HelpDesk.Tests
 {
-    /// <summary>Part 027: request classes (LibReqClass.aspx) and the default closed periods (SysGlobalCP.aspx).</summary>
+    /// <summary>Part 027: request classes (LibReqClass.aspx), the default closed periods (SysGlobalCP.aspx) and a change comment from a mail (ChangeCommtInfo.aspx).</summary>
     [Collection("site")]
     public class P027Tests
     {
@@ -38,6 +40,22 @@ namespace HelpDesk.Tests
             Assert.Contains("12/24/2030", b.Html);
             Env.UseDatabase();
             Assert.NotEmpty(SysDA.GetGlobalSus().Tables[0].Select("sys_suspend_begin = #2030-12-24#"));
+        }
+
+        [Fact]
+        public void ChangeCommentFromMailTakesItsChangeSubjectAndBody()
+        {
+            Env.UseDatabase();
+            ObnoVik.RunSqlCmd("INSERT INTO [change] (sys_changedate, sys_change_summary, sys_change_status) VALUES (getdate(), 'P027 change', 1)");
+            string strChangeId = ObnoVik.GetDSSQL("SELECT max(sys_change_id) FROM [change]").Tables[0].Rows[0][0].ToString();
+            ObnoVik.RunSqlCmd("INSERT INTO mailin (sys_mail_subject, sys_mail_body, sys_mail_date, sys_mail_html) VALUES ('Re: Change ID " + strChangeId + " P027', 'P027 first\r\nsecond', getdate(), 'false')");
+            string strMailId = ObnoVik.GetDSSQL("SELECT max(sys_mail_id) FROM mailin").Tables[0].Rows[0][0].ToString();
+            var b = Browser.SignIn("analyst");
+            string html = b.Get(Regex.Match(b.Get("InMailInfo.aspx?sys_mail_id=" + strMailId), "ChangeCommtInfo\\.aspx\\?sys_mail_id=\\d+").Value);
+            ObnoVik.RunSqlCmd("DELETE FROM mailin WHERE sys_mail_id=" + strMailId);
+            Assert.Contains("value=\"Re: Change ID " + strChangeId + " P027\"", html);
+            Assert.Contains("value=\"" + strChangeId + "\" name=\"" + P + "textChangeId\"", html);
+            Assert.Contains("P027 first&lt;br /&gt;second", html);
         }
     }
 }
