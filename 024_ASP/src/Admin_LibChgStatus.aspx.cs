@@ -28,16 +28,49 @@ public partial class Admin_LibChgStatus : BasePageClass
     #region Events
 
     /// <summary>
-    /// Only records the clicked row's id; it opens no dialog.
+    /// Records the clicked row's id and opens the dialog filled with its name and colour.
     /// </summary>
     protected void btnEditPre_Clicked(object sender, EventArgs e)
     {
         LinkButton lb = (LinkButton)sender;
         textStatusIDH.Text = lb.CommandArgument;
+        SqlCommand con = new SqlCommand("select sys_change_status, sys_statuscolor from scs42 where sys_change_status_id=@id");
+        con.Parameters.AddWithValue("@id", Convert.ToInt32(lb.CommandArgument));
+        DataRow dr = con.GetDataTable().Rows[0];
+        textOP.Text = "Edit";
+        textStatus.Text = dr["sys_change_status"].ToString();
+        textFieldColor.Text = dr["sys_statuscolor"].ToString();
+        lbMSG.Text = "";
+        dialogInfo.Header.CaptionText = "Edit Status";
+        dialogInfo.Show();
     }
 
+    /// <summary>
+    /// Adds (textOP "Add") or renames the status in textStatusIDH; an empty name, or one another
+    /// status has, is refused. A new status opens at the dialog's "Continue" (0).
+    /// </summary>
     protected void btnUpdate_Click(object sender, ImageClickEventArgs e)
     {
+        if (textStatus.Text.Trim() == "")
+        {
+            lbMSG.Text = "Cannot be empty";
+            return;
+        }
+        SqlCommand con = new SqlCommand("select sys_change_status_id from scs42 where sys_change_status=@name and sys_change_status_id<>@id");
+        con.Parameters.AddWithValue("@name", textStatus.Text.Trim());
+        con.Parameters.AddWithValue("@id", textOP.Text == "Add" ? 0 : Convert.ToInt32(textStatusIDH.Text));
+        if (con.GetDataTable().Rows.Count > 0)
+        {
+            lbMSG.Text = "Duplicate";
+            return;
+        }
+        con.Parameters.AddWithValue("@color", textFieldColor.Text);
+        con.CommandText = textOP.Text == "Add" ? "insert into scs42 (sys_change_status, sys_change_suspend, sys_statuscolor) values (@name, 0, @color)"
+            : "update scs42 set sys_change_status=@name, sys_statuscolor=@color where sys_change_status_id=@id";
+        ObnoVik.RunSqlCmd(con);
+
+        dialogInfo.Hide();
+        this.BindgdChangeStatus();
     }
 
     /// <summary>

@@ -72,6 +72,39 @@ namespace HelpDesk.Tests
             Assert.DoesNotContain(">" + name + "<", b.Get("Admin_LibChgStatus.aspx"));
         }
 
+        static Dictionary<string, string> SaveStatus(string op, string name)
+        {
+            return Click("dialogInfo$content$btnUpdate", "dialogHidden$content$textOP", op, "dialogInfo$content$textStatus", name, "dialogInfo$content$textFieldColor", "");
+        }
+
+        [Fact]
+        public void ChangeStatusAddedThenRenamedFromItsRow()
+        {
+            Env.UseDatabase();
+            string name = "P017 Review " + System.Guid.NewGuid().ToString("N").Substring(0, 6);
+            var b = Browser.SignIn("Admin");
+            b.Get("Admin_LibChgStatus.aspx");
+            Assert.Contains(">" + name + "<", b.Post(SaveStatus("Add", name)));
+            string id = Scalar("SELECT sys_change_status_id FROM changestatus WHERE sys_change_status='" + name + "' AND sys_change_suspend=0");
+            string row = Regex.Match(b.Html, "(dgChangeStatus\\$r\\d+c0\\$lbsys_changestatus)[^>]*>" + name + "<").Groups[1].Value;
+            string html = b.Post(new Dictionary<string, string> { { "__EVENTTARGET", P + row } });
+            Assert.Contains("value=\"" + name + "\"", html);
+            Assert.Contains(">" + name + " 2<", b.Post(SaveStatus("Edit", name + " 2")));
+            Assert.Equal(name + " 2", Scalar("SELECT sys_change_status FROM changestatus WHERE sys_change_status_id=" + id));
+        }
+
+        [Fact]
+        public void ChangeStatusSaveRefusesADuplicateOrEmptyName()
+        {
+            Env.UseDatabase();
+            string count = Scalar("SELECT count(*) FROM changestatus");
+            var b = Browser.SignIn("Admin");
+            b.Get("Admin_LibChgStatus.aspx");
+            Assert.Contains(">Duplicate<", b.Post(SaveStatus("Add", "Open")));
+            Assert.Contains("Cannot be empty", b.Post(SaveStatus("Add", " ")));
+            Assert.Equal(count, Scalar("SELECT count(*) FROM changestatus"));
+        }
+
         [Fact]
         public void PurgeRemovesAClosedProblemByNumber()
         {
