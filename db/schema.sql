@@ -1529,8 +1529,8 @@ LANGUAGE sql AS $$
     DELETE FROM changeapproval a WHERE a.sys_changeapproval_id = ccsp_updchgapprovaldel.sys_changeapproval_id $$;
 CREATE OR REPLACE FUNCTION ccsp_getapprovalstate(dbname text) RETURNS TABLE(value varchar, index int)
 LANGUAGE sql AS $$ SELECT c._sys_code_text, c._sys_code_id FROM sys_code c WHERE c._sys_code_name = 'approvalstate' ORDER BY c._sys_code_id $$;
-CREATE OR REPLACE FUNCTION ccsp_getapprovaldepd(dbname text, sys_cab text, sys_change_requesttype_id text) RETURNS TABLE(sys_changeapproval_id int, sys_cab varchar, sys_username varchar, selected int)
-LANGUAGE sql AS $$ SELECT a.sys_changeapproval_id, a.sys_cab, a.sys_username, 0 FROM changeapproval a
+CREATE OR REPLACE FUNCTION ccsp_getapprovaldepd(dbname text, sys_cab text, sys_change_requesttype_id text) RETURNS TABLE(sys_changeapproval_id int, sys_cab varchar, sys_username varchar)
+LANGUAGE sql AS $$ SELECT a.sys_changeapproval_id, a.sys_cab, a.sys_username FROM changeapproval a
     WHERE a.sys_change_requesttype_id = ccsp_getapprovaldepd.sys_change_requesttype_id AND a.sys_change_id IS NULL
       AND coalesce(a.sys_cab, '') <> coalesce(ccsp_getapprovaldepd.sys_cab, '') ORDER BY 1 $$;
 CREATE OR REPLACE FUNCTION ccsp_uiu_getcabmem(dbname text, username text) RETURNS TABLE(sys_analgroup varchar, sys_username varchar)

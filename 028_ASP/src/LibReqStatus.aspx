@@ -100,7 +100,7 @@
                 <igtbl:TemplateDataField Key="sys_status" Width="40%" CssClass="Col_Left">
                     <Header Text="Status"/>
                     <ItemTemplate>
-                    <asp:LinkButton ID="lbsys_status" runat="server" CommandArgument='<%# Convert.ToString(Eval("sys_status_ID")) %>' OnClick="btnEditPre_Clicked"><%# Convert.ToString(Eval("sys_status")) %></asp:LinkButton>
+                    <asp:LinkButton ID="lbsys_status" runat="server" CommandArgument='<%# Convert.ToString(Eval("sys_status_ID")) %>' OnClick="btnEditPre_Clicked" Text='<%# Convert.ToString(Eval("sys_status")) %>'></asp:LinkButton>
                     </ItemTemplate>
                 </igtbl:TemplateDataField>
                 <igtbl:TemplateDataField Key="sys_suspend" Width="30%" CssClass="Col_Left">
@@ -171,6 +171,13 @@
                                 EnableDropDownAsChild="False" DisplayMode="DropDownList" 
                                 DropDownContainerHeight="0px">
                                 <ClientEvents Initialize="initDropDown" />
+                                <Items>
+                                <igsch:DropDownItem Selected="True" Text="Continue" Value="Continue" />
+                                <igsch:DropDownItem Selected="False" Text="Suspend" Value="Suspend" />
+                                <igsch:DropDownItem Selected="False" Text="Completed" Value="Completed" />
+                                <igsch:DropDownItem Selected="False" Text="Cancelled" Value="Cancelled" />
+                                <igsch:DropDownItem Selected="False" Text="Denied" Value="Denied" />
+                                </Items>
                             </igsch:WebDropDown>
                         </td>
                     </tr>
@@ -186,8 +193,8 @@
                                 EnableDropDownAsChild="False" DisplayMode="DropDownList">
                                 <ClientEvents Initialize="initDropDown" />
                                 <Items>
-                                <igsch:DropDownItem Selected="True" Text="No" Value="0" />
-                                <igsch:DropDownItem Selected="False" Text="Yes" Value="1" />
+                                <igsch:DropDownItem Selected="True" Text="No" Value="No" />
+                                <igsch:DropDownItem Selected="False" Text="Yes" Value="Yes" />
                                 </Items>
                             </igsch:WebDropDown>
                         </td>
@@ -205,8 +212,8 @@
                                 MultipleSelectionType="Checkbox" PageSize="0" DisplayMode="DropDownList">
                                 <ClientEvents Initialize="initDropDown" />
                                 <Items>
-                                <igsch:DropDownItem Selected="True" Text="No" Value="0" />
-                                <igsch:DropDownItem Selected="False" Text="Yes" Value="1" />
+                                <igsch:DropDownItem Selected="True" Text="No" Value="No" />
+                                <igsch:DropDownItem Selected="False" Text="Yes" Value="Yes" />
                                 </Items>
                             </igsch:WebDropDown>
                             

@@ -119,9 +119,9 @@ public partial class Admin_LibReqStatus : System.Web.UI.Page
         textStatus.ReadOnly = true;
 
         DropDownItem itm;
-        // The CommandArgument holds the status ID. If no drop-down item has that value, an error
-        // message is shown and the dialog stays closed.
-        itm = ddOnStatus.Items.FindItemByValue(l.CommandArgument);
+        // The CommandArgument holds the status ID; the item of that status's effect is looked up. If
+        // none is found, an error message is shown and the dialog stays closed.
+        itm = ddOnStatus.Items.FindItemByValue(GetStatusName(GetStatusRow(Convert.ToInt64(l.CommandArgument))["sys_suspend"]));
    
         if (itm == null)
         {
@@ -140,7 +140,7 @@ public partial class Admin_LibReqStatus : System.Web.UI.Page
             textOP.Text = "Edit";
             textStatusIDH.Text = l.CommandArgument;
 
-            switch (Convert.ToInt32(itm.Value))
+            switch (ddOnStatus.Items.IndexOf(itm))
             {
                 case 0:
                     ddOnStatus.SelectedValue = "Continue";
@@ -303,7 +303,6 @@ public partial class Admin_LibReqStatus : System.Web.UI.Page
             }
             else
             {
-                r.sys_forcecolor = Convert.ToInt32(ddForceColor.SelectedValue);
                 ad.Update(r);
 
                 Label1.Text = "Status Updated. You may configure the user access of this status now. If the required Status does not appear in the list, you may close this dialog box and re-open it again.";

@@ -459,6 +459,8 @@ public partial class LibChgReqTypeCabTemplate : LibBaseMiscPage
                 dialogSelCab.Visible = false;
                 hidCab.Value = btnd.CommandArgument;
 
+                UpdatePanel1.Update();
+
                 InitngdData_ApprDpd();
 
                 dialogSelDepend.Visible = true; 

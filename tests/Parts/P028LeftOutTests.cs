@@ -34,6 +34,26 @@ namespace HelpDesk.Tests
             Assert.Equal("1", ObnoVik.GetDSSQL("SELECT count(*) FROM status WHERE sys_status='p028 Waiting'").Tables[0].Rows[0][0].ToString());
             ObnoVik.RunSqlCmd("DELETE FROM status WHERE sys_status='p028 Waiting'");
         }
+
+        [Fact]
+        public void StatusIsStoredWithItsEffectAndChoicesAndEditedFromItsLink()
+        {
+            Env.UseDatabase();
+            var b = Browser.SignIn("Admin");
+            b.Get("LibReqStatus.aspx");
+            const string D = P + "dialogInfo$content$";
+            b.Post(new Dictionary<string, string> { { P + "dialogHidden$content$textOP", "Add" }, { D + "textStatus", "p028 Parked" }, { D + "ddOnStatus", "Suspend" },
+                { D + "ddAllowUser", "Yes" }, { D + "ddForceColor", "Yes" }, { D + "btnUpdate.x", "1" }, { D + "btnUpdate.y", "1" } });
+            const string Q = "SELECT concat(sys_suspend, sys_userallow, sys_statusforcecolor) FROM status WHERE sys_status='p028 Parked'";
+            Assert.Equal("111", ObnoVik.GetDSSQL(Q).Tables[0].Rows[0][0].ToString());
+            b.Get("LibReqStatus.aspx");
+            b.Post(new Dictionary<string, string> { { "__EVENTTARGET", System.Text.RegularExpressions.Regex.Match(b.Html, "&#39;([^&]*lbsys_status)&#39;,&#39;&#39;\\)\">p028 Parked<").Groups[1].Value } });
+            Assert.Contains("Edit the Status", b.Html);
+            Assert.Contains("<option value=\"Suspend\" selected=\"selected\">", b.Html);
+            b.Post(new Dictionary<string, string> { { D + "ddOnStatus", "Completed" }, { D + "ddAllowUser", "No" }, { D + "ddForceColor", "Yes" }, { D + "btnUpdate.x", "1" }, { D + "btnUpdate.y", "1" } });
+            Assert.Equal("201", ObnoVik.GetDSSQL(Q).Tables[0].Rows[0][0].ToString());
+            ObnoVik.RunSqlCmd("DELETE FROM status WHERE sys_status='p028 Parked'");
+        }
             static void ResetPop3()
         {
             ObnoVik.RunSqlCmd("UPDATE setting SET sys_setting_value = CASE sys_setting_name WHEN 'inemailpopport' THEN '110' ELSE '' END " +

@@ -41,6 +41,26 @@ namespace HelpDesk.Tests
         }
 
         [Fact]
+        public void SecondApprovalOfAChangeTypeIsAddedWithItsCab()
+        {
+            Env.UseDatabase();
+            foreach (string st in new[] { "P033 Draft", "Initial" })
+                ObnoVik.RunSqlCmd("INSERT INTO sys_code (_sys_code_name, _sys_code_text) SELECT 'approvalstate', '" + st + "' WHERE NOT EXISTS (SELECT 1 FROM sys_code WHERE _sys_code_text = 'Initial')");
+            string rt = "P033RT" + System.DateTime.Now.Ticks;
+            // The first approval, of another CAB: the second may depend on it.
+            ObnoVik.RunSqlCmd("INSERT INTO changeapproval (sys_change_requesttype_id, sys_cab, sys_approval_state) VALUES ('" + rt + "', 'P033 CAB', 'Draft')");
+            var b = Browser.SignIn("Admin");
+            b.Get("LibChgReqTypeCabTemplate.aspx?sys_change_requesttype_id=" + rt);
+            b.Post(new Dictionary<string, string> { { P + "btnAddGrpPre.x", "1" }, { P + "btnAddGrpPre.y", "1" } });
+            b.Post(new Dictionary<string, string> { { "__EVENTTARGET", System.Text.RegularExpressions.Regex.Match(b.Html, "&#39;([^&]*lbAddsys_cab)&#39;,&#39;&#39;\\)\">Service Desk<").Groups[1].Value } });
+            b.Post(new Dictionary<string, string> { { P + "btnAddUserPre.x", "1" }, { P + "btnAddUserPre.y", "1" } });
+            const string D = P + "dialogState$content$";
+            b.Post(new Dictionary<string, string> { { D + "ddState", "Initial" }, { D + "btnUpdState.x", "1" }, { D + "btnUpdState.y", "1" } });
+            Assert.Contains("Save succeeded.", b.Html);
+            Assert.Equal("Service Desk", ObnoVik.GetDSSQL("SELECT sys_cab FROM changeapproval WHERE sys_change_requesttype_id = '" + rt + "' AND sys_approval_state = 'Initial'").Tables[0].Rows[0][0].ToString());
+        }
+
+        [Fact]
         public void AssetGroupListsItsAssets()
         {
             AssetWizard.NewAsset("P033PC");
