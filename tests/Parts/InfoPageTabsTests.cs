@@ -10,7 +10,7 @@ namespace HelpDesk.Tests
     /// <summary>
     /// ReqInfo, ProblemInfo and ChangeInfo show their record's tasks, comments, callbacks and links,
     /// and complete a task; a mail converted to a request or a problem fills its form; ReqLink keeps
-    /// two ticks in a row.
+    /// two ticks in a row; ChangeLink stores a request's and a problem's tick as their own links.
     /// </summary>
     [Collection("site")]
     public class InfoPageTabsTests
@@ -254,6 +254,33 @@ namespace HelpDesk.Tests
             finally
             {
                 ObnoVik.RunSqlCmd("DELETE FROM req_problem_change WHERE sys_request_id=" + req + "; DELETE FROM request WHERE sys_request_id=" + req + "; DELETE FROM problem WHERE sys_problem_id IN (" + a + "," + c + ")");
+            }
+        }
+
+        [Fact]
+        public void ChangeLinkStoresARequestTickAndAProblemTickAsTheirOwnLinks()
+        {
+            Env.UseDatabase();
+            string change = Insert("INSERT INTO [change] (sys_changedate, sys_change_summary, sys_change_status) VALUES (getdate(), 'i24 link change', 1)");
+            string req = Insert("INSERT INTO request (sys_problemsummary, sys_requestdate, sys_requeststatus) VALUES ('i24 link request', getdate(), 1)");
+            string problem = Insert("INSERT INTO problem (sys_problemsummary, sys_problem_status) VALUES ('i24 link problem', 1)");
+            try
+            {
+                var b = Browser.SignIn("analyst");
+                // The request's box on the Requests tab, then the problem's on the page that comes back.
+                string boxReq = Regex.Match(b.Get("ChangeLink.aspx?sys_change_id=" + change), "name=\"([^\"]*dgReq\\$[^\"]*\\$" + change + req + ")\"").Groups[1].Value;
+                b.Post(new Dictionary<string, string> { { boxReq, "on" } });
+                string boxProblem = Regex.Match(b.Html, "name=\"([^\"]*dgProblem\\$[^\"]*\\$" + change + problem + ")\"").Groups[1].Value;
+                b.Post(new Dictionary<string, string> { { boxReq, "on" }, { boxProblem, "on" } });
+                var ds = ObnoVik.GetDSCMD(new SqlCommand("SELECT isnull(sys_request_id, 0), isnull(sys_problem_id, 0) FROM req_problem_change WHERE sys_change_id=" + change + " ORDER BY 1 DESC"));
+                Assert.Equal(2, ds.Tables[0].Rows.Count);
+                Assert.Equal(req + "/0", ds.Tables[0].Rows[0][0] + "/" + ds.Tables[0].Rows[0][1]);
+                Assert.Equal("0/" + problem, ds.Tables[0].Rows[1][0] + "/" + ds.Tables[0].Rows[1][1]);
+            }
+            finally
+            {
+                ObnoVik.RunSqlCmd("DELETE FROM req_problem_change WHERE sys_change_id=" + change + "; DELETE FROM [change] WHERE sys_change_id=" + change
+                    + "; DELETE FROM request WHERE sys_request_id=" + req + "; DELETE FROM problem WHERE sys_problem_id=" + problem);
             }
         }
     }
