@@ -34,9 +34,6 @@ public class Lay : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionS
     protected string layoutname = "Default";
     /// <summary>The layout that xmlForm was loaded from.</summary>
     string formlayout;
-    /// <summary>Each field's caption in the layout as loaded: a column's caption goes with its field,
-    /// which a column move carries to another node.</summary>
-    readonly System.Collections.Hashtable captions = new System.Collections.Hashtable();
 
     /// <summary>The seconds of the page's meta refresh (the analyst's sys_autorefresh), "" for none.</summary>
     public string AutoRefresh = "";
@@ -85,8 +82,6 @@ public class Lay : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionS
         strXml = FormDesignerDA.LoadUserRessetForm(LayoutPrefix + layoutname, strUser);
         xmlForm.LoadXml(strXml != "" ? strXml : DefaultLayout());
         formlayout = layoutname;
-        foreach (XmlNode N in xmlForm.DocumentElement.SelectNodes("*[(@grid='Y')]"))
-            captions[LayUtil.GetAttribute(N, "fieldname")] = LayUtil.GetAttribute(N, "caption");
 
         DataSet dsUser = UserDA.GetUserInfo(strUser);
         if (dsUser != null && dsUser.Tables.Count > 0 && dsUser.Tables[0].Rows.Count > 0)
@@ -224,8 +219,6 @@ public class Lay : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionS
     {
         string strUser = Session["User"].ToString();
         LayUtil.SetAttribute(xmlSettings.DocumentElement, "layoutname", layoutname);
-        foreach (XmlNode N in xmlForm.DocumentElement.SelectNodes("*[(@grid='Y')]"))
-            LayUtil.SetAttribute(N, "caption", (string)captions[LayUtil.GetAttribute(N, "fieldname")]);
         if (layoutname == formlayout)
             FormDesignerDA.SaveUserRessetForm(LayoutPrefix + layoutname, strUser, xmlForm.OuterXml);
         FormDesignerDA.SaveUserRessetForm(SettingsId, strUser, xmlSettings.OuterXml);

@@ -123,10 +123,11 @@ public partial class Analyst_UserRequest : Lay
                     string popflags = LayUtil.GetAttribute(targetnode, "popflags");
                     string onchange = LayUtil.GetAttribute(targetnode, "onchange");
                     string onchangens = LayUtil.GetAttribute(targetnode, "onchangens");
+                    string caption = LayUtil.GetAttribute(targetnode, "caption");
 
                     // copy source node attributes to the target node
                     XmlNode movenode = LayUtil.FindMatchingNodes(xmlForm.DocumentElement, "*[(@grid='Y')]")[colid];
-                    // A move is done by swapping these eleven attributes between two nodes. The
+                    // A move is done by swapping these twelve attributes between two nodes. The
                     // nodes themselves stay in place, so their gridcolumn and width attributes do
                     // not change.
                     LayUtil.SetAttribute(targetnode, "fieldname", LayUtil.GetAttribute(movenode, "fieldname"));
@@ -140,6 +141,7 @@ public partial class Analyst_UserRequest : Lay
                     LayUtil.SetAttribute(targetnode, "popflags", LayUtil.GetAttribute(movenode, "popflags"));
                     LayUtil.SetAttribute(targetnode, "onchange", LayUtil.GetAttribute(movenode, "onchange"));
                     LayUtil.SetAttribute(targetnode, "onchangens", LayUtil.GetAttribute(movenode, "onchangens"));
+                    LayUtil.SetAttribute(targetnode, "caption", LayUtil.GetAttribute(movenode, "caption"));
 
                     // set source node attributes to the values we pulled out prior
                     LayUtil.SetAttribute(movenode, "fieldname", fieldname);
@@ -153,6 +155,7 @@ public partial class Analyst_UserRequest : Lay
                     LayUtil.SetAttribute(movenode, "popflags", popflags);
                     LayUtil.SetAttribute(movenode, "onchange", onchange);
                     LayUtil.SetAttribute(movenode, "onchangens", onchangens);
+                    LayUtil.SetAttribute(movenode, "caption", caption);
                 }
             }
 
