@@ -56,6 +56,18 @@ public class MailDA {
         return sb.ToString();
     }
 
+    private static bool IsTermNoWhole(string strSub, string strTermNo) {
+        int idx = strSub.IndexOf(strTermNo, StringComparison.OrdinalIgnoreCase);
+        while (idx >= 0) {
+            int end = idx + strTermNo.Length;
+            if (end >= strSub.Length || !LayUtil.IsDigit(strSub.Substring(end, 1))) {
+                return true;
+            }
+            idx = strSub.IndexOf(strTermNo, idx + 1, StringComparison.OrdinalIgnoreCase);
+        }
+        return false;
+    }
+
     /// <summary>
     /// Finds a number that appears in the subject after one of the term spellings and exists as a
     /// record of the given type ("r", "p" or "c"). Returns an empty string if no such number is
@@ -77,7 +89,7 @@ public class MailDA {
         while ((!isNoFound) && (LayUtil.IsNumeric(strNo))) {
             for (int j=0; j<strSpTerm.Length; j++) {
                 string strTermNo = strSpTerm[j] + strNo;
-                if (LayUtil.ChkString(strSub, strTermNo, true)) {
+                if (LayUtil.ChkString(strSub, strTermNo, true) && IsTermNoWhole(strSub, strTermNo)) {
                     if (strType == "r") {
                         DataSet dsReq = RequestDA.GetReqById(strNo);
                         if (dsReq != null) {
