@@ -619,7 +619,7 @@ public class SysUtlDA
     {
         SqlCommand cmd = new SqlCommand();
         // Keeps any solution that some request still references.
-        cmd.CommandText = "DELETE FROM [solution] WHERE sys_solution_id NOT IN (SELECT sys_solution_id FROM request)";
+        cmd.CommandText = "DELETE FROM [solution] WHERE sys_solution_id NOT IN (SELECT sys_solution_id FROM request WHERE sys_solution_id IS NOT NULL)";
         cmd.CommandType = CommandType.Text;
         return ObnoVik.RunSqlCmd(cmd);
     }
@@ -771,6 +771,8 @@ public class SysUtlDA
       ObnoVik.RunSqlCmd(cmd);
 
       // Actions are cleared before their owning records are deleted further down.
+      cmd.CommandText = "DELETE FROM [actiondepend]";
+      ObnoVik.RunSqlCmd(cmd);
       cmd.CommandText = "DELETE FROM [action]";
       ObnoVik.RunSqlCmd(cmd);
       cmd.CommandText = "DELETE FROM [survey]";
