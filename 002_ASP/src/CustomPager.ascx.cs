@@ -135,6 +135,7 @@ protected void cboSize_SelectedIndexChanged(object sender, EventArgs e)
 {
     // The grid is rebound and the labels are refreshed, because the page count and current page
     // shown can change with the number of rows per page.
+    Grid.DisplayLayout.Pager.PageSize = int.Parse(cboSize.SelectedValue);
     Grid.DataBind();
 	OnGridPageChanged(sender);
 }
