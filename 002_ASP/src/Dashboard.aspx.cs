@@ -313,7 +313,7 @@ public partial class Dashboard : System.Web.UI.Page
             {
                 HoldCount1++;
             }
-            if (Convert.ToDateTime(row["Closed_Time"].ToString()) != null)
+            if (row["Closed_Time"].ToString() != "")
             {
                 if (IsMissedResponseRequest(Convert.ToDateTime(row["Resolved_Time"].ToString()), CurrentDateTime))
                 {
@@ -343,10 +343,8 @@ public partial class Dashboard : System.Web.UI.Page
                 AllopenProblem++;
                 if (IsUnassigned(row["AsigneeIds"].ToString()))
                 {
-                    // Unassigned problems are added to the same counter as unassigned requests.
-                    // Both lbUnAssgnReq and lbUnAssgnReq2 are set after both loops, so each shows
-                    // the combined total.
-                    RequestUnassigned++;
+                    // Unassigned problems have their own counter, shown in lbUnAssgnReq2.
+                    RequestUnassigned1++;
                 }
 
             }
@@ -384,7 +382,7 @@ public partial class Dashboard : System.Web.UI.Page
             {
                 HoldProblemCount1++;
             }
-            if (Convert.ToDateTime(row["Closed_Time"].ToString()) != null)
+            if (row["Closed_Time"].ToString() != "")
             {
                 if (IsMissedResponseRequest(Convert.ToDateTime(row["Resolved_Time"].ToString()), CurrentDateTime))
                 {
@@ -396,14 +394,13 @@ public partial class Dashboard : System.Web.UI.Page
         #endregion
 
         #region "Display values"
-        lbAllOpenReq.Text = AllopenReq1.ToString();
+        lbAllOpenReq.Text = AllopenReq.ToString();
         // Each list link passes a fixed Key that selects which filtered list the target page
         // shows.
         hlAllOpenReq.NavigateUrl = "DashBoard_Objects_and_WorkItems.aspx?TextID=DASHBOARD_LIST&Key=102";
         objTypeallopenReqId = "1";
 
-        // This value is read after the problem loop, so it already includes the unassigned
-        // problems.
+        // This value counts unassigned requests only.
         lbUnAssgnReq.Text = RequestUnassigned.ToString();
         hlUnAssgnReq.NavigateUrl = "DashBoard_Objects_and_WorkItems.aspx?TextID=DASHBOARD_LIST&Key=104";
         objTypeunassignedReqId = "1";
@@ -424,11 +421,11 @@ public partial class Dashboard : System.Web.UI.Page
         hlReqL2.NavigateUrl = "DashBoard_Objects_and_WorkItems.aspx?TextID=DASHBOARD_LIST&Key=107";
         objTypeRequestL2 = "1";
 
-        lbAllOpenReq2.Text = AllopenProblem1.ToString();
+        lbAllOpenReq2.Text = AllopenProblem.ToString();
         hlAllOpenReq2.NavigateUrl = "DashBoard_Objects_and_WorkItems.aspx?TextID=DASHBOARD_LIST&Key=112";
         objTypeallopenProblemId = "1";
 
-        lbUnAssgnReq2.Text = RequestUnassigned.ToString();
+        lbUnAssgnReq2.Text = RequestUnassigned1.ToString();
         hlUnAssgnReq2.NavigateUrl = "DashBoard_Objects_and_WorkItems.aspx?TextID=DASHBOARD_LIST&Key=114";
         objTypeunassignedReqId = "1";
 
