@@ -93,14 +93,17 @@ public partial class Analyst_UserRequest : Lay
             if (colid != -1 && colid < gridnodes.Count && int.TryParse(textTargetIndexH.Text, out targetindex))
             {
                 // This counts visible grid nodes until the client's target index is reached.
-                // Hidden nodes are skipped without advancing either counter. With targetindex 2
-                // and enough visible nodes, the loop stops with ind = 2.
+                // Hidden nodes advance only ind, so ind stays an index into the full list. With
+                // targetindex 2 and enough visible nodes, the loop stops at the third visible node.
                 foreach (XmlNode N in gridnodes)
                 {
+                    if (!LayUtil.GetBoolAttribute(N, "visible", true))
+                    {
+                        ind++;
+                        continue;
+                    }
                     if (target == targetindex)
                         break;
-                    if (!LayUtil.GetBoolAttribute(N, "visible", true))
-                        continue;
                     target++;
                     ind++;
                 }
