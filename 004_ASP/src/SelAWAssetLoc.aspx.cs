@@ -43,7 +43,7 @@ public class SelAWAssetLoc : System.Web.UI.Page, System.Web.SessionState.IRequir
             hlClose.ImageUrl = "Application_Images/24x24/cancel_icon_24px.png";
             // Only end users in company-level mode get strEUserCom; for everyone else it stays
             // empty and no branch is filtered.
-            if (Session["Role"] == "enduser" && SysDA.GetSettingValue("appcompanylevel", Application) == "true")
+            if (Convert.ToString(Session["Role"]) == "enduser" && SysDA.GetSettingValue("appcompanylevel", Application) == "true")
             {
                 DataSet dsUserCom = UserDA.GetEUserInfo(Session["User"].ToString());
                 if (dsUserCom != null && dsUserCom.Tables.Count > 0 && dsUserCom.Tables[0].Rows.Count > 0)
