@@ -122,7 +122,11 @@ public partial class FormEditInline : System.Web.UI.Page
         // The order matters: the XML must be updated before it is saved, and the redirect ends the
         // response, so it comes last.
         UpdateData();
-        SaveXML();
+        if (!SaveXML())
+        {
+            ClientScript.RegisterStartupScript(GetType(), "SaveFailed", "alert('The changes could not be saved.');", true);
+            return;
+        }
         NavigateBack();
     }
     private void UpdateData()
