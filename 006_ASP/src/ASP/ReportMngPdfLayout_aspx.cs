@@ -35,7 +35,7 @@ namespace ASP {
         }
         
         private static string EncodeScriptValue(string value) {
-            return HttpUtility.JavaScriptStringEncode(value).Replace("%", "\\u0025");
+            return HttpUtility.JavaScriptStringEncode(value).Replace("%", "\\u0025").Replace("\\\"", "\\u0022");
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
