@@ -571,7 +571,7 @@ public partial class EReqInfo : System.Web.UI.Page
 		// a form control, and columns already in the list are skipped, so no column appears twice.
 		foreach(string strKey in htBRVal.Keys)
 		{
-			if(strKey == "sys_request_id" || strKey == "sys_assignedto" || strKey == "sys_assignedtoanalgroup" || strKey == "sys_ownedby" || strKey == "sys_requestpriority" || strKey == "sys_requestclass_id")
+			if(strKey == "sys_request_id" || strKey == "sys_assignedto" || strKey == "sys_assignedtoanalgroup" || strKey == "sys_ownedby" || strKey == "sys_requestpriority" || strKey == "sys_requestclass_id" || strKey == "sys_requeststatus" || strKey == "sys_requestlinktype")
 			{
 				continue;
 			}
