@@ -70,7 +70,7 @@ public partial class FormDesignerResultSetCopyToDef : System.Web.UI.Page
             LayUtil.CopyResultSet(Profile, Convert.ToInt64(Profile.TextValue("DefaultProfileID")), "D_Request", Convert.ToInt64(ddReq.SelectedValue), 0);
             lbMsg.Text = Application["appenditemterm"] + " Copied";
         }
-        if (ddTask.SelectedValue != null)
+        if (ddTask.SelectedValue != null && Convert.ToInt64(ddTask.SelectedValue) != 0)
         {
             string sql = "Select SD From dbo.Sys_Forms WHERE FormID = " + Convert.ToInt64(ddTask.SelectedValue).ToString();
             string SD = LayUtil.ExeSQLGetSingleString(Application, sql);
