@@ -241,8 +241,8 @@ public partial class Admin_LibReqType : System.Web.UI.Page
             return;
         }
 
-        // A null mode counts as an update, so Save with no prior action edits the selected node.
-        if (ViewState["OP"] == null || ViewState["OP"].ToString() == "Update")
+        // A null or empty mode counts as an update, so Save with no prior action edits the selected node.
+        if (ViewState["OP"] == null || ViewState["OP"].ToString() != "Add")
         {
             // The new id is rebuilt from the parent's id plus the typed name, since renaming
             // changes the node's own path segment.
@@ -343,6 +343,7 @@ public partial class Admin_LibReqType : System.Web.UI.Page
                 oNode.Level, listAutoPop.SelectedValue, sys_userH.Text))
             {
                 ViewState["sys_requesttype_id"] = strKeyID;
+                oNode.Selected = false;
                 oNode.Nodes.Clear();
                 LoadSubTree(oNode.Value, oNode);
                 textAssignedAnalyst.Text = sys_userH.Text;
