@@ -76,7 +76,7 @@ public partial class ReportMngLayout : System.Web.UI.Page
     {
         foreach (XmlNode item in dgHeader.ChildNodes)
         {
-            if (item.Name.Substring(0, 6).ToLower() != "result")
+            if (item.Name.Length < 6 || item.Name.Substring(0, 6).ToLower() != "result")
             {
                 if (Convert.ToInt32(item.Attributes["left"].Value) != 0)
                 {
@@ -128,7 +128,7 @@ public partial class ReportMngLayout : System.Web.UI.Page
     {
         foreach (XmlNode item in dgHeader.ChildNodes)
         {
-            if (item.Name.Substring(0, 6).ToLower() != "result")
+            if (item.Name.Length < 6 || item.Name.Substring(0, 6).ToLower() != "result")
             {
                 string _top = item.Attributes["top"].Value;
                 string _left = item.Attributes["left"].Value;
