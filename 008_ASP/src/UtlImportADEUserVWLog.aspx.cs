@@ -57,7 +57,7 @@ public class Admin_UtlImportADEUserVWLog : System.Web.UI.Page, System.Web.Sessio
             Response.End();
             return;
         }            
-        lbTTL.Text = "Import " + Application["appenduserterm"] + ": Logs for " + ViewState["sys_ldap_name"];
+        lbTTL.Text = "Import " + Application["appenduserterm"] + ": Logs for " + HttpUtility.HtmlEncode(Convert.ToString(ViewState["sys_ldap_name"]));
     }
 
     private void UpdateList()
