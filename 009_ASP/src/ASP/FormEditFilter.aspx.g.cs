@@ -40,7 +40,15 @@ namespace ASP {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControlContent1(System.Web.UI.Control @__ctrl) {
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
-            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\r\n    <link href=\"Scripts/Style_UI.css\" rel=\"Stylesheet\" type=\"text/css\" />\r\n    <link href=\"Scripts/Styleinfra.css\" rel=\"Stylesheet\" type=\"text/css\" />\r\n    \r\n    <script \r\n        lang=\"en\" type=\"text/javascript\" language=\"javascript\">\r\n\r\n        function ShowInfo(showMSG) {\r\n            document.getElementById(\'lbInfo\').innerHTML=showMSG;\r\n            var dialog = $find(\'dialogInfo\');\r\n            var scrollTop = (document.documentElement.scrollTop ? document.documentElement.scrollTop : document.body.scrollTop);\r\n            var pagetotalHeight = (window.innerHeight ? window.innerHeight : document.documentElement.clientHeight);\r\n            //alert (scrollTop);\r\n            dialog.setLocation(100, (scrollTop+200));\r\n            dialog.show();\r\n        }\r\n\r\n\r\n    </script>\r\n\r\n"));
+            @__ctrl.SetRenderMethodDelegate(new System.Web.UI.RenderMethod(this.@__Render__control1));
+        }
+        
+        private void @__Render__control1(System.Web.UI.HtmlTextWriter @__w, System.Web.UI.Control parameterContainer) {
+            @__w.Write("\r\n\r\n    <link href=\"Scripts/Style_UI.css\" rel=\"Stylesheet\" type=\"text/css\" />\r\n    <link href=\"Scripts/Styleinfra.css\" rel=\"Stylesheet\" type=\"text/css\" />\r\n    \r\n    <script \r\n        lang=\"en\" type=\"text/javascript\" language=\"javascript\">\r\n\r\n        function ShowInfo(showMSG) {\r\n            document.getElementById(\'");
+            @__w.Write(this.lbInfo.ClientID);
+            @__w.Write("\').innerHTML=showMSG;\r\n            var dialog = $find(\'");
+            @__w.Write(this.dialogInfo.ClientID);
+            @__w.Write("\');\r\n            var scrollTop = (document.documentElement.scrollTop ? document.documentElement.scrollTop : document.body.scrollTop);\r\n            var pagetotalHeight = (window.innerHeight ? window.innerHeight : document.documentElement.clientHeight);\r\n            //alert (scrollTop);\r\n            dialog.setLocation(100, (scrollTop+200));\r\n            dialog.show();\r\n        }\r\n\r\n\r\n    </script>\r\n\r\n");
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
