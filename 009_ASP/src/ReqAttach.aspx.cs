@@ -28,7 +28,7 @@ public partial class Analyst_ReqAttach : System.Web.UI.Page
             try
             {
                 Session["AttachmentPage"] = "Attachment_REQ.aspx";
-                lbTTL.Text = "Attachments of Requirement '" + Request.QueryString["ITEM"].ToString() + "'";
+                lbTTL.Text = "Attachments of Requirement '" + HttpUtility.HtmlEncode(Request.QueryString["ITEM"].ToString()) + "'";
             }
             catch (Exception ex)
             {
@@ -99,7 +99,7 @@ public partial class Analyst_ReqAttach : System.Web.UI.Page
         fuMain.SaveAs(Server.MapPath(DataCommon.AttachFolder + SqlNumber(Request.QueryString["PRJ_ID"]) + "/") + strName);
         System.Data.DataSet dsTemp = new System.Data.DataSet();
         WebAdmin.SQL("DELETE FROM PRJ_Attachment WHERE PRJ_ID='" + SqlText(Request.QueryString["PRJ_ID"]) + "' AND POS = " + SqlNumber(Request.QueryString["POS"].Trim()) +
-                    "  AND ATT_ID = " + SqlNumber(Request.QueryString["ATT_ID"].Trim()) + "", dsTemp);
+                    "  AND ATT_ID = " + SqlNumber(Request.QueryString["ATT_ID"].Trim()) + " AND FileName = N'" + SqlText(strName) + "'", dsTemp);
         WebAdmin.SQL("INSERT INTO  PRJ_Attachment" +
                     " (PRJ_ID,POS,ATT_ID, FileName)" +
                     " VALUES ('" + SqlText(Request.QueryString["PRJ_ID"]) + "'," + SqlNumber(Request.QueryString["POS"]) + "," + SqlNumber(Request.QueryString["ATT_ID"]) + ",N'" + SqlText(strName) + "')", dsTemp);
