@@ -98,6 +98,7 @@ public partial class UGSiteMail : System.Web.UI.Page
         string sSqlToExec = "";
         string sIn = string.Empty, sOut = string.Empty;
         string sConvPortDiv = string.Empty;
+        bool bSaveFailed = false;
 
         #region Incoming
         {
@@ -120,6 +121,7 @@ public partial class UGSiteMail : System.Web.UI.Page
             }
             catch (Exception err)
             {
+                bSaveFailed = true;
                 ShowMessage(err.Message, true);
             }
         }
@@ -147,10 +149,12 @@ public partial class UGSiteMail : System.Web.UI.Page
                 };
                 Utility.DatabaseUtility.ExecuteNonQuery(Utility.DatabaseUtility.ConvertedDBConnectionString(),
                     System.Data.CommandType.Text, sSqlToExec, outPrams);
-                ShowMessage("Email Settings has been sucessfully updated.", false);
+                if (!bSaveFailed)
+                    ShowMessage("Email Settings has been sucessfully updated.", false);
             }
             catch (Exception err)
             {
+                bSaveFailed = true;
                 ShowMessage(err.Message, true);
             }
         }
@@ -186,17 +190,22 @@ public partial class UGSiteMail : System.Web.UI.Page
                 };
                 Utility.DatabaseUtility.ExecuteNonQuery(Utility.DatabaseUtility.ConnectionString, System.Data.CommandType.StoredProcedure, "s_ext_command_set ", prams1);
 
-                ShowMessage("Misc. Settings have been sucessfully updated.", false);
+                if (!bSaveFailed)
+                    ShowMessage("Misc. Settings have been sucessfully updated.", false);
                 this.lbImpEmailComm.Text = string.Format("Each polling session will process up to a maximum of {0} messages.", this.ddImpEmailReq.SelectedValue);
             }
             catch
             {
+                bSaveFailed = true;
                 ShowMessage("Something is wrong, failed to update setting#1001.", true);
             }
         }
 
-        System.Threading.Thread.Sleep(1000);
-        Response.Redirect("UGSiteMail.aspx", false);
+        if (!bSaveFailed)
+        {
+            System.Threading.Thread.Sleep(1000);
+            Response.Redirect("UGSiteMail.aspx", false);
+        }
 
         #endregion
 
