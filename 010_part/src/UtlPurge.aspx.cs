@@ -21,6 +21,11 @@ public partial class Admin_UtlPurge : System.Web.UI.Page
         // Page-level fields are rebuilt on every request, so anything set here is lost before the
         // next postback.
         page = this;
+        if (Session["user_name"] == null)
+        {
+            Response.Redirect("Login.aspx");
+            return;
+        }
         user_name = Session["user_name"].ToString();
 
         // Registering the three image buttons makes their clicks partial postbacks, so only
@@ -85,6 +90,7 @@ public partial class Admin_UtlPurge : System.Web.UI.Page
                 // When require is "O", the procedure receives change flag "N" and a "pchangeid"
                 // parameter that is given no value. Otherwise it receives flag "R" and no change
                 // id.
+                GetRequire();
                 if (g_require == "O")
                 {
                     cs.ParametersIn.Add(new CallParameter("pchangeflag", MangoDbType.Char, 1, "N"));
