@@ -187,6 +187,12 @@ public class ChangeCallbackInfo : System.Web.UI.Page, System.Web.SessionState.IR
             return false;
         }
 
+        if (dateCallback.Value == null)
+        {
+            ShowMsg("You must specify a callback date.");
+            return false;
+        }
+
         return true;
     }
 
