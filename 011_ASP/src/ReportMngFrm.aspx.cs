@@ -21,7 +21,7 @@ public partial class ReportMngFrm : System.Web.UI.Page
         int.TryParse(textIdH.Text, out iValueH);
 
          
-        if (iValueH > 1)
+        if (iValueH > 0)
         {
             // "ReportDetailFrm" must match the iframe name written in RenderDetailPane.
             LoadNextFrame("ReportMngFrm.aspx", "ReportDetailFrm");
