@@ -184,6 +184,12 @@ public class Analyst_ReqCallbackInfo : System.Web.UI.Page, System.Web.SessionSta
             return false;
         }
 
+        if (dateCallback.Value == null)
+        {
+            ShowMsg("You must specify a callback date.");
+            return false;
+        }
+
         return true;
     }
 
