@@ -72,7 +72,7 @@ public partial class CostTransn : System.Web.UI.Page
 
             if (textLabourCost.Text.Length < 1)
             {
-                textLabourCost.Text = ddLabourUser.SelectedValue.ToString();
+                textLabourCost.Text = "0";
             }
 
             CostDA da = new CostDA();
@@ -133,12 +133,15 @@ public partial class CostTransn : System.Web.UI.Page
             obj.Clsys_costlisting_id = Session["clsys_costlisting_id"].ToString();
             obj.Usr_login = Session["usr_login"].ToString();
             obj.Sys_costtransaction_library_id = ddCostItems.SelectedValue.ToString();
-            obj.Sys_costtransaction_quantity = int.Parse(textItemQty.Text.ToString());
-            obj.Sys_costtransaction_value = decimal.Parse(textItemCost.Text);
+            int itemQty;
+            decimal itemCost, itemTotal;
+            if (!int.TryParse(textItemQty.Text, out itemQty) || !decimal.TryParse(textItemCost.Text, out itemCost) || !decimal.TryParse(textItemTotal.Text, out itemTotal)) { return; }
+            obj.Sys_costtransaction_quantity = itemQty;
+            obj.Sys_costtransaction_value = itemCost;
             obj.Sys_costtransaction_description = textItemDesc.Text;
             obj.Sys_costtransaction_starttime = LayUtil.stddate();
             obj.Sys_costtransaction_finishtime = LayUtil.stddate();
-            obj.Sys_costtransaction_total = decimal.Parse(textItemTotal.Text);
+            obj.Sys_costtransaction_total = itemTotal;
             obj.Sys_costtransaction_analyst = " ";
 
             if (textOP.Text == "Add")
