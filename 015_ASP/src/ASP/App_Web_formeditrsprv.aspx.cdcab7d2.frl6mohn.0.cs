@@ -1744,6 +1744,7 @@ namespace ASP
             #line hidden
             
             #line 344 "FormEditRSPrv.aspx"
+                    @__w.Write("\r\n </tr>\r\n</table>\r\n</div>\r\n");
                     continue;
                     
             #line default
