@@ -770,7 +770,7 @@ namespace ASP {
         }
         
         /// <summary>
-        /// Creates the modal dialog used to pick users. It is not hidden at creation; its content
+        /// Creates the modal dialog used to pick users. It starts in the Hidden window state; its content
         /// is built from BuildUserListPane when the template is instantiated.
         /// </summary>
         private global::Infragistics.Web.UI.LayoutControls.WebDialogWindow CreateUserDialog() {
@@ -780,6 +780,7 @@ namespace ASP {
             dialogSelUser.Left = global::System.Web.UI.WebControls.Unit.Pixel(150);
             dialogSelUser.Top = global::System.Web.UI.WebControls.Unit.Pixel(100);
             dialogSelUser.Modal = true;
+            dialogSelUser.WindowState = global::Infragistics.Web.UI.LayoutControls.DialogWindowState.Hidden;
             // Content panes are filled from a template, so dgUserList is assigned only when the
             // pane is instantiated, not when this method returns.
             dialogSelUser.ContentPane.Template = new global::System.Web.UI.CompiledTemplateBuilder(new global::System.Web.UI.BuildTemplateMethod(BuildUserListPane));
@@ -816,6 +817,7 @@ namespace ASP {
             dialogInfo.Width = global::System.Web.UI.WebControls.Unit.Pixel(469);
             dialogInfo.Left = global::System.Web.UI.WebControls.Unit.Pixel(100);
             dialogInfo.Modal = true;
+            dialogInfo.WindowState = global::Infragistics.Web.UI.LayoutControls.DialogWindowState.Hidden;
             dialogInfo.Top = global::System.Web.UI.WebControls.Unit.Pixel(100);
             dialogInfo.Header.CaptionText = "Information";
             dialogInfo.Header.MaximizeBox.AltText = "Maximize";
