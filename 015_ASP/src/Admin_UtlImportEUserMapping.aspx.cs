@@ -251,8 +251,11 @@ public class Admin_UtlImportEUserMapping : System.Web.UI.Page, System.Web.Sessio
             // through UpdEndUserPass.
             if (strColName == "sys_euserpwd")
             {
-                nPwdIndex = nIndex;
-                strPwd = strRawValue;
+                if (strSqlValue != "NULL")
+                {
+                    nPwdIndex = nIndex;
+                    strPwd = strRawValue;
+                }
             }
             else if (strColName != "0" && !LayUtil.IsNumeric(strColName) && IsKnownColumn(strColName))
             {
