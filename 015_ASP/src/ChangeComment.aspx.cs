@@ -56,11 +56,19 @@ public partial class ChangeComment : System.Web.UI.Page
                 {
                     // Stored "<br />" markers become CR/LF here; the band template turns encoded
                     // "<br />" back into line breaks on output.
-                    strValue = "SELECT sys_comment_id,sys_comment_seq,sys_comment_type,sys_comment_key,sys_comment_user,sys_comment_date," +
+                    strValue = "SELECT sys_comment_id,sys_comment_seq,sys_comment_type,sys_comment_key,sys_comment_user,sys_comment_date,sys_comment_euser,sys_commentsubject," +
                     "case when sys_comment like '%<br />%' then replace(sys_comment, '<br />', CHAR(13) + CHAR(10)) else sys_comment end as detail FROM comment WHERE sys_comment_id = " + Convert.ToInt64(hds.Data.Tables["comment"].Rows[i]["sys_comment_id"]) + " AND sys_comment_type = '" + hds.Data.Tables["comment"].Rows[i]["sys_comment_type"].ToString().Replace("'", "''") + "'" +
                     "AND sys_comment_deleted = 'N'";
-                    dvDetail.Data = Util.DataSource(Util.SQLCon(Application["DBConn"].ToString()), strValue, "comment");
-                    for (int j = 0; j < dvDetail.Data.Tables["comment"].Rows.Count; j++)
+                    int intStart = i == 0 ? 0 : dvDetail.Data.Tables["comment"].Rows.Count;
+                    if (i == 0)
+                    {
+                        dvDetail.Data = Util.DataSource(Util.SQLCon(Application["DBConn"].ToString()), strValue, "comment");
+                    }
+                    else
+                    {
+                        dvDetail.Data.Merge(Util.DataSource(Util.SQLCon(Application["DBConn"].ToString()), strValue, "comment"));
+                    }
+                    for (int j = intStart; j < dvDetail.Data.Tables["comment"].Rows.Count; j++)
                     {
                         dvDetail.Data.Tables[0].Rows[j]["sys_comment_euser"] = GetUserEname(dvDetail.Data.Tables["comment"].Rows[j]["sys_comment_euser"].ToString());
                         dvDetail.Data.Tables[0].Rows[j]["sys_commentsubject"] = GetsubjectText(dvDetail.Data.Tables["comment"].Rows[j]["sys_commentsubject"].ToString());
