@@ -48,7 +48,7 @@ public partial class ProblemCommtInfo : System.Web.UI.Page
             return;
         }
 
-        if (lbUserNotification.Text == "")
+        if (rlbUserNotification.Items.Count == 0)
         {
             lbMsg.Text = "Person in charge is not selected.";
             dialogMsg.Open();
@@ -84,6 +84,13 @@ public partial class ProblemCommtInfo : System.Web.UI.Page
          string message = sys_eusernameH.Text + " has modified the contents.<br>" + textSubject.Text.ToString();
         string Pagefrom = htmlComment.Content.Replace("https://www.portal-host.example:448/app_multisite/", "@");
         string Pageto = Pagefrom.Replace("@", Application["customerurl"].ToString());
+        DBOperation dbo = new DBOperation();
+        DataTable pminfotable = dbo.getpmsysinfo(sys_problem_idH.Text);
+        Pageto=LayoutHelper.replacementhref(layouttime.getiutctime(Year + "-" + Month + "-" + Day + " 00:00:00"),
+            Pageto,pminfotable.Rows[0]["managementno"]+"",
+            pminfotable.Rows[0]["fleetcode"] + "",
+            Application["customercode"].ToString()
+            );
          string extusets ="[";
         string notifieruserlist = "";
         extusets = extusets + "{" + LayoutHelper.getjsonstring("sys_eusername", sys_eusernameH.Text);
@@ -100,13 +107,6 @@ public partial class ProblemCommtInfo : System.Web.UI.Page
             notifieruserlist = notifieruserlist + (notifieruserlist == "" ? "" : "|") + rlbUserNotification.Items[i].Value;
         }
 
-        DBOperation dbo = new DBOperation();
-        DataTable pminfotable = dbo.getpmsysinfo(sys_problem_idH.Text);
-        Pageto=LayoutHelper.replacementhref(layouttime.getiutctime(Year + "-" + Month + "-" + Day + " 00:00:00"),
-            Pageto,pminfotable.Rows[0]["managementno"]+"",
-            pminfotable.Rows[0]["fleetcode"] + "",
-            Application["customercode"].ToString()
-            );
         string[] myParams =     {
         "userno",sys_userH.Text,
         "issueid",sys_problem_idH.Text,
