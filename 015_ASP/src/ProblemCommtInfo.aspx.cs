@@ -170,7 +170,7 @@ public partial class ProblemCommtInfo : System.Web.UI.Page
 
         if (SysDA.GetSettingValue("appemailproblemadditionaluserusercomment", Application) == "true")
         {
-            string sys_problem_id = ViewState["sys_problem_id"].ToString();
+            string sys_problem_id = sys_problem_idH.Text;
             foreach (RadListBoxItem t in rlbUserNotification.Items)
             {
                 string uid = t.Value;
