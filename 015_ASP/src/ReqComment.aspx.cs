@@ -98,7 +98,7 @@ public partial class Analyst_ReqComment : System.Web.UI.Page
         }
 
         hlBack.NavigateUrl = "Req.aspx";
-        hlAdd.NavigateUrl = "ReqCommentSel.aspx" + "?" + "qry=" + sValue;
+        hlAdd.NavigateUrl = "ReqCommentSel.aspx" + "?" + "qry=" + LayUtil.GetCookie(Request, Server, "parms");
     }
     protected void hdgData_RowIslandsPopulated(object sender, ContainerRowEventArgs e)
     {
