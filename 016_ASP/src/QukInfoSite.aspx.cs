@@ -85,7 +85,7 @@ public partial class QukInfoSite : System.Web.UI.Page
                 }
                 else if (xmlE.Name.Length >= 12 && xmlE.Name.Substring(0, 12).ToLower() == "displayfield")
                 { //DisplayField
-                    strVal = strVal.Replace("\r\n", "<BR>");
+                    strVal = HttpUtility.HtmlEncode(strVal).Replace("\r\n", "<BR>");
                     Label lb = new Label();
                     lb.Text = strVal;
                     lb.ID = "lb" + xmlE.Name;
