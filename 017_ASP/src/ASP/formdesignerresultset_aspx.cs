@@ -477,7 +477,7 @@ namespace ASP {
             @__w.Write(LayUtil.GetAttribute(xmlForm.DocumentElement, "pagecolor"));
             @__w.Write("\';\r\n</script>\r\n\r\n");
             foreach (System.Xml.XmlNode childNode in xmlForm.DocumentElement.ChildNodes) {
-                if ((childNode.Name.Substring(0, 6).ToLower() != "result")) {
+                if ((childNode.Name.Length < 6 || childNode.Name.Substring(0, 6).ToLower() != "result")) {
                     @__w.Write("\r\n\r\n<div id=\"ele_");
                     @__w.Write(childNode.Name);
                     @__w.Write("\" style=\"position:absolute;left:");
