@@ -69,8 +69,11 @@ public class FormDesignerCpyReqClassForm : System.Web.UI.Page, System.Web.Sessio
     public void UpdateList()
     {
         CreateColumns();
-        dgUser.DataSource = LibReqClassDA.GetUsersWithoutMe(ddReqClass.SelectedItem.Value);
-        dgUser.DataBind();
+        if (ddReqClass.SelectedItem != null)
+        {
+            dgUser.DataSource = LibReqClassDA.GetUsersWithoutMe(ddReqClass.SelectedItem.Value);
+            dgUser.DataBind();
+        }
         LayUtil.SetFont(form1, this.Application);
     }
 
@@ -107,7 +110,8 @@ public class FormDesignerCpyReqClassForm : System.Web.UI.Page, System.Web.Sessio
             string strId = drv["sys_requestclass_id"].ToString();
             
             System.Web.UI.WebControls.CheckBox ckCtrl = new System.Web.UI.WebControls.CheckBox();
-            ckCtrl.Checked = false;
+            System.Collections.Hashtable htSel = ParentPage.ViewState[GetHTName()] as System.Collections.Hashtable;
+            ckCtrl.Checked = htSel != null && htSel[strId] != null && htSel[strId].ToString() == "true";
             ckCtrl.ID = strId + strType;
             // Each tick posts back at once, so the selection is written to view state as it
             // changes instead of being read from the grid at save.
@@ -116,6 +120,15 @@ public class FormDesignerCpyReqClassForm : System.Web.UI.Page, System.Web.Sessio
             ckCtrl.CheckedChanged += new EventHandler(this.CheckBtn_CheckedChanged);
 
             container.Controls.Add(ckCtrl);
+        }
+
+        private string GetHTName()
+        {
+            if (strType == "enduserreq")
+                return "htEUserReq";
+            if (strType == "userspawnreq")
+                return "htSpawnReq";
+            return "htUserReq";
         }
 
         protected void CheckBtn_CheckedChanged(object sender, EventArgs e)
