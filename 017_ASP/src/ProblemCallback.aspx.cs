@@ -53,9 +53,10 @@ public partial class ProblemCallback : System.Web.UI.Page
         string strSQLStatus;
         string strH = textNameH.Text;
 
-        if (strH != "0")
+        if (strH != "0" && CheckFunc("PRBMCALLBACK", "DELETE"))
         {
-            strSQLStatus = "Update tb_Torrovel_Problem_Callback set sys_delete='1' WHERE (sys_callback_id='" + strH.Replace("'", "''") + "')";
+            string strProblemId = Convert.ToString(ViewState["sys_problem_id"]).Replace("'", "''");
+            strSQLStatus = "Update tb_Torrovel_Problem_Callback set sys_delete='1' WHERE (sys_callback_id='" + strH.Replace("'", "''") + "') and (sys_problem_id='" + strProblemId + "')";
             ObnoVik.RunSqlCmd(strSQLStatus);
             FillDGCallback();
         }
