@@ -1,4 +1,5 @@
 using System;
+using System.Web;
 using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
@@ -61,7 +62,7 @@ namespace ASP
                 writer.Write("\r\n         var obj = document.getElementById(\"ele_" + node.Name + "\");\r\n         if(obj != null)\r\n         {\r\n            document.aspnetForm.ele_" + node.Name + ".value = obj.style.getAttribute(\"pixeltop\") + ',' + obj.style.getAttribute(\"pixelleft\");\r\n         }\r\n        ");
             }
             WriteUTF8ResourceString(writer, 4742, 356, true);
-            writer.Write(Request.QueryString["form"] + "&reqclass=" + Request.QueryString["reqclass"] + "&brand=" + Request.QueryString["brand"]);
+            writer.Write(HttpUtility.UrlEncode(Request.QueryString["form"]) + "&reqclass=" + HttpUtility.UrlEncode(Request.QueryString["reqclass"]) + "&brand=" + HttpUtility.UrlEncode(Request.QueryString["brand"]));
             WriteUTF8ResourceString(writer, 5098, 944, true);
         }
 
@@ -135,7 +136,7 @@ namespace ASP
         //	Form: tab element, toolbox and hidden position fields
         private void RenderForm(HtmlTextWriter writer, Control container)
         {
-            string form = Request.QueryString["form"];
+            string form = JsArg(Request.QueryString["form"]);
             writer.Write(" \r\n\r\n");
             if (bTab && tabNode != null)
             {
@@ -255,7 +256,7 @@ namespace ASP
                     continue;
                 }
                 writer.Write(ElementStart(node, "7") + "</td>\r\n  ");
-                WriteElementCell(writer, node, Request.QueryString["form"]);
+                WriteElementCell(writer, node, JsArg(Request.QueryString["form"]));
                 writer.Write("\r\n </tr>\r\n</table>\r\n</div>\r\n");
             }
 
@@ -287,9 +288,15 @@ namespace ASP
         // Element shown as a link followed by its own control
         private void WriteLinkedElement(HtmlTextWriter writer, XmlNode node, string action, Control inner)
         {
-            writer.Write(ElementStart(node, "7px") + "\r\n        <a style='color:" + LayUtil.GetAttribute(node, "color") + "' href=\"javascript:saveredirect('" + action + "','" + Request.QueryString["form"] + "','" + node.Name + "');\">" + node.InnerText + "</a>\r\n        ");
+            writer.Write(ElementStart(node, "7px") + "\r\n        <a style='color:" + LayUtil.GetAttribute(node, "color") + "' href=\"javascript:saveredirect('" + action + "','" + JsArg(Request.QueryString["form"]) + "','" + node.Name + "');\">" + node.InnerText + "</a>\r\n        ");
             inner.RenderControl(writer);
             writer.Write("\r\n    </td>\r\n </tr>\r\n</table>\r\n</div>\r\n");
+        }
+
+        // Value made safe for a quoted argument inside a javascript href
+        private static string JsArg(string value)
+        {
+            return HttpUtility.JavaScriptStringEncode(value).Replace("%", "\\u0025").Replace("\\\"", "\\u0022");
         }
 
         private static bool HasPrefix(string name, string prefix)
