@@ -456,8 +456,8 @@ namespace ASP {
             __w.Write(Application["apprequestterm"]);
 
             // The remaining script text between the two writes is a stored UTF-8 resource slice,
-            // starting at offset 628 with length 628.
-            this.WriteUTF8ResourceString(__w, 628, 628, true);
+            // starting at offset 0 with length 628.
+            this.WriteUTF8ResourceString(__w, 0, 628, true);
 
     
             __w.Write(textWidthH.ClientID);
