@@ -249,7 +249,7 @@ namespace ASP
             // Eval resolves against the row being bound. Convert.ToString turns a null or DBNull
             // value into an empty string, so an empty name renders as an empty link and not as an
             // error.
-            @__ctrl.SetDataBoundString(0, System.Convert.ToString(this.Eval("sys_itservice"), System.Globalization.CultureInfo.CurrentCulture));
+            @__ctrl.SetDataBoundString(0, HttpUtility.HtmlEncode(System.Convert.ToString(this.Eval("sys_itservice"), System.Globalization.CultureInfo.CurrentCulture)));
         }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -329,7 +329,7 @@ namespace ASP
             @__ctrl = ((System.Web.UI.DataBoundLiteralControl)(sender));
             System.Web.UI.Control Container;
             Container = @__ctrl.BindingContainer;
-            @__ctrl.SetDataBoundString(0, System.Convert.ToString(this.Eval("sys_itservice_description"), System.Globalization.CultureInfo.CurrentCulture));
+            @__ctrl.SetDataBoundString(0, HttpUtility.HtmlEncode(System.Convert.ToString(this.Eval("sys_itservice_description"), System.Globalization.CultureInfo.CurrentCulture)));
         }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -934,8 +934,8 @@ namespace ASP
                     "ById(\'");
             @__w.Write(this.lbDelMSG.ClientID);
             // The alt text is concatenated into the message as-is.
-            @__w.Write("\');\r\n            msg.innerHTML = \"Do you wish to delete IT Service \'\" + sender.a" +
-                    "lt + \"\'?\";\r\n           \r\n            var dialog = $find(\"");
+            @__w.Write("\');\r\n            msg.innerHTML = \"\";\r\n            msg.appendChild(document.createTextNode(\"Do you wish to delete IT Service \'\" + sender.a" +
+                    "lt + \"\'?\"));\r\n           \r\n            var dialog = $find(\"");
             @__w.Write(this.dialogDelConfirm.ClientID);
             @__w.Write("\");\r\n            dialog.show();\r\n\r\n            var header = dialog.get_header" +
                     "();\r\n            header.setCaptionText(\"Please confirm\");\r\n        }\r\n  </script>\r" +
