@@ -71,9 +71,9 @@ public partial class SysEmailCDO : System.Web.UI.Page
             tbUserName.Text = SysDA.GetSettingValue("inemailwebdavusername", Application);
             tbPassword.Text = SysDA.GetSettingValue("inemailwebdavpassword", Application);
             tbFromEmailWebDAV.Text = SysDA.GetSettingValue("inemailwebdavemail", Application);
-            // Same reason as on postback: setting Text alone would leave the password box empty
-            // when the page is first shown.
-            tbPassword.Attributes.Add("Value", SysDA.GetSettingValue("inemailwebdavpassword", Application));
+            // The stored password is not written into the page; leaving the box empty keeps the
+            // saved one.
+            tbPassword.Attributes.Add("Value", "");
         }
         else
         {
@@ -127,7 +127,12 @@ public partial class SysEmailCDO : System.Web.UI.Page
             SysDA.SaveSettingValue("inemailwebdavusername", tbUserName.Text.Trim(), Application);
             // The password is trimmed like the other fields, so leading or trailing spaces in it
             // are not kept.
-            SysDA.SaveSettingValue("inemailwebdavpassword", tbPassword.Text.Trim(), Application);
+            string strPassword = tbPassword.Text.Trim();
+            if (strPassword == "")
+            {
+                strPassword = SysDA.GetSettingValue("inemailwebdavpassword", Application);
+            }
+            SysDA.SaveSettingValue("inemailwebdavpassword", strPassword, Application);
             SysDA.SaveSettingValue("inemailwebdavemail", tbFromEmailWebDAV.Text.Trim(), Application);
         }
         else
@@ -190,7 +195,12 @@ public partial class SysEmailCDO : System.Web.UI.Page
         // With an empty URL or e-mail address the test does nothing and shows no message.
         if (strUrl != "" && strFromEmail != "")
         {
-            TestWebDAVReceiveEmail(strUrl, tbUserName.Text.Trim(), tbPassword.Text.Trim(), strFromEmail);
+            string strPass = tbPassword.Text.Trim();
+            if (strPass == "")
+            {
+                strPass = GetSettingVal("inemailwebdavpassword");
+            }
+            TestWebDAVReceiveEmail(strUrl, tbUserName.Text.Trim(), strPass, strFromEmail);
         }
     }
 
