@@ -136,6 +136,11 @@ public partial class ReportLayoutChart : System.Web.UI.Page
         }
         catch (Exception exp)
         {
+            if (pobjNavigator != null)
+                Session["Property"] = pobjNavigator;
+            dialogInfo.Visible = true;
+            dialogInfo.Header.CaptionText = "Update Confirmation";
+            lbInfo.Text = "Results format could not be updated: " + HttpUtility.HtmlEncode(exp.Message);
         }
 
     }
