@@ -23,7 +23,7 @@ public partial class ReqLink :    System.Web.UI.Page
         // 0.
         int.TryParse(R_Platform.RequestQueryString("Id"), out iRequestId);
         
-        string szQuery = "SELECT [sys_request_id],[sys_requesttitle],[sys_requestdate],[sys_requestLinkedId],"
+        string szQuery = "SELECT RL.[sys_request_id],[sys_requesttitle],[sys_requestdate],[sys_requestLinkedId],"
                                   + "sys_problem_id,sys_problemsummary,sys_problempriority,sys_problemdate,"
                                   + "sys_change_id,sys_changesummary,sys_changedate "
                                   + "FROM dbo.tbl_srm_requestlink RL Join dbo.tbl_sys_request R on RL.sys_request_id = R.sys_request_id "
