@@ -46,7 +46,7 @@ public partial class SysDBConn : System.Web.UI.Page
         textDBConn.Text = SysDA.GetSettingValue("appodbc", Application);
         textDBName.Text = SysDA.GetSettingValue("appdb", Application);
         textDBUser.Text = SysDA.GetSettingValue("appdbuid", Application);
-        textDBPass.Attributes.Add("Value", SysDA.GetSettingValue("appdbpwd", Application));
+        textDBPass.Attributes.Add("Value", "");
 
         textBackupPath.Text = SysDA.GetSettingValue("appBackupPath", Application);
     }
@@ -63,8 +63,12 @@ public partial class SysDBConn : System.Web.UI.Page
 
     private bool SaveSetting()
     {
+        string dbPass = textDBPass.Text;
+        if (dbPass == "")
+            dbPass = SysDA.GetSettingValue("appdbpwd", Application);
+
         SysDA.SaveDBConfig(textDBConn.Text, textDBName.Text, 
-            textDBUser.Text, textDBPass.Text, Application);
+            textDBUser.Text, dbPass, Application);
 
         SysDA.SaveSettingValue("appBackupPath", textBackupPath.Text, Application);
 
