@@ -95,7 +95,7 @@ public partial class Admin_LibChgStatus : BasePageClass
         tsTO.Commit();
 
         dialogDelConfirm.Visible = false;
-        dgChangeStatus.DataBind();
+        this.BindgdChangeStatus();
     }
 
     #endregion
