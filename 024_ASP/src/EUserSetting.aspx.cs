@@ -69,7 +69,7 @@ public partial class EUserSetting : SecurePageBase
     protected void imgSave_Click(object sender, ImageClickEventArgs e)
     {
         {
-            lgu_user_setting setting = new lgu_user_setting();
+            lgu_user_setting setting = new lgu_user_setting(setting_id_by_username(current_user.sys_user_name));
 
             setting.entity.sys_user_name = current_user.sys_user_name;
             setting.entity.require_site_f = chkSiteReq.Checked;
