@@ -117,9 +117,9 @@ namespace ASP {
             __ctrl.TemplateControl = this;
             __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "Label5";
-            // This text is a plain string assigned at run time. The <%= %> block inside it is not
-            // evaluated and reaches the browser as literal characters.
-            __ctrl.Text = "There are no <%=Application[\"appsolutionterm\"].ToString() %>s matching your criteria.";
+            // This text is built at run time from the configured solution term held in application
+            // state.
+            __ctrl.Text = "There are no " + this.Application["appsolutionterm"].ToString() + "s matching your criteria.";
             return __ctrl;
         }
         
