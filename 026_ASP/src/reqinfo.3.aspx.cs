@@ -227,16 +227,17 @@ public partial class Analyst_ReqInfo : BasePage
         exportFormat.Enabled = true;
         // check if any records are returned	
         LabelNoRecordTask.Visible = false;
-        // Advancing the reader here consumes the first row before it is handed to the grid as its
-        // data source, so whether that row appears depends on how the grid reads the reader; the
-        // call doubles as the empty check.
-        if (reader.Read() == true)
+        // Loading the reader into a table keeps every row for the grid; the row count doubles as
+        // the empty check.
+        DataTable commntTable = new DataTable();
+        commntTable.Load(reader);
+        if (commntTable.Rows.Count > 0)
         {
             hdgCommntData.Visible = true;
             bottomControlsList.OfType<Control>().ForEach<Control>(new Action<Control>(c => c.Visible = true));
             LabelNoRecord.Visible = false;
             // assign data
-            hdgCommntData.DataSource = reader;
+            hdgCommntData.DataSource = commntTable;
             hdgCommntData.DataBind();
         }
         else
