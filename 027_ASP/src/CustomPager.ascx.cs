@@ -170,9 +170,9 @@ public partial class CustomPager : System.Web.UI.UserControl
                                        ? true
                                        : false;
             GoToSection.Visible = (GenerateGoToSection == true) ? true : false;
-            int recCount = ((DataGrid.Behaviors.Paging.PageCount * CurrentPageSize)
+            int recCount = (((DataGrid.Behaviors.Paging.PageIndex + 1) * CurrentPageSize)
                             < DataGrid.Rows.Count)
-                               ? (DataGrid.Behaviors.Paging.PageCount * CurrentPageSize)
+                               ? ((DataGrid.Behaviors.Paging.PageIndex + 1) * CurrentPageSize)
                                : DataGrid.Rows.Count;
             SetLabels(
                 ((DataGrid.Behaviors.Paging.PageIndex * CurrentPageSize) +
@@ -243,7 +243,7 @@ public partial class CustomPager : System.Web.UI.UserControl
             DataGrid.Behaviors.Paging.PageSize = CurrentPageSize;
             DataGrid.Behaviors.Paging.PageIndex =
                    ((int.Parse(indexID.Value) * int.Parse(minPgSize.Value)) / CurrentPageSize);
-            DataGrid.Behaviors.Paging.PageCount = (int.Parse(totPg.Value)) / CurrentPageSize;
+            DataGrid.Behaviors.Paging.PageCount = (int.Parse(totPg.Value) + CurrentPageSize - 1) / CurrentPageSize;
             DataGrid.Rows.FirstNotVisible = DataGrid.Behaviors.Paging.PageIndex * CurrentPageSize;
              if (OnPageSizeChange != null)
             {
