@@ -263,7 +263,7 @@ public partial class EReqChgStatus : SubPage
                         closeChild(xds);
                     }
                 }
-                print.PrintData(Request.QueryString["sys_request_id"], "2", xds.Tables[0].Rows[0]["sys_action_type_id"].ToString(), "", Session["uid"].ToString());
+                print.PrintData(Request.QueryString["sys_request_id"], "2", xds.Tables[0].Rows[0]["sys_actiontype_id"].ToString(), "", Session["uid"].ToString());
             }
             Session["prod"] = "-1";
         }
@@ -312,7 +312,7 @@ public partial class EReqChgStatus : SubPage
                             }
                             else
                             {
-                                ccUser =  ccUser + ",'" + supvisorlds.Tables[0].Rows[i]["username"].ToString() +"'";
+                                ccUser =  ccUser + "','" + supvisorlds.Tables[0].Rows[i]["username"].ToString();
                             }                            
                         }
 
@@ -459,7 +459,7 @@ public partial class EReqChgStatus : SubPage
                 if (dsRequestChild.Tables[0].Rows.Count > 0)
                 {
                     string nextActionType, nextActionStatus;
-                    nextActionType = dsRequestChild.Tables[0].Rows[0]["sys_action_type_id"].ToString();
+                    nextActionType = dsRequestChild.Tables[0].Rows[0]["sys_actiontype_id"].ToString();
                     nextActionStatus = dsRequestChild.Tables[0].Rows[0]["sys_status_id"].ToString();
 
                     ISNull.Set(dsRequestChild);
@@ -468,7 +468,7 @@ public partial class EReqChgStatus : SubPage
 
                     SysDA.ActionSet(dsRequestChildUpdate, print);
 
-                    print.PrintData(drChild["sys_request_id"].ToString(), "2", xds.Tables[0].Rows[0]["sys_action_type_id"].ToString(), "", Session["uid"].ToString());
+                    print.PrintData(drChild["sys_request_id"].ToString(), "2", xds.Tables[0].Rows[0]["sys_actiontype_id"].ToString(), "", Session["uid"].ToString());
                     CheckForwardAction(nextActionType, nextActionStatus, drChild["sys_request_id"].ToString());
 
                     try
