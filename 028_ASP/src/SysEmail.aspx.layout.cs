@@ -13,6 +13,11 @@ public partial class SysEmail
     private const string CellStyle2 = "\r\n                            </td>\r\n                            <td class=\"style2\">\r\n                                ";
 
     /// <summary>
+    /// Closes the current cell and row and opens the next row with its first cell.
+    /// </summary>
+    private const string RowBreak = "\r\n                            </td>\r\n                        </tr>\r\n                        <tr>\r\n                            <td>\r\n                                ";
+
+    /// <summary>
     /// Builds the control tree in code. The master page must be set before the base class builds
     /// the page, and the form is placed into ContentPlaceHolder1.
     /// </summary>
@@ -208,7 +213,9 @@ public partial class SysEmail
         form1.Controls.Add(ScriptManager1);
         form1.Controls.Add(new LiteralControl("\r\n\r\n    <table>\r\n        <tr>\r\n            <td>\r\n                "));
         form1.Controls.Add(lbTTL);
+        form1.Controls.Add(new LiteralControl("\r\n                    <table>\r\n                        <tr>\r\n                            <td>\r\n                                "));
         form1.Controls.Add(Label16);
+        form1.Controls.Add(new LiteralControl(RowBreak));
         form1.Controls.Add(Label17);
         form1.Controls.Add(new LiteralControl(CellStyle10));
         form1.Controls.Add(textPop3Server);
@@ -216,6 +223,7 @@ public partial class SysEmail
         form1.Controls.Add(Label44);
         form1.Controls.Add(new LiteralControl(CellStyle2));
         form1.Controls.Add(textPop3Port);
+        form1.Controls.Add(new LiteralControl(RowBreak));
         form1.Controls.Add(Label18);
         form1.Controls.Add(new LiteralControl(CellStyle10));
         form1.Controls.Add(textPop3Account);
@@ -223,6 +231,7 @@ public partial class SysEmail
         form1.Controls.Add(lbSSL);
         form1.Controls.Add(new LiteralControl(CellStyle2));
         form1.Controls.Add(checkPop3SSL);
+        form1.Controls.Add(new LiteralControl(RowBreak));
         form1.Controls.Add(Label19);
         form1.Controls.Add(new LiteralControl(CellStyle10));
         form1.Controls.Add(textPop3Pass);
@@ -230,10 +239,13 @@ public partial class SysEmail
         // style2 column.
         form1.Controls.Add(new LiteralControl("\r\n                            </td>\r\n                            <td class=\"style12\">\r\n                            </td>\r\n                            <td class=\"style2\">\r\n                                "));
         form1.Controls.Add(lbTestIncoming);
+        form1.Controls.Add(new LiteralControl(RowBreak));
         form1.Controls.Add(Label2);
         form1.Controls.Add(new LiteralControl("\r\n                                <br />\r\n                                "));
         form1.Controls.Add(Label3);
+        form1.Controls.Add(new LiteralControl(RowBreak));
         form1.Controls.Add(Label46);
+        form1.Controls.Add(new LiteralControl(RowBreak));
         form1.Controls.Add(Label43);
         form1.Controls.Add(new LiteralControl(CellStyle10));
         form1.Controls.Add(textSMTPServer);
@@ -241,6 +253,7 @@ public partial class SysEmail
         form1.Controls.Add(Label45);
         form1.Controls.Add(new LiteralControl(CellStyle2));
         form1.Controls.Add(textSMTPPort);
+        form1.Controls.Add(new LiteralControl(RowBreak));
         form1.Controls.Add(Label47);
         form1.Controls.Add(new LiteralControl(CellStyle10));
         form1.Controls.Add(textSMTPUser);
@@ -248,6 +261,7 @@ public partial class SysEmail
         form1.Controls.Add(Label48);
         form1.Controls.Add(new LiteralControl(CellStyle2));
         form1.Controls.Add(textSMTPEmail);
+        form1.Controls.Add(new LiteralControl(RowBreak));
         form1.Controls.Add(Label49);
         form1.Controls.Add(new LiteralControl(CellStyle10));
         form1.Controls.Add(textSMTPPass);
@@ -255,6 +269,7 @@ public partial class SysEmail
         form1.Controls.Add(Label50);
         form1.Controls.Add(new LiteralControl(CellStyle2));
         form1.Controls.Add(textSMTPRplyEmail);
+        form1.Controls.Add(new LiteralControl(RowBreak));
         form1.Controls.Add(Label51);
         form1.Controls.Add(new LiteralControl(CellStyle10));
         form1.Controls.Add(textSMTPDispName);
@@ -262,7 +277,9 @@ public partial class SysEmail
         form1.Controls.Add(Label1);
         form1.Controls.Add(new LiteralControl(CellStyle2));
         form1.Controls.Add(chkSMTPSSL);
+        form1.Controls.Add(new LiteralControl(RowBreak));
         form1.Controls.Add(lbTestOutgoing);
+        form1.Controls.Add(new LiteralControl(RowBreak));
         form1.Controls.Add(lbImpEmailReq);
         form1.Controls.Add(new LiteralControl(CellStyle10));
         form1.Controls.Add(ddImpEmailReq);
@@ -270,6 +287,7 @@ public partial class SysEmail
         form1.Controls.Add(lbImpEmailComm);
         form1.Controls.Add(new LiteralControl(CellStyle2));
         form1.Controls.Add(ddImpEmailComm);
+        form1.Controls.Add(new LiteralControl(RowBreak));
         form1.Controls.Add(lbEmailAUserOnUserComm);
         form1.Controls.Add(new LiteralControl(CellStyle10));
         form1.Controls.Add(ddEmailAUserOnUserComm);
@@ -277,6 +295,7 @@ public partial class SysEmail
         form1.Controls.Add(lbEmailEUserOnUserComm);
         form1.Controls.Add(new LiteralControl(CellStyle2));
         form1.Controls.Add(ddEmailEUserOnUserComm);
+        form1.Controls.Add(new LiteralControl(RowBreak));
         form1.Controls.Add(hlPendingEMails);
         form1.Controls.Add(new LiteralControl("\r\n                            </td>\r\n                            <td colspan=\"2\" align=\"left\">\r\n                                "));
         form1.Controls.Add(hlPendingInEMails);
