@@ -325,7 +325,7 @@ namespace ASP {
             @__ctrl = ((System.Web.UI.DataBoundLiteralControl)(sender));
             object Container;
             Container = @__ctrl.BindingContainer;
-            @__ctrl.SetDataBoundString(0, System.Convert.ToString(System.Web.UI.DataBinder.Eval(Container, "DataItem.sys_comment"), System.Globalization.CultureInfo.CurrentCulture));
+            @__ctrl.SetDataBoundString(0, System.Web.HttpUtility.HtmlEncode(System.Convert.ToString(System.Web.UI.DataBinder.Eval(Container, "DataItem.sys_comment"), System.Globalization.CultureInfo.CurrentCulture)));
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
