@@ -62,6 +62,7 @@ public partial class Admin_LibPriority : OBBasePage
         }
         else if (int.Parse(iSiteRowCnt.ToString()) == int.Parse(iTotalSite.ToString()))
         {
+            dgSiteList.Visible = true;
             dgSiteListWithoutCom.Visible = false;
             lbMessage.DataBind();
         }
