@@ -287,7 +287,7 @@ public partial class SysBRInfo : System.Web.UI.Page
                 else
                 {
                     textValue.Text = "";
-                    imgAddSel.Visible = false;
+                    imgAddSel.Visible = true;
                     hlSelValue.Visible = false;
                 }
             }
@@ -422,7 +422,14 @@ public partial class SysBRInfo : System.Web.UI.Page
     {
         try
         {
-            drp_actiondel();
+            textIDH.Text = textActionValueH.Text;
+
+            if (!string.IsNullOrEmpty(textActionValue.Text))
+            {
+                lbDelMSG.Text = "Clear data value?";
+            }
+
+            dialogDelConfirm.Show();
         }
         catch (Exception ex)
         {
