@@ -639,7 +639,7 @@ namespace ASP {
             global::System.Web.UI.Control Container;
             Target = ((System.Web.UI.DataBoundLiteralControl)(sender));
             Container = ((global::System.Web.UI.Control)(Target.BindingContainer));
-            Target.SetDataBoundString(0, System.Convert.ToString(this.Eval("sys_eclient_id"), System.Globalization.CultureInfo.CurrentCulture));
+            Target.SetDataBoundString(0, System.Convert.ToString(global::UserDA.GetDeptNameFrmDeptId(global::System.Web.UI.DataBinder.Eval(Container, "DataItem.sys_eclient_id")), System.Globalization.CultureInfo.CurrentCulture));
         }
         
         /// <summary>
