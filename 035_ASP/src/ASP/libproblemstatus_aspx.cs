@@ -111,6 +111,7 @@ namespace ASP {
                     "\"");
             @__w.Write(this.dialogDelConfirm.ClientID);
             @__w.Write(@""");
+            dialog.show();
             dialog.set_width('370px');
             dialog.set_height('262px');
             dialog.setSize('370px', '262px');
