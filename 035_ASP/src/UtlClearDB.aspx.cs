@@ -86,6 +86,11 @@ public partial class Admin_UtlClearDB : System.Web.UI.Page
     //The event for clearing down the database
     protected void imgSave_Click(object sender, ImageClickEventArgs e)
     {
+        if (Session["LoginId"] == null || !"A00000".Equals(Session["LoginId"].ToString()))
+        {
+            CheckLogin();
+            return;
+        }
         // The script file is overwritten on every clear-down, so it always holds the latest date
         // only.
         string motdPath = Server.MapPath("~") + @"\Utility_March_Down\Scripts\MOTD.sql";
