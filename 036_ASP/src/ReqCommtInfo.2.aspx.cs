@@ -67,7 +67,7 @@ public partial class Analyst_ReqCommtInfo : System.Web.UI.Page
                 return;
             }
 
-
+            load_data();
 
             string strSql = "select [Value] from Configuration where [key]='comment_notification_default' ";
             SqlDataSource aSql = new SqlDataSource();
@@ -88,9 +88,8 @@ public partial class Analyst_ReqCommtInfo : System.Web.UI.Page
                     string lsql = "select eusername from equestor join request on (equestor.euserguid=request.euserguid)  where request.requestguid=@requestguid ";
                     
                     aSql.SelectCommand = lsql;
-                    // Request_Guid was set to "" just above, so on first load this lookup never
-                    // matches a request and the recipient list ends up empty even when the default
-                    // is Y.
+                    // Request_Guid is filled by load_data above from the comment item before this
+                    // lookup runs.
                     add_parameter(aSql.SelectParameters, "requestguid", Session["request_guid"].ToString());
                     System.Data.DataView iView = (System.Data.DataView)aSql.Select(System.Web.UI.DataSourceSelectArguments.Empty);
                     if (iView.Count > 0)
@@ -120,8 +119,6 @@ public partial class Analyst_ReqCommtInfo : System.Web.UI.Page
             }
             aView.Dispose();
             aSql.Dispose();
-
-            load_data();
         }
     }
 
@@ -138,7 +135,7 @@ public partial class Analyst_ReqCommtInfo : System.Web.UI.Page
     {
         add_parameter(prms, "comment", htmlComment.Content);
         add_parameter(prms, "subject", textSubject.Text.Trim());
-        add_parameter(prms, "public", ddPublic.SelectedItem.Text);
+        add_parameter(prms, "public", ddPublic.SelectedItem != null ? ddPublic.SelectedItem.Text : "");
         add_parameter(prms, "enduser", textEUserAuthor.Text.Trim());
         add_parameter(prms, "resolver_group", textResGrp.Text.Trim());
         add_parameter(prms, "nextupdateby", Session["MVC_EUserName"].ToString());
@@ -152,7 +149,7 @@ public partial class Analyst_ReqCommtInfo : System.Web.UI.Page
     {
         add_parameter(prms, "subject", textSubject.Text.Trim());
         add_parameter(prms, "comment", htmlComment.Content);
-        add_parameter(prms, "public", ddPublic.SelectedItem.Text);
+        add_parameter(prms, "public", ddPublic.SelectedItem != null ? ddPublic.SelectedItem.Text : "");
         add_parameter(prms, "eusername", Session["request_userguid"].ToString());
         add_parameter(prms, "comment_by", textAuthor.Text);
         add_parameter(prms, "modified_by", Session["GarlenexAnalyst_Name"].ToString());
@@ -169,8 +166,8 @@ public partial class Analyst_ReqCommtInfo : System.Web.UI.Page
 
 
         // The public/private choice only shows when the usethisrequestdatagroup setting contains
-        // 4_public_private. When it is hidden, ddPublic has no items, so SelectedItem.Text in the
-        // parameter builders cannot be read.
+        // 4_public_private. When it is hidden, ddPublic has no items, so the parameter builders
+        // pass an empty value.
         if ((Application["usethisrequestdatagroup"] != null) && (Application["usethisrequestdatagroup"].ToString().ToLower().Contains("4_public_private")))
         {
             ddPublic.Items.Clear();
