@@ -221,7 +221,7 @@ public partial class Analyst_ReqCommtInfo : System.Web.UI.Page, System.Web.Sessi
                     textSubject.Text = rowMailIn["sys_mail_subject"].ToString();
                     if (rowMailIn["sys_mail_html"].ToString() == "false")
                     {
-                        htmlComment.Content = (rowMailIn["sys_mail_body"].ToString()).Replace("\r\n", "<br />");
+                        htmlComment.Content = HttpUtility.HtmlEncode(rowMailIn["sys_mail_body"].ToString()).Replace("\r\n", "<br />");
                     }
                     else
                     {
