@@ -54,6 +54,8 @@ public partial class CostItem : System.Web.UI.Page
 
     protected void btnUpdate_Click(object sender, ImageClickEventArgs e)
     {
+        if (!CanModify())
+            return;
 
         DataSet ds;
         if (this.textOP.Text == "Add")
@@ -88,8 +90,16 @@ public partial class CostItem : System.Web.UI.Page
 
     }
 
+    private bool CanModify()
+    {
+        return Session["User"] != null
+            && SysDA.HasPermission(Convert.ToString(Session["User"]), "costitem.aspx", "View") == "True";
+    }
+
     protected void btnDel_Click(object sender, ImageClickEventArgs e)
     {
+        if (!CanModify())
+            return;
 
         string strIns = CostDA.DeleteCostItem(textNameH.Text);
             if (strIns != "OK")
