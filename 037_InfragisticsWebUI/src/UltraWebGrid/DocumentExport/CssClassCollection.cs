@@ -84,12 +84,12 @@ namespace Infragistics.WebUI.UltraWebGrid.DocumentExport
             foreach (string selectorName in selector)
             {
                 // Keys are looked up as "." plus the lower-cased name, so stored keys must be
-                // lower case with a leading dot. Repeating a selector name throws on sorted.Add,
-                // because the same Index would be added twice.
+                // lower case with a leading dot. Repeating a selector name keeps a single entry,
+                // because the same Index is stored only once.
                 className = "." + selectorName.ToLower();
                 if (ContainsKey(className))
                 {
-                    sorted.Add(this[className].Index, className);
+                    sorted[this[className].Index] = className;
                 }
             }
 
