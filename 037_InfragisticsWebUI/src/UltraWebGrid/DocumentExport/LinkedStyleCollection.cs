@@ -98,6 +98,7 @@ namespace Infragistics.WebUI.UltraWebGrid.DocumentExport
 				{
 					// Any failure, including a failed mapping or read, falls back to fetching over
 					// HTTP, using the name as it stands at that point.
+					this.stylesheets.Remove(cssStyleSheetName);
 					this.AddStylesFromUrl(cssStyleSheetName);
 				}
 			}
@@ -216,7 +217,7 @@ namespace Infragistics.WebUI.UltraWebGrid.DocumentExport
                                 path = cssFile.Substring(0, cssFile.LastIndexOf("/"));
                             }
                             
-                            if (!string.IsNullOrEmpty(path))
+                            if (!string.IsNullOrEmpty(path) && !path.Contains("://"))
                             {
                                 // The mapping needs HttpContext.Current. Duplicate directories are
                                 // added only once after mapping.
