@@ -93,10 +93,11 @@ namespace Infragistics.WebUI.UltraWebGrid.DocumentExport
 			int rowCount = 0;
 			XPathNodeIterator it = navigator.Select("*");
 			bool rowSkipped = false;
+			bool siblingsSkipped = false;
 
 			while(it.MoveNext() && !this.terminateExport)
 			{
-				if(it.Current.Name == "R")
+				if(it.Current.Name == "R" && !siblingsSkipped)
 				{
 					UltraGridRow row = (UltraGridRow) ((XPathDataNavigator) it.Current).Current;
 					// The header row is written before the first row, and again after any row that
@@ -114,6 +115,8 @@ namespace Infragistics.WebUI.UltraWebGrid.DocumentExport
 						// every enclosing walk that checks the same flag.
 						this.terminateExport = e.TerminateExport;
 						bool skipSiblings = e.SkipSiblings;
+						if (skipSiblings)
+							siblingsSkipped = true;
 						if (!e.SkipRow && !e.TerminateExport)
 						{
 							// Hidden, filtered out and skipped rows still count toward rowCount,
@@ -219,8 +222,8 @@ namespace Infragistics.WebUI.UltraWebGrid.DocumentExport
 				StringBuilder className = new StringBuilder();
 
 				className.Append( gridRow.IsAlternate( ) ? 
-					this.GetAttribute( gridRow.Band, "itemClass" ) :
-					this.GetAttribute( gridRow.Band, "altClass" ));
+					this.GetAttribute( gridRow.Band, "altClass" ) :
+					this.GetAttribute( gridRow.Band, "itemClass" ));
 
 				StyleBuilder rowStyles = new StyleBuilder( );
 
