@@ -199,14 +199,20 @@ namespace Infragistics.WebUI.UltraWebGrid.DocumentExport
             // process, not just this grid. It stays true from here until the last line of this
             // method.
             UltraGridLayout.IsDocumentExporting = true;
+            bool allowPaged = false;
+            LoadOnDemand loadOnDemand = LoadOnDemand.None;
+            try
+            {
+            try
+            {
 
             // BeginExport is raised before the grid is rebound or rendered. Handlers see the
             // layout and the empty section as they were when Export was called.
             this.OnBeginExport(new DocumentExportEventArgs(grid.DisplayLayout, section));
 			// The paging and load-on-demand settings are captured before they are overridden, so
 			// the same values can be put back once the document has been rendered.
-			bool allowPaged = grid.DisplayLayout.Pager.AllowPaging;
-			LoadOnDemand loadOnDemand = grid.DisplayLayout.LoadOnDemand;
+			allowPaged = grid.DisplayLayout.Pager.AllowPaging;
+			loadOnDemand = grid.DisplayLayout.LoadOnDemand;
 
 			if (this.DataExportMode == Infragistics.WebUI.UltraWebGrid.DocumentExport.DataExportMode.AllDataInDataSource)
 			{
@@ -227,6 +233,9 @@ namespace Infragistics.WebUI.UltraWebGrid.DocumentExport
 			}
 
             RenderDocument();
+            }
+            finally
+            {
 
 			// Settings are restored only if they were actually changed above. The test uses the
 			// captured values because the live settings now read as unpaged.
@@ -248,12 +257,16 @@ namespace Infragistics.WebUI.UltraWebGrid.DocumentExport
 					grid.DataBind();
 				}
 			}
+            }
 
 			// EndExport receives the output stream, which may be null for the download and browser
 			// modes.
 			this.OnEndExport(new EndExportEventArgs(grid.DisplayLayout, this.section, this.outputStream));
-
+            }
+            finally
+            {
             UltraGridLayout.IsDocumentExporting = false;
+            }
         }
 
         /// <summary>
