@@ -23,7 +23,7 @@ namespace Infragistics.WebUI.WebSchedule
         /// <summary>
         /// Each property reads and writes its handler under the name at a fixed position in this
         /// array, and the same array is returned as the event name list, so an entry's position is
-        /// its index everywhere. IsAutoPostBack tests position 2 by number, so inserting, removing
+        /// its index everywhere. IsAutoPostBack tests position 1 by number, so inserting, removing
         /// or reordering entries shifts every property's key and moves the postback rule onto a
         /// different event. New names belong at the end.
         /// </summary>
@@ -147,9 +147,8 @@ namespace Infragistics.WebUI.WebSchedule
 		]
         public string ActivityAdding
         {
-            // Uses clientNames[2], "ActivityAdding". This is the one index IsAutoPostBack can
-            // answer true for, so assigning a handler here is the event that can post back when
-            // the owner has active day events registered.
+            // Uses clientNames[2], "ActivityAdding". IsAutoPostBack always answers false for
+            // this index.
             get {return base.GetValue(clientNames[2], string.Empty);}
             set {base.SetValue( clientNames[2], value );}
         }
@@ -458,12 +457,12 @@ namespace Infragistics.WebUI.WebSchedule
         /// <returns>A boolean written to the rendering output, which controls whether rendering should autopostback or not.</returns>
         protected override bool IsAutoPostBack( int indexOfClientEventName )
         {
-            // Only index 2, which is "ActivityAdding" in clientNames, can ever auto postback, and
+            // Only index 1, which is "ActiveDayChanged" in clientNames, can ever auto postback, and
             // only when the owning WebScheduleInfo reports that active day events are registered.
             // Every other index returns false without touching the owner, so the owner cast only
-            // runs for index 2. This assumes the owner is always a WebScheduleInfo; any other
-            // owner type would make the cast throw when index 2 is checked.
-            return indexOfClientEventName == 2 && ((WebScheduleInfo)this.Owner).ActiveDayEventsRegistered();
+            // runs for index 1. This assumes the owner is always a WebScheduleInfo; any other
+            // owner type would make the cast throw when index 1 is checked.
+            return indexOfClientEventName == 1 && ((WebScheduleInfo)this.Owner).ActiveDayEventsRegistered();
         }
 
         /// <summary>
