@@ -96,7 +96,7 @@ namespace HBBackground
                     //check request subject against request type keywords
                     foreach (DataRow drReqType in dsReqTypes.Tables[0].Rows)
                     {
-                        if (strReqSubject.Contains(drReqType["sys_keyword"].ToString()))
+                        if (drReqType["sys_keyword"].ToString() != "" && strReqSubject.Contains(drReqType["sys_keyword"].ToString()))
                         {
                             strReqTypeId = drReqType["sys_requesttype_id"].ToString();
                             strReqClassIdbyKeyWord = drReqType["sys_requestclass_id"].ToString();
@@ -109,7 +109,7 @@ namespace HBBackground
                     {
                         foreach (DataRow drReqType in dsReqTypes.Tables[0].Rows)
                         {
-                            if (strReqDetail.Contains(drReqType["sys_keyword"].ToString()))
+                            if (drReqType["sys_keyword"].ToString() != "" && strReqDetail.Contains(drReqType["sys_keyword"].ToString()))
                             {
                                 strReqTypeId = drReqType["sys_requesttype_id"].ToString();
                                 strReqClassIdbyKeyWord = drReqType["sys_requestclass_id"].ToString();
