@@ -376,6 +376,7 @@ namespace HBBackground
 			catch
 			{
 				LogInfo(LogType.Error,"SendOutEmail","Failed to load Template file",DateTime.Now);
+				return false;
 			}
 
 			string strSubject="";
@@ -394,7 +395,7 @@ namespace HBBackground
 				bool bIncluded=false;
 				// Elements with an empty or missing reqclass are the fallback; elements whose
 				// reqclass equals the request class are used when present.
-				foreach(XmlElement xel in xmlEntity.DocumentElement.ChildNodes)
+				foreach(XmlElement xel in xmlEntity.DocumentElement.SelectNodes("*"))
 				{
 					if(xel.Name=="subject")
 					{
@@ -428,7 +429,7 @@ namespace HBBackground
 			else
 			{
 				// For other tables the last subject and body elements win.
-				foreach(XmlElement xel in xmlEntity.DocumentElement.ChildNodes)
+				foreach(XmlElement xel in xmlEntity.DocumentElement.SelectNodes("*"))
 				{
 					if(xel.Name=="subject")
 						strSubject=xel.InnerText;					
@@ -615,6 +616,7 @@ namespace HBBackground
 			catch(Exception e)
 			{
 				LogInfo(LogType.Error,"DataDesignDA.GetFieldType",e.Message,DateTime.Now);
+				return "";
 			}
 			finally
 			{
