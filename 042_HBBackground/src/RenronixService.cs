@@ -53,6 +53,11 @@ namespace HBBackground
 
 		protected override void OnStop()
 		{
+			if(workerThread!=null && workerThread.IsAlive)
+			{
+				workerThread.Abort();
+				workerThread.Join();
+			}
 		}		
 
 	
