@@ -117,7 +117,7 @@ namespace ASP {
         }
 
         private static string ScriptArg(string value) {
-            return HttpUtility.JavaScriptStringEncode(value ?? string.Empty).Replace("%", "\\u0025");
+            return HttpUtility.JavaScriptStringEncode(value ?? string.Empty).Replace("%", "\\u0025").Replace("\\\"", "\\u0022");
         }
 
         [System.Diagnostics.DebuggerNonUserCode()]
