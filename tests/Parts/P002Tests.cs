@@ -69,6 +69,22 @@ namespace HelpDesk.Tests
         }
 
         [Fact]
+        public void MovedColumnSwapsWithTheVisibleColumnAtItsDropPlace()
+        {
+            const string P = "ctl00$ContentPlaceHolder1$";
+            Env.UseDatabase();
+            ObnoVik.RunSqlCmd("INSERT INTO [user] (sys_username, sys_role) VALUES ('p002mov', 'analyst')");
+            FormDesignerDA.SaveUserRessetForm("reqlist_Default", "p002mov", "<form><field fieldname=\"sys_eusername\" caption=\"P002 Who\" grid=\"Y\" gridcolumn=\"1\" width=\"80\" visible=\"false\" />"
+                + "<field fieldname=\"sys_requesttype_id\" caption=\"P002 Type\" grid=\"Y\" gridcolumn=\"2\" width=\"80\" visible=\"true\" />"
+                + "<field fieldname=\"sys_requestdate\" caption=\"P002 Date\" grid=\"Y\" gridcolumn=\"3\" width=\"80\" visible=\"true\" /></form>");
+            var b = Browser.SignIn("p002mov");
+            b.Get("UserRequest.aspx");
+            string html = b.Post(new Dictionary<string, string> { { P + "dialogHidden$content$textMoveColH", "sys_requestdate" }, { P + "dialogHidden$content$textTargetIndexH", "0" } });
+            Assert.Matches(">P002 Date<[\\s\\S]*>P002 Type<", html);
+            Assert.DoesNotContain(">P002 Who<", html);
+        }
+
+        [Fact]
         public void AssetInfoShowsTheAssetAndItsRequests()
         {
             int id = AssetWizard.NewAsset("P002PC");
