@@ -57,5 +57,18 @@ namespace HelpDesk.Tests
             Assert.Contains("value=\"" + strChangeId + "\" name=\"" + P + "textChangeId\"", html);
             Assert.Contains("P027 first&lt;br /&gt;second", html);
         }
+
+        [Fact]
+        public void ChangeCommentFromMailTakesTheWholeNumberAfterTheTerm()
+        {
+            Env.UseDatabase();
+            ObnoVik.RunSqlCmd("INSERT INTO [change] (sys_change_id, sys_changedate, sys_change_summary, sys_change_status) OVERRIDING SYSTEM VALUE VALUES (92027, getdate(), 'P027 short', 1), (9202788, getdate(), 'P027 long', 1)");
+            ObnoVik.RunSqlCmd("INSERT INTO mailin (sys_mail_subject, sys_mail_body, sys_mail_date, sys_mail_html) VALUES ('Re: 92027 Change ID 9202788', 'P027 whole', getdate(), 'false')");
+            string strMailId = ObnoVik.GetDSSQL("SELECT max(sys_mail_id) FROM mailin").Tables[0].Rows[0][0].ToString();
+            var b = Browser.SignIn("analyst");
+            string html = b.Get(Regex.Match(b.Get("InMailInfo.aspx?sys_mail_id=" + strMailId), "ChangeCommtInfo\\.aspx\\?sys_mail_id=\\d+").Value);
+            ObnoVik.RunSqlCmd("DELETE FROM mailin WHERE sys_mail_id=" + strMailId + "; DELETE FROM [change] WHERE sys_change_id IN (92027, 9202788)");
+            Assert.Contains("value=\"9202788\" name=\"" + P + "textChangeId\"", html);
+        }
     }
 }
