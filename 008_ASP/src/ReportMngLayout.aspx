@@ -122,7 +122,7 @@
     <% 
         foreach (XmlNode itemSrc in dgHeader.ChildNodes)
         {  
-            if (itemSrc.Name.Substring(0, 6).ToLower() != "result")
+            if (itemSrc.Name.Length < 6 || itemSrc.Name.Substring(0, 6).ToLower() != "result")
             {  %>
     <div id="ele_<%= itemSrc.Name%>" style="position: absolute; left: <%= LayUtil.GetAttribute(itemSrc, "left") %>px;
         top: <%= LayUtil.GetAttribute(itemSrc, "top") %>px;">
