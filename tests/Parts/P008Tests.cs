@@ -28,6 +28,21 @@ namespace HelpDesk.Tests
         }
 
         [Fact]
+        public void SaveAfterAddingARequestTypeRenamesTheNewType()
+        {
+            var b = Browser.SignIn("Admin");
+            b.Get("LibReqType.aspx");
+            b.Post(new Dictionary<string, string> { { "__EVENTTARGET", P + "treeReqTypes" }, { "__EVENTARGUMENT", "click:0_1" } });
+            b.Post(new Dictionary<string, string> { { P + "btnAddClient.x", "1" }, { P + "btnAddClient.y", "1" } });
+            b.Post(new Dictionary<string, string> { { P + "imgSave.x", "1" }, { P + "imgSave.y", "1" }, { P + "textTypeName", "Mouse" }, { P + "listPriority", "1" }, { P + "listAutoPop", "0" } });
+            b.Post(new Dictionary<string, string> { { P + "imgSave.x", "1" }, { P + "imgSave.y", "1" }, { P + "textTypeName", "Mice" }, { P + "listPriority", "1" }, { P + "listAutoPop", "0" } });
+            string strMouse = ObnoVikValue("Hardware/Mouse"), strMice = ObnoVikValue("Hardware/Mice");
+            HBBackground.ObnoVik.RunSqlCmd("DELETE FROM requesttype WHERE sys_requesttype_id IN ('Hardware/Mouse', 'Hardware/Mice')");
+            Assert.Equal("", strMouse);
+            Assert.Equal("Hardware", strMice);
+        }
+
+        [Fact]
         public void EndUserLogsARequest()
         {
             var b = new Browser();
@@ -57,6 +72,19 @@ namespace HelpDesk.Tests
             HBBackground.ObnoVik.RunSqlCmd("DELETE FROM report WHERE sys_report_id=" + int.Parse(id));
             Assert.Contains("<result1 top=\"220\" left=\"80\"", xml);
             Assert.Contains("toolboxleft=\"700\" toolboxtop=\"40\"", xml);
+        }
+
+        [Fact]
+        public void LayoutOpensWithAShortNamedElementBesideTheResult()
+        {
+            Env.UseDatabase();
+            string id = ReportingDA.InsReport("p008 title", "<report name=\"p008 title\" window_height=\"0\" window_width=\"0\" cell_height=\"0\" cell_width=\"0\" toolboxleft=\"0\" toolboxtop=\"0\" sys_key_id=\"0\">"
+                + "<Report Type=\"Grid\" MasterTable=\"request\" /><resultset1><title top=\"20\" left=\"40\" /><result1 top=\"100\" left=\"50\" /></resultset1></report>", "analyst");
+            var b = Browser.SignIn("analyst");
+            b.Get("ReportMngProperty.aspx?sys_report_id=" + id);
+            string html = b.Get("ReportMngLayout.aspx?resultset=resultset1&sys_report_id=" + id);
+            HBBackground.ObnoVik.RunSqlCmd("DELETE FROM report WHERE sys_report_id=" + int.Parse(id));
+            Assert.Contains("ele_title", html);
         }
 
         static string ObnoVikValue(string strId)

@@ -238,6 +238,28 @@ namespace HelpDesk.Tests
         }
 
         [Fact]
+        public void RequestAttachmentPageKeepsTheFirstFileWhenASecondIsUploaded()
+        {
+            Env.UseDatabase();
+            ObnoVik.RunSqlCmd("INSERT INTO request (sys_requestdate, sys_eusername, sys_problemsummary, sys_requeststatus) VALUES (getdate(), 'enduser', 'P017 two files', 1)");
+            string req = RequestDA.GetMaxReqId();
+            string root = "http://127.0.0.1:" + Env.Setting("HTTP_PORT") + "/";
+            var http = new System.Net.Http.HttpClient(new System.Net.Http.HttpClientHandler { CookieContainer = new System.Net.CookieContainer() });
+            string html = http.GetStringAsync(root + "LoginUser.aspx?form=user").Result;
+            var signIn = new Dictionary<string, string> { { "txtUser", "analyst" }, { "btnContinue", "Continue" } };
+            foreach (Match m in Regex.Matches(html, "<input[^>]*type=\"hidden\"[^>]*name=\"([^\"]*)\"[^>]*value=\"([^\"]*)\""))
+                signIn[m.Groups[1].Value] = System.Net.WebUtility.HtmlDecode(m.Groups[2].Value);
+            http.PostAsync(root + "LoginUser.aspx?form=user", new System.Net.Http.FormUrlEncodedContent(signIn)).Wait();
+            string link = "ReqAttach.aspx?PRJ_ID=" + req + "&POS=0&ATT_ID=0&ITEM=" + req;
+            html = http.GetStringAsync(root + link).Result;
+            var upload = new Dictionary<string, string> { { P + "dialogInfo$content$btnUpload.x", "1" }, { P + "dialogInfo$content$btnUpload.y", "1" } };
+            html = PostFile(http, root + link, html, upload, P + "dialogInfo$content$fuMain", "first.txt", "one");
+            html = PostFile(http, root + link, html, upload, P + "dialogInfo$content$fuMain", "second.txt", "two");
+            Assert.Contains("alt=\"" + req + "_0_first.txt\"", html);
+            Assert.Contains("alt=\"" + req + "_0_second.txt\"", html);
+        }
+
+        [Fact]
         public void RequestCommentListIsWhereASavedCommentReturnsAndDeletesIt()
         {
             Env.UseDatabase();
