@@ -46,6 +46,17 @@ namespace HelpDesk.Tests
             Assert.Equal("1", HBBackground.ObnoVik.GetRecFromTbl("callback", note, "sys_callback_note", keyCol));
         }
 
+        [Theory]
+        [InlineData("ReqCallbackInfo.aspx?sys_request_id=1&sys_callback_id=")]
+        [InlineData("ChangeCallbackInfo.aspx?sys_change_id=1&sys_callback_id=")]
+        public void CallbackWithoutDateAsksForOne(string page)
+        {
+            var b = Browser.SignIn("analyst");
+            b.Get(page);
+            Assert.Contains("You must specify a callback date.", b.Post(new Dictionary<string, string> { { P + "dateCallback", "" }, { P + "textNote", "No date P011" }, { P + "ddIntvl", "600" },
+                { P + "dialogHidden$content$sys_usernameH", "analyst" }, { P + "imgSave.x", "1" }, { P + "imgSave.y", "1" } }));
+        }
+
         [Fact]
         public void ReportEngineRunsAColumnChartReport()
         {
