@@ -121,6 +121,14 @@ namespace HelpDesk.Tests
         }
 
         [Fact]
+        public void PurgeWithoutSignInGoesToLogin()
+        {
+            var visitor = new Browser();
+            visitor.Get("UtlPurge.aspx");
+            Assert.EndsWith("/Login.aspx", visitor.Url);
+        }
+
+        [Fact]
         public void SiteMailSettingsFromTheSitesListGoToThatSite()
         {
             Env.UseDatabase();
