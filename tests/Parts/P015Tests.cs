@@ -65,6 +65,21 @@ namespace HelpDesk.Tests
         }
 
         [Fact]
+        public void EndUserImportKeepsThePasswordOfABlankCell()
+        {
+            string dir = Path.Combine(Env.Setting("ROOT"), Env.Setting("SITE_DIR"), "Data", "Import");
+            Directory.CreateDirectory(dir);
+            File.WriteAllText(Path.Combine(dir, "p015pwd.txt"), "Login\tPassword\nenduser\t\n");
+            Env.UseDatabase();
+            string pwd = ObnoVik.GetRecFromTbl("euser", "enduser", "sys_eusername", "sys_euserpwd");
+            var b = Browser.SignIn("Admin");
+            b.Get("UtlImportEUserMapping.aspx?filename=p015pwd.txt");
+            Assert.Contains("1 rows updated", b.Post(new Dictionary<string, string> { { P + "ddLogin", "sys_eusername" }, { P + "ddPassword", "sys_euserpwd" },
+                { P + "imgSave.x", "1" }, { P + "imgSave.y", "1" } }));
+            Assert.Equal(pwd, ObnoVik.GetRecFromTbl("euser", "enduser", "sys_eusername", "sys_euserpwd"));
+        }
+
+        [Fact]
         public void AdministratorAddsComboFieldToSearchForm()
         {
             Env.UseDatabase();
