@@ -80,5 +80,14 @@ namespace HelpDesk.Tests
             b.Post(new Dictionary<string, string> { { P + "dialogHidden$content$textColNameH", "sys_request_id" }, { P + "dialogHidden$content$textColWidthH", "140" } });
             Assert.Contains("width=\"140\"", FormDesignerDA.LoadUserRessetForm("p017rs", "Admin"));
         }
+
+        [Fact]
+        public void ResultSetLayoutShowsAnElementWithAShortName()
+        {
+            Env.UseDatabase();
+            FormDesignerDA.SaveUserRessetForm("p017label", "Admin", "<form><result1 top=\"50\" left=\"50\"><field fieldname=\"sys_request_id\" caption=\"P017 Id\" width=\"80\" /></result1>"
+                + "<label top=\"10\" left=\"10\">P017 Note</label></form>");
+            Assert.Contains("P017 Note", Browser.SignIn("Admin").Get("FormDesignerResultSet.aspx?resultset=p017label"));
+        }
 }
 }
