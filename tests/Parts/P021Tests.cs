@@ -46,6 +46,22 @@ namespace HelpDesk.Tests
         }
 
         [Fact]
+        public void WebDavPasswordIsKeptButNotShown()
+        {
+            var b = Browser.SignIn("Admin");
+            b.Get("SysEmailCDO.aspx");
+            var form = new Dictionary<string, string> { { P + "EmailMethod", "rbWebDAV" }, { P + "tbExchangeURL", "http://127.0.0.1/exchange" },
+                { P + "tbUserName", "p021" }, { P + "tbPassword", "p021mailbox" }, { P + "tbFromEmailWebDAV", "p021@localhost" }, { P + "imgSave.x", "1" }, { P + "imgSave.y", "1" } };
+            b.Post(form);
+            Assert.DoesNotContain("p021mailbox", b.Get("SysEmailCDO.aspx"));
+            form[P + "tbPassword"] = "";
+            Assert.Contains("Saved.", b.Post(form));
+            Env.UseDatabase();
+            Assert.Equal("p021mailbox", SysDA.GetSettingValue("inemailwebdavpassword"));
+            b.Post(new Dictionary<string, string> { { P + "EmailMethod", "rbSMTPPop3" }, { P + "imgSave.x", "1" }, { P + "imgSave.y", "1" } });
+        }
+
+        [Fact]
         public void AnalystDashboardCountsOpenRequests()
         {
             Env.UseDatabase();
