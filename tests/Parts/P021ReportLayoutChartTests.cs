@@ -31,5 +31,14 @@ namespace HelpDesk.Tests
             Assert.Contains("<result1 top=\"100\" left=\"50\" charttop=\"260\" chartleft=\"50\" width=\"500\" height=\"300\" grpbycaption=\"By status\" totalcaption=\"All\" />", xml);
             Assert.Contains("'ele_result1_chart', 500, 300", layout);
         }
+
+        [Fact]
+        public void SaveWithoutChartInSessionSaysItFailed()
+        {
+            var b = Browser.SignIn("Admin");
+            b.Get("ReportLayoutChart.aspx?view=resultset1&sys_report_id=0&element=");
+            const string P = "ctl00$ContentPlaceHolder1$";
+            Assert.Contains("Results format could not be updated", b.Post(new Dictionary<string, string> { { P + "textWidth", "500" }, { P + "imgSave.x", "1" }, { P + "imgSave.y", "1" } }));
+        }
     }
 }
