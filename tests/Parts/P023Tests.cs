@@ -5,7 +5,7 @@ using Xunit;
 
 namespace HelpDesk.Tests
 {
-    /// <summary>Part 023: an incoming mail (InMailInfo.aspx) and the links of a request to problems (ReqLink.aspx).</summary>
+    /// <summary>Part 023: an incoming mail (InMailInfo.aspx), the links of a request to problems (ReqLink.aspx) and the database settings (SysDBConn.aspx).</summary>
     [Collection("site")]
     public class P023Tests
     {
@@ -40,6 +40,15 @@ namespace HelpDesk.Tests
             Assert.NotEqual("", box);
             b.Post(new Dictionary<string, string> { { box, "on" }, { "__EVENTTARGET", box } });
             Assert.Equal("1", One("SELECT count(*) FROM req_problem_change WHERE sys_request_id=" + req + " AND sys_problem_id=" + prob));
+        }
+
+        [Fact]
+        public void AdministratorSeesTheDatabaseSettingsWithoutThePassword()
+        {
+            string html = Browser.SignIn("Admin").Get("SysDBConn.aspx");
+            string box = Regex.Match(html, "<input[^>]*textDBPass\"[^>]*>").Value;
+            Assert.NotEqual("", box);
+            Assert.DoesNotMatch("(?i)value=\"[^\"]+\"", box);
         }
     }
 }
