@@ -72,6 +72,20 @@ namespace HelpDesk.Tests
             Assert.DoesNotContain(">" + name + "<", b.Get("Admin_LibChgStatus.aspx"));
         }
 
+        [Fact]
+        public void ChangeStatusDeleteListsTheRemainingStatuses()
+        {
+            Env.UseDatabase();
+            string name = "P017 Retired " + System.Guid.NewGuid().ToString("N").Substring(0, 6);
+            ObnoVik.RunSqlCmd("INSERT INTO changestatus (sys_change_status, sys_change_suspend) VALUES ('" + name + "', 0)");
+            string id = Scalar("SELECT sys_change_status_id FROM changestatus WHERE sys_change_status='" + name + "'");
+            var b = Browser.SignIn("Admin");
+            b.Get("Admin_LibChgStatus.aspx");
+            string html = b.Post(Click("dialogDelConfirm$content$btnDel", "dialogHidden$content$textStatusIDH", id));
+            Assert.DoesNotContain(">" + name + "<", html);
+            Assert.Contains(">Open<", html);
+        }
+
         static Dictionary<string, string> SaveStatus(string op, string name)
         {
             return Click("dialogInfo$content$btnUpdate", "dialogHidden$content$textOP", op, "dialogInfo$content$textStatus", name, "dialogInfo$content$textFieldColor", "");
