@@ -54,7 +54,6 @@ public class SysAuditWizd : Page, System.Web.SessionState.IRequiresSessionState
         textAWDBPath.Text = SysDA.GetSettingValue("appawdbpath", Application);
         textAWDBName.Text = SysDA.GetSettingValue("appawdbname", Application);
         textAWDBUser.Text = SysDA.GetSettingValue("appawdbuser", Application);
-        textAWDBPass.Attributes["value"] = SysDA.GetSettingValue("appawdbpass", Application);
         ddAWAutoLoc.SelectedValue = SysDA.GetSettingValue("appawautolocation", Application);
         ddAWGetLastAsset.SelectedValue = SysDA.GetSettingValue("appawlastreqasset", Application);
         ddEUserVwAsset.SelectedValue = SysDA.GetSettingValue("appallowenduserviewasset", Application);
@@ -66,7 +65,8 @@ public class SysAuditWizd : Page, System.Web.SessionState.IRequiresSessionState
         SysDA.SaveSettingValue("appawdbpath", textAWDBPath.Text, Application);
         SysDA.SaveSettingValue("appawdbname", textAWDBName.Text, Application);
         SysDA.SaveSettingValue("appawdbuser", textAWDBUser.Text, Application);
-        SysDA.SaveSettingValue("appawdbpass", textAWDBPass.Text, Application);
+        if (textAWDBPass.Text != "")
+            SysDA.SaveSettingValue("appawdbpass", textAWDBPass.Text, Application);
         SysDA.SaveSettingValue("appawautolocation", ddAWAutoLoc.SelectedValue, Application);
         SysDA.SaveSettingValue("appawlastreqasset", ddAWGetLastAsset.SelectedValue, Application);
         SysDA.SaveSettingValue("appallowenduserviewasset", ddEUserVwAsset.SelectedValue, Application);
