@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Text.RegularExpressions;
 using HBBackground;
 using Xunit;
 
@@ -22,6 +23,24 @@ namespace HelpDesk.Tests
             Assert.Contains("p031 away", html);
             Assert.Equal("1", ObnoVik.GetRecFromTbl("mailoofmsg", "p031 away", "sys_oofmsg_text", "sys_casesensitive"));
             ObnoVik.RunSqlCmd("DELETE FROM mailoofmsg WHERE sys_oofmsg_text='p031 away'");
+        }
+
+        [Fact]
+        public void SitesOfAPriorityAtEverySiteShowAfterOneAtNone()
+        {
+            Env.UseDatabase();
+            ObnoVik.RunSqlCmd("DELETE FROM priorityavail WHERE sys_priority_id IN (33, 34); DELETE FROM priority WHERE sys_priority_id IN (33, 34)");
+            ObnoVik.RunSqlCmd("INSERT INTO priority (sys_priority_id, sys_priority, sys_prioritysla) OVERRIDING SYSTEM VALUE VALUES (33, 'p031 everywhere', '33 - Everywhere'), (34, 'p031 nowhere', '34 - Nowhere'); INSERT INTO priorityavail SELECT 33, sys_siteid FROM site");
+            var b = Browser.SignIn("Admin");
+            string html = b.Get("LibPriority.aspx");
+            foreach (string sla in new[] { "34 - Nowhere", "33 - Everywhere" })
+            {
+                string btn = Regex.Match(html, Regex.Escape(sla) + "[\\s\\S]*?name=\"([^\"]*btnSite)\"").Groups[1].Value;
+                html = b.Post(new Dictionary<string, string> { { btn + ".x", "1" }, { btn + ".y", "1" } });
+            }
+            Assert.Contains("No site out of current", html);
+            Assert.Matches("_dgSiteList_r0c1_SiteName\"[^>]*>Head Office<", html);
+            ObnoVik.RunSqlCmd("DELETE FROM priorityavail WHERE sys_priority_id IN (33, 34); DELETE FROM priority WHERE sys_priority_id IN (33, 34)");
         }
 
         [Fact]
