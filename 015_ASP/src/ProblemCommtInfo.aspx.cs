@@ -117,7 +117,7 @@ public partial class ProblemCommtInfo : System.Web.UI.Page
                     textSubject.Text = dr["sys_mail_subject"].ToString();
                     if (dr["sys_mail_html"].ToString() == "false")
                     {
-                        htmlComment.Content = dr["sys_mail_body"].ToString().Replace("\r\n", "<br />");
+                        htmlComment.Content = HttpUtility.HtmlEncode(dr["sys_mail_body"].ToString()).Replace("\r\n", "<br />");
                     }
                     else
                     {
