@@ -92,7 +92,7 @@ public partial class ChangeCommtInfo : System.Web.UI.Page
                         textDate.Text = dr["sys_mail_date"].ToString();
                         textSubject.Text = dr["sys_mail_subject"].ToString();
                         if (dr["sys_mail_html"].ToString() == "false")
-                            htmlComment.Content = dr["sys_mail_body"].ToString().Replace("\r\n", "<br />");
+                            htmlComment.Content = HttpUtility.HtmlEncode(dr["sys_mail_body"].ToString()).Replace("\r\n", "<br />");
                         else
                             htmlComment.Content = dr["sys_mail_body"].ToString();
                         DataSet dsAuthor = UserDA.GetUserInfoByEmail(dr["sys_mail_fromemail"].ToString());
