@@ -34,6 +34,28 @@ namespace HelpDesk.Tests
         }
 
         [Fact]
+        public void PlainTextMailBodyIsShownAsTextInTheComment()
+        {
+            Env.UseDatabase();
+            HBBackground.ObnoVik.RunSqlCmd("INSERT INTO mailin (sys_mail_fromemail, sys_mail_subject, sys_mail_body, sys_mail_date, sys_mail_html) VALUES ('enduser@localhost', 'P036 mail', 'Tray shows <empty>', getdate(), 'false')");
+            string id = HBBackground.ObnoVik.GetDSSQL("SELECT max(sys_mail_id) FROM mailin").Tables[0].Rows[0][0].ToString();
+            var b = Browser.SignIn("Admin");
+            b.Get("ReqCommtInfo.aspx?sys_mail_id=" + id);
+            Assert.Contains("Tray shows &amp;lt;empty&amp;gt;", b.Html);
+        }
+
+        [Fact]
+        public void AnalystCannotDeleteACostItem()
+        {
+            Env.UseDatabase();
+            CostDA.AddCostItem("P036 part", "Spare part", "20.00", "Admin");
+            var b = Browser.SignIn("analyst");
+            b.Get("costitem.aspx");
+            b.Post(new Dictionary<string, string> { { P + "dialogHidden$content$textNameH", "P036 part" }, { P + "dialogDelConfirm$content$btnDel.x", "1" }, { P + "dialogDelConfirm$content$btnDel.y", "1" } });
+            Assert.Single(CostDA.GetCostItem("P036 part").Tables[0].Rows);
+        }
+
+        [Fact]
         public void AdministratorAddsACostItem()
         {
             var b = Browser.SignIn("Admin");
