@@ -6,7 +6,7 @@ namespace ASP
 {
     /// <summary>
     /// What 025's seven pieces of ProblemInfo.aspx's precompiled class lack, in the shape of its
-    /// complete sibling reqinfo_aspx (026 ReqInfo.2.aspx.cs): the task-complete dialog, form1,
+    /// complete sibling reqinfo_aspx (026 reqinfo_aspx.TaskGridForm.cs): the task-complete dialog, form1,
     /// the content templates, the control tree and the handler's entry.
     /// </summary>
     public partial class probleminfo_aspx

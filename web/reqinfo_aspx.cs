@@ -12,7 +12,7 @@ namespace ASP
     /// <summary>
     /// The builders that 026's pieces of ReqInfo.aspx's precompiled class call and none of them
     /// holds: the dialogs (from ReqInfo.aspx's markup fragment and 025's probleminfo pieces), the
-    /// hidden boxes, the comment grid (over reqinfo_aspx.2's comment columns 218-243) and the task
+    /// hidden boxes, the comment grid (over reqinfo_aspx.ProblemChangeGrids's comment columns 218-243) and the task
     /// grid's columns.
     /// </summary>
     public partial class reqinfo_aspx
