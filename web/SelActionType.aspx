@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="App_global.asax.da2f10cd.cmdesuhe.cs" Inherits="SelActionType" %>
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="SelActionType.cs" Inherits="SelActionType" %>
 <%@ Register Assembly="Infragistics35.Web.v10.2" Namespace="Infragistics.Web.UI.NavigationControls" TagPrefix="ig" %>
 <html xmlns="http://www.w3.org/1999/xhtml">
 <head runat="server">
