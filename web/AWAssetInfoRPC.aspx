@@ -1,4 +1,4 @@
-<%@ page language="C#" masterpagefile="~/Analyst.master" autoeventwireup="true" CodeBehind="dashboard.2.aspx.cs" inherits="AWAssetInfoRPC" %>
+<%@ page language="C#" masterpagefile="~/Analyst.master" autoeventwireup="true" CodeBehind="AWAssetInfoRPC.aspx.cs" inherits="AWAssetInfoRPC" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="head" runat="Server">
     <style type="text/css">
         .style1

@@ -5,7 +5,7 @@ using Infragistics.Web.UI.GridControls;
 using Infragistics.Web.UI.LayoutControls;
 
 /// <summary>
-/// The controls of AWAssetInfoRPC.aspx that its code-behind (002 dashboard.2.aspx.cs) uses and that
+/// The controls of AWAssetInfoRPC.aspx that its code-behind (002 AWAssetInfoRPC.aspx.cs) uses and that
 /// no designer file declares.
 /// </summary>
 public partial class AWAssetInfoRPC
