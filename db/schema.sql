@@ -1789,7 +1789,7 @@ CREATE TABLE tblstwrkflwrkstn (
 -- request's status; is_withdrawal marks a request on hold (a change then asks a date later than the
 -- request's, which its code keeps in sys_asset_location); it has no products or service catalogue.
 CREATE VIEW tsys_request AS
-    SELECT r.sys_request_id AS id, c.cls AS sys_actiontype_id, c.cls AS sys_action_type_id, c.cls AS sys_category_id,
+    SELECT r.sys_request_id AS id, c.cls AS sys_actiontype_id, c.cls AS sys_category_id,
         r.sys_requeststatus AS sys_status_id, CASE WHEN s.sys_suspend = 1 THEN 'True' ELSE 'False' END::varchar AS is_withdrawal,
         r.sys_requestdate AS sys_asset_location, r.sys_problemsummary AS transdesc, r.sys_requestdate AS transdatetime,
         r.sys_eusername AS sys_createdby, r.sys_eusername AS sys_requestor_uid, r.sys_requesttype_id AS sys_requestnature_id,
