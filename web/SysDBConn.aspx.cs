@@ -46,7 +46,6 @@ public partial class SysDBConn : System.Web.UI.Page
         textDBConn.Text = SysDA.GetSettingValue("appodbc", Application);
         textDBName.Text = SysDA.GetSettingValue("appdb", Application);
         textDBUser.Text = SysDA.GetSettingValue("appdbuid", Application);
-        textDBPass.Attributes.Add("Value", "");
 
         textBackupPath.Text = SysDA.GetSettingValue("appBackupPath", Application);
     }

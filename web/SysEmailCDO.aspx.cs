@@ -71,9 +71,6 @@ public partial class SysEmailCDO : System.Web.UI.Page
             tbUserName.Text = SysDA.GetSettingValue("inemailwebdavusername", Application);
             tbPassword.Text = SysDA.GetSettingValue("inemailwebdavpassword", Application);
             tbFromEmailWebDAV.Text = SysDA.GetSettingValue("inemailwebdavemail", Application);
-            // The stored password is not written into the page; leaving the box empty keeps the
-            // saved one.
-            tbPassword.Attributes.Add("Value", "");
         }
         else
         {
