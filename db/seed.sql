@@ -145,11 +145,11 @@ BEGIN
     END LOOP;
 END $$;
 
--- issue 16: 027 UGEUser's layout term; 007 SysApplication's default grid-row colour and its colour schemes ("name#grid-row colour#...", colours as R,G,B, '|' between schemes).
+-- 027 UGEUser's layout term; 007 SysApplication's default grid-row colour and its colour schemes ("name#grid-row colour#...", colours as R,G,B, '|' between schemes).
 INSERT INTO setting (sys_setting_name, sys_setting_value) VALUES ('appdefgridrowcolor', '#FFFFFF'), ('DMLayoutTerm', 'Layout'),
     ('appcolorscheme', 'Default#255,255,255#255,255,255#0,0,0#255,255,255#0,0,0#255,255,255#0,0,0#255,255,255#0,0,0#255,255,255');
 
--- issue 12: what the code expects of a fresh install.
+-- What the code expects of a fresh install.
 -- The designed forms, as FormDesigner writes them: the (Default) class's analyst and end-user
 -- request forms, and the problem, change and banner forms.
 UPDATE requestclass SET sys_requestclass_xmluserform =
@@ -199,16 +199,16 @@ UPDATE analsite SET sys_username = 'Admin' WHERE sys_username = 'admin';
 UPDATE useranalgroup SET sys_username = 'Admin' WHERE sys_username = 'admin';
 UPDATE userrequestclass SET sys_username = 'Admin' WHERE sys_username = 'admin';
 
--- issue 18: the SLA breach detail (StatInsearchSlaMetBreachDetail) shows only with apprsklevel on; appemailkey is
+-- The SLA breach detail (StatInsearchSlaMetBreachDetail) shows only with apprsklevel on; appemailkey is
 -- the key that SysEmail's stored mail settings are encrypted with (clsMaxCryption, sysemail_in/out).
 UPDATE setting SET sys_setting_value = 'true' WHERE sys_setting_name = 'apprsklevel';
 INSERT INTO setting (sys_setting_name, sys_setting_value) VALUES ('appemailkey', 'k7Qm2Rv9Xz4Lp8Wd');
 
--- issue 11: the seeded analysts' Problems and Changes open their assigned open lists (AnalHomeSetting's "My Assigned Open").
+-- The seeded analysts' Problems and Changes open their assigned open lists (AnalHomeSetting's "My Assigned Open").
 UPDATE "user" SET sys_problemhome = 1, sys_chghome = 1;
 
--- issue 15: the id of the default list-view profile (008 FormDesignerResultSetCopyToDef, the sys_profile view)
+-- The id of the default list-view profile (008 FormDesignerResultSetCopyToDef, the sys_profile view)
 INSERT INTO setting (sys_setting_name, sys_setting_value) VALUES ('DefaultProfileID', '0');
 
--- issue 19: the default HTML mail body that 035 LibEmailBody edits (read by emailbodyid, saved by htmlemailbodyid)
+-- The default HTML mail body that 035 LibEmailBody edits (read by emailbodyid, saved by htmlemailbodyid)
 INSERT INTO htmlemailbody (htmlemailbodyid, emailbodyid, subject, body) VALUES ('default', 'default', '', '<p></p>');
