@@ -4,7 +4,7 @@ using System.Linq;
 /// <summary>
 /// The LINQ-to-SQL context of UGGrpSetting.aspx (007) over the settings of one analyst or group
 /// (UserGrpID: tblusergrp.id): each setting is a row of TblStConfig, one that the analyst's user row
-/// holds is copied there by the database (db/schema.sql, issue 16b).
+/// holds is copied there by the database (db/schema.sql).
 /// </summary>
 public class LnqUserGrpSetting : DataContext
 {
