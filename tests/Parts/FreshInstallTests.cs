@@ -58,7 +58,7 @@ namespace HelpDesk.Tests
             Assert.Equal("1|enduser|due", Value("SELECT concat(sys_requestpriority, '|', sys_eusername, '|', CASE WHEN sys_resolve > sys_requestdate THEN 'due' END) FROM request WHERE sys_request_id=" + int.Parse(id)));
             b.Post(Save(new Dictionary<string, string> { { P + "textsys_field1", "enduser" }, { P + "textsys_field2", "Access" }, { P + "ddsys_field3", "1" }, { P + "textsys_field5", "i12 request updated" }, { P + "textsys_field8", "2026-03-02 09:00" } }));
             Assert.Equal("i12 request updated", Value("SELECT sys_problemsummary FROM request WHERE sys_request_id=" + int.Parse(id)));
-            // A history row (its end user bound by the history grid) no longer breaks the page.
+            // A history row (its end user bound by the history grid) does not break the page.
             RequestDA.InsReqAudit(id, DateTime.Now, "analyst", "i12", "sys_problemsummary", "i12 new request", "i12 request updated");
             Assert.Contains("i12 request updated", b.Get("ReqInfo.aspx?sys_request_id=" + id));
         }

@@ -3,7 +3,7 @@ using Xunit;
 
 namespace HelpDesk.Tests
 {
-    /// <summary>Issue 19: the pages of parts 033-035 that were left out of the build.</summary>
+    /// <summary>The pages of parts 033-035 that were left out of the build.</summary>
     [Collection("site")]
     public class I19LeftOutPagesTests
     {

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace HelpDesk.Tests
 {
-    /// <summary>Issue 20: wrong results on pages that open (list layouts, pickers, exports, report PDFs, dialogs' lists, group queues).</summary>
+    /// <summary>Wrong results on pages that open (list layouts, pickers, exports, report PDFs, dialogs' lists, group queues).</summary>
     [Collection("site")]
     public class OpenPageSlipsTests
     {

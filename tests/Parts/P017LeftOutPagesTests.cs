@@ -6,7 +6,7 @@ using Xunit;
 
 namespace HelpDesk.Tests
 {
-    /// <summary>Issue 17: the left-out pages of parts 009, 010, 012, 015 and 024, each opened from its caller.</summary>
+    /// <summary>The left-out pages of parts 009, 010, 012, 015 and 024, each opened from its caller.</summary>
     [Collection("site")]
     public class P017LeftOutPagesTests
     {

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace HelpDesk.Tests
 {
-    /// <summary>Part 028's pages that came in with issue 18: request statuses, mail server settings, an end user's status change.</summary>
+    /// <summary>Part 028's left-out pages: request statuses, mail server settings, an end user's status change.</summary>
     [Collection("site")]
     public class P028LeftOutTests : IClassFixture<MailServers>
     {

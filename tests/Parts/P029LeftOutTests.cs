@@ -5,7 +5,7 @@ using Xunit;
 
 namespace HelpDesk.Tests
 {
-    /// <summary>Part 029's SLA breach detail, which came in with issue 18.</summary>
+    /// <summary>Part 029's left-out SLA breach detail.</summary>
     [Collection("site")]
     public class P029LeftOutTests
     {

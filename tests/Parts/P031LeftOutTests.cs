@@ -4,7 +4,7 @@ using Xunit;
 
 namespace HelpDesk.Tests
 {
-    /// <summary>Part 031's pages that came in with issue 18: mail keywords, priorities, combination lists, linked requests.</summary>
+    /// <summary>Part 031's left-out pages: mail keywords, priorities, combination lists, linked requests.</summary>
     [Collection("site")]
     public class P031LeftOutTests
     {

@@ -6,7 +6,7 @@ using Xunit;
 namespace HelpDesk.Tests
 {
     /// <summary>
-    /// Issue 11's audit of the UNREACHABLE pages: a first-commit link that named its page under
+    /// The audit of the pages that no link reached: a first-commit link that named its page under
     /// another name now leads there (UGEUser's settings icon to EUserSetting.aspx).
     /// </summary>
     [Collection("site")]

@@ -8,15 +8,15 @@ using Xunit;
 namespace HelpDesk.Tests
 {
     /// <summary>
-    /// Issue 11: the ways in from Login.aspx: the admin menu's items, the end user's home, the
+    /// The ways in from Login.aspx: the admin menu's items, the end user's home, the
     /// analyst's lists and home screens, the designers' property pages and the PDF export.
     /// </summary>
     [Collection("site")]
     public class WaysInTests
     {
         /// <summary>
-        /// Pages that the admin menu points at and that other issues (15-19) bring into the build:
-        /// not built on this branch yet. LibUrgency.aspx is the first commit's own URL to a page found
+        /// Pages that the admin menu points at and that are not in the build:
+        /// LibUrgency.aspx is the first commit's own URL to a page found
         /// nowhere (README).
         /// </summary>
         static readonly string[] NotBuiltHere = { "LibUrgency.aspx" };
