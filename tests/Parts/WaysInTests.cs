@@ -19,7 +19,7 @@ namespace HelpDesk.Tests
         /// LibUrgency.aspx is the first commit's own URL to a page found
         /// nowhere (README).
         /// </summary>
-        static readonly string[] NotBuiltHere = { "LibUrgency.aspx" };
+        static readonly string[] NotBuilt = { "LibUrgency.aspx" };
 
         static void AssertOpens(Browser b, string url)
         {
@@ -47,7 +47,7 @@ namespace HelpDesk.Tests
                 urls.Add(WebUtility.HtmlDecode(m.Groups[1].Value));
             Assert.True(urls.Count > 70, urls.Count + " items with a URL");
             foreach (string url in urls)
-                if (Array.IndexOf(NotBuiltHere, url) < 0 && url != "UtlClearDB.aspx")
+                if (Array.IndexOf(NotBuilt, url) < 0 && url != "UtlClearDB.aspx")
                     AssertOpens(b, url);
             // Clear Down Database lets in only the login id A00000, which no sign-in sets: its
             // check sends the administrator to Login.aspx, which signs him out.
