@@ -7,7 +7,7 @@ namespace HelpDesk.Tests
 {
     /// <summary>Pages of parts 007, 019, 027 joined to this program's tables: application settings (SysApplication.aspx), change comments (ChangeCommtInfo.aspx), end users (UGEUser.aspx), analyst groups (UGAnalGroup.aspx).</summary>
     [Collection("site")]
-    public class Issue16Tests
+    public class SysApplicationCommentUserAndGroupTests
     {
         const string P = "ctl00$ContentPlaceHolder1$";
 
