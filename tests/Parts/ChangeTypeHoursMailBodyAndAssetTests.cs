@@ -5,7 +5,7 @@ namespace HelpDesk.Tests
 {
     /// <summary>The pages of parts 033-035 that were left out of the build.</summary>
     [Collection("site")]
-    public class I19LeftOutPagesTests
+    public class ChangeTypeHoursMailBodyAndAssetTests
     {
         const string P = "ctl00$ContentPlaceHolder1$";
 
