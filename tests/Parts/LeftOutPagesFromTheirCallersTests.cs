@@ -8,7 +8,7 @@ namespace HelpDesk.Tests
 {
     /// <summary>The left-out pages of parts 009, 010, 012, 015 and 024, each opened from its caller.</summary>
     [Collection("site")]
-    public class P017LeftOutPagesTests
+    public class LeftOutPagesFromTheirCallersTests
     {
         const string P = "ctl00$ContentPlaceHolder1$";
 
