@@ -220,7 +220,7 @@ public partial class Dashboard : System.Web.UI.Page
         long missedcount = 0;
         long AllopenReq1 = 0;
         long AllopenProblem1 = 0;
-        long RequestUnassigned1 = 0;
+        long ProblemUnassigned = 0;
         long HoldCount1 = 0;
         long HoldProblemCount1 = 0;
         long RequestL11 = 0;
@@ -344,7 +344,7 @@ public partial class Dashboard : System.Web.UI.Page
                 if (IsUnassigned(row["AsigneeIds"].ToString()))
                 {
                     // Unassigned problems have their own counter, shown in lbUnAssgnReq2.
-                    RequestUnassigned1++;
+                    ProblemUnassigned++;
                 }
 
             }
@@ -425,7 +425,7 @@ public partial class Dashboard : System.Web.UI.Page
         hlAllOpenReq2.NavigateUrl = "DashBoard_Objects_and_WorkItems.aspx?TextID=DASHBOARD_LIST&Key=112";
         objTypeallopenProblemId = "1";
 
-        lbUnAssgnReq2.Text = RequestUnassigned1.ToString();
+        lbUnAssgnReq2.Text = ProblemUnassigned.ToString();
         hlUnAssgnReq2.NavigateUrl = "DashBoard_Objects_and_WorkItems.aspx?TextID=DASHBOARD_LIST&Key=114";
         objTypeunassignedReqId = "1";
 
