@@ -4,7 +4,7 @@ using Infragistics.Web.UI.NavigationControls;
 using Telerik.Web.UI;
 
 /// <summary>
-/// The administrator's site map (005 Webs/SiteMapAdmin.aspx): the admin menu's groups (AdminMenu.aspx,
+/// The administrator's site map (005 SiteMapAdmin.aspx): the admin menu's groups (AdminMenu.aspx,
 /// 022's adminmenu_aspx, built as it builds itself) as trees of links, one group a column: General
 /// Settings, Utilities (with Reports), System Settings, Libraries, Organisational Structure (with
 /// Assignment &amp; Ownership), Data Design, Global List View, and Form Design over two columns.

@@ -2,7 +2,7 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 
 /// <summary>
-/// The rest of SysTerms (029): the controls of its markup (app/pages/SysTerms.aspx), and the terms'
+/// The rest of SysTerms (029): the controls of its markup (SysTerms.aspx), and the terms'
 /// load and save, kept as settings (the Application's app*term names) the way SysProblem keeps its
 /// defaults; after a save AppBR.LoadGlobal takes them up and bRefresh reloads Analyst.aspx.
 /// </summary>
