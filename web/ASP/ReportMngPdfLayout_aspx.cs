@@ -34,10 +34,6 @@ namespace ASP {
             }
         }
         
-        private static string EncodeScriptValue(string value) {
-            return HttpUtility.JavaScriptStringEncode(value).Replace("%", "\\u0025").Replace("\\\"", "\\u0022");
-        }
-        
         [System.Diagnostics.DebuggerNonUserCode()]
         private void __BuildControlContent1(System.Web.UI.Control __ctrl) {
             __ctrl.SetRenderMethodDelegate(new System.Web.UI.RenderMethod(this.__RenderContent1));
@@ -143,7 +139,7 @@ namespace ASP {
                  }
         	     
             this.WriteUTF8ResourceString(__w, 10651, 377, true);
-            __w.Write(EncodeScriptValue(Request.QueryString["sys_report_id"]));
+            __w.Write(LayUtil.ScriptArg(Request.QueryString["sys_report_id"]));
             this.WriteUTF8ResourceString(__w, 11028, 648, true);
             __w.Write(this.textColNameH.ClientID);
             __w.Write("\').value = inx;\r\n            document.getElementById(\'");
@@ -898,15 +894,15 @@ dialogUpdConfirm= this.__BuildControldialogUpdConfirm();
 			__w.Write("px;top:");
 			__w.Write(LayUtil.GetAttribute(xmlForm.DocumentElement, "toolboxtop"));
 			this.WriteUTF8ResourceString(__w, 12002, 430, true);
-			__w.Write(EncodeScriptValue(Request.QueryString["resultset"]));
+			__w.Write(LayUtil.ScriptArg(Request.QueryString["resultset"]));
 			this.WriteUTF8ResourceString(__w, 12432, 281, true);
-			__w.Write(EncodeScriptValue(Request.QueryString["resultset"]));
+			__w.Write(LayUtil.ScriptArg(Request.QueryString["resultset"]));
 			this.WriteUTF8ResourceString(__w, 12713, 283, true);
-			__w.Write(EncodeScriptValue(Request.QueryString["sys_report_id"]));
+			__w.Write(LayUtil.ScriptArg(Request.QueryString["sys_report_id"]));
 			__w.Write("\'><img src=\"Application_Images/32x32/screen_design.png\" border=\"0\" title=\"Screen Des" +
 				"ign\" height=\"32\" width=\"32\"></a></td>\r\n    <td width=\"15\"></td>\r\n    <td width=\"" +
 				"32px\"><a href=\"javascript:saveredirect(\'pdf\',\'");
-			__w.Write(EncodeScriptValue(Request.QueryString["resultset"]));
+			__w.Write(LayUtil.ScriptArg(Request.QueryString["resultset"]));
 			__w.Write("\',\'\');\"><img src=\"Application_Images/32x32/PDF_Icon_prop.png\" border=\"0\" title=" +
 				"\"PDF properties\" height=\"32\" width=\"32\"></a></td>\r\n  </tr>\r\n  <tr>\r\n    <td wid" +
 				"th=\"15\"></td>\r\n    <td width=\"32px\">");
@@ -977,7 +973,7 @@ dialogUpdConfirm= this.__BuildControldialogUpdConfirm();
                    if(node1.Name.Length >= 5 && node1.Name.Substring(0, 5).ToLower() == "label") { 
                    
 			__w.Write("\r\n  <td bgcolor=\"#aaaaa\"><a href=\"javascript:saveredirect(\'label\',\'");
-			__w.Write(EncodeScriptValue(Request.QueryString["form"]));
+			__w.Write(LayUtil.ScriptArg(Request.QueryString["form"]));
 			__w.Write("\',\'");
 			__w.Write(node1.Name);
 			__w.Write("\');\"><font style=\"font-family:");
@@ -1005,7 +1001,7 @@ dialogUpdConfirm= this.__BuildControldialogUpdConfirm();
 			__w.Write("\r\n  <td bgcolor=\"#aaaaaa\"><select readonly style=\"cursor:hand; width:");
 			__w.Write(LayUtil.GetAttribute(node1, "width"));
 			__w.Write("px;\" onclick=\"javascript:saveredirect(\'filter\',\'");
-			__w.Write(EncodeScriptValue(Request.QueryString["resultset"]));
+			__w.Write(LayUtil.ScriptArg(Request.QueryString["resultset"]));
 			__w.Write("\',\'");
 			__w.Write(node1.Name);
 			__w.Write("\');\" style=\"font-family:");
@@ -1025,7 +1021,7 @@ dialogUpdConfirm= this.__BuildControldialogUpdConfirm();
                           if(LayUtil.GetAttribute(node1, "image").Length == 0) { 
                           
 			__w.Write("\r\n      <td bgcolor=\"#aaaaaa\"><a href=\"javascript:saveredirect(\'hyperlink\',\'");
-			__w.Write(EncodeScriptValue(Request.QueryString["resultset"]));
+			__w.Write(LayUtil.ScriptArg(Request.QueryString["resultset"]));
 			__w.Write("\',\'");
 			__w.Write(node1.Name);
 			__w.Write("\');\"><font style=\"font-family:");
@@ -1043,7 +1039,7 @@ dialogUpdConfirm= this.__BuildControldialogUpdConfirm();
 
                           
 			__w.Write("\r\n      <td bgcolor=\"#aaaaaa\"><a href=\"javascript:saveredirect(\'hyperlink\',\'");
-			__w.Write(EncodeScriptValue(Request.QueryString["resultset"]));
+			__w.Write(LayUtil.ScriptArg(Request.QueryString["resultset"]));
 			__w.Write("\',\'");
 			__w.Write(node1.Name);
 			__w.Write("\');\"><img src=\"");
@@ -1069,7 +1065,7 @@ dialogUpdConfirm= this.__BuildControldialogUpdConfirm();
 			__w.Write("px; ");
 			}
 			__w.Write("\" onclick=\"javascript:saveredirect(\'fieldcombo\',\'");
-			__w.Write(EncodeScriptValue(Request.QueryString["resultset"]));
+			__w.Write(LayUtil.ScriptArg(Request.QueryString["resultset"]));
 			__w.Write("\',\'");
 			__w.Write(node1.Name);
 			__w.Write("\');\" style=\"font-family:");
@@ -1103,7 +1099,7 @@ dialogUpdConfirm= this.__BuildControldialogUpdConfirm();
 			__w.Write("px; ");
 			}
 			__w.Write(" \" onclick=\"javascript:saveredirect(\'field\',\'");
-			__w.Write(EncodeScriptValue(Request.QueryString["form"]));
+			__w.Write(LayUtil.ScriptArg(Request.QueryString["form"]));
 			__w.Write("\',\'");
 			__w.Write(node1.Name);
 			__w.Write("\');\" name=\"");
@@ -1127,7 +1123,7 @@ dialogUpdConfirm= this.__BuildControldialogUpdConfirm();
                    if(node1.InnerText.Length == 0) { candidateImage = "hb_blankimg.gif"; } else { candidateImage = node1.InnerText; }
                    
 			__w.Write("\r\n   <td bgcolor=\"#aaaaaa\"><a href=\"javascript:saveredirect(\'image\',\'");
-			__w.Write(EncodeScriptValue(Request.QueryString["form"]));
+			__w.Write(LayUtil.ScriptArg(Request.QueryString["form"]));
 			__w.Write("\',\'");
 			__w.Write(node1.Name);
 			__w.Write("\');\"><img src=\"");
@@ -1149,7 +1145,7 @@ dialogUpdConfirm= this.__BuildControldialogUpdConfirm();
                    else if(node1.Name.Length >= 13 && node1.Name.Substring(0, 13).ToLower() == "readonlyfield") { 
                    
 			__w.Write("\r\n    <td bgcolor=\"#aaaaaa\"><a href=\"javascript:saveredirect(\'readonlyfield\',\'");
-			__w.Write(EncodeScriptValue(Request.QueryString["resultset"]));
+			__w.Write(LayUtil.ScriptArg(Request.QueryString["resultset"]));
 			__w.Write("\',\'");
 			__w.Write(node1.Name);
 			__w.Write("\');\"><font style=\"");
@@ -1203,7 +1199,7 @@ dialogUpdConfirm= this.__BuildControldialogUpdConfirm();
 			__w.Write("px; ");
 			}
 			__w.Write("\" onclick=\"javascript:saveredirect(\'sys_field\',\'");
-			__w.Write(EncodeScriptValue(Request.QueryString["form"]));
+			__w.Write(LayUtil.ScriptArg(Request.QueryString["form"]));
 			__w.Write("\',\'");
 			__w.Write(node1.Name);
 			__w.Write("\');\" name=\"");

@@ -136,7 +136,7 @@ namespace ASP
         //	Form: tab element, toolbox and hidden position fields
         private void RenderForm(HtmlTextWriter writer, Control container)
         {
-            string form = JsArg(Request.QueryString["form"]);
+            string form = LayUtil.ScriptArg(Request.QueryString["form"]);
             writer.Write(" \r\n\r\n");
             if (bTab && tabNode != null)
             {
@@ -256,7 +256,7 @@ namespace ASP
                     continue;
                 }
                 writer.Write(ElementStart(node, "7") + "</td>\r\n  ");
-                WriteElementCell(writer, node, JsArg(Request.QueryString["form"]));
+                WriteElementCell(writer, node, LayUtil.ScriptArg(Request.QueryString["form"]));
                 writer.Write("\r\n </tr>\r\n</table>\r\n</div>\r\n");
             }
 
@@ -288,15 +288,9 @@ namespace ASP
         // Element shown as a link followed by its own control
         private void WriteLinkedElement(HtmlTextWriter writer, XmlNode node, string action, Control inner)
         {
-            writer.Write(ElementStart(node, "7px") + "\r\n        <a style='color:" + LayUtil.GetAttribute(node, "color") + "' href=\"javascript:saveredirect('" + action + "','" + JsArg(Request.QueryString["form"]) + "','" + node.Name + "');\">" + node.InnerText + "</a>\r\n        ");
+            writer.Write(ElementStart(node, "7px") + "\r\n        <a style='color:" + LayUtil.GetAttribute(node, "color") + "' href=\"javascript:saveredirect('" + action + "','" + LayUtil.ScriptArg(Request.QueryString["form"]) + "','" + node.Name + "');\">" + node.InnerText + "</a>\r\n        ");
             inner.RenderControl(writer);
             writer.Write("\r\n    </td>\r\n </tr>\r\n</table>\r\n</div>\r\n");
-        }
-
-        // Value made safe for a quoted argument inside a javascript href
-        private static string JsArg(string value)
-        {
-            return HttpUtility.JavaScriptStringEncode(value).Replace("%", "\\u0025").Replace("\\\"", "\\u0022");
         }
 
         private static bool HasPrefix(string name, string prefix)

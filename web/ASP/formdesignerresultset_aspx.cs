@@ -98,9 +98,9 @@ namespace ASP {
                 @__w.Write("\").style.getAttribute(\"pixelleft\");\r\n        ");
             }
             this.WriteUTF8ResourceString(@__w, 10048, 361, true);
-            @__w.Write(ScriptArg(Request.QueryString["resultset"]));
+            @__w.Write(LayUtil.ScriptArg(Request.QueryString["resultset"]));
             @__w.Write("&global=");
-            @__w.Write(ScriptArg(Request.QueryString["global"]));
+            @__w.Write(LayUtil.ScriptArg(Request.QueryString["global"]));
             this.WriteUTF8ResourceString(@__w, 10409, 702, true);
             @__w.Write(this.textColNameH.ClientID);
             @__w.Write("\').value = key;\r\n            document.getElementById(\'");
@@ -114,10 +114,6 @@ namespace ASP {
             @__w.Write("\').value = args.getWidth();\r\n        document.getElementById(\'");
             @__w.Write(this.textHeightH.ClientID);
             @__w.Write("\').value = args.getHeight();\r\n\r\n        document.forms[0].submit();\r\n    }\r\n        \r\n    //  End -->\r\n</script>\r\n");
-        }
-
-        private static string ScriptArg(string value) {
-            return HttpUtility.JavaScriptStringEncode(value ?? string.Empty).Replace("%", "\\u0025").Replace("\\\"", "\\u0022");
         }
 
         [System.Diagnostics.DebuggerNonUserCode()]
@@ -407,7 +403,7 @@ namespace ASP {
                 @__w.Write(LayUtil.GetAttribute(dgNode, "color"));
                 @__w.Write("\'" +
                         " href=\"javascript:saveredirect(\'resultset\',\'");
-                @__w.Write(ScriptArg(this.textRessetH.Text));
+                @__w.Write(LayUtil.ScriptArg(this.textRessetH.Text));
                 @__w.Write("\',\'");
                 @__w.Write(dgNode.Name);
                 @__w.Write("\');\">ListView Properties</a>\r\n        <a style=\'color:");
@@ -427,17 +423,17 @@ namespace ASP {
             @__w.Write("px;top:");
             @__w.Write(LayUtil.GetAttribute(xmlForm.DocumentElement, "toolboxtop"));
             this.WriteUTF8ResourceString(@__w, 11398, 430, true);
-            @__w.Write(ScriptArg(Request.QueryString["resultset"]));
+            @__w.Write(LayUtil.ScriptArg(Request.QueryString["resultset"]));
             this.WriteUTF8ResourceString(@__w, 11828, 281, true);
-            @__w.Write(ScriptArg(Request.QueryString["resultset"]));
+            @__w.Write(LayUtil.ScriptArg(Request.QueryString["resultset"]));
             @__w.Write("\',\'\');\"><img src=\"Application_Images/32x32/Tb_image_32px.png\" border=\"0\" title=\"Add Ima" +
                     "ge\" height=\"32\" width=\"32\"></a></td>\r\n    <td width=\"15\"></td>\r\n    <td width=\"32\"><a h" +
                     "ref=\"javascript:saveredirect(\'page\',\'");
-            @__w.Write(ScriptArg(Request.QueryString["resultset"]));
+            @__w.Write(LayUtil.ScriptArg(Request.QueryString["resultset"]));
             @__w.Write("\',\'\');\"><img src=\"Application_Images/32x32/Tb_page_32px.png\" border=\"0\" title=\"Page Pro" +
                     "perties\" height=\"32\" width=\"32\"></a></td>\r\n  </tr>\r\n  <tr>\r\n    <td width=\"15\"></td>\r\n" +
                     "    <td width=\"32\"><a href=\"javascript:saveredirect(\'preview\',\'");
-            @__w.Write(ScriptArg(Request.QueryString["resultset"]));
+            @__w.Write(LayUtil.ScriptArg(Request.QueryString["resultset"]));
             @__w.Write("\',\'\');\"><img src=\"Application_Images/32x32/Tb_preview_32px.png\" border=\"0\" title=\"Previ" +
                     "ew Mode\" height=\"32\" width=\"32\"></a></td>\r\n    <td width=\"15\"></td>\r\n    <td width=\"32px\">");
             parameterContainer.Controls[2].RenderControl(@__w);
@@ -490,7 +486,7 @@ namespace ASP {
                     @__w.Write("\" height=\"7\" width=\"8\"></td>\r\n  ");
                     if ((childNode.Name.Length >= 5 && childNode.Name.Substring(0, 5).ToLower() == "label")) {
                         @__w.Write("\r\n  <td bgcolor=\"#aaaaa\"><a href=\"javascript:saveredirect(\'label\',\'");
-                        @__w.Write(ScriptArg(Request.QueryString["form"]));
+                        @__w.Write(LayUtil.ScriptArg(Request.QueryString["form"]));
                         @__w.Write("\',\'");
                         @__w.Write(childNode.Name);
                         @__w.Write("\');\"><font style=\"font-family:");
@@ -514,7 +510,7 @@ namespace ASP {
                         @__w.Write("\r\n  <td bgcolor=\"#aaaaaa\"><select readonly style=\"cursor:hand; width:");
                         @__w.Write(LayUtil.GetAttribute(childNode, "width"));
                         @__w.Write("px;\" onclick=\"javascript:saveredirect(\'filter\',\'");
-                        @__w.Write(ScriptArg(Request.QueryString["resultset"]));
+                        @__w.Write(LayUtil.ScriptArg(Request.QueryString["resultset"]));
                         @__w.Write("\',\'");
                         @__w.Write(childNode.Name);
                         @__w.Write("\');\" style=\"font-family:");
@@ -531,7 +527,7 @@ namespace ASP {
                     } else if ((childNode.Name.Length >= 9 && childNode.Name.Substring(0, 9).ToLower() == "hyperlink")) {
                         if ((LayUtil.GetAttribute(childNode, "image").Length == 0)) {
                             @__w.Write("\r\n      <td bgcolor=\"#aaaaaa\"><a href=\"javascript:saveredirect(\'hyperlink\',\'");
-                            @__w.Write(ScriptArg(Request.QueryString["resultset"]));
+                            @__w.Write(LayUtil.ScriptArg(Request.QueryString["resultset"]));
                             @__w.Write("\',\'");
                             @__w.Write(childNode.Name);
                             @__w.Write("\');\"><font style=\"font-family:");
@@ -545,7 +541,7 @@ namespace ASP {
                             @__w.Write("</font></a></td>\r\n    ");
                         } else {
                             @__w.Write("\r\n      <td bgcolor=\"#aaaaaa\"><a href=\"javascript:saveredirect(\'hyperlink\',\'");
-                            @__w.Write(ScriptArg(Request.QueryString["resultset"]));
+                            @__w.Write(LayUtil.ScriptArg(Request.QueryString["resultset"]));
                             @__w.Write("\',\'");
                             @__w.Write(childNode.Name);
                             @__w.Write("\');\"><img src=\"");
@@ -567,7 +563,7 @@ namespace ASP {
                                 @__w.Write("px; ");
                             }
                             @__w.Write("\" onclick=\"javascript:saveredirect(\'fieldcombo\',\'");
-                            @__w.Write(ScriptArg(Request.QueryString["resultset"]));
+                            @__w.Write(LayUtil.ScriptArg(Request.QueryString["resultset"]));
                             @__w.Write("\',\'");
                             @__w.Write(childNode.Name);
                             @__w.Write("\');\" style=\"font-family:");
@@ -596,7 +592,7 @@ namespace ASP {
                                 @__w.Write("px; ");
                             }
                             @__w.Write(" \" onclick=\"javascript:saveredirect(\'field\',\'");
-                            @__w.Write(ScriptArg(Request.QueryString["form"]));
+                            @__w.Write(LayUtil.ScriptArg(Request.QueryString["form"]));
                             @__w.Write("\',\'");
                             @__w.Write(childNode.Name);
                             @__w.Write("\');\" name=\"");
@@ -621,7 +617,7 @@ namespace ASP {
                             imgsrc = childNode.InnerText;
                         }
                         @__w.Write("\r\n   <td bgcolor=\"#aaaaaa\"><a href=\"javascript:saveredirect(\'image\',\'");
-                        @__w.Write(ScriptArg(Request.QueryString["form"]));
+                        @__w.Write(LayUtil.ScriptArg(Request.QueryString["form"]));
                         @__w.Write("\',\'");
                         @__w.Write(childNode.Name);
                         @__w.Write("\');\"><img src=\"");
@@ -652,7 +648,7 @@ namespace ASP {
                                 @__w.Write("px; ");
                             }
                             @__w.Write("\" onclick=\"javascript:saveredirect(\'sys_button_inlinecomments\',\'");
-                            @__w.Write(ScriptArg(Request.QueryString["resultset"]));
+                            @__w.Write(LayUtil.ScriptArg(Request.QueryString["resultset"]));
                             @__w.Write("\',\'");
                             @__w.Write(childNode.Name);
                             @__w.Write("\');\"><font style=\"font-family:");
@@ -668,7 +664,7 @@ namespace ASP {
                             @__w.Write("\" title=\"");
                             @__w.Write(LayUtil.RplTm(Application, LayUtil.GetAttribute(childNode, "imagealt")));
                             @__w.Write("\" onclick=\"javascript:saveredirect(\'sys_button\',\'");
-                            @__w.Write(ScriptArg(Request.QueryString["resultset"]));
+                            @__w.Write(LayUtil.ScriptArg(Request.QueryString["resultset"]));
                             @__w.Write("\',\'");
                             @__w.Write(childNode.Name);
                             @__w.Write("\');\"></td>\r\n      ");
@@ -676,7 +672,7 @@ namespace ASP {
                             @__w.Write("\r\n    <td bgcolor=\"#aaaaaa\"><input style=\"cursor:hand\" type=\"submit\" value=\"");
                             @__w.Write(childNode.InnerText);
                             @__w.Write("\" onclick=\"javascript:saveredirect(\'sys_button\',\'");
-                            @__w.Write(ScriptArg(Request.QueryString["resultset"]));
+                            @__w.Write(LayUtil.ScriptArg(Request.QueryString["resultset"]));
                             @__w.Write("\',\'");
                             @__w.Write(childNode.Name);
                             @__w.Write("\');\" style=\"font-family:");
@@ -689,7 +685,7 @@ namespace ASP {
                         }
                     } else if ((childNode.Name.Length >= 8 && childNode.Name.Substring(0, 8).ToLower() == "sys_stat")) {
                         @__w.Write("\r\n    <td bgcolor=\"#aaaaaa\"><a href=\"javascript:saveredirect(\'sysstat\',\'");
-                        @__w.Write(ScriptArg(Request.QueryString["resultset"]));
+                        @__w.Write(LayUtil.ScriptArg(Request.QueryString["resultset"]));
                         @__w.Write("\',\'");
                         @__w.Write(childNode.Name);
                         @__w.Write("\');\"><font style=\"font-family:");
@@ -703,7 +699,7 @@ namespace ASP {
                         @__w.Write("</font></a></td>\r\n  ");
                     } else if ((childNode.Name.Length >= 13 && childNode.Name.Substring(0, 13).ToLower() == "readonlyfield")) {
                         @__w.Write("\r\n    <td bgcolor=\"#aaaaaa\"><a href=\"javascript:saveredirect(\'readonlyfield\',\'");
-                        @__w.Write(ScriptArg(Request.QueryString["resultset"]));
+                        @__w.Write(LayUtil.ScriptArg(Request.QueryString["resultset"]));
                         @__w.Write("\',\'");
                         @__w.Write(childNode.Name);
                         @__w.Write("\');\"><font style=\"");
@@ -751,7 +747,7 @@ namespace ASP {
                             @__w.Write("px; ");
                         }
                         @__w.Write("\" onclick=\"javascript:saveredirect(\'sys_field\',\'");
-                        @__w.Write(ScriptArg(Request.QueryString["form"]));
+                        @__w.Write(LayUtil.ScriptArg(Request.QueryString["form"]));
                         @__w.Write("\',\'");
                         @__w.Write(childNode.Name);
                         @__w.Write("\');\" name=\"");

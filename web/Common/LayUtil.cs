@@ -352,6 +352,15 @@ public partial class LayUtil : ObnoVik
     }
 
     /// <summary>
+    /// A value made safe for a quoted argument of a script written into an HTML attribute (an
+    /// onclick, or a javascript: href, where "%" and a double quote would end or change it).
+    /// </summary>
+    public static string ScriptArg(string value)
+    {
+        return HttpUtility.JavaScriptStringEncode(value).Replace("%", "\\u0025").Replace("\\\"", "\\u0022");
+    }
+
+    /// <summary>
     /// A layout designer's element: a script that records the place (top, left in pixels) of the
     /// element "ele_" + strName, which JsMoveLayout's DrawElements puts it at.
     /// </summary>
