@@ -21,7 +21,7 @@ public partial class CostItem : System.Web.UI.Page
                 Response.End();
             }
 
-            if (!(SysDA.HasPermission(Convert.ToString(Session["User"]), "costitem.aspx", "View") == "True"))
+            if (!CanModify())
             {
                 this.dg.Width = 800;
                 this.btnAddPre.Visible = false;
