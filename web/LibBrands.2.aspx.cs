@@ -34,9 +34,10 @@ public partial class LibBrands : System.Web.UI.Page
             // New ids are max(sys_brand_id) + 1, so with ids 3 and 7 present the next is 8; on an
             // empty table max is DBNull and the id starts at 1.
             int index = 1;
+            OleDbConnection conn = null;
             try
             {
-                OleDbConnection conn = clsUtil.getConn();
+                conn = clsUtil.getConn();
                 conn.Open();
 
                 OleDbCommand selectCMD = new OleDbCommand();
@@ -98,6 +99,10 @@ public partial class LibBrands : System.Web.UI.Page
             {
                 lbMSG.Text = exc.Message;
             }
+            finally
+            {
+                if (conn != null) conn.Close();
+            }
 
             // Clearing the operation means a later save without going through Add or Edit takes
             // the update branch.
@@ -124,10 +129,11 @@ public partial class LibBrands : System.Web.UI.Page
         else
         {
             string iResult = "0";
+            OleDbConnection conn = null;
 
             try
             {
-                OleDbConnection conn = clsUtil.getConn();
+                conn = clsUtil.getConn();
                 conn.Open();
 
                 OleDbCommand cmd = new OleDbCommand();
@@ -174,6 +180,10 @@ public partial class LibBrands : System.Web.UI.Page
             {
                 lbMSG.Text = exc.Message;
             }
+            finally
+            {
+                if (conn != null) conn.Close();
+            }
 
             textOP.Text = "";
             if (iResult == "1")
@@ -193,10 +203,11 @@ public partial class LibBrands : System.Web.UI.Page
     protected void btnDel_Click(object sender, ImageClickEventArgs e)
     {
         string iResult = "0";
+        OleDbConnection conn = null;
 
         try
         {
-            OleDbConnection conn = clsUtil.getConn();
+            conn = clsUtil.getConn();
             conn.Open();
 
             OleDbCommand cmd = new OleDbCommand();
@@ -240,6 +251,10 @@ public partial class LibBrands : System.Web.UI.Page
         catch (Exception exc)
         {
             lbMSG.Text = exc.Message;
+        }
+        finally
+        {
+            if (conn != null) conn.Close();
         }
 
         // On failure the hidden dialog is shown with a title instead of writing to lbMSG, since
@@ -296,6 +311,7 @@ public partial class LibBrands : System.Web.UI.Page
         {
             textDesc.Text = objDatareader.GetString(1);
         }        
+        conn.Close();
         textNameH.Text = strBrandId;
 
         dialogInfo.Attributes.Add("Title", "Update Brand");
