@@ -56,10 +56,10 @@ public partial class LoginUser : System.Web.UI.Page
         // The database the analyst works on, which 009 ReqAttach checks for.
         Session["DBConnection"] = DataCommon.ConnectionString;
         // 015 ReqComment's signed-in state, its delete right (the analyst's comment edit right) and
-        // the user cookie it hands to a delete (analysts have no end-user key: 0).
+        // the user key it hands to a delete (analysts have no end-user key: 0).
         Session["State"] = "ON";
         Session["allowcommentdel"] = UserCol("sys_comment_edit") == "0" ? "0" : "1";
-        Response.Cookies["user"]["euserkey"] = "0";
+        Session["euserkey"] = "0";
         // The analyst as 012 CostTransn reads it.
         Session["usr_login"] = txtUser.Text;
         Session["usr_first_name"] = UserCol("sys_forename");

@@ -126,11 +126,9 @@ public partial class Analyst_ReqComment : System.Web.UI.Page
         Int64.TryParse(btn.CommandArgument, out lngComment_id);
         bOk = entryObj.checkParentValidity(lngComment_id, out sType, out sTarget);
 
-        HttpCookie cookie = Request.Cookies["user"];
-
         string sRetVal;
         bOk = entryObj.checkParentValidity(lngComment_id, out sType, out sTarget);
-        sRetVal = ApplicationData.deleteCommentSourcePackage(Convert.ToInt64(cookie["euserkey"]), lngComment_id, "COMMENT", 0);
+        sRetVal = ApplicationData.deleteCommentSourcePackage(Convert.ToInt64(Session["euserkey"]), lngComment_id, "COMMENT", 0);
 
         if (sRetVal == "")
         {
