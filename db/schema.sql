@@ -1738,6 +1738,8 @@ CREATE VIEW sys_title AS
 CREATE VIEW sys_profile AS
     SELECT s.sys_setting_value::bigint AS profileid, 'Default'::varchar AS title, f.formid
     FROM sys_forms f JOIN setting s ON s.sys_setting_name = 'DefaultProfileID';
+-- Its task list opens with the row of nulls whose recordtype is 2 (ID 0: no task list view is copied).
+CREATE VIEW nulls AS SELECT 2 AS recordtype, '(None)'::varchar AS title;
 
 -- 007 UGGrpSetting, the settings of an analyst (type=user) or a group (type=group), keyed by an
 -- integer: tblusergrp holds one row per analyst ([user].sys_username) or group (analgroup.sys_analgroup).

@@ -33,5 +33,24 @@ namespace HelpDesk.Tests
             Assert.Equal("<p008rq/>", strReq);
             Assert.Equal("", strPrb);
         }
+
+        [Fact]
+        public void AdministratorCopiesAnAnalystsTaskListViewToDefault()
+        {
+            Env.UseDatabase();
+            ObnoVik.RunSqlCmd("DELETE FROM [userform] WHERE sys_form_id = 'action'");
+            ObnoVik.RunSqlCmd("DELETE FROM [form] WHERE sys_form_id = 'defaultaction'");
+            ObnoVik.RunSqlCmd("INSERT INTO [userform] (sys_username, sys_form_id, sys_form_xml) VALUES ('analyst', 'action', '<p008act/>')");
+            var b = Browser.SignIn("Admin");
+            string html = b.Get("FormDesignerResultSetCopyToDef.aspx");
+            Match m = Regex.Match(Regex.Match(html, "<select name=\"[^\"]*ddTask\".*?</select>", RegexOptions.Singleline).Value, "<option value=\"(\\d+)\">\\s*analyst");
+            Assert.True(m.Success);
+            const string P = "ctl00$ContentPlaceHolder1$";
+            b.Post(new Dictionary<string, string> { { P + "ddTask", m.Groups[1].Value }, { P + "imgSave.x", "1" }, { P + "imgSave.y", "1" } });
+            string strTask = FormDesignerDA.LoadRessetFormFromProfile("defaultaction");
+            ObnoVik.RunSqlCmd("DELETE FROM [form] WHERE sys_form_id='defaultaction'");
+            ObnoVik.RunSqlCmd("DELETE FROM [userform] WHERE sys_form_id='action' AND sys_username='analyst'");
+            Assert.Equal("<p008act/>", strTask);
+        }
     }
 }
