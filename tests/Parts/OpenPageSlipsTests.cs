@@ -222,6 +222,16 @@ namespace HelpDesk.Tests
         }
 
         [Fact]
+        public void FormPreviewClosesOnlyTheElementsItOpens()
+        {
+            Env.UseDatabase();
+            FormDesignerDA.SaveFormXML("p020prvtab", "", "<form><tab left=\"5\" top=\"5\" /><label1 left=\"10\" top=\"200\">Name</label1><html1 htmleditor=\"true\" left=\"10\" top=\"300\" /><tree left=\"400\" top=\"10\" /></form>");
+            string html = Browser.SignIn("Admin").Get("FormEditPrv.aspx?form=p020prvtab");
+            Assert.Contains("ele_label1", html);
+            Assert.Equal(Regex.Matches(html, "<div id=\"ele_").Count, Regex.Matches(html, "</table>\\s*</div>").Count);
+        }
+
+        [Fact]
         public void BannerPagePropertiesShowTheWhiteboardBoxes()
         {
             var b = Browser.SignIn("Admin");

@@ -783,9 +783,9 @@ namespace ASP
                                 @__w.Write("\" ></td>\r\n    \r\n         ");
                             }
                         }
-                    }
 
-                    @__w.Write("\r\n </tr>\r\n</table>\r\n</div>\r\n");
+                        @__w.Write("\r\n </tr>\r\n</table>\r\n</div>\r\n");
+                    }
                 }
             }
 

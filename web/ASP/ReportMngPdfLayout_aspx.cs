@@ -1218,9 +1218,9 @@ dialogUpdConfirm= this.__BuildControldialogUpdConfirm();
 
                    }
 
+			__w.Write("\r\n </tr>\r\n</table>\r\n</div>\r\n");
         	    }
         	    
-			__w.Write("\r\n </tr>\r\n</table>\r\n</div>\r\n");
 			}
 			parameterContainer.Controls[0].RenderControl(__w);
 			__w.Write("\r\n\r\n<script type=\"text/javascript\" language=\"javascript\">\r\n    UpdateForm();\r\n<" +

@@ -764,8 +764,8 @@ namespace ASP {
                         @__w.Write(childNode.InnerText);
                         @__w.Write("\"></td>\r\n   ");
                     }
+                    @__w.Write("\r\n </tr>\r\n</table>\r\n</div>\r\n");
                 }
-                @__w.Write("\r\n </tr>\r\n</table>\r\n</div>\r\n");
             }
             parameterContainer.Controls[0].RenderControl(@__w);
             @__w.Write("\r\n\r\n\r\n<script type=\"text/javascript\" language=\"javascript\">\r\n    UpdateForm();\r\n" +

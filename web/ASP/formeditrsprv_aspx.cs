@@ -2126,13 +2126,13 @@ namespace ASP
             
             #line default
             #line hidden
+            @__w.Write("\r\n </tr>\r\n</table>\r\n</div>\r\n");
             
             #line 393 "FormEditRSPrv.aspx"
  }
             
             #line default
             #line hidden
-            @__w.Write("\r\n </tr>\r\n</table>\r\n</div>\r\n");
             
             #line 394 "FormEditRSPrv.aspx"
             }
