@@ -171,6 +171,33 @@ namespace HBBackground
                 mDAVMessage.AddAttachment(htImgList[strKey].ToString());
             }
 
+            // Query mail attachment
+            System.Data.DataSet dsAttach = MailDA.GetMailAttach(strId);
+
+            // A file that cannot be attached is logged and skipped, and the mail is still sent
+            // without it.
+            if (dsAttach != null && dsAttach.Tables.Count > 0 && dsAttach.Tables[0].Rows.Count > 0)
+            {
+                foreach (DataRow drAtt in dsAttach.Tables[0].Rows)
+                {
+                    string strLSFullName = drAtt["sys_mail_attach_filename"].ToString();
+
+                    // Add attachment info to mail
+                    try
+                    {
+                        mDAVMessage.AddAttachment(strLSFullName);
+                    }
+                    catch (Exception ex)
+                    {
+                        ObnoVik.LogInfo(ObnoVik.LogType.Error
+                            , "Background Process"
+                            , "Failed to add attachments. FileName is: '" + strLSFullName 
+                            + "', Id:" + strId + ". Detail:" + ex.Message
+                            , DateTime.Now);
+                    }
+                }
+            }
+
 
             // Save the message on Exchange Sent Items folder.
             Independentsoft.Webdav.Exchange.MultiStatus mDAVResult = mDAVResource.CreateItem(mDAVMessage);
@@ -235,33 +262,6 @@ namespace HBBackground
                 }
             }
             // ---------------------------- Handle Inner Image End --------------------------
-
-            // Query mail attachment
-            System.Data.DataSet dsAttach = MailDA.GetMailAttach(strId);
-
-            // A file that cannot be attached is logged and skipped, and the mail is still sent
-            // without it.
-            if (dsAttach != null && dsAttach.Tables.Count > 0 && dsAttach.Tables[0].Rows.Count > 0)
-            {
-                foreach (DataRow drAtt in dsAttach.Tables[0].Rows)
-                {
-                    string strLSFullName = drAtt["sys_mail_attach_filename"].ToString();
-
-                    // Add attachment info to mail
-                    try
-                    {
-                        mDAVMessage.AddAttachment(strLSFullName);
-                    }
-                    catch (Exception ex)
-                    {
-                        ObnoVik.LogInfo(ObnoVik.LogType.Error
-                            , "Background Process"
-                            , "Failed to add attachments. FileName is: '" + strLSFullName 
-                            + "', Id:" + strId + ". Detail:" + ex.Message
-                            , DateTime.Now);
-                    }
-                }
-            }
 
             string strErrDetail = "";
             bool bSend = false;
