@@ -559,21 +559,25 @@ namespace HBBackground
             catch (OpenPOP.POP3.InvalidLoginException)
             {
                 ObnoVik.LogInfo(ObnoVik.LogType.Error, "Background Process", "Wrong User.", DateTime.Now);
+                mePop.Disconnect();
                 return false;
             }
             catch (OpenPOP.POP3.PopServerLockException)
             {
                 ObnoVik.LogInfo(ObnoVik.LogType.Error, "Background Process",  "Mailbox is locked.", DateTime.Now);
+                mePop.Disconnect();
                 return false;
             }
             catch (OpenPOP.POP3.InvalidPasswordException)
             {
                 ObnoVik.LogInfo(ObnoVik.LogType.Error, "Background Process", "Wrong password.", DateTime.Now);
+                mePop.Disconnect();
                 return false;
             }
             catch (Exception)
             {
                 ObnoVik.LogInfo(ObnoVik.LogType.Error, "Background Process",  "Pop3 Server Authenticate Exception.", DateTime.Now);
+                mePop.Disconnect();
                 return false;
             }
 

@@ -184,6 +184,17 @@ namespace HelpDesk.Tests
         }
 
         [Fact]
+        public void AFailedMailboxLoginClosesItsSession()
+        {
+            Set("inemailpoppwd", "wrong");
+            Call("LoadSetting");
+            Call("ReceiveEmail");
+            Set("inemailpoppwd", "secret");
+            Assert.DoesNotContain(System.Net.NetworkInformation.IPGlobalProperties.GetIPGlobalProperties().GetActiveTcpConnections(),
+                c => c.RemoteEndPoint.Port == mail.PopPort && c.State == System.Net.NetworkInformation.TcpState.Established);
+        }
+
+        [Fact]
         public void MailRequestDeadlinesCountOnlyWorkingHours()
         {
             // Sunday 15:52:22; Medium: respond 4 h, resolve 8 h; the site's hours Mon-Fri 09:00-17:00.
