@@ -200,7 +200,28 @@ namespace HBBackground
 
 
             // Save the message on Exchange Sent Items folder.
-            Independentsoft.Webdav.Exchange.MultiStatus mDAVResult = mDAVResource.CreateItem(mDAVMessage);
+            Independentsoft.Webdav.Exchange.MultiStatus mDAVResult = null;
+            try
+            {
+                mDAVResult = mDAVResource.CreateItem(mDAVMessage);
+            }
+            catch (Exception ex)
+            {
+                ObnoVik.LogInfo(ObnoVik.LogType.Error
+                    , "Background Process"
+                    , "Failed to save WebDAV message. Mail Id is: " + strId + ". Detail:" + ex.Message
+                    , DateTime.Now);
+
+                if (!MailDA.UpdMail(strId, ex.Message))
+                {
+                    ObnoVik.LogInfo(ObnoVik.LogType.Error
+                        , "Background Process"
+                        , "Failed to update mails status. Mail Id is: " + strId
+                        , DateTime.Now);
+                }
+
+                return false;
+            }
             // The first response HRef is the URL of the saved item. Each attachment is addressed
             // below it as HRef + "/" + file name, so the hashtable key must equal the stored
             // attachment name.

@@ -173,6 +173,20 @@ namespace HelpDesk.Tests
         }
 
         [Fact]
+        public void QueuedMailThatExchangeCannotTakeCountsATry()
+        {
+            Set("outemailmethod", "webdav");
+            Call("LoadSetting");
+            Assert.True(ObnoVik.InsMail("someone@localhost", "Exchange " + mail.SmtpPort, "<p>Hello</p>", ""));
+            string id = Value("SELECT max(sys_mail_id) FROM mail");
+            Call("SendOutEmail");
+            string tried = Value("SELECT sys_mail_tried FROM mail WHERE sys_mail_id=" + id);
+            ObnoVik.RunSqlCmd("DELETE FROM mail WHERE sys_mail_id=" + id);
+            Set("outemailmethod", "smtp");
+            Assert.Equal("1", tried);
+        }
+
+        [Fact]
         public void MailInTheMailboxBecomesAnEMailRequestWithItsAcknowledgement()
         {
             Receive("Printer jammed " + mail.PopPort);
