@@ -118,6 +118,33 @@ namespace iVBusinessLogic.Legends
             }
         }
 
+        /// <summary>Renames the loaded list, with its items, to strName; a blank or taken name is refused in errmsg.</summary>
+        public void Rename(string strDbase, string strName, ref string errmsg)
+        {
+            errmsg = "";
+            if (string.IsNullOrEmpty(strName) || strName.Trim() == "")
+            {
+                errmsg = "The name cannot be empty.";
+                return;
+            }
+            using (SqlConnection conn = new SqlConnection(strDbase))
+            {
+                conn.Open();
+                if (strName != list.name && Exists(conn, strName))
+                {
+                    errmsg = "'" + strName + "' already exists.";
+                    return;
+                }
+                foreach (string strSql in new string[] { "UPDATE [combolist] SET list=@strName WHERE list=@strList", "UPDATE [listitem] SET list=@strName WHERE list=@strList" })
+                {
+                    SqlCommand cmd = Cmd(conn, strSql, list.name);
+                    cmd.Parameters.AddWithValue("@strName", strName);
+                    cmd.ExecuteNonQuery();
+                }
+            }
+            list.name = strName;
+        }
+
         /// <summary>A copy of the item at index, or a blank item when there is none.</summary>
         public ListItems OpenListitem(int index)
         {

@@ -128,13 +128,15 @@ public partial class Admin_LibCombo : System.Web.UI.Page
         }
         else
         {
-            // The edit branch builds a LegList from the text in the box and calls Read; no old
-            // name is passed, so the rename depends only on what Read does with the new name.
+            // The edit branch loads the list by the old name that btnEditPre_Clicked kept in
+            // textNameH, then renames it to the text in the box.
             LegList parent = new LegList();
-            parent.name = textName.Text;            
+            parent.name = textNameH.Text;            
 
             LegListManagement leg = new LegListManagement();
             leg.Read(Master.Dbase, parent, ref errmsg);
+            if (errmsg == "")
+                leg.Rename(Master.Dbase, textName.Text, ref errmsg);
 
             if (errmsg == "")
             {
@@ -156,8 +158,9 @@ public partial class Admin_LibCombo : System.Web.UI.Page
     {
         textOP.Text = "Edit";
         // The grid's LinkButton carries the raw list name in CommandArgument, so the edit box
-        // starts with the unencoded name.
+        // starts with the unencoded name; textNameH keeps it as the list to rename.
         textName.Text = ((System.Web.UI.WebControls.LinkButton)sender).CommandArgument;
+        textNameH.Text = textName.Text;
         lbMSG.Text = "";
 
         dialogInfo.WindowState = Infragistics.Web.UI.LayoutControls.DialogWindowState.Normal;

@@ -72,6 +72,22 @@ namespace HelpDesk.Tests
             Assert.Equal("Blue", ObnoVik.GetRecFromTbl("listitem", "p031 Colours", "list", "listitem"));
             ObnoVik.RunSqlCmd("DELETE FROM listitem WHERE list='p031 Colours'; DELETE FROM combolist WHERE list='p031 Colours'");
         }
+        [Fact]
+        public void ComboListIsRenamedWithItsItemsFromItsEditDialog()
+        {
+            Env.UseDatabase();
+            ObnoVik.RunSqlCmd("INSERT INTO combolist (list) VALUES ('p031 Shades'); INSERT INTO listitem (list, listitem) VALUES ('p031 Shades', 'Grey')");
+            var b = Browser.SignIn("Admin");
+            b.Get("LibCombo.aspx");
+            b.Post(new Dictionary<string, string> { { "__EVENTTARGET", System.Text.RegularExpressions.Regex.Match(b.Html, "&#39;([^&]*lblistitem)&#39;,&#39;&#39;\\)\">p031 Shades<").Groups[1].Value } });
+            // The list's name as typed over in the dialog, the hidden fields as the edit link left them.
+            b.Post(new Dictionary<string, string> { { P + "dialogInfo$content$textName", "p031 Tints" }, { P + "dialogInfo$content$btnUpdate.x", "1" }, { P + "dialogInfo$content$btnUpdate.y", "1" } });
+            Assert.DoesNotContain("Failed to update", b.Html);
+            Assert.Equal("0", ObnoVik.GetDSSQL("SELECT count(*) FROM combolist WHERE list='p031 Shades'").Tables[0].Rows[0][0].ToString());
+            Assert.Equal("p031 Tints", ObnoVik.GetRecFromTbl("combolist", "p031 Tints", "list", "list"));
+            Assert.Equal("Grey", ObnoVik.GetRecFromTbl("listitem", "p031 Tints", "list", "listitem"));
+            ObnoVik.RunSqlCmd("DELETE FROM listitem WHERE list IN ('p031 Shades', 'p031 Tints'); DELETE FROM combolist WHERE list IN ('p031 Shades', 'p031 Tints')");
+        }
             [Fact]
         public void LinkedAndUnlinkedRequestsOfAnEndUserAreListedApart()
         {
