@@ -202,7 +202,7 @@ public partial class Admin_LibEmailKeyWords : System.Web.UI.Page
 
         textOP.Text = "Edit";
 
-        // The class list is rebuilt on every open, before its first item is overwritten below.
+        // The class list is rebuilt on every open, before the record's class is selected below.
         LibDropDown.DropDownInit(ddReqClass, "Select Request Class", "Sp_GetReqClasses", ";;", false);
         textNameH.Text = val[0];
 
@@ -220,10 +220,9 @@ public partial class Admin_LibEmailKeyWords : System.Web.UI.Page
 
             textReqType.Text = tmpData.Rows[0]["sys_requesttype_id"].ToString(); ;
 
-            // The record's class id is written into the first item's value and that item is
-            // selected, so the dialog shows the stored class without searching the list.
-            ddReqClass.Items[0].Value = tmpData.Rows[0]["sys_requestclass_id"].ToString(); ;
-            ddReqClass.SelectedIndex = 0;
+            // The item whose text is the record's class id is selected, so the dialog shows the
+            // stored class and saves it unless another is chosen; with no such item the prompt stays.
+            ddReqClass.SelectedIndex = Math.Max(0, ddReqClass.Items.IndexOf(ddReqClass.Items.FindItemByText(tmpData.Rows[0]["sys_requestclass_id"].ToString())));
 
         }
 

@@ -28,6 +28,24 @@ namespace HelpDesk.Tests
             Assert.Equal("Hardware/Printer", ObnoVik.GetRecFromTbl("emailkeywords", "p031 jam", "sys_keyword", "sys_requesttype_id"));
             ObnoVik.RunSqlCmd("DELETE FROM emailkeywords WHERE sys_keyword='p031 jam'");
         }
+        [Fact]
+        public void KeywordEditedWithoutChoosingAnotherClassIsSavedUnderItsClass()
+        {
+            Env.UseDatabase();
+            ObnoVik.RunSqlCmd("INSERT INTO emailkeywords (sys_keyword, sys_requestclass_id, sys_requesttype_id) VALUES ('p031 toner', '(Default)', 'Hardware/Printer')");
+            var b = Browser.SignIn("Admin");
+            b.Get("LibEmailKeyWords.aspx");
+            b.Post(new Dictionary<string, string> { { "__EVENTTARGET", System.Text.RegularExpressions.Regex.Match(b.Html, "&#39;([^&]*btnEdit)&#39;,&#39;&#39;\\)\"[^>]*>p031 toner<").Groups[1].Value } });
+            // Saved with the class the dialog opened with, as the browser posts its selected choice.
+            string strSelect = System.Text.RegularExpressions.Regex.Match(b.Html, "ddReqClass\"[^>]*>[\\s\\S]*?</select>").Value;
+            string strClass = System.Text.RegularExpressions.Regex.Match(strSelect, "value=\"([^\"]*)\" selected").Groups[1].Value;
+            b.Post(new Dictionary<string, string> { { P + "dialogInfo$content$ddReqClass", System.Net.WebUtility.HtmlDecode(strClass) }, { P + "dialogInfo$content$textReqType", "Software" },
+                { P + "dialogInfo$content$btnUpdate.x", "1" }, { P + "dialogInfo$content$btnUpdate.y", "1" } });
+            Assert.Contains("Edit:p031 toner Success!", b.Html);
+            Assert.Equal("Software", ObnoVik.GetRecFromTbl("emailkeywords", "p031 toner", "sys_keyword", "sys_requesttype_id"));
+            Assert.Equal("(Default)", ObnoVik.GetRecFromTbl("emailkeywords", "p031 toner", "sys_keyword", "sys_requestclass_id"));
+            ObnoVik.RunSqlCmd("DELETE FROM emailkeywords WHERE sys_keyword='p031 toner'");
+        }
             static string Click(Browser b, string name)
         {
             return b.Post(new Dictionary<string, string> { { name + ".x", "1" }, { name + ".y", "1" } });
