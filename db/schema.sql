@@ -1512,7 +1512,8 @@ BEGIN
         INSERT INTO ticketrequestkeywords (sys_keyword, sys_requestclass_id, sys_requesttype_id)
             VALUES (sp_updateemailkeywords.sys_keyword, sp_updateemailkeywords.sys_requestclass_id, sp_updateemailkeywords.sys_requesttype_id);
     ELSIF op = 'Edit' THEN
-        UPDATE ticketrequestkeywords k SET sys_requestclass_id = sp_updateemailkeywords.sys_requestclass_id, sys_requesttype_id = sp_updateemailkeywords.sys_requesttype_id
+        IF sp_updateemailkeywords.sys_keyword <> sp_updateemailkeywords.id AND EXISTS (SELECT 1 FROM ticketrequestkeywords k WHERE k.sys_keyword = sp_updateemailkeywords.sys_keyword) THEN outkey := 'exists'; RETURN; END IF;
+        UPDATE ticketrequestkeywords k SET sys_keyword = sp_updateemailkeywords.sys_keyword, sys_requestclass_id = sp_updateemailkeywords.sys_requestclass_id, sys_requesttype_id = sp_updateemailkeywords.sys_requesttype_id
             WHERE k.sys_keyword = sp_updateemailkeywords.id;
     ELSIF op = 'Del' THEN
         DELETE FROM ticketrequestkeywords k WHERE k.sys_keyword = sp_updateemailkeywords.id;

@@ -96,7 +96,7 @@ public partial class Admin_LibEmailKeyWords : System.Web.UI.Page
                 arParms[1] = new SqlParameter("@sys_requestclass_id",values);
                 arParms[2] = new SqlParameter("@sys_requesttype_id", textReqType.Text);
                 arParms[3] = new SqlParameter("@sys_keyword", textName.Text);
-                arParms[4] = new SqlParameter("@id", textName.Text);
+                arParms[4] = new SqlParameter("@id", textNameH.Text);
                 arParms[5] = new SqlParameter("@OUTKEY", "");
 
                 Button.DataBaseConn nDB = new Button.DataBaseConn();

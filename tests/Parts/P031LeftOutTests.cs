@@ -46,6 +46,20 @@ namespace HelpDesk.Tests
             Assert.Equal("(Default)", ObnoVik.GetRecFromTbl("emailkeywords", "p031 toner", "sys_keyword", "sys_requestclass_id"));
             ObnoVik.RunSqlCmd("DELETE FROM emailkeywords WHERE sys_keyword='p031 toner'");
         }
+        [Fact]
+        public void KeywordTypedOverInItsEditDialogIsStoredUnderTheNewText()
+        {
+            Env.UseDatabase();
+            ObnoVik.RunSqlCmd("INSERT INTO emailkeywords (sys_keyword, sys_requestclass_id, sys_requesttype_id) VALUES ('p031 paper', '(Default)', 'Hardware/Printer')");
+            var b = Browser.SignIn("Admin");
+            b.Get("LibEmailKeyWords.aspx");
+            b.Post(new Dictionary<string, string> { { "__EVENTTARGET", System.Text.RegularExpressions.Regex.Match(b.Html, "&#39;([^&]*btnEdit)&#39;,&#39;&#39;\\)\"[^>]*>p031 paper<").Groups[1].Value } });
+            b.Post(new Dictionary<string, string> { { P + "dialogInfo$content$textName", "p031 paper jam" }, { P + "dialogInfo$content$btnUpdate.x", "1" }, { P + "dialogInfo$content$btnUpdate.y", "1" } });
+            Assert.Contains("Edit:p031 paper jam Success!", b.Html);
+            Assert.Equal("0", ObnoVik.GetDSSQL("SELECT count(*) FROM emailkeywords WHERE sys_keyword='p031 paper'").Tables[0].Rows[0][0].ToString());
+            Assert.Equal("Hardware/Printer", ObnoVik.GetRecFromTbl("emailkeywords", "p031 paper jam", "sys_keyword", "sys_requesttype_id"));
+            ObnoVik.RunSqlCmd("DELETE FROM emailkeywords WHERE sys_keyword IN ('p031 paper', 'p031 paper jam')");
+        }
             static string Click(Browser b, string name)
         {
             return b.Post(new Dictionary<string, string> { { name + ".x", "1" }, { name + ".y", "1" } });
