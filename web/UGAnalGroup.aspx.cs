@@ -116,7 +116,7 @@ public partial class Admin_UGAnalGroup : System.Web.UI.Page
         if (sel_id.Length > 0)
         {
             sel_id = sel_id.Substring(0, sel_id.Length - 1);
-            comNameStr = comNameStr.Replace("where", "and");
+            comNameStr = comNameStr.Replace("com.name", "(select com.name from Company com where com.id = Sites.com_id)");
             dgSiteListWithoutCom.DataSource = CommDA.ExecuteDataset(SIConstants.OPSDB_CONN_STRING, CommandType.Text,
                     " Select  '--choose--' as sys_siteid,'--choose--' as sys_sitename, '---' as ComName "
                 +"union SELECT id as sys_siteid, name as sys_sitename,(select com.name from Company com where com.id = Sites.com_id ) as ComName FROM Sites where ("
@@ -131,7 +131,7 @@ public partial class Admin_UGAnalGroup : System.Web.UI.Page
         }
         else
         {
-            comNameStr = comNameStr.Replace("where", "and");
+            comNameStr = comNameStr.Replace("com.name", "(select com.name from Company com where com.id = Sites.com_id)");
             dgSiteListWithoutCom.DataSource = CommDA.ExecuteDataset(SIConstants.OPSDB_CONN_STRING, CommandType.Text,
                     " Select  '--choose--' as sys_siteid,'--choose--' as sys_sitename, '---' as ComName "
                 +" union SELECT id as sys_siteid,name as sys_sitename , (select com.name from Company com where com.id = Sites.com_id ) as ComName"
