@@ -706,10 +706,13 @@ public partial class Admin_UGAnalGroup : System.Web.UI.Page
 
     protected void btnSiteSelOK(object sender, EventArgs e)
     {
-        foreach (GridRecord row in dgSiteList.Behaviors.Selection.SelectedRows)
+        // Removing a row takes it out of SelectedRows too, so a copy is walked.
+        foreach (GridRecord row in dgSiteList.Behaviors.Selection.SelectedRows.ToList())
         {
             dgSiteList.Rows.Remove(row);
         }
+        // The sites left in the list are the group's (LoadSites below reads them back).
+        UpdateSiteList();
 
         using (DalTransactionHandlerMD transactionHandler = new DalTransactionHandlerMD(DalTransactionHandlerMD.TransactionTypeENUM.NEW_TRANSACTION))
         {

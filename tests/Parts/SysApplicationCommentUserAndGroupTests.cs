@@ -128,5 +128,28 @@ namespace HelpDesk.Tests
                 ObnoVik.RunSqlCmd("DELETE FROM analgroup WHERE sys_analgroup='P016 Grp'");
             }
         }
+
+        [Fact]
+        public void AdministratorRemovesSiteFromAnalystGroup()
+        {
+            Env.UseDatabase();
+            var b = Browser.SignIn("Admin");
+            b.Get("UGAnalGroup.aspx");
+            string strRow = Regex.Match(b.Html, "dg\\$r(\\d+)c0\\$btnEditPre&#39;,&#39;&#39;\\)\">Service Desk<").Groups[1].Value;
+            string html = b.Post(new Dictionary<string, string> { { P + "dg$r" + strRow + "c2$btnEditSitePre.x", "1" }, { P + "dg$r" + strRow + "c2$btnEditSitePre.y", "1" } });
+            const string S = P + "dialogSelSite$content$";
+            try
+            {
+                // The group's one site, ticked in its list to be removed.
+                b.Post(new Dictionary<string, string> { { S + "dgSiteList$sel", Regex.Match(html, "dgSiteList\\$sel\" value=\"(\\d+)\" /></td><td><span[^>]*>Head Office<").Groups[1].Value },
+                    { S + "btnSiteOK.x", "1" }, { S + "btnSiteOK.y", "1" } });
+                Assert.Equal("0", ObnoVik.GetDSSQL("SELECT count(*) FROM analgroupsite WHERE sys_analgroup='Service Desk'").Tables[0].Rows[0][0].ToString());
+            }
+            finally
+            {
+                ObnoVik.RunSqlCmd("DELETE FROM analgroupsite WHERE sys_analgroup='Service Desk'");
+                ObnoVik.RunSqlCmd("INSERT INTO analgroupsite (sys_analgroup, sys_siteid) VALUES ('Service Desk', 'Main/Head Office')");
+            }
+        }
     }
 }
