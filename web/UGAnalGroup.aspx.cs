@@ -689,6 +689,8 @@ public partial class Admin_UGAnalGroup : System.Web.UI.Page
                 GroupDA.InsertGrpUsr(textNameH.Text, (string)row.DataKey[0]);
             }
         }
+        // The analysts unticked in the list leave the group.
+        UpdateUserGroup();
 
         LoadUsers();
 

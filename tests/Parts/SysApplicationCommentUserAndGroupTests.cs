@@ -130,6 +130,29 @@ namespace HelpDesk.Tests
         }
 
         [Fact]
+        public void AdministratorRemovesAnalystFromGroup()
+        {
+            Env.UseDatabase();
+            var b = Browser.SignIn("Admin");
+            b.Get("UGAnalGroup.aspx");
+            string strRow = Regex.Match(b.Html, "dg\\$r(\\d+)c0\\$btnEditPre&#39;,&#39;&#39;\\)\">Service Desk<").Groups[1].Value;
+            string html = b.Post(new Dictionary<string, string> { { P + "dg$r" + strRow + "c1$btnEditAnalystPre.x", "1" }, { P + "dg$r" + strRow + "c1$btnEditAnalystPre.y", "1" } });
+            const string U = P + "dialogSelUser$content$";
+            try
+            {
+                // Of the group's two analysts, Admin is left ticked and analyst is not.
+                b.Post(new Dictionary<string, string> { { U + "dgUserList$sel", Regex.Match(html, "dgUserList\\$sel\" value=\"(\\d+)\" checked=\"checked\" /></td><td><span[^>]*>Admin<").Groups[1].Value },
+                    { U + "btnUserOK.x", "1" }, { U + "btnUserOK.y", "1" } });
+                Assert.Equal("Admin", ObnoVik.GetDSSQL("SELECT string_agg(sys_username, ',') FROM useranalgroup WHERE sys_analgroup='Service Desk'").Tables[0].Rows[0][0].ToString());
+            }
+            finally
+            {
+                ObnoVik.RunSqlCmd("DELETE FROM useranalgroup WHERE sys_analgroup='Service Desk' AND sys_username='analyst'");
+                ObnoVik.RunSqlCmd("INSERT INTO useranalgroup (sys_username, sys_analgroup) VALUES ('analyst', 'Service Desk')");
+            }
+        }
+
+        [Fact]
         public void AdministratorRemovesSiteFromAnalystGroup()
         {
             Env.UseDatabase();
