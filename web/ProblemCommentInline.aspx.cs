@@ -60,13 +60,15 @@ public partial class ProblemCommentInline : System.Web.UI.Page
     
     protected void  btnDel_Click(object sender, ImageClickEventArgs e)
     {
+        LayUtil.CheckLoginUser(Session, Response);
         int intCommentID=0;
         try
         {
             if (textNameH.Text != "0")
             {
                 intCommentID = int.Parse(textNameH.Text);
-                LayDALC.deleteComment(intCommentID);
+                if (LayDALC.getProblemComments(Convert.ToInt32(Request.QueryString.Get("PRBID"))).Tables[0].Select("sys_comment_id=" + intCommentID).Length > 0)
+                    LayDALC.deleteComment(intCommentID);
                 DataSet dsComments = LayDALC.getProblemComments(Convert.ToInt32(Request.QueryString.Get("PRBID")));
                 dvMain.DataSource = dsComments;
                 dvDetail.DataSource = dsComments;

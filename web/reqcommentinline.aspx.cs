@@ -113,7 +113,8 @@ public partial class ReqCommentInline : System.Web.UI.Page
     {
         string key;
         key = textNameH.Text;
-        RequestDA.DelComment(key);
+        if (ds.Tables[0].Select("sys_comment_id=" + LayUtil.GetInt(key, 0)).Length > 0)
+            RequestDA.DelComment(key);
 
         this.hdgData.Rows.Clear();
         UpdateList();

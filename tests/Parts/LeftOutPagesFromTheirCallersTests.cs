@@ -54,6 +54,30 @@ namespace HelpDesk.Tests
         }
 
         [Fact]
+        public void ProblemCommentFrameDeletesOnlyTheShownProblemsCommentsForAnAnalyst()
+        {
+            Env.UseDatabase();
+            ObnoVik.RunSqlCmd("INSERT INTO problem (sys_problemsummary, sys_problemdate) VALUES ('P017 shown problem', getdate())");
+            string shown = Scalar("SELECT max(sys_problem_id) FROM problem");
+            ObnoVik.RunSqlCmd("INSERT INTO problem (sys_problemsummary, sys_problemdate) VALUES ('P017 other problem', getdate())");
+            string other = Scalar("SELECT max(sys_problem_id) FROM problem");
+            ObnoVik.RunSqlCmd("INSERT INTO comments (sys_problem_id, sys_commentdate, sys_comment, sys_comment_user) VALUES (" + shown + ", getdate(), 'P017 shown', 'analyst')");
+            string own = Scalar("SELECT max(sys_comment_id) FROM comments");
+            ObnoVik.RunSqlCmd("INSERT INTO comments (sys_problem_id, sys_commentdate, sys_comment, sys_comment_user) VALUES (" + other + ", getdate(), 'P017 other', 'analyst')");
+            string elsewhere = Scalar("SELECT max(sys_comment_id) FROM comments");
+            var visitor = new Browser();
+            visitor.Get("ProblemCommentInline.aspx?PRBID=" + shown + "&inline=true");
+            visitor.Post(Click("dialogDelConfirm$content$btnDel", "dialogHidden$content$textNameH", own));
+            Assert.Equal("1", Scalar("SELECT count(*) FROM comments WHERE sys_comment_id=" + own));
+            var b = Browser.SignIn("analyst");
+            b.Get("ProblemCommentInline.aspx?PRBID=" + shown + "&inline=true");
+            b.Post(Click("dialogDelConfirm$content$btnDel", "dialogHidden$content$textNameH", elsewhere));
+            Assert.Equal("1", Scalar("SELECT count(*) FROM comments WHERE sys_comment_id=" + elsewhere));
+            b.Post(Click("dialogDelConfirm$content$btnDel", "dialogHidden$content$textNameH", own));
+            Assert.Equal("0", Scalar("SELECT count(*) FROM comments WHERE sys_problem_id=" + shown));
+        }
+
+        [Fact]
         public void ChangeStatusesFromTheAdminMenuListAndDelete()
         {
             Env.UseDatabase();

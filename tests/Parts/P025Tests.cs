@@ -56,6 +56,29 @@ namespace HelpDesk.Tests
         }
 
         [Fact]
+        public void RequestCommentFrameDeletesOnlyTheShownRequestsComments()
+        {
+            Env.UseDatabase();
+            ObnoVik.RunSqlCmd("INSERT INTO request (sys_requestdate, sys_eusername, sys_problemsummary, sys_requeststatus) VALUES (getdate(), 'enduser', 'p025 shown request', 1)");
+            string shown = RequestDA.GetMaxReqId();
+            ObnoVik.RunSqlCmd("INSERT INTO request (sys_requestdate, sys_eusername, sys_problemsummary, sys_requeststatus) VALUES (getdate(), 'enduser', 'p025 other request', 1)");
+            string other = RequestDA.GetMaxReqId();
+            ObnoVik.RunSqlCmd("INSERT INTO comments (sys_request_id, sys_commentdate, sys_comment, sys_comment_user, sys_visible_euser) VALUES (" + shown + ", getdate(), 'p025 shown', 'analyst', 1)");
+            string own = RequestDA.GetMaxCommentId();
+            ObnoVik.RunSqlCmd("INSERT INTO comments (sys_request_id, sys_commentdate, sys_comment, sys_comment_user, sys_visible_euser) VALUES (" + other + ", getdate(), 'p025 other', 'analyst', 1)");
+            string elsewhere = RequestDA.GetMaxCommentId();
+            const string P = "ctl00$ContentPlaceHolder1$";
+            var b = new Browser();
+            b.Get("LoginUser.aspx?form=user");
+            b.Post(new Dictionary<string, string> { { "txtUser", "analyst" }, { "btnContinue", "Continue" } });
+            Assert.Contains("alt=\"" + own + "\"", b.Get("ReqCommentInline.aspx?sys_request_id=" + shown + "&inline=true"));
+            b.Post(new Dictionary<string, string> { { P + "dialogHidden$content$textNameH", elsewhere }, { P + "dialogDelConfirm$content$btnDel.x", "1" }, { P + "dialogDelConfirm$content$btnDel.y", "1" } });
+            Assert.Single(RequestDA.GetCommentByReqId(other).Tables[0].Rows);
+            b.Post(new Dictionary<string, string> { { P + "dialogHidden$content$textNameH", own }, { P + "dialogDelConfirm$content$btnDel.x", "1" }, { P + "dialogDelConfirm$content$btnDel.y", "1" } });
+            Assert.Empty(RequestDA.GetCommentByReqId(shown).Tables[0].Rows);
+        }
+
+        [Fact]
         public void AnalystCountsRequestActivityIntoBands()
         {
             Env.UseDatabase();
