@@ -374,7 +374,7 @@ public partial class Admin_LibReqStatus : System.Web.UI.Page
         textStatusIDH.Text = l.AlternateText;
 
         dialogDelConfirm.Header.CaptionText = "Warning:";
-        lbDelMSG.Text = "All references to this status will be removed immediately. Flow control involving on this request type will also be removed. This action cannot be undone.<BR />Do you want to delete status <BR /><B>'" + l.ToolTip + "'</B>?";
+        lbDelMSG.Text = "All references to this status will be removed immediately. Flow control involving on this request type will also be removed. This action cannot be undone.<BR />Do you want to delete status <BR /><B>'" + HttpUtility.HtmlEncode(l.ToolTip) + "'</B>?";
 
         dialogDelConfirm.Show();
     }

@@ -54,6 +54,23 @@ namespace HelpDesk.Tests
             Assert.Equal("201", ObnoVik.GetDSSQL(Q).Tables[0].Rows[0][0].ToString());
             ObnoVik.RunSqlCmd("DELETE FROM status WHERE sys_status='p028 Parked'");
         }
+
+        [Fact]
+        public void DeleteConfirmationShowsTheStatusTitleAsText()
+        {
+            Env.UseDatabase();
+            ObnoVik.RunSqlCmd("INSERT INTO status (sys_status, sys_suspend) VALUES ('p028 Hold <vendor>', 0)");
+            try
+            {
+                var b = Browser.SignIn("Admin");
+                b.Get("LibReqStatus.aspx");
+                string button = System.Text.RegularExpressions.Regex.Match(b.Html, "name=\"([^\"]*btnDelPre)\"[^>]*title=\"p028 Hold &lt;vendor").Groups[1].Value;
+                Assert.NotEqual("", button);
+                b.Post(new Dictionary<string, string> { { button + ".x", "1" }, { button + ".y", "1" } });
+                Assert.Contains("<B>'p028 Hold &lt;vendor&gt;'</B>?", b.Html);
+            }
+            finally { ObnoVik.RunSqlCmd("DELETE FROM status WHERE sys_status='p028 Hold <vendor>'"); }
+        }
             static void ResetPop3()
         {
             ObnoVik.RunSqlCmd("UPDATE setting SET sys_setting_value = CASE sys_setting_name WHEN 'inemailpopport' THEN '110' ELSE '' END " +
