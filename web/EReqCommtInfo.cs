@@ -116,8 +116,7 @@ public class EReqCommtInfo : Page, System.Web.SessionState.IRequiresSessionState
         }
         else
         {
-            RequestDA.InsComment(strReqId, DateTime.Now, textSubject.Text, strComment, "", sys_eusernameH.Text, "1", "");
-            strCommentId = RequestDA.GetMaxCommentId();
+            strCommentId = RequestDA.InsComment(strReqId, DateTime.Now, textSubject.Text, strComment, "", sys_eusernameH.Text, "1", "");
             RequestDA.InsCommentEUserRead(strCommentId, Session["User"].ToString());
 
             //email notification to the request's analyst, as for an end user's comment by e-mail

@@ -162,9 +162,8 @@ public partial class ProblemCommtInfo : System.Web.UI.Page
         }
         else
         {
-            ProblemDA.InsComment(sys_problem_idH.Text, DateTime.Now, textSubject.Text, htmlComment.Content, sys_userH.Text,
+            strId = ProblemDA.InsComment(sys_problem_idH.Text, DateTime.Now, textSubject.Text, htmlComment.Content, sys_userH.Text,
             sys_usergroupH.Text);
-            strId = RequestDA.GetMaxCommentId();
             RequestDA.InsCommentRead(strId, Session["User"].ToString());
         }
 

@@ -359,11 +359,11 @@ public partial class Analyst_ReqCommtInfo : System.Web.UI.Page, System.Web.Sessi
             //new comment
             if (ViewState["CommentHTML"].ToString() == "false")
             {
-                RequestDA.InsComment(sys_request_idH.Text, DateTime.Now, textSubject.Text, textComments.Text, sys_userH.Text, sys_eusernameH.Text, ddPublic.SelectedValue, sys_usergroupH.Text);
+                strCommentId = RequestDA.InsComment(sys_request_idH.Text, DateTime.Now, textSubject.Text, textComments.Text, sys_userH.Text, sys_eusernameH.Text, ddPublic.SelectedValue, sys_usergroupH.Text);
             }
             else
             {
-                RequestDA.InsComment(sys_request_idH.Text, DateTime.Now, textSubject.Text, htmlComment.Content, sys_userH.Text, sys_eusernameH.Text, ddPublic.SelectedValue, sys_usergroupH.Text);
+                strCommentId = RequestDA.InsComment(sys_request_idH.Text, DateTime.Now, textSubject.Text, htmlComment.Content, sys_userH.Text, sys_eusernameH.Text, ddPublic.SelectedValue, sys_usergroupH.Text);
             }
 
             if (ddPublic.SelectedValue == "1" && SysDA.GetSettingValue("responsemarkwhen", Application) == "1")
@@ -374,7 +374,6 @@ public partial class Analyst_ReqCommtInfo : System.Web.UI.Page, System.Web.Sessi
                 }
             }
             //fix to comment not show as unread
-            strCommentId = RequestDA.GetMaxCommentId();
             RequestDA.InsCommentRead(strCommentId, Session["User"].ToString());
         }
 

@@ -25,6 +25,30 @@ namespace HelpDesk.Tests
         }
 
         [Fact]
+        public void NewProblemCommentIsMarkedReadForItsAuthorThoughAnotherCommentHoldsTheHighestId()
+        {
+            Env.UseDatabase();
+            ObnoVik.RunSqlCmd("INSERT INTO problem (sys_problemdate, sys_problem_summary) VALUES (getdate(), 'P015 busy problem')");
+            string id = ObnoVik.GetDSSQL("SELECT max(sys_problem_id) FROM problem").Tables[0].Rows[0][0].ToString();
+            // Another analyst's comment, saved at the same moment, holds the highest id.
+            ObnoVik.RunSqlCmd("INSERT INTO comments (sys_comment_id, sys_problem_id, sys_commentdate, sys_comment, sys_comment_user) VALUES (2000000001, " + id + ", getdate(), 'P015 other', 'analyst')");
+            try
+            {
+                var b = Browser.SignIn("Admin");
+                b.Get("ProblemCommtInfo.aspx?from=problem&sys_problem_id=" + id);
+                b.Post(new Dictionary<string, string> { { P + "textSubject", "P015 mine" }, { P + "htmlComment", "<p>P015 mine</p>" }, { P + "imgSave.x", "1" }, { P + "imgSave.y", "1" } });
+                string own = ObnoVik.GetDSSQL("SELECT sys_comment_id FROM comments WHERE sys_commentsubject='P015 mine' AND sys_problem_id=" + id).Tables[0].Rows[0][0].ToString();
+                Assert.True(RequestDA.IsCommentRead(own, "Admin"));
+                Assert.False(RequestDA.IsCommentRead("2000000001", "Admin"));
+            }
+            finally
+            {
+                ObnoVik.RunSqlCmd("DELETE FROM commentsviewed WHERE sys_comment_id=2000000001");
+                ObnoVik.RunSqlCmd("DELETE FROM comments WHERE sys_comment_id=2000000001");
+            }
+        }
+
+        [Fact]
         public void AdministratorSetsSnapGrid()
         {
             var b = Browser.SignIn("Admin");

@@ -34,6 +34,30 @@ namespace HelpDesk.Tests
         }
 
         [Fact]
+        public void NewCommentIsMarkedReadForItsAuthorThoughAnotherCommentHoldsTheHighestId()
+        {
+            Env.UseDatabase();
+            HBBackground.ObnoVik.RunSqlCmd("INSERT INTO request (sys_requestdate, sys_eusername, sys_problemsummary) VALUES (getdate(), 'enduser', 'P036 busy request')");
+            string id = RequestDA.GetMaxReqId();
+            // Another analyst's comment, saved at the same moment, holds the highest id.
+            HBBackground.ObnoVik.RunSqlCmd("INSERT INTO comments (sys_comment_id, sys_request_id, sys_commentdate, sys_comment, sys_comment_user, sys_visible_euser) VALUES (2000000000, " + id + ", getdate(), 'P036 other', 'analyst', 1)");
+            try
+            {
+                var b = Browser.SignIn("Admin");
+                b.Get("ReqCommtInfo.aspx?from=req&sys_request_id=" + id + "&CommentHTML=false");
+                b.Post(new Dictionary<string, string> { { P + "textSubject", "P036 mine" }, { P + "textComments", "P036 mine" }, { P + "ddPublic", "1" }, { P + "imgSave.x", "1" }, { P + "imgSave.y", "1" } });
+                string own = HBBackground.ObnoVik.GetDSSQL("SELECT sys_comment_id FROM comments WHERE sys_comment='P036 mine' AND sys_request_id=" + id).Tables[0].Rows[0][0].ToString();
+                Assert.True(RequestDA.IsCommentRead(own, "Admin"));
+                Assert.False(RequestDA.IsCommentRead("2000000000", "Admin"));
+            }
+            finally
+            {
+                HBBackground.ObnoVik.RunSqlCmd("DELETE FROM commentsviewed WHERE sys_comment_id=2000000000");
+                HBBackground.ObnoVik.RunSqlCmd("DELETE FROM comments WHERE sys_comment_id=2000000000");
+            }
+        }
+
+        [Fact]
         public void PlainTextMailBodyIsShownAsTextInTheComment()
         {
             Env.UseDatabase();

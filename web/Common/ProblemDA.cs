@@ -114,13 +114,15 @@ public class ProblemDA
     }
 
     /// <summary>
-    /// A problem's comment; an empty author or group is stored as NULL.
+    /// A problem's comment; an empty author or group is stored as NULL. Gives the new comment's id, or ""
+    /// when it was not stored.
     /// </summary>
-    public static bool InsComment(string strProblemId, DateTime dt, string strSubject, string strComment, string strAuthor, string strResGrp)
+    public static string InsComment(string strProblemId, DateTime dt, string strSubject, string strComment, string strAuthor, string strResGrp)
     {
-        return ObnoVik.RunSqlCmd(NewCmd("INSERT INTO [comments] (sys_problem_id, sys_commentdate, sys_commentsubject, sys_comment, sys_comment_user, sys_analgroup) VALUES (@sys_problem_id, @sys_commentdate, @sys_commentsubject, @sys_comment, @sys_comment_user, @sys_analgroup)",
+        DataSet ds = ObnoVik.GetDSCMD(NewCmd("INSERT INTO [comments] (sys_problem_id, sys_commentdate, sys_commentsubject, sys_comment, sys_comment_user, sys_analgroup) VALUES (@sys_problem_id, @sys_commentdate, @sys_commentsubject, @sys_comment, @sys_comment_user, @sys_analgroup);SELECT SCOPE_IDENTITY()",
             "@sys_problem_id", strProblemId, "@sys_commentdate", dt, "@sys_commentsubject", strSubject, "@sys_comment", strComment,
             "@sys_comment_user", NullIfEmpty(strAuthor), "@sys_analgroup", NullIfEmpty(strResGrp)));
+        return ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0 ? ds.Tables[0].Rows[0][0].ToString() : "";
     }
 
     /// <summary>

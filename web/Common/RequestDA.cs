@@ -3152,13 +3152,13 @@ public partial class RequestDA
     /// <summary>
     /// Empty author, end-user author and group are stored as NULL. A NULL group means every staff
     /// member can see the comment in GetCommentByReqIdWithGrpRes. strPublic is bound as given to
-    /// sys_visible_euser.
+    /// sys_visible_euser. Gives the new comment's id, or "" when it was not stored.
     /// </summary>
-    public static bool InsComment(string strReqId, DateTime dt, string strSubject, string strComment,
+    public static string InsComment(string strReqId, DateTime dt, string strSubject, string strComment,
         string strAuthor, string strEUserAuthor, string strPublic, string strResGrp)
     {
         SqlCommand cmdSql = new SqlCommand();
-        cmdSql.CommandText = "INSERT INTO [comments] (sys_request_id, sys_commentdate, sys_commentsubject, sys_comment,sys_comment_user,sys_comment_euser,sys_visible_euser,sys_analgroup) VALUES (@sys_request_id, @sys_commentdate, @sys_commentsubject, @sys_comment,@sys_comment_user,@sys_comment_euser,@sys_visible_euser,@sys_analgroup)";
+        cmdSql.CommandText = "INSERT INTO [comments] (sys_request_id, sys_commentdate, sys_commentsubject, sys_comment,sys_comment_user,sys_comment_euser,sys_visible_euser,sys_analgroup) VALUES (@sys_request_id, @sys_commentdate, @sys_commentsubject, @sys_comment,@sys_comment_user,@sys_comment_euser,@sys_visible_euser,@sys_analgroup);SELECT SCOPE_IDENTITY()";
         cmdSql.CommandType = CommandType.Text;
 
         SqlParameter param = new SqlParameter();
@@ -3218,7 +3218,12 @@ public partial class RequestDA
         { param.Value = strResGrp; }
         cmdSql.Parameters.Add(param);
 
-        return ObnoVik.RunSqlCmd(cmdSql);
+        DataSet ds = ObnoVik.GetDSCMD(cmdSql);
+        if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
+        {
+            return ds.Tables[0].Rows[0][0].ToString();
+        }
+        return "";
     }
 
     /// <summary>
