@@ -99,6 +99,13 @@ namespace HelpDesk.Tests
             return Send(Url, body.ToString());
         }
 
+        /// <summary>Drops a cookie the site set, as a client that no longer sends it.</summary>
+        public void DropCookie(string name)
+        {
+            foreach (Cookie c in cookies.GetCookies(new Uri("http://127.0.0.1:" + Env.Setting("HTTP_PORT") + "/")))
+                if (c.Name == name) c.Expired = true;
+        }
+
         static string Attr(string tag, string name)
         {
             Match m = Regex.Match(tag, "\\b" + name + "=\"([^\"]*)\"", RegexOptions.IgnoreCase);

@@ -331,26 +331,11 @@ namespace HelpDesk.Tests
             ObnoVik.RunSqlCmd("INSERT INTO request (sys_requestdate, sys_eusername, sys_problemsummary, sys_requeststatus) VALUES (getdate(), 'enduser', 'P017 session delete', 1)");
             string req = RequestDA.GetMaxReqId();
             ObnoVik.RunSqlCmd("INSERT INTO comments (sys_request_id, sys_commentdate, sys_commentsubject, sys_comment, sys_comment_user) VALUES (" + req + ", getdate(), 'P017 session', 'P017 body', 'analyst')");
-            string root = "http://127.0.0.1:" + Env.Setting("HTTP_PORT") + "/";
-            var signedIn = new System.Net.CookieContainer();
-            var http = new System.Net.Http.HttpClient(new System.Net.Http.HttpClientHandler { CookieContainer = signedIn });
-            string html = http.GetStringAsync(root + "LoginUser.aspx?form=user").Result;
-            var signIn = new Dictionary<string, string> { { "txtUser", "analyst" }, { "btnContinue", "Continue" } };
-            foreach (Match m in Regex.Matches(html, "<input[^>]*type=\"hidden\"[^>]*name=\"([^\"]*)\"[^>]*value=\"([^\"]*)\""))
-                signIn[m.Groups[1].Value] = System.Net.WebUtility.HtmlDecode(m.Groups[2].Value);
-            http.PostAsync(root + "LoginUser.aspx?form=user", new System.Net.Http.FormUrlEncodedContent(signIn)).Wait();
-            // The same session, carried by every cookie of the sign-in but the "user" cookie.
-            var session = new System.Net.CookieContainer();
-            foreach (System.Net.Cookie c in signedIn.GetCookies(new System.Uri(root)))
-                if (c.Name != "user") session.Add(c);
-            http = new System.Net.Http.HttpClient(new System.Net.Http.HttpClientHandler { CookieContainer = session });
-            string page = root + "ReqComment.aspx?sys_request_id=" + req;
-            html = http.GetStringAsync(page).Result;
-            Assert.Contains(">P017 session<", html);
-            var del = Click("hdgData$r0c4$btnDel");
-            foreach (Match m in Regex.Matches(html, "<input[^>]*type=\"hidden\"[^>]*name=\"([^\"]*)\"[^>]*value=\"([^\"]*)\""))
-                del[m.Groups[1].Value] = System.Net.WebUtility.HtmlDecode(m.Groups[2].Value);
-            http.PostAsync(page, new System.Net.Http.FormUrlEncodedContent(del)).Wait();
+            var b = Browser.SignIn("analyst");
+            // The same session without the "user" cookie.
+            b.DropCookie("user");
+            Assert.Contains(">P017 session<", b.Get("ReqComment.aspx?sys_request_id=" + req));
+            b.Post(Click("hdgData$r0c4$btnDel"));
             Assert.Equal("0", Scalar("SELECT count(*) FROM comments WHERE sys_request_id=" + req));
         }
 

@@ -68,9 +68,7 @@ namespace HelpDesk.Tests
             ObnoVik.RunSqlCmd("INSERT INTO comments (sys_request_id, sys_commentdate, sys_comment, sys_comment_user, sys_visible_euser) VALUES (" + other + ", getdate(), 'p025 other', 'analyst', 1)");
             string elsewhere = RequestDA.GetMaxCommentId();
             const string P = "ctl00$ContentPlaceHolder1$";
-            var b = new Browser();
-            b.Get("LoginUser.aspx?form=user");
-            b.Post(new Dictionary<string, string> { { "txtUser", "analyst" }, { "btnContinue", "Continue" } });
+            var b = Browser.SignIn("analyst");
             Assert.Contains("alt=\"" + own + "\"", b.Get("ReqCommentInline.aspx?sys_request_id=" + shown + "&inline=true"));
             b.Post(new Dictionary<string, string> { { P + "dialogHidden$content$textNameH", elsewhere }, { P + "dialogDelConfirm$content$btnDel.x", "1" }, { P + "dialogDelConfirm$content$btnDel.y", "1" } });
             Assert.Single(RequestDA.GetCommentByReqId(other).Tables[0].Rows);
