@@ -742,7 +742,7 @@ public partial class Admin_UGGrpSetting : System.Web.UI.Page
         // choice takes the number from the priority text box.
         if (oUsPtyDD.Value != ((int)enumSites.UserPriority_UseUserPriority).ToString())
         {
-            cUGrpSet.ExecuteCommand("UPDATE TblUsergrp SET UserPty =" + ((int)enumSites.UserPriority_UseUserPriority).ToString() + " WHERE Id=" + cUGrpSet.UserGrpID + " ");
+            cUGrpSet.ExecuteCommand("UPDATE TblUsergrp SET UserPty ={0} WHERE Id={1}", oUsPtyDD.Value, cUGrpSet.UserGrpID);
         }
         else
         {

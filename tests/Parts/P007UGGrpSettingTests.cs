@@ -66,6 +66,17 @@ namespace HelpDesk.Tests
         }
 
         [Fact]
+        public void GroupPriorityChoiceIsStoredOnTheAnalyst()
+        {
+            Env.UseDatabase();
+            var b = Browser.SignIn("Admin");
+            b.Get("UGGrpSetting.aspx?type=user&&sys_analgroup=analyst");
+            b.Post(new Dictionary<string, string> { { T + "tab2$ddUserPriorityAccess", "0" }, { P + "imgSave.x", "3" }, { P + "imgSave.y", "3" } });
+            string strId = Regex.Match(b.Url, "ID=(\\d+)").Groups[1].Value;
+            Assert.Equal("0", ObnoVik.GetDSSQL("SELECT userpty FROM tblusergrp WHERE id=" + strId).Tables[0].Rows[0][0].ToString());
+        }
+
+        [Fact]
         public void LinkToUnknownAnalystOpensWithNothingStored()
         {
             Env.UseDatabase();
