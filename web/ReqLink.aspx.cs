@@ -24,11 +24,14 @@ public partial class ReqLink :    System.Web.UI.Page
         int.TryParse(R_Platform.RequestQueryString("Id"), out iRequestId);
         
         string szQuery = "SELECT RL.[sys_request_id],[sys_requesttitle],[sys_requestdate],[sys_requestLinkedId],"
-                                  + "sys_problem_id,sys_problemsummary,sys_problempriority,sys_problemdate,"
+                                  + "sys_problem_id,sys_problemsummary,sys_problempriority,sys_problemdate "
+                                  + "FROM dbo.tbl_srm_requestlink RL Join dbo.tbl_sys_request R on RL.sys_request_id = R.sys_request_id "
+                                  + "Join dbo.tbl_sys_problem P on RL.sys_request_id = P.sys_request_id  "
+                                  + "WHERE RL.sys_request_id  = "+iRequestId;
+        string szChangeQuery = "SELECT RL.[sys_request_id],[sys_requesttitle],[sys_requestdate],[sys_requestLinkedId],"
                                   + "sys_change_id,sys_changesummary,sys_changedate "
                                   + "FROM dbo.tbl_srm_requestlink RL Join dbo.tbl_sys_request R on RL.sys_request_id = R.sys_request_id "
-                                  + "Left Join dbo.tbl_sys_problem P on RL.sys_request_id = P.sys_request_id  "
-                                  + "Left Join dbo.tbl_pmr_changerequest C on RL.sys_request_id = C.sys_request_id  "
+                                  + "Join dbo.tbl_pmr_changerequest C on RL.sys_request_id = C.sys_request_id  "
                                   + "WHERE RL.sys_request_id  = "+iRequestId;
 
         DataTable dt = new DataTable();
@@ -38,12 +41,11 @@ public partial class ReqLink :    System.Web.UI.Page
 
         if (dt != null)
             {        
-            // Both grids bind the same joined table, one row per problem-and-change pairing, so a
-            // grid can show repeated or empty rows.
+            // Each grid binds its own query: the request's problems, and its changes.
             dgProblem.DataSource = dt;   
             dgProblem.DataBind();
 
-            dgChange.DataSource = dt;   
+            dgChange.DataSource = R_Platform.ExecuteQueryTable(szChangeQuery, null);   
             dgChange.DataBind();
             }
         
@@ -67,7 +69,7 @@ public partial class ReqLink :    System.Web.UI.Page
         }
 
     /// <summary>
-    /// oId must not be null. A DBNull id from the left join gives an empty PageId.
+    /// oId must not be null.
     /// </summary>
     public string GetProblemUrl(object oId)
         {  
