@@ -473,7 +473,7 @@ public partial class EReqChgStatus : SubPage
 
                     try
                     {
-                        DataSet dsWFPattern = SysDA.GetData(SysDB.SQLString(dsRequestChildUpdate.Tables[0].Rows[0]["sys_wf_pattern_id"].ToString()));
+                        DataSet dsWFPattern = SysDA.GetData(SysDB.SQLString("select * from [tsys_wf_pattern] where [id] ='" + SqlText(dsRequestChildUpdate.Tables[0].Rows[0]["sys_wf_pattern_id"]) + "'"));
 
                         if (dsWFPattern.Tables[0].Rows[0]["attr_sortby"].ToString() == "Target Date")
                         {
