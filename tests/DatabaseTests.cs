@@ -36,6 +36,26 @@ namespace HelpDesk.Tests
         }
 
         [Fact]
+        public void CopiedRequestGetsItsOwnIdThoughAnotherRequestHoldsTheHighest()
+        {
+            ObnoVik.RunSqlCmd("INSERT INTO request (sys_requestdate, sys_requeststatus, sys_eusername, sys_siteid) VALUES (getdate(), 1, 'enduser', 'Main/Head Office')");
+            string strId = RequestDA.GetMaxReqId();
+            // Another request, logged at the same moment, holds the highest id.
+            ObnoVik.RunSqlCmd("INSERT INTO request (sys_request_id, sys_requestdate, sys_requeststatus, sys_eusername) VALUES (2000000003, getdate(), 1, 'other')");
+            try
+            {
+                string strNewId = RequestDA.CopyReq(strId, false, false, false, "analyst");
+                Assert.Equal("enduser", ObnoVik.GetRecFromTbl("request", strNewId, "sys_request_id", "sys_eusername"));
+                Assert.Equal("0", ObnoVik.GetDSSQL("SELECT count(*) FROM auditrequest WHERE sys_request_id=2000000003").Tables[0].Rows[0][0].ToString());
+            }
+            finally
+            {
+                ObnoVik.RunSqlCmd("DELETE FROM auditrequest WHERE sys_request_id=2000000003");
+                ObnoVik.RunSqlCmd("DELETE FROM request WHERE sys_request_id=2000000003");
+            }
+        }
+
+        [Fact]
         public void ParameterisedUpdateOfBracketedUserTable()
         {
             Assert.True(UserDA.UpdUserEmailSignature("analyst", "Regards, it's me"));

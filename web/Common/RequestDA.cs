@@ -2288,11 +2288,7 @@ public partial class RequestDA
         string strNewId = "";
         if (strReqId == "") { return strNewId; }
 
-        if (!InsRequest("request", strReqId, "sys_request_id")) { return strNewId; }
-
-        // The new id is read as the highest request id directly after the insert.
-        DataSet dsNew = ObnoVik.GetDSSQL("SELECT MAX(sys_request_id) FROM request");
-        strNewId = dsNew.Tables[0].Rows[0][0].ToString();
+        if (!InsRequest("request", strReqId, "sys_request_id", out strNewId)) { return ""; }
 
         InsReqAudit(strNewId, DateTime.Now, strUser, "Copied from " + strReqId, "", "", "");
 
@@ -2324,10 +2320,11 @@ public partial class RequestDA
     /// <summary>
     /// Copies each row of strTbl whose strPKCol matches strPK, leaving out the key column so the
     /// database assigns a new one. sys_requestdate is reset to the current time, so the copy counts
-    /// as newly logged. Returns false when no rows match.
+    /// as newly logged. Returns false when no rows match. strNewId gets the id the last insert made.
     /// </summary>
-    public static bool InsRequest(string strTbl, string strPK, string strPKCol)
+    public static bool InsRequest(string strTbl, string strPK, string strPKCol, out string strNewId)
     {
+        strNewId = "";
         if (strPK == "") { return false; }
         DataSet dsRec = ObnoVik.GetRecFromTbl(strTbl, strPK, strPKCol);
 
@@ -2391,10 +2388,12 @@ public partial class RequestDA
                 }
                 strSql += ")" + strVal + ")";
 
-                cmdSql.CommandText = strSql;
+                cmdSql.CommandText = strSql + ";SELECT SCOPE_IDENTITY()";
 
-                // Because of &&, once one insert fails the remaining rows are not inserted at all.
-                bRes = bRes && ObnoVik.RunSqlCmd(cmdSql);
+                // Once one insert fails the remaining rows are not inserted at all.
+                DataSet dsNew = bRes ? ObnoVik.GetDSCMD(cmdSql) : new DataSet();
+                bRes = dsNew.Tables.Count > 0 && dsNew.Tables[0].Rows.Count > 0;
+                if (bRes) { strNewId = dsNew.Tables[0].Rows[0][0].ToString(); }
 
             }
             return bRes;
