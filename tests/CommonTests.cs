@@ -87,6 +87,15 @@ namespace HelpDesk.Tests
         }
 
         [Fact]
+        public void DeadlineOfAFractionalMinuteSpanIsReached()
+        {
+            // Ninety and a half minutes from 09:00 with no suspensions.
+            var run = System.Threading.Tasks.Task.Run(() => RequestDA.GetDurationTime(new DateTime(2026, 12, 1, 9, 0, 0).ToString(), TimeSpan.FromMinutes(90.5), new List<SusPeriod>()));
+            Assert.True(run.Wait(10000));
+            Assert.Equal(new DateTime(2026, 12, 1, 10, 30, 30).ToString(), run.Result);
+        }
+
+        [Fact]
         public void MadeUpLicenceKeyIsRefused()
         {
             Assert.Null(LicenseDA.ValidateKey("ABCD-1234-EFGH-5678", "customer"));

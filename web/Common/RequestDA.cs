@@ -589,9 +589,9 @@ public partial class RequestDA
     /// Works out the date reached by adding ts of working time to strFrom, where suspended periods
     /// in list do not consume time. Each pass measures how much non-suspended time falls between
     /// dtBegin and dtBegin + ts, subtracts it from ts, and moves forward. With no suspensions, one
-    /// pass gives strFrom + ts. Starting at 09:00 with 60 minutes and a closed suspension from
-    /// 09:30 to 10:00, the first pass counts 30 minutes up to 10:00, and the second pass ends at
-    /// 10:30. An unparsable start gives "".
+    /// pass gives strFrom + ts; a span under a minute gives strFrom. Starting at 09:00 with 60
+    /// minutes and a closed suspension from 09:30 to 10:00, the first pass counts 30 minutes up to
+    /// 10:00, and the second pass ends at 10:30. An unparsable start gives "".
     /// </summary>
     public static string GetDurationTime(string strFrom, TimeSpan ts, List<SusPeriod> list)
     {
@@ -610,11 +610,11 @@ public partial class RequestDA
 
         TimeSpan naRange;
 
-        while (ts.TotalMinutes > 0)
+        while (ts.TotalMinutes >= 1)
         {
             dtEnd = dtBegin + ts;
             // The measured span is truncated to whole minutes before it is subtracted, so the loop
-            // moves in whole-minute steps.
+            // moves in whole-minute steps and ends when less than a minute is left.
             naRange = new TimeSpan(0, (int)GetReqDuration(dtBegin, dtEnd, list), 0);
             ts -= naRange;
             dtBegin = dtEnd;
