@@ -476,11 +476,9 @@ public partial class Analyst_ReqCommtInfo : System.Web.UI.Page
         {
 
             String dbstrSQL = "";
-            // The new item key is the current time with seconds precision and a 12-hour "hh"
-            // field, so two comments saved in the same second, or at the same clock time in the
-            // morning and the afternoon, get the same key. Only the mssql branch supplies this
-            // key.
-            string v_commentrequestitem_id = DateTime.Now.ToString("yyyyMMddhh_mm_ss");
+            // The new item key is the current time with seconds precision, so two comments saved
+            // in the same second get the same key. Only the mssql branch supplies this key.
+            string v_commentrequestitem_id = DateTime.Now.ToString("yyyyMMddHH_mm_ss");
 
             if (Session["dbtype"] != null)
             {
@@ -531,15 +529,14 @@ public partial class Analyst_ReqCommtInfo : System.Web.UI.Page
                     dbstrSQL = "";
                     dbstrSQL = "insert into requestitem( subject, comment, public, assign_time,assign_time_type, progress,1stcontact_time,1stcontact_time_type,1stcontact_hit, resolve_time, resolve_time_type, resolve_time_hit, r24hroperation_time, r24hroperation_time_type, r24hroperation_hit, respond_time, respond_time_type, respond_time_hit, request_id, eusername, comment_by, comment_date, modified_by, date_modified, priority,modified_dtim, resolver_group, nextupdateby, nextupdatedate,enduser) values (@subject, @comment, @public, ";
 
-                    // Times are stored as text in month/day/year 12-hour form; "%h" has no AM/PM
-                    // marker, so 1 PM and 1 AM store the same text.
-                    dbstrSQL = dbstrSQL + "date_format(now(),'%m/%d/%Y %h:%i:%S'),'MINUTES', 'In-Progress',";
-                    dbstrSQL = dbstrSQL + "date_format(now(),'%m/%d/%Y %h:%i:%S'),'MINUTES', '0',";
-                    dbstrSQL = dbstrSQL + "date_format(now(),'%m/%d/%Y %h:%i:%S'),'MINUTES', '0',";
-                    dbstrSQL = dbstrSQL + "date_format(now(),'%m/%d/%Y %h:%i:%S'),'MINUTES', '0',";
-                    dbstrSQL = dbstrSQL + "date_format(now(),'%m/%d/%Y %h:%i:%S'),'MINUTES', '0',";
+                    // Times are stored as text in month/day/year 12-hour form with an AM/PM marker.
+                    dbstrSQL = dbstrSQL + "date_format(now(),'%m/%d/%Y %h:%i:%S %p'),'MINUTES', 'In-Progress',";
+                    dbstrSQL = dbstrSQL + "date_format(now(),'%m/%d/%Y %h:%i:%S %p'),'MINUTES', '0',";
+                    dbstrSQL = dbstrSQL + "date_format(now(),'%m/%d/%Y %h:%i:%S %p'),'MINUTES', '0',";
+                    dbstrSQL = dbstrSQL + "date_format(now(),'%m/%d/%Y %h:%i:%S %p'),'MINUTES', '0',";
+                    dbstrSQL = dbstrSQL + "date_format(now(),'%m/%d/%Y %h:%i:%S %p'),'MINUTES', '0',";
 
-                    dbstrSQL = dbstrSQL + "@request_id, @eusername, @comment_by, date_format(now(),'%m/%d/%Y %h:%i:%S'), @modified_by, date_format(now(),'%m/%d/%Y %h:%i:%S'),'3',date_format(now(),'%m/%d/%Y %h:%i:%S'), @resolver_group, @nextupdateby, date_format(now(),'%m/%d/%Y %h:%i:%S'), @enduser )";
+                    dbstrSQL = dbstrSQL + "@request_id, @eusername, @comment_by, date_format(now(),'%m/%d/%Y %h:%i:%S %p'), @modified_by, date_format(now(),'%m/%d/%Y %h:%i:%S %p'),'3',date_format(now(),'%m/%d/%Y %h:%i:%S %p'), @resolver_group, @nextupdateby, date_format(now(),'%m/%d/%Y %h:%i:%S %p'), @enduser )";
                     
 
                     SqlDataSource aSql = new SqlDataSource();
