@@ -280,38 +280,44 @@ public partial class LibBrands : System.Web.UI.Page
         OleDbConnection conn = clsUtil.getConn();
         conn.Open();
 
-        OleDbCommand cmd = new OleDbCommand();
-        cmd.CommandText = "select sys_brand, sys_brand_desc from sys_brand where sys_brand_id = ?";
-        cmd.Parameters.AddWithValue("p1", strBrandId);
-        cmd.Connection = conn;
-
-        OleDbDataReader objDatareader = cmd.ExecuteReader();
-        // Read's result is not checked, so a row missing since the grid was drawn makes GetString
-        // throw.
-        objDatareader.Read();
-
-        string sysBrandDesc = null;
-        // The description column may be null; only the name column is read without a null check.
-        if(objDatareader.IsDBNull(1) == false)
+        try
         {
-            sysBrandDesc = objDatareader.GetString(1);
-        }
+            OleDbCommand cmd = new OleDbCommand();
+            cmd.CommandText = "select sys_brand, sys_brand_desc from sys_brand where sys_brand_id = ?";
+            cmd.Parameters.AddWithValue("p1", strBrandId);
+            cmd.Connection = conn;
 
-        // Setting textOP to "Update" makes the next save take the update branch, since
-        // btnUpdate_Click treats anything other than "Add" as an edit.
-        textOP.Text = "";
-        textOP.Text = "Update";
-        textName.Text = objDatareader.GetString(0);
-        textDesc.Text = "";
-        if (String.IsNullOrEmpty(sysBrandDesc))
-        {
+            OleDbDataReader objDatareader = cmd.ExecuteReader();
+            // Read's result is not checked, so a row missing since the grid was drawn makes GetString
+            // throw.
+            objDatareader.Read();
+
+            string sysBrandDesc = null;
+            // The description column may be null; only the name column is read without a null check.
+            if(objDatareader.IsDBNull(1) == false)
+            {
+                sysBrandDesc = objDatareader.GetString(1);
+            }
+
+            // Setting textOP to "Update" makes the next save take the update branch, since
+            // btnUpdate_Click treats anything other than "Add" as an edit.
+            textOP.Text = "";
+            textOP.Text = "Update";
+            textName.Text = objDatareader.GetString(0);
             textDesc.Text = "";
+            if (String.IsNullOrEmpty(sysBrandDesc))
+            {
+                textDesc.Text = "";
+            }
+            else
+            {
+                textDesc.Text = objDatareader.GetString(1);
+            }        
         }
-        else
+        finally
         {
-            textDesc.Text = objDatareader.GetString(1);
-        }        
-        conn.Close();
+            conn.Close();
+        }
         textNameH.Text = strBrandId;
 
         dialogInfo.Attributes.Add("Title", "Update Brand");
