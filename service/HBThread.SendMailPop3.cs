@@ -1076,77 +1076,77 @@ namespace HBBackground
                                       , DateTime.Now);
                                     continue;
                                 }
+                            }
 
-                                try
+                            try
+                            {
+                                foreach (OpenPOP.MIMEParser.Attachment strAttachment in MsgItem.Attachments)
                                 {
-                                    foreach (OpenPOP.MIMEParser.Attachment strAttachment in MsgItem.Attachments)
+                                    string strFileName = MsgItem.GetAttachmentFileName(strAttachment);
+                                    // In Exchange 2007 at once fails AND the attachment will have file name
+                                    // "605005663@17047012005-01-20T0937_1.GIF".
+                                    // So need to Remove exceed characters
+                                    int nExceedCharPos = strFileName.IndexOf("@");
+                                    if (nExceedCharPos != -1)
                                     {
-                                        string strFileName = MsgItem.GetAttachmentFileName(strAttachment);
-                                        // In Exchange 2007 at once fails AND the attachment will have file name
-                                        // "605005663@17047012005-01-20T0937_1.GIF".
-                                        // So need to Remove exceed characters
-                                        int nExceedCharPos = strFileName.IndexOf("@");
-                                        if (nExceedCharPos != -1)
-                                        {
-                                            strFileName = strFileName.Substring(0, nExceedCharPos);
-                                        }
-                                        strFileName = GetAttachmentLeafName(strFileName);
-                                        // Attachments with the same leaf name overwrite each
-                                        // other. A failed save stops the remaining ones and keeps
-                                        // the message on the server.
-                                        MsgItem.SaveAttachment(strAttachment, strAttDir + @"\" + strFileName);
+                                        strFileName = strFileName.Substring(0, nExceedCharPos);
                                     }
+                                    strFileName = GetAttachmentLeafName(strFileName);
+                                    // Attachments with the same leaf name overwrite each
+                                    // other. A failed save stops the remaining ones and keeps
+                                    // the message on the server.
+                                    MsgItem.SaveAttachment(strAttachment, strAttDir + @"\" + strFileName);
                                 }
-                                catch (UnauthorizedAccessException eUnAuthAccess)
-                                {
-                                    ObnoVik.LogInfo(ObnoVik.LogType.Error, "Background Process"
-                                      , "The caller does not have the required permission. Detail:" + eUnAuthAccess.Message
-                                      , DateTime.Now);
-                                    continue;
-                                }
-                                catch (ArgumentNullException eArgNull)
-                                {
-                                    ObnoVik.LogInfo(ObnoVik.LogType.Error, "Background Process"
-                                      , "path is nullNothingnullptra null reference. Detail:" + eArgNull.Message
-                                      , DateTime.Now);
-                                    continue;
-                                }
-                                catch (PathTooLongException ePathLong)
-                                {
-                                    ObnoVik.LogInfo(ObnoVik.LogType.Error, "Background Process"
-                                      , "The specified path, file name, or both exceed the system-defined maximum length. Detail:" 
-                                      + ePathLong.Message
-                                      , DateTime.Now);
-                                    continue;
-                                }
-                                catch (ArgumentException eArg)
-                                {
-                                    ObnoVik.LogInfo(ObnoVik.LogType.Error, "Background Process"
-                                      , "ArgumentException. Detail:" + eArg.Message
-                                      , DateTime.Now);
-                                    continue;
-                                }
-                                catch (DirectoryNotFoundException eDirNotFound)
-                                {
-                                    ObnoVik.LogInfo(ObnoVik.LogType.Error, "Background Process"
-                                      , "The specified path is invalid. Detail:" + eDirNotFound.Message
-                                      , DateTime.Now);
-                                    continue;
-                                }
-                                catch (NotSupportedException eNotSpt)
-                                {
-                                    ObnoVik.LogInfo(ObnoVik.LogType.Error, "Background Process"
-                                      , "path contains a colon character (:) that is not part of a drive label (\"C:\\\"). Detail:" + eNotSpt.Message
-                                      , DateTime.Now);
-                                    continue;
-                                }
-                                catch (System.IO.IOException eIO)
-                                {
-                                    ObnoVik.LogInfo(ObnoVik.LogType.Error, "Background Process"
-                                      , "The directory specified by path is read-only. Detail:" + eIO.Message
-                                      , DateTime.Now);
-                                    continue;
-                                }
+                            }
+                            catch (UnauthorizedAccessException eUnAuthAccess)
+                            {
+                                ObnoVik.LogInfo(ObnoVik.LogType.Error, "Background Process"
+                                  , "The caller does not have the required permission. Detail:" + eUnAuthAccess.Message
+                                  , DateTime.Now);
+                                continue;
+                            }
+                            catch (ArgumentNullException eArgNull)
+                            {
+                                ObnoVik.LogInfo(ObnoVik.LogType.Error, "Background Process"
+                                  , "path is nullNothingnullptra null reference. Detail:" + eArgNull.Message
+                                  , DateTime.Now);
+                                continue;
+                            }
+                            catch (PathTooLongException ePathLong)
+                            {
+                                ObnoVik.LogInfo(ObnoVik.LogType.Error, "Background Process"
+                                  , "The specified path, file name, or both exceed the system-defined maximum length. Detail:" 
+                                  + ePathLong.Message
+                                  , DateTime.Now);
+                                continue;
+                            }
+                            catch (ArgumentException eArg)
+                            {
+                                ObnoVik.LogInfo(ObnoVik.LogType.Error, "Background Process"
+                                  , "ArgumentException. Detail:" + eArg.Message
+                                  , DateTime.Now);
+                                continue;
+                            }
+                            catch (DirectoryNotFoundException eDirNotFound)
+                            {
+                                ObnoVik.LogInfo(ObnoVik.LogType.Error, "Background Process"
+                                  , "The specified path is invalid. Detail:" + eDirNotFound.Message
+                                  , DateTime.Now);
+                                continue;
+                            }
+                            catch (NotSupportedException eNotSpt)
+                            {
+                                ObnoVik.LogInfo(ObnoVik.LogType.Error, "Background Process"
+                                  , "path contains a colon character (:) that is not part of a drive label (\"C:\\\"). Detail:" + eNotSpt.Message
+                                  , DateTime.Now);
+                                continue;
+                            }
+                            catch (System.IO.IOException eIO)
+                            {
+                                ObnoVik.LogInfo(ObnoVik.LogType.Error, "Background Process"
+                                  , "The directory specified by path is read-only. Detail:" + eIO.Message
+                                  , DateTime.Now);
+                                continue;
                             }
                         }
 

@@ -198,6 +198,27 @@ namespace HelpDesk.Tests
         }
 
         [Fact]
+        public void AMailsAttachmentIsSavedWhereItsFolderIsThereAlready()
+        {
+            ObnoVik.RunSqlCmd("INSERT INTO mailin (sys_mail_subject) VALUES ('Placeholder')");
+            string id = Value("SELECT max(sys_mail_id) FROM mailin");
+            ObnoVik.RunSqlCmd("DELETE FROM mailin WHERE sys_mail_id=" + id);
+            // The folder of the id the next mail gets, left there from earlier data.
+            string dir = worker.strAppRoot + DataCommon.DataFolder + "MailIn\\" + (int.Parse(id) + 1);
+            Directory.CreateDirectory(dir);
+            File.WriteAllText(Path.Combine(mail.Dir, "pop/helpdesk/new", Guid.NewGuid().ToString("N")),
+                "From: First User <enduser@localhost>\r\nTo: helpdesk@localhost\r\nSubject: Toner " + mail.PopPort +
+                "\r\nMessage-ID: <" + Guid.NewGuid() + "@localhost>\r\nDate: " + DateTime.Now.ToString("r") +
+                "\r\nMIME-Version: 1.0\r\nContent-Type: multipart/mixed; boundary=\"b\"\r\n\r\n--b\r\nContent-Type: text/plain\r\n\r\nToner is low.\r\n" +
+                "--b\r\nContent-Type: text/plain; name=\"note.txt\"\r\nContent-Disposition: attachment; filename=\"note.txt\"\r\n\r\nTray 3.\r\n--b--\r\n");
+            Call("ReceiveEmail");
+            Call("ProcessInComingEmail");
+            bool saved = File.Exists(dir + "\\note.txt");
+            Directory.Delete(dir, true);
+            Assert.True(saved);
+        }
+
+        [Fact]
         public void AFailedMailboxLoginClosesItsSession()
         {
             Set("inemailpoppwd", "wrong");
