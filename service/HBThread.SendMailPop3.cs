@@ -278,8 +278,28 @@ namespace HBBackground
                     // These are the standard MAPI tags for attachment content id and MIME type.
                     // The content id is set to the same file name used in the "cid:" link in the
                     // body, which lets the image display inline.
-                    mDAVResource.SetProperty(strResHref + "/" + strKey, "x3712001f", "http://schemas.microsoft.com/mapi/proptag/", strKey);
-                    mDAVResource.SetProperty(strResHref + "/" + strKey, "x370e001f", "http://schemas.microsoft.com/mapi/proptag/", strType);
+                    try
+                    {
+                        mDAVResource.SetProperty(strResHref + "/" + strKey, "x3712001f", "http://schemas.microsoft.com/mapi/proptag/", strKey);
+                        mDAVResource.SetProperty(strResHref + "/" + strKey, "x370e001f", "http://schemas.microsoft.com/mapi/proptag/", strType);
+                    }
+                    catch (Exception ex)
+                    {
+                        ObnoVik.LogInfo(ObnoVik.LogType.Error
+                            , "Background Process"
+                            , "Failed to set WebDAV attachment properties. Mail Id is: " + strId + ". Detail:" + ex.Message
+                            , DateTime.Now);
+
+                        if (!MailDA.UpdMail(strId, ex.Message))
+                        {
+                            ObnoVik.LogInfo(ObnoVik.LogType.Error
+                                , "Background Process"
+                                , "Failed to update mails status. Mail Id is: " + strId
+                                , DateTime.Now);
+                        }
+
+                        return false;
+                    }
                 }
             }
             // ---------------------------- Handle Inner Image End --------------------------
