@@ -546,10 +546,7 @@ namespace HBBackground
                 }
                 else // Not Case Sensitive.
                 {
-                    // This lowers the subject for the rest of the loop, so any later
-                    // case-sensitive row is compared against the lowered subject.
-                    strSubject = strSubject.ToLower();
-                    if (strSubject.Contains(dr["sys_oofmsg_text"].ToString().ToLower()))
+                    if (strSubject.ToLower().Contains(dr["sys_oofmsg_text"].ToString().ToLower()))
                     {
                         return true;
                     }

@@ -219,6 +219,16 @@ namespace HelpDesk.Tests
         }
 
         [Fact]
+        public void ACaseSensitiveOutOfOfficePhraseAfterAnotherStillMatches()
+        {
+            ObnoVik.RunSqlCmd("INSERT INTO mailoofmsg (sys_oofmsg_text, sys_casesensitive) VALUES ('automatic reply', 0)");
+            ObnoVik.RunSqlCmd("INSERT INTO mailoofmsg (sys_oofmsg_text, sys_casesensitive) VALUES ('Out of Office', 1)");
+            Receive("Out of Office " + mail.PopPort);
+            ObnoVik.RunSqlCmd("DELETE FROM mailoofmsg");
+            Assert.Equal("", Value("SELECT sys_request_id FROM request WHERE sys_problemsummary='Out of Office " + mail.PopPort + "'"));
+        }
+
+        [Fact]
         public void AFailedMailboxLoginClosesItsSession()
         {
             Set("inemailpoppwd", "wrong");
