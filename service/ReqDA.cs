@@ -493,13 +493,13 @@ namespace HBBackground
             // so 60 minutes are added. Because 09:00 is inside that period, the 30 minutes before
             // 09:00 are taken off, leaving 30 minutes suspended and 90 minutes of working time.
             SusPeriod spFrm = ReqDA.DateInSuspension(dtFrom, list);
-            if (spFrm != null)
+            if (spFrm != null && ReqDA.SusWithin(dtFrom, dtEnd, spFrm))
             {
                 tsSus -= dtFrom.Subtract(spFrm.dtStart);
             }
             // Same trim at the far end: the part of the period that runs past dtEnd is removed.
             SusPeriod spEnd = ReqDA.DateInSuspension(dtEnd, list);
-            if (spEnd != null)
+            if (spEnd != null && ReqDA.SusWithin(dtFrom, dtEnd, spEnd))
             {
                 tsSus -= spEnd.dtEnd.Subtract(dtEnd);
             }

@@ -140,6 +140,12 @@ namespace HelpDesk.Tests
             typeof(HBThread).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, Type.EmptyTypes, null).Invoke(worker, null);
         }
 
+        /// <summary>A static method of the service's internal ReqDA.</summary>
+        static object Da(string method, params object[] args)
+        {
+            return typeof(HBThread).Assembly.GetType("HBBackground.ReqDA").GetMethod(method).Invoke(null, args);
+        }
+
         static string Value(string sql)
         {
             DataSet ds = ObnoVik.GetDSSQL(sql);
@@ -253,6 +259,16 @@ namespace HelpDesk.Tests
             string id = Value("SELECT sys_request_id FROM request WHERE sys_problemsummary='Deadlines " + mail.PopPort + "'");
             Assert.Equal(new DateTime(2026, 12, 7, 17, 0, 0), Convert.ToDateTime(Value("SELECT sys_resolve FROM request WHERE sys_request_id=" + id)));
             Assert.Equal(new DateTime(2026, 12, 7, 13, 0, 0), Convert.ToDateTime(Value("SELECT sys_respond FROM request WHERE sys_request_id=" + id)));
+        }
+
+        [Fact]
+        public void AStepStartingAtAClosedPeriodsEndCountsNoneOfIt()
+        {
+            // Sunday 21:00 plus 12 working hours, closed Fri 17:00-Mon 09:00 and Mon 17:00-Tue 09:00:
+            // a pass starts at Monday 09:00, the weekend's end, and must not take the weekend off again.
+            DateTime mon = new DateTime(2026, 12, 7);
+            var closed = new System.Collections.Generic.List<SusPeriod> { new SusPeriod(mon.AddHours(-55), mon.AddHours(9)), new SusPeriod(mon.AddHours(17), mon.AddHours(33)) };
+            Assert.Equal(mon.AddHours(37), DateTime.Parse((string)Da("GetDurationTime", mon.AddHours(-3).ToString(), TimeSpan.FromHours(12), closed)));
         }
 
         [Fact]
