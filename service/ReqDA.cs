@@ -607,14 +607,14 @@ namespace HBBackground
 
         /// <summary>
         /// Gets suspension rows that apply to this request, its site or its company. Rows with
-        /// request, site and company all null apply to every request. A row is kept when it
+        /// request, problem, site and company all null apply to every request. A row is kept when it
         /// overlaps dtBegin to dtEnd, and rows with no end count as still open. Results are sorted
         /// by begin time, as the duration code needs.
         /// </summary>
         public static DataSet GetSuspension(String strReqId, String strSiteId, String strCompanyId, DateTime dtBegin, DateTime dtEnd)
         {
             SqlCommand cmd = new SqlCommand();
-            cmd.CommandText = "SELECT * FROM suspend WHERE ((sys_request_id=@strReqId) OR (sys_siteid=@strSiteId) OR (sys_company_id=@strCompanyId) OR (sys_request_id is NULL AND sys_siteid is NULL AND sys_company_id is NULL)) AND ( (sys_suspend_end IS NULL OR sys_suspend_end > @strBegin) AND (sys_suspend_begin < @dtEnd)) ORDER BY sys_suspend_begin";
+            cmd.CommandText = "SELECT * FROM suspend WHERE ((sys_request_id=@strReqId) OR (sys_siteid=@strSiteId) OR (sys_company_id=@strCompanyId) OR (sys_request_id is NULL AND sys_problem_id is NULL AND sys_siteid is NULL AND sys_company_id is NULL)) AND ( (sys_suspend_end IS NULL OR sys_suspend_end > @strBegin) AND (sys_suspend_begin < @dtEnd)) ORDER BY sys_suspend_begin";
             cmd.CommandType = CommandType.Text;
             SqlParameter para = new SqlParameter();
             para.ParameterName = "@strReqId";
@@ -1787,13 +1787,13 @@ namespace HBBackground
         }
 
         /// <summary>
-        /// Same as GetSuspension, matched on problem id. The global clause tests sys_request_id,
-        /// not sys_problem_id.
+        /// Same as GetSuspension, matched on problem id. The global clause takes the rows with
+        /// request, problem, site and company all null.
         /// </summary>
         public static DataSet GetProblemSuspension(String strId, String strSiteId, String strCompanyId, DateTime dtBegin, DateTime dtEnd)
         {
             SqlCommand cmd = new SqlCommand();
-            cmd.CommandText = "SELECT * FROM suspend WHERE ((sys_problem_id=@strId) OR (sys_siteid=@strSiteId) OR (sys_company_id=@strCompanyId) OR (sys_request_id is NULL AND sys_siteid is NULL AND sys_company_id is NULL)) AND ( (sys_suspend_end IS NULL OR sys_suspend_end > @strBegin) AND (sys_suspend_begin < @dtEnd)) ORDER BY sys_suspend_begin";
+            cmd.CommandText = "SELECT * FROM suspend WHERE ((sys_problem_id=@strId) OR (sys_siteid=@strSiteId) OR (sys_company_id=@strCompanyId) OR (sys_request_id is NULL AND sys_problem_id is NULL AND sys_siteid is NULL AND sys_company_id is NULL)) AND ( (sys_suspend_end IS NULL OR sys_suspend_end > @strBegin) AND (sys_suspend_begin < @dtEnd)) ORDER BY sys_suspend_begin";
             cmd.CommandType = CommandType.Text;
             SqlParameter para = new SqlParameter();
             para.ParameterName = "@strId";

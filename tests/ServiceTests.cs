@@ -272,6 +272,22 @@ namespace HelpDesk.Tests
         }
 
         [Fact]
+        public void AnotherProblemsSuspensionIsNotCountedForEveryRequestOrProblem()
+        {
+            DateTime d = new DateTime(2026, 12, 8);
+            var cmd = new SqlCommand("INSERT INTO suspend (sys_problem_id, sys_suspend_begin, sys_suspend_end) VALUES (@id, @b, @e)");
+            cmd.Parameters.AddWithValue("@id", 987654);
+            cmd.Parameters.AddWithValue("@b", d.AddHours(10));
+            cmd.Parameters.AddWithValue("@e", d.AddHours(11));
+            Assert.True(ObnoVik.RunSqlCmd(cmd));
+            int forProblem = ((DataSet)Da("GetProblemSuspension", "987655", "", "", d, d.AddDays(1))).Tables[0].Select("sys_problem_id=987654").Length;
+            int forRequest = ((DataSet)Da("GetSuspension", "987655", "", "", d, d.AddDays(1))).Tables[0].Select("sys_problem_id=987654").Length;
+            ObnoVik.RunSqlCmd("DELETE FROM suspend WHERE sys_problem_id=987654");
+            Assert.Equal(0, forProblem);
+            Assert.Equal(0, forRequest);
+        }
+
+        [Fact]
         public void ReplyNamingARequestBecomesItsComment()
         {
             string id = NewRequest("", "");
