@@ -410,6 +410,7 @@ namespace HBBackground
                     string strCdoFromAddr = "";
                     string strLoopWebdavUsername = "";
                     string strLoopWebdavPassword = "";
+                    bool bOwnSmtp = false;
 
                     // Site-based email server take the highest precedence if it exists
                     if (strSiteId != "")
@@ -436,12 +437,16 @@ namespace HBBackground
                                 SendMail(row["sys_mail_id"].ToString(), strLoopWebdavUrl, strLoopWebdavUsername, strLoopWebdavPassword, strCdoFromAddr, strTo, row["sys_mail_subject"].ToString(), row["sys_mail_body"].ToString());
                                 continue;
                             }
+                            // A site's own SMTP server goes before the company's and the system's
+                            // CDO or WebDAV, a company's before the system's: the SMTP part below
+                            // sends through it.
+                            bOwnSmtp = strLoopOutEmailMethod != "cdo" && rowSite["outemailsmtpserver"].ToString() != "";
 
                             // Get Mail Server setting of the company, it will be used if cannot locate at Site level
                             strCompName = ReqDA.GetComNameFrmSiteId(strSiteId);
                             DataSet dsCom;
                             dsCom = ReqDA.GetCompanyInfo(strCompName);
-                            if (dsCom != null && dsCom.Tables.Count > 0 && dsCom.Tables[0].Rows.Count > 0)
+                            if (!bOwnSmtp && dsCom != null && dsCom.Tables.Count > 0 && dsCom.Tables[0].Rows.Count > 0)
                             {
                                 rowSite = dsCom.Tables[0].Rows[0];
                                 strLoopOutEmailMethod = rowSite["outemailmethod"].ToString();
@@ -458,12 +463,13 @@ namespace HBBackground
                                     SendMail(row["sys_mail_id"].ToString(), strLoopWebdavUrl, strLoopWebdavUsername, strLoopWebdavPassword, strCdoFromAddr, strTo, row["sys_mail_subject"].ToString(), row["sys_mail_body"].ToString());
                                     continue;
                                 }
+                                bOwnSmtp = strLoopOutEmailMethod != "cdo" && rowSite["outemailsmtpserver"].ToString() != "";
                             }
                         }
                     }
 
                     // Use the default mail server of the system if cannot locate from Site or Company level
-                    strLoopOutEmailMethod = GetSettingVal("outemailmethod");
+                    strLoopOutEmailMethod = bOwnSmtp ? "smtp" : GetSettingVal("outemailmethod");
                     if (strLoopOutEmailMethod == "cdo" && GetSettingVal("outemailcdofromaddress") != "") {
                         strCdoFromAddr = GetSettingVal("outemailcdofromaddress");
                         SendMail(row["sys_mail_id"].ToString(), strCdoFromAddr, strTo, row["sys_mail_subject"].ToString(), row["sys_mail_body"].ToString());

@@ -193,6 +193,23 @@ namespace HelpDesk.Tests
         }
 
         [Fact]
+        public void QueuedMailOfASiteWithItsOwnSmtpServerGoesThereWhenTheSystemUsesExchange()
+        {
+            Set("outemailmethod", "webdav");
+            Call("LoadSetting");
+            ObnoVik.RunSqlCmd("UPDATE site SET outemailsmtpserver='127.0.0.1', outemailsmtpport='" + mail.SmtpPort + "', outemailaddr='helpdesk@localhost' WHERE sys_siteid='Main/Head Office'");
+            Assert.True(ObnoVik.InsMail("someone@localhost", "Site " + mail.SmtpPort, "<p>Hello</p>", "Main/Head Office"));
+            string id = Value("SELECT max(sys_mail_id) FROM mail");
+            Call("SendOutEmail");
+            string left = Value("SELECT sys_mail_id FROM mail WHERE sys_mail_id=" + id);
+            ObnoVik.RunSqlCmd("DELETE FROM mail WHERE sys_mail_id=" + id);
+            ObnoVik.RunSqlCmd("UPDATE site SET outemailsmtpserver=NULL, outemailsmtpport=NULL, outemailaddr=NULL WHERE sys_siteid='Main/Head Office'");
+            Set("outemailmethod", "smtp");
+            Assert.Equal("", left);
+            Assert.Contains(Directory.GetFiles(Path.Combine(mail.Dir, "sent/new")), f => File.ReadAllText(f).Contains("Subject: Site " + mail.SmtpPort));
+        }
+
+        [Fact]
         public void MailInTheMailboxBecomesAnEMailRequestWithItsAcknowledgement()
         {
             Receive("Printer jammed " + mail.PopPort);
