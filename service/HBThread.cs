@@ -792,8 +792,9 @@ namespace HBBackground
             string strImgName;
 
             // Each image URL up to the closing quote is replaced with "cid:" plus its file name,
-            // and the file is attached. Because the body is searched again after each replace,
-            // every replace has to remove the prefix match, or the loop would not end.
+            // and the file is attached with that name as its content id. Because the body is
+            // searched again after each replace, every replace has to remove the prefix match, or
+            // the loop would not end.
             while (inlineImgPosition != -1)
             {
                 strRemain = strBody.Substring(inlineImgPosition);
@@ -830,6 +831,7 @@ namespace HBBackground
                 if (File.Exists(strPhysicalPath))
                 {
                     Attachment imgAttachment = new Attachment(strPhysicalPath);
+                    imgAttachment.ContentId = strImgName;
                     mailMessage.Attachments.Add(imgAttachment);
                 }
 
@@ -1067,9 +1069,9 @@ namespace HBBackground
         {
             try
             {
-                // The trailing backslash stops a sibling folder that shares the same name prefix
+                // The trailing separator stops a sibling folder that shares the same name prefix
                 // from counting as inside.
-                string strFullFolder = Path.GetFullPath(strFolder).TrimEnd('\\') + "\\";
+                string strFullFolder = Path.GetFullPath(strFolder).TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
                 string strFullPath = Path.GetFullPath(strPath);
                 if (strFullPath.StartsWith(strFullFolder, StringComparison.OrdinalIgnoreCase))
                 {

@@ -210,6 +210,18 @@ namespace HelpDesk.Tests
         }
 
         [Fact]
+        public void InlineImageOfTheBodyGoesWithTheContentIdItsLinkNames()
+        {
+            string name = "inline" + mail.SmtpPort + ".png", dir = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, DataCommon.DataFolderName, "MailInlineImage");
+            Directory.CreateDirectory(dir);
+            File.WriteAllBytes(Path.Combine(dir, name), new byte[] { 137, 80, 78, 71 });
+            Assert.True(ObnoVik.InsMail("someone@localhost", "Inline " + mail.SmtpPort, "<p><img src=\"/" + DataCommon.DataFolderName + "/MailInlineImage/" + name + "\"></p>", ""));
+            Call("SendOutEmail");
+            File.Delete(Path.Combine(dir, name));
+            Assert.Contains(Directory.GetFiles(Path.Combine(mail.Dir, "sent/new")), f => File.ReadAllText(f).Contains("Subject: Inline " + mail.SmtpPort) && File.ReadAllText(f).Contains("<" + name + ">"));
+        }
+
+        [Fact]
         public void MailInTheMailboxBecomesAnEMailRequestWithItsAcknowledgement()
         {
             Receive("Printer jammed " + mail.PopPort);
