@@ -943,6 +943,7 @@ namespace HBBackground
                                 if (File.Exists(strSpath))
                                 {
                                     Attachment img = new Attachment(strSpath);
+                                    img.ContentId = Path.GetFileName(strSpath);
                                     mailMessage.Attachments.Add(img);
 
                                     strContentId = "cid:" + img.ContentId;

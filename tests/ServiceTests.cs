@@ -222,6 +222,23 @@ namespace HelpDesk.Tests
         }
 
         [Fact]
+        public void SignatureImageGoesWithTheContentIdItsLinkNames()
+        {
+            string name = "sign" + mail.SmtpPort + ".png", dir = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, DataCommon.DataFolderName, "Editor_Folder", "Image");
+            Directory.CreateDirectory(dir);
+            File.WriteAllBytes(Path.Combine(dir, name), new byte[] { 137, 80, 78, 71 });
+            var cmd = new SqlCommand("UPDATE [user] SET sys_emailsignature=@s WHERE sys_username='analyst'");
+            cmd.Parameters.AddWithValue("@s", "<p>Regards <img src=\"/" + DataCommon.DataFolderName + "/Editor_Folder/Image/" + name + "\"></p>");
+            ObnoVik.RunSqlCmd(cmd);
+            Assert.True(ObnoVik.InsMail("someone@localhost", "Signed " + mail.SmtpPort, "<p>Hello</p>", ""));
+            ObnoVik.RunSqlCmd("UPDATE mail SET sys_mail_signatureuser='analyst' WHERE sys_mail_id=(SELECT max(sys_mail_id) FROM mail)");
+            Call("SendOutEmail");
+            ObnoVik.RunSqlCmd("UPDATE [user] SET sys_emailsignature=NULL WHERE sys_username='analyst'");
+            File.Delete(Path.Combine(dir, name));
+            Assert.Contains(Directory.GetFiles(Path.Combine(mail.Dir, "sent/new")), f => File.ReadAllText(f).Contains("Subject: Signed " + mail.SmtpPort) && File.ReadAllText(f).Contains("cid:" + name) && File.ReadAllText(f).Contains("<" + name + ">"));
+        }
+
+        [Fact]
         public void MailInTheMailboxBecomesAnEMailRequestWithItsAcknowledgement()
         {
             Receive("Printer jammed " + mail.PopPort);
