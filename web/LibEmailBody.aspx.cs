@@ -12,6 +12,7 @@ using System.Web.UI.WebControls;
 public partial class Admin_LibEmailBody : System.Web.UI.Page
 {
     private AppUtils myAppUtils = null;
+    private static readonly object showMessageLock = new object(); // showMessage.html is written by one request at a time
 
     protected void Page_Load(object sender, EventArgs e)
     {
@@ -141,10 +142,13 @@ public partial class Admin_LibEmailBody : System.Web.UI.Page
         logFolderPath = (ConfigurationManager.AppSettings)["LogFolderPath"];
         myContentRoot = Server.MapPath("/");
         logFolderPath = logFolderPath.Replace("~", myContentRoot);
-        StreamWriter objWriterCRLocale =
-          new StreamWriter(logFolderPath + "\\showMessage.html");
-        objWriterCRLocale.WriteLine(htmlOutput);  // write html output to a file
-        objWriterCRLocale.Close();          // close the file after writing it
+        lock (showMessageLock)
+        {
+            StreamWriter objWriterCRLocale =
+              new StreamWriter(logFolderPath + "\\showMessage.html");
+            objWriterCRLocale.WriteLine(htmlOutput);  // write html output to a file
+            objWriterCRLocale.Close();          // close the file after writing it
+        }
         myAppUtils.VBMsgBox(Message);
 
     }

@@ -63,6 +63,24 @@ namespace HelpDesk.Tests
         }
 
         [Fact]
+        public void MailBodySavedBySeveralAdministratorsAtOnceShowsEachItsMessage()
+        {
+            const string D = P + "dialogMailBody$content$";
+            var browsers = new List<Browser>();
+            for (int i = 0; i < 6; i++)
+            {
+                browsers.Add(Browser.SignIn("Admin"));
+                browsers[i].Get("LibEmailBody.aspx");
+            }
+            // Six administrators save at once: each save shows its message, none ends in an error page.
+            System.Threading.Tasks.Parallel.ForEach(browsers, new System.Threading.Tasks.ParallelOptions { MaxDegreeOfParallelism = 6 }, b =>
+            {
+                for (int i = 0; i < 16; i++)
+                    Assert.Contains("Select a field first", b.Post(new Dictionary<string, string> { { D + "textSubject", "I19 notice" }, { D + "htmlBody", "<p>I19 body</p>" }, { D + "btnSaveBody.x", "1" }, { D + "btnSaveBody.y", "1" } }));
+            });
+        }
+
+        [Fact]
         public void ChangeTypeApprovalIsSetUpWithItsCabAndState()
         {
             Env.UseDatabase();
