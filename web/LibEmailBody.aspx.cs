@@ -38,6 +38,9 @@ public partial class Admin_LibEmailBody : System.Web.UI.Page
             sql = "select Body from HTMLEmailBody where EmailBodyID='default'";
             Session["EmailBody"] = myAppUtils.ExecValue(sql);
             htmlBody.Content = Session["EmailBody"].ToString();
+            // the stored subject too, which the save below writes back from its text box
+            sql = "select Subject from HTMLEmailBody where EmailBodyID='default'";
+            textSubject.Text = Convert.ToString(myAppUtils.ExecValue(sql));
 
             // load table field drop-down list
             sql = "select name from sys.tables where Left(name,2)<>'MS'";

@@ -81,6 +81,21 @@ namespace HelpDesk.Tests
         }
 
         [Fact]
+        public void MailBodySavedAgainKeepsItsSubject()
+        {
+            Env.UseDatabase();
+            HBBackground.ObnoVik.RunSqlCmd("UPDATE htmlemailbody SET subject='I19 stored subject' WHERE htmlemailbodyid='default'");
+            var b = Browser.SignIn("Admin");
+            string html = b.Get("LibEmailBody.aspx");
+            const string D = P + "dialogMailBody$content$";
+            // The body saved with the subject box as the page showed it.
+            string strTag = System.Text.RegularExpressions.Regex.Match(html, "<input[^>]*name=\"" + System.Text.RegularExpressions.Regex.Escape(D) + "textSubject\"[^>]*>").Value;
+            string strSubject = System.Net.WebUtility.HtmlDecode(System.Text.RegularExpressions.Regex.Match(strTag, "value=\"([^\"]*)\"").Groups[1].Value);
+            b.Post(new Dictionary<string, string> { { D + "textSubject", strSubject }, { D + "htmlBody", "<p>I19 body</p>" }, { D + "btnSaveBody.x", "1" }, { D + "btnSaveBody.y", "1" } });
+            Assert.Equal("I19 stored subject", HBBackground.ObnoVik.GetRecFromTbl("htmlemailbody", "default", "htmlemailbodyid", "subject"));
+        }
+
+        [Fact]
         public void ChangeTypeApprovalIsSetUpWithItsCabAndState()
         {
             Env.UseDatabase();
