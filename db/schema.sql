@@ -1508,11 +1508,11 @@ CREATE OR REPLACE FUNCTION sp_updateemailkeywords(op text, sys_requestclass_id t
 LANGUAGE plpgsql AS $$
 BEGIN
     IF op = 'Add' THEN
-        IF EXISTS (SELECT 1 FROM ticketrequestkeywords k WHERE k.sys_keyword = sp_updateemailkeywords.sys_keyword) THEN outkey := 'exists'; RETURN; END IF;
+        IF EXISTS (SELECT 1 FROM ticketrequestkeywords k WHERE k.sys_keyword = sp_updateemailkeywords.sys_keyword) THEN RAISE EXCEPTION 'The keyword % exists already', sp_updateemailkeywords.sys_keyword; END IF;
         INSERT INTO ticketrequestkeywords (sys_keyword, sys_requestclass_id, sys_requesttype_id)
             VALUES (sp_updateemailkeywords.sys_keyword, sp_updateemailkeywords.sys_requestclass_id, sp_updateemailkeywords.sys_requesttype_id);
     ELSIF op = 'Edit' THEN
-        IF sp_updateemailkeywords.sys_keyword <> sp_updateemailkeywords.id AND EXISTS (SELECT 1 FROM ticketrequestkeywords k WHERE k.sys_keyword = sp_updateemailkeywords.sys_keyword) THEN outkey := 'exists'; RETURN; END IF;
+        IF sp_updateemailkeywords.sys_keyword <> sp_updateemailkeywords.id AND EXISTS (SELECT 1 FROM ticketrequestkeywords k WHERE k.sys_keyword = sp_updateemailkeywords.sys_keyword) THEN RAISE EXCEPTION 'The keyword % exists already', sp_updateemailkeywords.sys_keyword; END IF;
         UPDATE ticketrequestkeywords k SET sys_keyword = sp_updateemailkeywords.sys_keyword, sys_requestclass_id = sp_updateemailkeywords.sys_requestclass_id, sys_requesttype_id = sp_updateemailkeywords.sys_requesttype_id
             WHERE k.sys_keyword = sp_updateemailkeywords.id;
     ELSIF op = 'Del' THEN

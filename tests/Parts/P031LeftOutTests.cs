@@ -60,6 +60,19 @@ namespace HelpDesk.Tests
             Assert.Equal("Hardware/Printer", ObnoVik.GetRecFromTbl("emailkeywords", "p031 paper jam", "sys_keyword", "sys_requesttype_id"));
             ObnoVik.RunSqlCmd("DELETE FROM emailkeywords WHERE sys_keyword IN ('p031 paper', 'p031 paper jam')");
         }
+        [Fact]
+        public void KeywordAddedAgainIsNotShownAsSaved()
+        {
+            Env.UseDatabase();
+            ObnoVik.RunSqlCmd("INSERT INTO emailkeywords (sys_keyword, sys_requestclass_id, sys_requesttype_id) VALUES ('p031 fuser', '(Default)', 'Hardware/Printer')");
+            var b = Browser.SignIn("Admin");
+            b.Get("LibEmailKeyWords.aspx");
+            b.Post(new Dictionary<string, string> { { P + "dialogHidden$content$textOP", "Add" }, { P + "dialogInfo$content$textName", "p031 fuser" },
+                { P + "dialogInfo$content$textReqType", "Software" }, { P + "dialogInfo$content$ddReqClass", "(Default);;Default request class" },
+                { P + "dialogInfo$content$btnUpdate.x", "1" }, { P + "dialogInfo$content$btnUpdate.y", "1" } });
+            ObnoVik.RunSqlCmd("DELETE FROM emailkeywords WHERE sys_keyword='p031 fuser'");
+            Assert.Contains("Add:p031 fuser Fail!", b.Html);
+        }
             static string Click(Browser b, string name)
         {
             return b.Post(new Dictionary<string, string> { { name + ".x", "1" }, { name + ".y", "1" } });
