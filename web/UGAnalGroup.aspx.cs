@@ -773,6 +773,8 @@ public partial class Admin_UGAnalGroup : System.Web.UI.Page
                 string catdb;
                 catdb = n.Value;
                 myList.Add(catdb);
+                // A node is ticked when all below it are: those below are ticked request types too.
+                CheckedNodes_UG(n.Nodes, myList);
             }
             else
             {

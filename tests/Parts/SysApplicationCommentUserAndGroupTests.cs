@@ -174,5 +174,32 @@ namespace HelpDesk.Tests
                 ObnoVik.RunSqlCmd("INSERT INTO analgroupsite (sys_analgroup, sys_siteid) VALUES ('Service Desk', 'Main/Head Office')");
             }
         }
+
+        [Fact]
+        public void AnalystGroupSavedAgainKeepsItsRequestType()
+        {
+            Env.UseDatabase();
+            ObnoVik.RunSqlCmd("INSERT INTO analgroup (sys_analgroup, sys_escalation1, sys_escalation2, sys_escalation3, sys_notif_grp_old, sys_requestsover) VALUES ('P016 Cat', 1, 2, 3, 4, 5)");
+            ObnoVik.RunSqlCmd("INSERT INTO useranalgroup (sys_username, sys_analgroup) VALUES ('analyst', 'P016 Cat')");
+            // Printer, the one request type of Hardware.
+            ObnoVik.RunSqlCmd("INSERT INTO requesttypeanalgroup (sys_analgroup, sys_requesttype_id) VALUES ('P016 Cat', 'Hardware/Printer')");
+            try
+            {
+                var b = Browser.SignIn("Admin");
+                b.Get("UGAnalGroup.aspx");
+                string html = b.Post(new Dictionary<string, string> { { "__EVENTTARGET", Regex.Match(b.Html, "&#39;([^&]*btnEditPre)&#39;,&#39;&#39;\\)\">P016 Cat<").Groups[1].Value } });
+                const string I = P + "dialogInfo$content$";
+                var save = new Dictionary<string, string> { { I + "textName", "P016 Cat" }, { I + "textEsc1", "1" }, { I + "textEsc2", "2" }, { I + "textEsc3", "3" }, { I + "textRes", "4" }, { I + "textReqOver", "5" },
+                    { I + "btnUpdate.x", "1" }, { I + "btnUpdate.y", "1" } };
+                // Saved unchanged: the analyst and the request type ticked as the dialog showed them.
+                foreach (Match m in Regex.Matches(html, "name=\"([^\"]*\\$(sel|c))\" value=\"(\\d+)\" checked=\"checked\"")) save[m.Groups[1].Value] = m.Groups[3].Value;
+                Assert.Contains("Updated Analyst Group", b.Post(save));
+                Assert.Equal("Hardware/Printer", ObnoVik.GetDSSQL("SELECT string_agg(sys_requesttype_id, ',') FROM requesttypeanalgroup WHERE sys_analgroup='P016 Cat'").Tables[0].Rows[0][0].ToString());
+            }
+            finally
+            {
+                ObnoVik.RunSqlCmd("DELETE FROM requesttypeanalgroup WHERE sys_analgroup='P016 Cat'; DELETE FROM useranalgroup WHERE sys_analgroup='P016 Cat'; DELETE FROM analgroup WHERE sys_analgroup='P016 Cat'");
+            }
+        }
     }
 }
